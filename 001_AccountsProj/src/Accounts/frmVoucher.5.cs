@@ -1,0 +1,109 @@
+using System;
+using System.Windows.Forms;
+using System.Threading.Tasks;
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using AppServer.AppCode;
+using AppServer;
+using AppServer.BaseForm;
+using AppServer.Commons;
+using Data.VO.Accounts;
+using Data.VO.Configurations;
+using Data.VO.Store;
+using DevExpress.XtraEditors.Controls;
+using AccountsProj.Sales;
+using AccountsProj.Sales.Printing;
+using AccountsProj.Extras;
+using ValidatorIN;
+using Data.IFDM.HR;
+using Data.IFDM.Sales;
+using Data.IFDM.Store;
+using Data.IFDM.Store.IManager;
+using Data.Helpers;
+using Data.VO.Accounts.VoucherSetting;
+using Data.VO.HR.ReEmployees;
+using DevExpress.XtraGrid.Design.Templates;
+using AppServer.Controls.Forms;
+using Data.VO.Sales;
+using Data.VO.HR;
+using DevExpress.XtraGrid.Columns.Templates;
+
+namespace AccountsProj.Accounts
+{
+    public partial class frmVoucher : AppFormBase
+    {
+        async private void frmVoucher_Load(object sender, EventArgs e)
+        {
+            // A form opened only for its controls skips all loading and editing setup.
+            if (this._loadFormForControlsOnly)
+                return;
+            try
+            {
+                // The voucher must be loaded before the grids are built and editing begins, since
+                // the later steps read from it.
+                await this.voucherObjectLoad().TaskOverlay(this);
+                this.tsEntryVoucherItems();
+                this.createInvoiceVoucherGrid();
+                AppInvoiceHelper.createPaymentDetailsGrid(ref this.gvPaymentDetails, this.components);
+                this.createGrid();
+                await this.BeginEdit().TaskOverlay(this);
+                this.setVoucherGridProperty();
+                await this.ExecuteCommonCodeAsync();
+                // Shown is called directly so its work runs only after the awaited loading has
+                // finished.
+                this.frmVoucher_Shown(sender, e);
+            }
+            catch (Exception ex)
+            {
+                // Any failure in the load sequence stops the remaining steps and is reported on
+                // this form.
+                AppHelper.ShowException(this, ex);
+            }
+        }
+
+        private async Task gvInvoiceVoucher_RowClick(object sender, RowClickEventArgs e)
+        {
+            try
+            {
+                // With no voucher, no linked invoices or no focused row, the payment details grid
+                // is cleared so it never shows rows from an earlier selection.
+                if (this._voucher == null
+                    || this._voucher.InvoiceVouchers == null
+                    || this._voucher.InvoiceVouchers.Count == 0
+                    || this.gvInvoiceVoucher.FocusedRowHandle < 0)
+                {
+                    this.gcPaymentDetails.DataSource = null;
+                    return;
+                }
+
+                // The payment details columns are rebuilt here when empty, so a click before or
+                // without the load step still shows a usable grid.
+                if (this.gvPaymentDetails.Columns.Count == 0)
+                    AppInvoiceHelper.createPaymentDetailsGrid(ref this.gvPaymentDetails, this.components);
+
+                var row = (InvoiceVoucherVO)this.gvInvoiceVoucher.GetRow(this.gvInvoiceVoucher.FocusedRowHandle);
+                if (row == null || row.Invoice == null)
+                    return;
+                if (row.Invoice.InvoiceVouchers != null && row.Invoice.InvoiceVouchers.Count > 0)
+                {
+                    // The focused handle of the outer grid is reused as an index into this
+                    // invoice's own InvoiceVouchers list; it must be below that list's count or
+                    // the indexer throws, which the catch below reports.
+                    var invoice = row.Invoice.InvoiceVouchers[this.gvInvoiceVoucher.FocusedRowHandle];
+                    invoice.InvoiceItemVouchers = await this._fdm.GetInvoiceItemVouchers(row.Invoice, row);
+                    this.gcPaymentDetails.DataSource = row.Invoice.InvoiceVouchers[this.gvInvoiceVoucher.FocusedRowHandle].InvoiceItemVouchers;
+                    this.gvPaymentDetails.RefreshData();
+                }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
+        }
+    }
+
+}

@@ -1,0 +1,166 @@
+using AppServer.AppCode;
+using AppServer.BaseForm;
+using AppServer.Class;
+using AccountsProj.Store;
+using Business.BaseBusiness.DBManager;
+using Business.Context.Store;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Data.VO;
+using Data.VO.General;
+using Data.VO.Store;
+using Business;
+using AppServer.BaseForm.ReportForms;
+using AccountsProj.Store.Report.Classes;
+using DevExpress.XtraReports.Parameters;
+using AppServer;
+using DevExpress.XtraLayout;
+using DevExpress.XtraEditors;
+namespace AccountsProj.PointOfSale
+{
+    public partial class frmPointOfSale : AppFormBase
+    {
+        /// <summary>
+        /// Handles the form's key shortcuts. Enter in the Name or Code cell, or Enter while the
+        /// search box has text, adds an item. Ctrl+O opens the invoice properties from the grid,
+        /// Ctrl+P prints, and Enter elsewhere moves between cells.
+        /// </summary>
+        private async void frm_OnMainControlKeyUp(object sender, KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.Enter && gvInvoice.DataSource != null && gvInvoice.FocusedColumn != null &&
+                (gvInvoice.FocusedColumn.Name == "Name" || gvInvoice.FocusedColumn.Name == "Code")) || (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(searchControl.Text)))
+            {
+                // A value being typed in the grid cell takes priority over the search box text as
+                // the item code.
+                if (gvInvoice.EditingValue != null)
+                    AppHelper.Code = gvInvoice.EditingValue?.ToString();
+                else if (!string.IsNullOrEmpty(searchControl.Text))
+                    AppHelper.Code = searchControl.Text;
+                // Counts only rows that already have an item, so an empty trailing row does not
+                // inflate the count passed to itemInsert.
+                var s = (from o in (IList<InvoiceItemVO>)gvInvoice.DataSource where o.Item != null select o).ToList().Count;
+                await itemInsert(s);
+                // The filter is cleared only after the insert is awaited, so it still applies
+                // while the item is being added.
+                searchControl.ClearFilter();
+                e.Handled = true;
+
+            }
+            else if (e.Control && e.KeyCode == Keys.O && sender is GridView)
+            {
+                // Marked handled before the dialog opens so the grid does not also process Ctrl+O.
+                e.Handled = true;
+                ShowFormDialog<Store.frmInvoiceProperty>(_invoice.InvoiceProperty.Id);
+            }
+            else if (e.KeyCode == Keys.Enter && gvInvoice.FocusedColumn != null)
+            {
+                // An Enter on a size cell is consumed here. Because the first branch is checked
+                // first, Enter with search text never reaches this point.
+                if (gvInvoice.FocusedColumn.Name == "ItemSize")
+                {
+                    insertSize();
+                    e.Handled = true;
+                }
+                else if (gvInvoice.FocusedColumn.Name.Equals("Quantity") || gvInvoice.FocusedColumn.Name.Equals("ItemPrice"))
+                {
+                    AppInvoiceHelper.movetoNextColumn(ref gvInvoice);
+                    e.Handled = true;
+                }
+            }
+            else if (e.Control && e.KeyCode == Keys.P)
+            {
+                // Forces the print dialog for a keyboard print even when printing would otherwise
+                // skip it.
+                showPrintDialogAnyway = true;
+                PointOfSalePrint();
+            }
+        }
+        /// <summary>
+        /// Holds the validation result from Saving until Saved, so problems are reported only after
+        /// the save completes.
+        /// </summary>
+        private string msg;
+        private async void frm_OnMasterFormActions(EntityBase entity, MasterFormEvent e)
+        {
+            try
+            {
+                switch (e)
+                {
+                    case MasterFormEvent.Delay:
+                        break;
+                    case MasterFormEvent.Showing:
+                        break;
+                    case MasterFormEvent.Shown:
+                        break;
+                    case MasterFormEvent.Editing:
+                        break;
+                    case MasterFormEvent.Edit:
+                        break;
+                    case MasterFormEvent.FormClosing:
+                        break;
+                    case MasterFormEvent.Saving:
+                        msg = AppInvoiceHelper.ItemValidate(_invoice);
+                        break;
+                    case MasterFormEvent.Saved:
+                        // Assumes Saving ran first and set msg, since msg is null until then.
+                        if (msg.Length > 0)
+                            AppHelper.ShowMessage(this, msg);
+                        break;
+                    case MasterFormEvent.Filtering:
+                        break;
+                    case MasterFormEvent.Filter:
+                        break;
+                    case MasterFormEvent.ViewLoaded:
+                        break;
+                    case MasterFormEvent.Loaded:
+                        break;
+                    case MasterFormEvent.Deleting:
+                        break;
+                    case MasterFormEvent.Deleted:
+                        break;
+                    case MasterFormEvent.Printing:
+                        break;
+                    case MasterFormEvent.PrintLoaded:
+                        // Example: with table Invoice, code 105 and order number 77, the file name
+                        // becomes "Invoice_105 - (77)". Without an order number it is just
+                        // "Invoice_105".
+                        _formControl.ReportControl.OutputFileName = _formControl.LinkedForm.TableName + "_" + _invoice.InvoiceProperty.Code;
+                        if (_invoice.InvoiceProperty?.OrderNumber.Length > 0)
+                            _formControl.ReportControl.OutputFileName = _formControl.ReportControl.OutputFileName + " - (" + _invoice.InvoiceProperty.OrderNumber + ")";
+                        break;
+                    case MasterFormEvent.PrintSaving:
+                        break;
+                    case MasterFormEvent.PrintSaved:
+                        break;
+                    case MasterFormEvent.GetFromDatabase:
+                        break;
+                    case MasterFormEvent.GotFromDatabase:
+                        break;
+                    case MasterFormEvent.New:
+                        break;
+                    case MasterFormEvent.Duplicating:
+                        break;
+                    case MasterFormEvent.Duplicated:
+                        break;
+                    case MasterFormEvent.RestoreWarningShowing:
+                        break;
+                    case MasterFormEvent.RestoreWarningShown:
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
+        }
+    }
+}

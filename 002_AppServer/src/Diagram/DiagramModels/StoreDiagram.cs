@@ -1,0 +1,21 @@
+using DorveRio.Ins4Diagram_Core.Registration.Helpers;
+
+namespace AppServer.Diagram.DiagramModels
+{
+    /// <summary>
+    /// Keeps the design helper passed in for building this diagram.
+    /// </summary>
+    public class StoreDiagram
+    {
+        private DesignDiagramHelper _helper;
+
+        public StoreDiagram(DesignDiagramHelper helper)
+        {
+            _helper = helper;
+        }
+
+        private void createSaleDiagram()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace MaintenanceApp
+{
+    /// <summary>
+    /// Empty public class with no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}

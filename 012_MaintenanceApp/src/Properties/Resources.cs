@@ -1,0 +1,33 @@
+namespace MaintenanceApp.Properties;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+internal class Resources {
+    private static System.Resources.ResourceManager resourceMan;
+    private static System.Globalization.CultureInfo resourceCulture;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+    internal Resources() {
+    }
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static System.Resources.ResourceManager ResourceManager {
+        get {
+            // Built lazily on first access and cached; later reads reuse the same manager.
+            if (object.ReferenceEquals(resourceMan, null)) {
+                // The base name must match the embedded resource name, or lookups fail at runtime.
+                System.Resources.ResourceManager temp = new System.Resources.ResourceManager("MaintenanceApp.Properties.Resources", typeof(Resources).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Globalization.CultureInfo Culture {
+        get {
+            return resourceCulture;
+        }
+        set {
+            resourceCulture = value;
+        }
+    }
+}

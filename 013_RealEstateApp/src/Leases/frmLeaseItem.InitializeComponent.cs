@@ -1,0 +1,675 @@
+using AppServer.BaseForm;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraNavBar;
+using System.ComponentModel;
+using System.Windows.Forms;
+using WinControls;
+using WinControls.Comm.TextEditMaskHelper;
+
+namespace RealEstateApp.Leases
+{
+    public partial class frmLeaseItem : AppFormBase
+    {
+        /// <summary>
+        /// Builds the lease form's controls. Tabs follow the Pages.AddRange order, not the
+        /// Controls.Add order, so Additional Fees shows third.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new Container();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmLeaseItem));
+            EditorButtonImageOptions editorButtonImageOptions1 = new EditorButtonImageOptions();
+            SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject3 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject4 = new SerializableAppearanceObject();
+
+            tabPaneLease = new TabPane();
+            tabProperty = new TabNavigationPage();
+            groupTenant = new GroupControl();
+            stbLeaseTenant1 = new WinButtonEdit();
+            tbChildrenNumber = new WinTextBox(components);
+            tbAdutNumber = new WinTextBox(components);
+            tbTenantWorkAdrees = new WinTextBox(components);
+            tbTenantWebSite = new WinTextBox(components);
+            tbTenantPostCode = new WinTextBox(components);
+            tbTenantFax = new WinTextBox(components);
+            stbTenantNationality = new WinTextBox(components);
+            tbTenantEmail = new WinTextBox(components);
+            tbTenantLandPhone = new WinTextBox(components);
+            tbTenantHomeAdrees = new WinTextBox(components);
+            tbTenantCellPhone = new WinTextBox(components);
+            tbTenantAccountParent = new WinTextBox(components);
+            tbTenantAccount = new WinTextBox(components);
+            TenantPictureEdit = new PictureEdit();
+            navBarControl1 = new NavBarControl();
+            navBarGroup1 = new NavBarGroup();
+            navBarGroupControlContainer1 = new NavBarGroupControlContainer();
+            pcUnits = new PanelControl();
+            btnUnitsDelete = new SimpleButton();
+            btnUnitsAdd = new SimpleButton();
+            gcUnits = new GridControl();
+            gvUnits = new GridView();
+            groupRealEstateUnit = new GroupControl();
+            cbRealEstateKind = new WinLookUpEdit();
+            stbRealEstateUnit = new WinButtonEdit();
+            cbIsMultiUnits = new WinCheckBox();
+            RealEstatepictureEdit1 = new PictureEdit();
+            tbStreetName = new WinTextBox(components);
+            tbEstateNumber = new WinTextBox(components);
+            tbPlotNumber = new WinTextBox(components);
+            tbSector = new WinTextBox(components);
+            stbRealEstateBuilding = new WinTextBox(components);
+            tbZone = new WinTextBox(components);
+            tabLease = new TabNavigationPage();
+            groupLease = new GroupControl();
+            dtLeaseEndTime = new WinControls.DevExpressControls.DevDateEdit();
+            dtLeaseStartTime = new WinControls.DevExpressControls.DevDateEdit();
+            dtLeaseEndDate = new WinControls.DevExpressControls.DevDateEdit();
+            dtLeaseStartDate = new WinControls.DevExpressControls.DevDateEdit();
+            dtContractDate = new WinControls.DevExpressControls.DevDateEdit();
+            cbLeaseRentalKind = new WinLookUpEdit();
+            cbLeaseLeaseStatus = new WinLookUpEdit();
+            stbManagementTax = new WinButtonEdit();
+            stbPropertyTax = new WinButtonEdit();
+            tbManagementTaxAmount = new WinTextBox(components);
+            tbManagementTaxPercentage = new WinTextBox(components);
+            tbPropertyTaxAmount = new WinTextBox(components);
+            tbPropertyTaxPercentage = new WinTextBox(components);
+            tbFinalTotalIncludingTax = new WinTextBox(components);
+            tbPaymentTotal1 = new WinTextBox(components);
+            label3 = new System.Windows.Forms.Label();
+            label1 = new System.Windows.Forms.Label();
+            tbActualRentalValue = new WinTextBox(components);
+            tbBalanceRemaining = new WinTextBox(components);
+            tbManagementRevenueValue = new WinTextBox(components);
+            tbLeaseDaysNumber = new WinTextBox(components);
+            tbLeaseCode = new WinTextBox(components);
+            tbFinalTotal = new WinTextBox(components);
+            tbOtherFee = new WinTextBox(components);
+            tbInsurance = new WinTextBox(components);
+            tbLeaseDailyRentalFee = new WinTextBox(components);
+            tbLeaseDaysLeft = new WinTextBox(components);
+            tbLeaseTotalRentalFee = new WinTextBox(components);
+            tbLeaseNumber = new WinTextBox(components);
+            tbLeaseNote = new WinTextBox(components);
+            tabPayments = new TabNavigationPage();
+            gcVoucherCheque = new GridControl();
+            gvVoucherCheque = new GridView();
+            btPaymentCashCount = new WinTextBox(components);
+            btPaymentChequeCount = new WinTextBox(components);
+            tbChequeTotal = new WinTextBox(components);
+            tbPaymentTotal = new WinTextBox(components);
+            tbCashTotal = new WinTextBox(components);
+            tbPaymentCount = new WinTextBox(components);
+            btnDeletePayment = new SimpleButton();
+            btnEditPayment = new SimpleButton();
+            btnAddPayment = new SimpleButton();
+            gcPayments = new GridControl();
+            gvPayments = new GridView();
+            tabAccounts = new TabNavigationPage();
+            paneltabAccounts = new PanelControl();
+            stbManagementTaxAccount = new WinButtonEdit();
+            stbPropertyTaxAccount = new WinButtonEdit();
+            stbOtherFeeAccount = new WinButtonEdit();
+            stbManagementRevenueAccount = new WinButtonEdit();
+            stbTenantInsuranceAccount = new WinButtonEdit();
+            stbUnearnedRevenueAccount = new WinButtonEdit();
+            stbPropertyRevenueAccount = new WinButtonEdit();
+            stbPropertyOwnerAccount = new WinButtonEdit();
+            cbLeaseType = new WinLookUpEdit();
+            lAccounts = new LabelControl();
+            stbTenantAccount = new WinTextBox(components);
+            lAmounts = new LabelControl();
+            tbEntryVoucherNote = new WinTextBox(components);
+            stbManagementTaxAccountAmount = new WinTextBox(components);
+            stbPropertyTaxAccountAmount = new WinTextBox(components);
+            tbOtherRevenueAmount = new WinTextBox(components);
+            tbManagementRevenueAmount = new WinTextBox(components);
+            tbTenantInsuranceAmount = new WinTextBox(components);
+            tbUnearnedRevenueAmount = new WinTextBox(components);
+            tbPropertyRevenueAmount = new WinTextBox(components);
+            tbPropertyOwnerAmount = new WinTextBox(components);
+            tbTenantAccountAmount = new WinTextBox(components);
+            lEntryVoucherInfo = new LabelControl();
+            tabCkeckOut = new TabNavigationPage();
+            panelTabCkeckOut = new PanelControl();
+            tbChargeDays = new WinTextBox(components);
+            dtCheckOutDate = new WinControls.DevExpressControls.DevDateEdit();
+            tbBalanceCheckOutNet = new WinTextBox(components);
+            tbCheckOutNote = new WinTextBox(components);
+            tbManagementTaxInfo = new WinTextBox(components);
+            tbManagementRefundedTax = new WinTextBox(components);
+            tbPropertyTaxInfo = new WinTextBox(components);
+            tbPropertyTaxRefund = new WinTextBox(components);
+            tbFinalTotalCheckOut = new WinTextBox(components);
+            tbOtherCharge = new WinTextBox(components);
+            tbBalanceCheckOut = new WinTextBox(components);
+            cbTaxRefund = new WinControls.WinCheckBox();
+            cbReturnInsurance = new WinControls.WinCheckBox();
+            tbDaysNumberActual = new WinTextBox(components);
+            tbActualTotalRental = new WinTextBox(components);
+            tbDailyFeeCkeckOut = new WinTextBox(components);
+            tbDiscount = new WinTextBox(components);
+            tbInsuranceReturn = new WinTextBox(components);
+            tbSubTotal = new WinTextBox(components);
+            lCheckOutNote = new LabelControl();
+            tabLinks = new TabNavigationPage();
+            tabConditions = new TabNavigationPage();
+            ucCondition = new AppServer.Commons.Controls.ucCondition();
+            tabItems = new TabNavigationPage();
+            gcRequest = new GridControl();
+            gvRequest = new GridView();
+            tabOrders = new TabNavigationPage();
+            panelOrders = new System.Windows.Forms.Panel();
+            gcOrderIndex = new GridControl();
+            gvOrderIndex = new GridView();
+            btnAddOrder = new SimpleButton();
+            btnDeleteOrder = new SimpleButton();
+            tabInvoice = new TabNavigationPage();
+            panel1 = new System.Windows.Forms.Panel();
+            gcInvoices = new GridControl();
+            gvInvoices = new GridView();
+            btnInvoiceAdd = new SimpleButton();
+            btnInvoiceDelete = new SimpleButton();
+            tabAdditionalFees = new TabNavigationPage();
+            btnCreateAdditionalFeeInvoice = new SimpleButton();
+            layoutControl1 = new LayoutControl();
+            gcAdditionalFeesInvoiceList = new GridControl();
+            gvAdditionalFeesInvoiceList = new GridView();
+            gcAddationalFees = new GridControl();
+            gvAddationalFees = new GridView();
+            Root = new LayoutControlGroup();
+            layoutControlItem1 = new LayoutControlItem();
+            layoutControlItem2 = new LayoutControlItem();
+            btnDeleteAddationalFees = new SimpleButton();
+            btnAddAddationalFees = new SimpleButton();
+            tabInstallment = new TabNavigationPage();
+            tsLeaseItem = new WinToolStripItm(components);
+            btnDeleteAdditionalFeeInvoice = new SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)tabPaneLease).BeginInit();
+            tabPaneLease.SuspendLayout();
+            tabProperty.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)groupTenant).BeginInit();
+            groupTenant.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)stbLeaseTenant1.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbChildrenNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbAdutNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantWorkAdrees.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantWebSite.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantPostCode.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantFax.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbTenantNationality.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantEmail.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantLandPhone.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantHomeAdrees.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantCellPhone.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantAccountParent.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)TenantPictureEdit.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)navBarControl1).BeginInit();
+            navBarControl1.SuspendLayout();
+            navBarGroupControlContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pcUnits).BeginInit();
+            pcUnits.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcUnits).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvUnits).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)groupRealEstateUnit).BeginInit();
+            groupRealEstateUnit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)cbRealEstateKind.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbRealEstateUnit.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)RealEstatepictureEdit1.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbStreetName.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbEstateNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPlotNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbSector.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbRealEstateBuilding.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbZone.Properties).BeginInit();
+            tabLease.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)groupLease).BeginInit();
+            groupLease.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseEndTime.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseEndTime.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseStartTime.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseStartTime.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseEndDate.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseEndDate.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseStartDate.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtLeaseStartDate.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtContractDate.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtContractDate.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)cbLeaseRentalKind.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)cbLeaseLeaseStatus.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbManagementTax.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbPropertyTax.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementTaxAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementTaxPercentage.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyTaxAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyTaxPercentage.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbFinalTotalIncludingTax.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPaymentTotal1.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbActualRentalValue.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbBalanceRemaining.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementRevenueValue.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseDaysNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseCode.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbFinalTotal.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbOtherFee.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbInsurance.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseDailyRentalFee.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseDaysLeft.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseTotalRentalFee.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseNumber.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbLeaseNote.Properties).BeginInit();
+            tabPayments.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcVoucherCheque).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvVoucherCheque).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)btPaymentCashCount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)btPaymentChequeCount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbChequeTotal.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPaymentTotal.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbCashTotal.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPaymentCount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gcPayments).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvPayments).BeginInit();
+            tabAccounts.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)paneltabAccounts).BeginInit();
+            paneltabAccounts.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)stbManagementTaxAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbPropertyTaxAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbOtherFeeAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbManagementRevenueAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbTenantInsuranceAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbUnearnedRevenueAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbPropertyRevenueAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbPropertyOwnerAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)cbLeaseType.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbTenantAccount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbEntryVoucherNote.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbManagementTaxAccountAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)stbPropertyTaxAccountAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbOtherRevenueAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementRevenueAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantInsuranceAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbUnearnedRevenueAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyRevenueAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyOwnerAmount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbTenantAccountAmount.Properties).BeginInit();
+            tabCkeckOut.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)panelTabCkeckOut).BeginInit();
+            panelTabCkeckOut.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)tbChargeDays.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtCheckOutDate.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dtCheckOutDate.Properties.CalendarTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbBalanceCheckOutNet.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbCheckOutNote.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementTaxInfo.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbManagementRefundedTax.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyTaxInfo.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbPropertyTaxRefund.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbFinalTotalCheckOut.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbOtherCharge.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbBalanceCheckOut.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbDaysNumberActual.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbActualTotalRental.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbDailyFeeCkeckOut.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbDiscount.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbInsuranceReturn.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)tbSubTotal.Properties).BeginInit();
+            tabConditions.SuspendLayout();
+            tabItems.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcRequest).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvRequest).BeginInit();
+            tabOrders.SuspendLayout();
+            panelOrders.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcOrderIndex).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvOrderIndex).BeginInit();
+            tabInvoice.SuspendLayout();
+            panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcInvoices).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvInvoices).BeginInit();
+            tabAdditionalFees.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)layoutControl1).BeginInit();
+            layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gcAdditionalFeesInvoiceList).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvAdditionalFeesInvoiceList).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gcAddationalFees).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gvAddationalFees).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)Root).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)layoutControlItem1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)layoutControlItem2).BeginInit();
+            SuspendLayout();
+            // 
+            // tabPaneLease
+            // 
+            tabPaneLease.Controls.Add(tabProperty);
+            tabPaneLease.Controls.Add(tabLease);
+            tabPaneLease.Controls.Add(tabPayments);
+            tabPaneLease.Controls.Add(tabAccounts);
+            tabPaneLease.Controls.Add(tabCkeckOut);
+            tabPaneLease.Controls.Add(tabLinks);
+            tabPaneLease.Controls.Add(tabConditions);
+            tabPaneLease.Controls.Add(tabItems);
+            tabPaneLease.Controls.Add(tabOrders);
+            tabPaneLease.Controls.Add(tabInvoice);
+            tabPaneLease.Controls.Add(tabAdditionalFees);
+            tabPaneLease.Controls.Add(tabInstallment);
+            tabPaneLease.Dock = DockStyle.Fill;
+            tabPaneLease.Location = new System.Drawing.Point(0, 42);
+            tabPaneLease.Margin = new Padding(4);
+            tabPaneLease.Name = "tabPaneLease";
+            tabPaneLease.PageProperties.ShowMode = ItemShowMode.ImageAndText;
+            tabPaneLease.Pages.AddRange(new NavigationPageBase[] { tabProperty, tabLease, tabAdditionalFees, tabPayments, tabAccounts, tabLinks, tabCkeckOut, tabConditions, tabItems, tabOrders, tabInvoice, tabInstallment });
+            tabPaneLease.RegularSize = new System.Drawing.Size(1206, 639);
+            tabPaneLease.SelectedPage = tabProperty;
+            tabPaneLease.Size = new System.Drawing.Size(1206, 639);
+            tabPaneLease.TabIndex = 1;
+            tabPaneLease.Text = "tabPane1";
+            tabPaneLease.SelectedPageChanged += tabPaneLease_SelectedPageChanged;
+            // 
+            // tabProperty
+            // 
+            tabProperty.Caption = "Property";
+            tabProperty.Controls.Add(groupTenant);
+            tabProperty.Controls.Add(navBarControl1);
+            tabProperty.Controls.Add(groupRealEstateUnit);
+            tabProperty.ImageOptions.Image = (System.Drawing.Image)resources.GetObject("tabProperty.ImageOptions.Image");
+            tabProperty.Margin = new Padding(4);
+            tabProperty.Name = "tabProperty";
+            tabProperty.Size = new System.Drawing.Size(1206, 596);
+            // 
+            // groupTenant
+            // 
+            groupTenant.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            groupTenant.CaptionImageOptions.Image = (System.Drawing.Image)resources.GetObject("groupTenant.CaptionImageOptions.Image");
+            groupTenant.Controls.Add(stbLeaseTenant1);
+            groupTenant.Controls.Add(tbChildrenNumber);
+            groupTenant.Controls.Add(tbAdutNumber);
+            groupTenant.Controls.Add(tbTenantWorkAdrees);
+            groupTenant.Controls.Add(tbTenantWebSite);
+            groupTenant.Controls.Add(tbTenantPostCode);
+            groupTenant.Controls.Add(tbTenantFax);
+            groupTenant.Controls.Add(stbTenantNationality);
+            groupTenant.Controls.Add(tbTenantEmail);
+            groupTenant.Controls.Add(tbTenantLandPhone);
+            groupTenant.Controls.Add(tbTenantHomeAdrees);
+            groupTenant.Controls.Add(tbTenantCellPhone);
+            groupTenant.Controls.Add(tbTenantAccountParent);
+            groupTenant.Controls.Add(tbTenantAccount);
+            groupTenant.Controls.Add(TenantPictureEdit);
+            groupTenant.Location = new System.Drawing.Point(-7, 10);
+            groupTenant.Margin = new Padding(4);
+            groupTenant.Name = "groupTenant";
+            groupTenant.Size = new System.Drawing.Size(1209, 213);
+            groupTenant.TabIndex = 379;
+            groupTenant.Text = "Tenant";
+            // 
+            // stbLeaseTenant1
+            // 
+            stbLeaseTenant1.Label = "Tenant";
+            stbLeaseTenant1.LabelArabic = "المستأجر";
+            stbLeaseTenant1.Location = new System.Drawing.Point(117, 26);
+            stbLeaseTenant1.Name = "stbLeaseTenant1";
+            stbLeaseTenant1.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            stbLeaseTenant1.Properties.Appearance.Options.UseBorderColor = true;
+            stbLeaseTenant1.Properties.BorderStyle = BorderStyles.Simple;
+            stbLeaseTenant1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Ellipsis, "", -1, true, true, true, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default), new EditorButton(ButtonPredefines.Delete) });
+            stbLeaseTenant1.Size = new System.Drawing.Size(219, 20);
+            stbLeaseTenant1.TabIndex = 449;
+            stbLeaseTenant1.SelectClick += stbTenant_SelectClick;
+            // 
+            // tbChildrenNumber
+            // 
+            tbChildrenNumber.Anchor = AnchorStyles.Left;
+            tbChildrenNumber.DecmailRound = 2;
+            tbChildrenNumber.DelayedTextChangedTimeout = 0;
+            tbChildrenNumber.IsDecmailRound = false;
+            tbChildrenNumber.Label = "Children No";
+            tbChildrenNumber.LabelArabic = "عدد الاطفال";
+            tbChildrenNumber.Location = new System.Drawing.Point(558, 187);
+            tbChildrenNumber.Margin = new Padding(4);
+            tbChildrenNumber.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbChildrenNumber.Name = "tbChildrenNumber";
+            tbChildrenNumber.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbChildrenNumber.Properties.Appearance.Options.UseBorderColor = true;
+            tbChildrenNumber.Properties.BorderStyle = BorderStyles.Simple;
+            tbChildrenNumber.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbChildrenNumber.Size = new System.Drawing.Size(219, 20);
+            tbChildrenNumber.TabIndex = 417;
+            // 
+            // tbAdutNumber
+            // 
+            tbAdutNumber.Anchor = AnchorStyles.Left;
+            tbAdutNumber.DecmailRound = 2;
+            tbAdutNumber.DelayedTextChangedTimeout = 0;
+            tbAdutNumber.IsDecmailRound = false;
+            tbAdutNumber.Label = "Adults No";
+            tbAdutNumber.LabelArabic = "عدد الكبار";
+            tbAdutNumber.Location = new System.Drawing.Point(117, 187);
+            tbAdutNumber.Margin = new Padding(4);
+            tbAdutNumber.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbAdutNumber.Name = "tbAdutNumber";
+            tbAdutNumber.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbAdutNumber.Properties.Appearance.Options.UseBorderColor = true;
+            tbAdutNumber.Properties.BorderStyle = BorderStyles.Simple;
+            tbAdutNumber.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbAdutNumber.Size = new System.Drawing.Size(219, 20);
+            tbAdutNumber.TabIndex = 417;
+            // 
+            // tbTenantWorkAdrees
+            // 
+            tbTenantWorkAdrees.Anchor = AnchorStyles.Left;
+            tbTenantWorkAdrees.DecmailRound = 2;
+            tbTenantWorkAdrees.DelayedTextChangedTimeout = 0;
+            tbTenantWorkAdrees.IsDecmailRound = false;
+            tbTenantWorkAdrees.Label = "Work Adrees";
+            tbTenantWorkAdrees.LabelArabic = "عنوان العمل";
+            tbTenantWorkAdrees.Location = new System.Drawing.Point(117, 160);
+            tbTenantWorkAdrees.Margin = new Padding(4);
+            tbTenantWorkAdrees.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantWorkAdrees.Name = "tbTenantWorkAdrees";
+            tbTenantWorkAdrees.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantWorkAdrees.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantWorkAdrees.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantWorkAdrees.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantWorkAdrees.Size = new System.Drawing.Size(219, 20);
+            tbTenantWorkAdrees.TabIndex = 417;
+            // 
+            // tbTenantWebSite
+            // 
+            tbTenantWebSite.Anchor = AnchorStyles.Left;
+            tbTenantWebSite.DecmailRound = 2;
+            tbTenantWebSite.DelayedTextChangedTimeout = 0;
+            tbTenantWebSite.IsDecmailRound = false;
+            tbTenantWebSite.Label = "WebSite";
+            tbTenantWebSite.LabelArabic = "الموقع الالكتروني";
+            tbTenantWebSite.Location = new System.Drawing.Point(117, 133);
+            tbTenantWebSite.Margin = new Padding(4);
+            tbTenantWebSite.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantWebSite.Name = "tbTenantWebSite";
+            tbTenantWebSite.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantWebSite.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantWebSite.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantWebSite.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantWebSite.Size = new System.Drawing.Size(219, 20);
+            tbTenantWebSite.TabIndex = 415;
+            // 
+            // tbTenantPostCode
+            // 
+            tbTenantPostCode.Anchor = AnchorStyles.Left;
+            tbTenantPostCode.DecmailRound = 2;
+            tbTenantPostCode.DelayedTextChangedTimeout = 0;
+            tbTenantPostCode.IsDecmailRound = false;
+            tbTenantPostCode.Label = "Post Code";
+            tbTenantPostCode.LabelArabic = "الرقم البريدي";
+            tbTenantPostCode.Location = new System.Drawing.Point(558, 160);
+            tbTenantPostCode.Margin = new Padding(4);
+            tbTenantPostCode.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantPostCode.Name = "tbTenantPostCode";
+            tbTenantPostCode.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantPostCode.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantPostCode.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantPostCode.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantPostCode.Size = new System.Drawing.Size(219, 20);
+            tbTenantPostCode.TabIndex = 418;
+            // 
+            // tbTenantFax
+            // 
+            tbTenantFax.Anchor = AnchorStyles.Left;
+            tbTenantFax.DecmailRound = 2;
+            tbTenantFax.DelayedTextChangedTimeout = 0;
+            tbTenantFax.IsDecmailRound = false;
+            tbTenantFax.Label = "Fax";
+            tbTenantFax.LabelArabic = "فاكس";
+            tbTenantFax.Location = new System.Drawing.Point(117, 106);
+            tbTenantFax.Margin = new Padding(4);
+            tbTenantFax.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantFax.Name = "tbTenantFax";
+            tbTenantFax.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantFax.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantFax.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantFax.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantFax.Size = new System.Drawing.Size(219, 20);
+            tbTenantFax.TabIndex = 413;
+            // 
+            // stbTenantNationality
+            // 
+            stbTenantNationality.Anchor = AnchorStyles.Left;
+            stbTenantNationality.DecmailRound = 2;
+            stbTenantNationality.DelayedTextChangedTimeout = 0;
+            stbTenantNationality.IsDecmailRound = false;
+            stbTenantNationality.Label = "Nationality";
+            stbTenantNationality.LabelArabic = "الجنسية";
+            stbTenantNationality.Location = new System.Drawing.Point(558, 26);
+            stbTenantNationality.Margin = new Padding(4);
+            stbTenantNationality.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            stbTenantNationality.Name = "stbTenantNationality";
+            stbTenantNationality.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            stbTenantNationality.Properties.Appearance.Options.UseBorderColor = true;
+            stbTenantNationality.Properties.BorderStyle = BorderStyles.Simple;
+            stbTenantNationality.Properties.Mask.UseMaskAsDisplayFormat = true;
+            stbTenantNationality.Size = new System.Drawing.Size(219, 20);
+            stbTenantNationality.TabIndex = 414;
+            // 
+            // tbTenantEmail
+            // 
+            tbTenantEmail.Anchor = AnchorStyles.Left;
+            tbTenantEmail.DecmailRound = 2;
+            tbTenantEmail.DelayedTextChangedTimeout = 0;
+            tbTenantEmail.IsDecmailRound = false;
+            tbTenantEmail.Label = "Email";
+            tbTenantEmail.LabelArabic = "البريد الالكتروني";
+            tbTenantEmail.Location = new System.Drawing.Point(558, 106);
+            tbTenantEmail.Margin = new Padding(4);
+            tbTenantEmail.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantEmail.Name = "tbTenantEmail";
+            tbTenantEmail.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantEmail.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantEmail.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantEmail.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantEmail.Size = new System.Drawing.Size(219, 20);
+            tbTenantEmail.TabIndex = 414;
+            // 
+            // tbTenantLandPhone
+            // 
+            tbTenantLandPhone.Anchor = AnchorStyles.Left;
+            tbTenantLandPhone.DecmailRound = 2;
+            tbTenantLandPhone.DelayedTextChangedTimeout = 0;
+            tbTenantLandPhone.IsDecmailRound = false;
+            tbTenantLandPhone.Label = "Land Phone";
+            tbTenantLandPhone.LabelArabic = "الهاتف الارضي";
+            tbTenantLandPhone.Location = new System.Drawing.Point(117, 79);
+            tbTenantLandPhone.Margin = new Padding(4);
+            tbTenantLandPhone.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantLandPhone.Name = "tbTenantLandPhone";
+            tbTenantLandPhone.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantLandPhone.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantLandPhone.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantLandPhone.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantLandPhone.Size = new System.Drawing.Size(219, 20);
+            tbTenantLandPhone.TabIndex = 411;
+            // 
+            // tbTenantHomeAdrees
+            // 
+            tbTenantHomeAdrees.Anchor = AnchorStyles.Left;
+            tbTenantHomeAdrees.DecmailRound = 2;
+            tbTenantHomeAdrees.DelayedTextChangedTimeout = 0;
+            tbTenantHomeAdrees.IsDecmailRound = false;
+            tbTenantHomeAdrees.Label = "Home Adrees";
+            tbTenantHomeAdrees.LabelArabic = "عنوان البيت";
+            tbTenantHomeAdrees.Location = new System.Drawing.Point(558, 133);
+            tbTenantHomeAdrees.Margin = new Padding(4);
+            tbTenantHomeAdrees.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantHomeAdrees.Name = "tbTenantHomeAdrees";
+            tbTenantHomeAdrees.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantHomeAdrees.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantHomeAdrees.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantHomeAdrees.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantHomeAdrees.Size = new System.Drawing.Size(219, 20);
+            tbTenantHomeAdrees.TabIndex = 416;
+            // 
+            // tbTenantCellPhone
+            // 
+            tbTenantCellPhone.Anchor = AnchorStyles.Left;
+            tbTenantCellPhone.DecmailRound = 2;
+            tbTenantCellPhone.DelayedTextChangedTimeout = 0;
+            tbTenantCellPhone.IsDecmailRound = false;
+            tbTenantCellPhone.Label = "Cell Phone";
+            tbTenantCellPhone.LabelArabic = "المحمول";
+            tbTenantCellPhone.Location = new System.Drawing.Point(558, 79);
+            tbTenantCellPhone.Margin = new Padding(4);
+            tbTenantCellPhone.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantCellPhone.Name = "tbTenantCellPhone";
+            tbTenantCellPhone.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantCellPhone.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantCellPhone.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantCellPhone.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantCellPhone.Size = new System.Drawing.Size(219, 20);
+            tbTenantCellPhone.TabIndex = 412;
+            // 
+            // tbTenantAccountParent
+            // 
+            tbTenantAccountParent.Anchor = AnchorStyles.Left;
+            tbTenantAccountParent.DecmailRound = 2;
+            tbTenantAccountParent.DelayedTextChangedTimeout = 0;
+            tbTenantAccountParent.IsDecmailRound = false;
+            tbTenantAccountParent.Label = "Acc. Parent";
+            tbTenantAccountParent.LabelArabic = "حساب الاصل";
+            tbTenantAccountParent.Location = new System.Drawing.Point(558, 52);
+            tbTenantAccountParent.Margin = new Padding(4);
+            tbTenantAccountParent.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantAccountParent.Name = "tbTenantAccountParent";
+            tbTenantAccountParent.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantAccountParent.Properties.Appearance.Options.UseBorderColor = true;
+            tbTenantAccountParent.Properties.BorderStyle = BorderStyles.Simple;
+            tbTenantAccountParent.Properties.Mask.UseMaskAsDisplayFormat = true;
+            tbTenantAccountParent.Size = new System.Drawing.Size(219, 20);
+            tbTenantAccountParent.TabIndex = 409;
+            // 
+            // tbTenantAccount
+            // 
+            tbTenantAccount.Anchor = AnchorStyles.Left;
+            tbTenantAccount.DecmailRound = 2;
+            tbTenantAccount.DelayedTextChangedTimeout = 0;
+            tbTenantAccount.IsDecmailRound = false;
+            tbTenantAccount.Label = "Account";
+            tbTenantAccount.LabelArabic = "الحساب";
+            tbTenantAccount.Location = new System.Drawing.Point(117, 52);
+            tbTenantAccount.Margin = new Padding(4);
+            tbTenantAccount.MaskType = WinControls.Comm.TextEditMaskHelper.MaskTypes.None;
+            tbTenantAccount.Name = "tbTenantAccount";
+            tbTenantAccount.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            tbTenantAccount.Properties.Appearance.Options.UseBorderColor = true;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+        }
+    }
+}
