@@ -1,9 +1,9 @@
 using FluentFTP;
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection.PortableExecutable;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -35,9 +35,9 @@ namespace WinUpdateApp
         {
             _progressBar1 = progressBar1;
 
-            string? host = "ftp://203.0.113.10";
-            string? username = "<ftp-user>";
-            string? password = "<ftp-password>";
+            string? host = ConfigurationManager.AppSettings["UpdateHost"] ?? "ftp://203.0.113.10";
+            string? username = ConfigurationManager.AppSettings["UpdateUser"] ?? "<ftp-user>";
+            string? password = ConfigurationManager.AppSettings["UpdatePassword"] ?? "<ftp-password>";
             FtpClient client = new FtpClient(host);
             string fileName = "ERP32.zip";
 
@@ -48,7 +48,7 @@ namespace WinUpdateApp
 
             string fullPath = "/ERPCoreUpdate/ERP64.zip";
 
-            string? filePath = @"C:\temp";
+            string? filePath = ConfigurationManager.AppSettings["UpdateFolder"] ?? @"C:\temp";
 
             if (!System.IO.Directory.Exists(filePath))
             {

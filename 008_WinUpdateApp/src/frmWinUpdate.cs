@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.IO;
@@ -28,9 +29,9 @@ namespace WinUpdateApp
             try
             {
 
-                string username = "<ftp-user>";
-                string password = "<ftp-password>";
-                string host = "ftp://203.0.113.10//ERPCoreUpdate";
+                string username = ConfigurationManager.AppSettings["UpdateUser"] ?? "<ftp-user>";
+                string password = ConfigurationManager.AppSettings["UpdatePassword"] ?? "<ftp-password>";
+                string host = (ConfigurationManager.AppSettings["UpdateHost"] ?? "ftp://203.0.113.10") + "//ERPCoreUpdate";
 
                 DownloadFileFromFtp(username, password, host, "FluentFTP.dll");
             }

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace WinControls;
+
+public class WinButton : Button
+{
+}

@@ -1,0 +1,26 @@
+using Data.VO.Commons;
+
+namespace Data.VO.Accounts.Allocation;
+
+/// <summary>Spreads the balance of one account over others, by percentage or by value, through a voucher.</summary>
+public class AccountAllocationVO : EntityBase
+{
+    public enum Kinds
+    {
+        Percentage,
+        Value
+    }
+
+    public virtual int Number { get; set; }
+    public virtual string Code { get; set; }
+    public virtual Kinds Kind { get; set; }
+    public virtual DateTime AllocationDate { get; set; }
+    public virtual AccountVO AccountAllocator { get; set; }
+    public virtual BranchVO Branch { get; set; }
+    public virtual VoucherVO Voucher { get; set; }
+    public virtual string Note { get; set; }
+    public virtual IList<AccountAllocationItemVO> AccountAllocationItems { get; set; } = new List<AccountAllocationItemVO>();
+
+    /// <summary>The amount spread: the debit side of the allocation rows.</summary>
+    public virtual decimal AllocationAmount => AccountAllocationItems?.Sum(o => o.Debit) ?? 0;
+}

@@ -1,0 +1,41 @@
+using System.Globalization;
+using Data.CommonMethods;
+
+namespace Data.VO.Accounts;
+
+public class CurrencyVO : EntityBase
+{
+    public enum Types
+    {
+        Local,
+        Main,
+        Foreign,
+        International,
+        Default = Local,
+        BasicCurrency = Main,
+        bazcCurrency = Main
+    }
+
+    public virtual int Number { get; set; }
+    public virtual string Code { get; set; }
+    public virtual Types Type { get; set; }
+    public virtual string EnglishSubName { get; set; }
+    public virtual string LocalSubName { get; set; }
+    public virtual string ShortName { get; set; }
+    public virtual string Note { get; set; }
+    public virtual decimal Price { get; set; }
+    public new virtual byte Fraction { get; set; } = 2;
+
+    /// <summary>Culture name (such as "en-US") whose currency this is.</summary>
+    public virtual string CurrencyCode { get; set; }
+
+    /// <summary>Every specific culture name, offered as a currency code.</summary>
+    public virtual IList<EnumKeyValue> CurrencyCodeList =>
+        CultureInfo.GetCultures(CultureTypes.SpecificCultures)
+            .Select(c => c.Name)
+            .Where(n => n.Length > 0)
+            .Distinct()
+            .OrderBy(n => n)
+            .Select((n, i) => new EnumKeyValue(n, i))
+            .ToList();
+}

@@ -1,0 +1,5 @@
+namespace Data.VO.Commons;
+
+public class ActivityLogVO : EntityBase
+{
+}

@@ -1,0 +1,52 @@
+namespace Data.VO.Commons;
+
+public class SearchParameterVO : EntityBase
+{
+    public enum CashedUp
+    {
+        Cashed,
+        CachedUp,
+        NotCashedUp,
+    }
+
+    public enum DateRanges
+    {
+        Monthly,
+        Annually,
+        ByMonth,
+        ByDay,
+        Yearly,
+    }
+
+    public enum IsPosted
+    {
+        Both,
+        Yes,
+        No,
+        All,
+        Posted,
+        NotPosted,
+    }
+
+    public enum Periods
+    {
+        Day,
+        Week,
+        Month,
+        Year,
+        All,
+        Yesterday,
+        LastWork,
+        LastWeek,
+        LastMonth,
+    }
+
+    public enum PointOfSale
+    {
+        POS,
+        NotPOS,
+    }
+
+    public virtual DateTime FromDate { get; set; }
+    public virtual DateTime ToDate { get; set; }
+}

@@ -1,0 +1,39 @@
+using Data.VO.Accounts;
+using Data.VO.Commons;
+using Data.VO.HR;
+
+namespace Data.VO.HR.HRCommon;
+
+public class DocumentVO : EntityBase
+{
+    public enum Kinds
+    {
+        Employee,
+        CustomerSupplier,
+        Company,
+    }
+
+    public enum Statuses
+    {
+        Valid,
+        Expired,
+    }
+
+    public virtual string Code { get; set; }
+    public virtual CostCenterVO CostCenter { get; set; }
+    public virtual string DocumentCode { get; set; }
+    public virtual HRDictionaryVO DocumentType { get; set; }
+    public virtual DateTime ExpiryDate { get; set; }
+    public virtual DateTime IssueDate { get; set; }
+    public virtual string IssuePlace { get; set; }
+    public virtual string Note { get; set; }
+    public virtual int Number { get; set; }
+    public virtual DocumentVO Parent { get; set; }
+    public virtual CustomerSupplierVO CustomerSupplier { get; set; }
+    public virtual EmployeeVO Employee { get; set; }
+    public virtual IList<FileVO> Files { get; set; } = new List<FileVO>();
+    public virtual AccountVO.NodeTypes NodeType { get; set; }
+    public virtual byte[] Photo { get; set; }
+    public virtual Statuses Status { get; set; }
+    public virtual string StatusDescription => Status.ToString();
+}

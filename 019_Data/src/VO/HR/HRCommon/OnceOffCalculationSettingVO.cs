@@ -1,0 +1,31 @@
+using Data.VO.HR;
+
+namespace Data.VO.HR.HRCommon;
+
+public class OnceOffCalculationSettingVO : EntityBase
+{
+    public enum EntityKinds
+    {
+        Earning,
+        Deduction,
+    }
+
+    public enum Types
+    {
+        None,
+        Fixed,
+        Formula,
+    }
+
+    public virtual decimal Amount { get; set; }
+    public virtual string Code { get; set; }
+    public virtual HRDictionaryVO Element { get; set; }
+    public virtual decimal FromMinute { get; set; }
+    public virtual bool IsFixedAmount { get; set; }
+    public virtual string MathEquation { get; set; }
+    public virtual int Number { get; set; }
+    public virtual decimal ToMinute { get; set; }
+    public virtual EntityKinds EntityKind { get; set; }
+    public virtual Types Type { get; set; }
+    public virtual string TypeDescription => Type.ToString();
+}

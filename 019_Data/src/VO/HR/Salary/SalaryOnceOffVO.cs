@@ -1,0 +1,34 @@
+using Data.VO.Commons;
+
+namespace Data.VO.HR.Salary;
+
+public class SalaryOnceOffVO : EntityBase, ISignature
+{
+    public enum Kinds
+    {
+        Allowance,
+        Deduction,
+        Allow,
+        Deduct,
+        Advantage,
+        SalaryOnceOff,
+    }
+
+    public virtual BranchVO Branch { get; set; }
+    public virtual string Code { get; set; }
+    public virtual DateTime EffectiveDate { get; set; }
+    /// <summary>The names of the employees on the lines, comma separated.</summary>
+    public virtual string EmployeesName => string.Join(", ", SalaryOnceOffItems.Where(o => o.Employee != null).Select(o => o.Employee.Name).Distinct());
+    public virtual bool IsCalculatedPercentage { get; set; }
+    public virtual string KindDescription => Kind.ToString();
+    public virtual string MultiEntryCode { get; set; }
+    public virtual string Note { get; set; }
+    public virtual int Number { get; set; }
+    public virtual DateTime OnceOffDate { get; set; }
+    public virtual IList<SalaryOnceOffItemVO> SalaryOnceOffItems { get; set; } = new List<SalaryOnceOffItemVO>();
+    public virtual decimal Total => SalaryOnceOffItems.Sum(o => o.Amount);
+    public virtual Kinds Kind { get; set; }
+    public virtual bool HasSignature { get; set; }
+    public virtual byte[] Signature { get; set; }
+    public virtual ISignature SignatureBase => this;
+}

@@ -1,0 +1,6 @@
+namespace Data.VO.Maintenance;
+
+public class MaintenanceModuleItemVO : EntityBase
+{
+    public virtual MaintenanceModuleVO MaintenanceModuleItem { get; set; }
+}

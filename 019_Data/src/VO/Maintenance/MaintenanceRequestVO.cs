@@ -1,0 +1,43 @@
+using Data.VO.Accounts;
+using Data.VO.Accounts.Representative;
+using Data.VO.RealEstate;
+
+namespace Data.VO.Maintenance;
+
+public class MaintenanceRequestVO : EntityBase
+{
+    public enum Priorities
+    {
+        Urgent_SameDay,
+        High_1Day,
+        Normal_3Days,
+        Low_7Days,
+    }
+
+    public virtual string Code { get; set; }
+    public virtual CustomerSupplierVO Customer { get; set; }
+    public virtual string DeletedReason { get; set; }
+    public virtual DateTime? DueDate { get; set; }
+    public virtual CustomerSupplierVO InsuranceCompany { get; set; }
+    public virtual bool IsDeleted { get; set; }
+    public virtual CustomerSupplierVO MaintenanceCompany { get; set; }
+    public virtual MaintenanceModuleVO MaintenanceElement { get; set; }
+    public virtual MaintenanceModuleVO MaintenanceModel { get; set; }
+    public virtual MaintenanceRequestPropertyVO MaintenanceRequestProperty { get; set; }
+    public virtual string Note { get; set; }
+    public virtual int Number { get; set; }
+    public virtual RealEstateUnitVO RealEstateUnit { get; set; }
+    public virtual DateTime RequestDate { get; set; }
+    public virtual IList<MaintenanceRequestKindVO> RequestKinds { get; set; } = new List<MaintenanceRequestKindVO>();
+    public virtual string SerialNumber { get; set; }
+    public virtual string SpecialNumber { get; set; }
+    public virtual CostCenterVO CostCenter { get; set; }
+    public virtual MaintenanceContractVO MaintenanceContract { get; set; }
+    public virtual Priorities Priority { get; set; }
+    public virtual RepresentativeVO Receiver { get; set; }
+    public virtual IList<MaintenanceRequestItemVO> RequestItems { get; set; } = new List<MaintenanceRequestItemVO>();
+    public virtual RepresentativeVO Sender { get; set; }
+    public virtual MaintenanceContractVO.Statuses Status { get; set; }
+    public virtual string PriorityDescription => Priority.ToString();
+    public virtual string StatusDescription => Status.ToString();
+}

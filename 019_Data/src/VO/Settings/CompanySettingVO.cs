@@ -1,0 +1,47 @@
+namespace Data.VO.Settings;
+
+/// <summary>Company-wide settings: mail, SMS, appearance.</summary>
+public class CompanySettingVO : EntityBase
+{
+    public enum SmsProviders
+    {
+        Generic,
+        Twilio,
+        Unifonic,
+        Msegat
+    }
+
+    public enum SmsLanguages
+    {
+        English,
+        Arabic,
+        Unicode
+    }
+
+    public enum SmsUserTypes
+    {
+        UserName,
+        ApiKey
+    }
+
+    public virtual string CountryCode { get; set; }
+    public virtual string Email { get; set; }
+    public virtual string EmailPassword { get; set; }
+    public virtual string SmtpHost { get; set; }
+    public virtual int Port { get; set; }
+    public virtual string Signature { get; set; }
+    public virtual SmsProviders SmsProvider { get; set; }
+    public virtual SmsLanguages SmsLanguage { get; set; }
+    public virtual SmsUserTypes SmsUserType { get; set; }
+    public virtual string SmsUrl { get; set; }
+    public virtual string SmsUserName { get; set; }
+    public virtual string SmsPassword { get; set; }
+    public virtual string SmsSenderName { get; set; }
+    public virtual string SmsPhoneNumber { get; set; }
+    public virtual string SmsApiParameter { get; set; }
+    public virtual string BackgroundImagePath { get; set; }
+    public virtual int SelectionRowHeight { get; set; }
+    public virtual bool IsAutoTranslater { get; set; }
+    public virtual bool IsSewingCompany { get; set; }
+    public virtual bool DeleteTemplateAfterOpenning { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Data.VO.Settings;
+
+public class VoucherSettingsVO : EntityBase
+{
+    public virtual bool IsPost { get; set; }
+    public virtual bool NewGlNumberIfDoublicated { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Data.VO.Store;
+
+public class CurrencyNoteVO : EntityBase
+{
+    public virtual byte[] Photo { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Data.VO.Store;
+
+public class InvoiceItemGroupVO : EntityBase
+{
+    public virtual StoreVO ItemGroup { get; set; }
+}

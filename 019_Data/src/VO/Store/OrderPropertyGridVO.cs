@@ -1,0 +1,10 @@
+namespace Data.VO.Store;
+
+public class OrderPropertyGridVO : EntityBase
+{
+    public virtual string FieldId { get; set; }
+    public virtual int FieldWidth { get; set; }
+    public virtual bool IsReadOnly { get; set; }
+    public virtual bool IsShow { get; set; }
+    public virtual int SequenceOrder { get; set; }
+}

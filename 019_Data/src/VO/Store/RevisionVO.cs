@@ -1,0 +1,5 @@
+namespace Data.VO.Store;
+
+public class RevisionVO : EntityBase
+{
+}

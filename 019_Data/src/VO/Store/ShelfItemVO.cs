@@ -1,0 +1,8 @@
+namespace Data.VO.Store;
+
+public class ShelfItemVO : EntityBase
+{
+    public virtual ItemVO Item { get; set; }
+    public virtual int Quantity { get; set; }
+    public virtual StoreVO Shelf { get; set; }
+}

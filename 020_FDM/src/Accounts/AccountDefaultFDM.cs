@@ -1,0 +1,5 @@
+namespace FDM.Accounts;
+
+public class AccountDefaultFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.Accounts.Allocation;
+
+public class AccountAllocationFDM : FDMBase
+{
+}

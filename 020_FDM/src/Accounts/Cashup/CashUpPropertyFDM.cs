@@ -1,0 +1,5 @@
+namespace FDM.Accounts.Cashup;
+
+public class CashUpPropertyFDM : FDMBase
+{
+}

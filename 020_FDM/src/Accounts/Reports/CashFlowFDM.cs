@@ -1,0 +1,5 @@
+namespace FDM.Accounts.Reports;
+
+public class CashFlowFDM : FDMBase
+{
+}

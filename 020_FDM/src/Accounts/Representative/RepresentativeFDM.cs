@@ -1,0 +1,5 @@
+namespace FDM.Accounts.Representative;
+
+public class RepresentativeFDM : FDMBase
+{
+}

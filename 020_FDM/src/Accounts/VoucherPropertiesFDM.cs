@@ -1,0 +1,5 @@
+namespace FDM.Accounts;
+
+public class VoucherPropertiesFDM : FDMBase
+{
+}

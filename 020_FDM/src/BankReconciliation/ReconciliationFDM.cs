@@ -1,0 +1,5 @@
+namespace FDM.BankReconciliation;
+
+public class ReconciliationFDM : FDMBase
+{
+}

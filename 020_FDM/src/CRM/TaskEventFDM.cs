@@ -1,0 +1,5 @@
+namespace FDM.CRM;
+
+public class TaskEventFDM : FDMBase
+{
+}

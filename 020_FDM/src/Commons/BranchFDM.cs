@@ -1,0 +1,5 @@
+namespace FDM.Commons;
+
+public class BranchFDM : FDMBase
+{
+}

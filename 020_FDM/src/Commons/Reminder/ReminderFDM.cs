@@ -1,0 +1,5 @@
+namespace FDM.Commons.Reminder;
+
+public class ReminderFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.Construction;
+
+public class ProjectFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM;
+
+public class FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.FixedAsset;
+
+public class FixedAssetFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.HR.Attendance;
+
+public class AttendanceYearFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.HR;
+
+public class EmployeeFDM : FDMBase
+{
+}

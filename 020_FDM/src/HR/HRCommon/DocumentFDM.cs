@@ -1,0 +1,5 @@
+namespace FDM.HR.HRCommon;
+
+public class DocumentFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.HR.Salaray;
+
+public class SalaryElementFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.HR.Vacation;
+
+public class VacationEmployeeFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.License;
+
+public class LicenseFDM : FDMBase
+{
+}

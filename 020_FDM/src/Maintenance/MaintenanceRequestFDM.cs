@@ -1,0 +1,5 @@
+namespace FDM.Maintenance;
+
+public class MaintenanceRequestFDM : FDMBase
+{
+}

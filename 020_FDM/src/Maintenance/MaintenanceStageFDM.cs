@@ -1,0 +1,5 @@
+namespace FDM.Maintenance;
+
+public class MaintenanceStageFDM : FDMBase
+{
+}

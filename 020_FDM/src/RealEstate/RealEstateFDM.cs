@@ -1,0 +1,5 @@
+namespace FDM.RealEstate;
+
+public class RealEstateFDM : FDMBase
+{
+}

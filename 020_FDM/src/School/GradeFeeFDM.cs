@@ -1,0 +1,5 @@
+namespace FDM.School;
+
+public class GradeFeeFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.Settings;
+
+public class SchoolSettingFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.Store;
+
+public class ItemFDM : FDMBase
+{
+}

@@ -1,0 +1,5 @@
+namespace FDM.Store.Manufacturing;
+
+public class ManufacturingStageFDM : FDMBase
+{
+}

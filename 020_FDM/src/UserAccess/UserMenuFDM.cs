@@ -1,0 +1,5 @@
+namespace FDM.UserAccess;
+
+public class UserMenuFDM : FDMBase
+{
+}

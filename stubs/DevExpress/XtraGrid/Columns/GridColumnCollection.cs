@@ -1,0 +1,71 @@
+// Stand-in for DevExpress (not the vendor's code), written for this project: the columns of a view, found by index, field name or name.
+
+namespace DevExpress.XtraGrid.Columns;
+
+using System.Collections.ObjectModel;
+using DevExpress.XtraGrid.Views.Base;
+
+public class GridColumnCollection : Collection<GridColumn>
+{
+    private readonly ColumnView _view;
+
+    internal GridColumnCollection(ColumnView view) => _view = view;
+
+    public ColumnView View => _view;
+
+    /// <summary>The column with this field name (or, failing that, this name); null when none.</summary>
+    public GridColumn? this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
+
+    public GridColumn? ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
+
+    public GridColumn? ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+
+    /// <summary>Adds a visible column bound to a field.</summary>
+    public GridColumn AddField(string fieldName)
+    {
+        var column = CreateColumn();
+        column.FieldName = fieldName;
+        Add(column);
+        return column;
+    }
+
+    public GridColumn AddVisible(string fieldName, string caption = "")
+    {
+        var column = AddField(fieldName);
+        column.Caption = caption;
+        column.Visible = true;
+        return column;
+    }
+
+    public void AddRange(GridColumn[] columns)
+    {
+        foreach (var column in columns)
+            Add(column);
+    }
+
+    protected virtual GridColumn CreateColumn() => new();
+
+    protected override void InsertItem(int index, GridColumn item)
+    {
+        if (item.View != null && item.View != _view)
+            item.View.Columns.Remove(item);
+        item.View = _view;
+        base.InsertItem(index, item);
+        _view.OnColumnsChanged();
+    }
+
+    protected override void RemoveItem(int index)
+    {
+        this[index].View = null;
+        base.RemoveItem(index);
+        _view.OnColumnsChanged();
+    }
+
+    protected override void ClearItems()
+    {
+        foreach (var column in this)
+            column.View = null;
+        base.ClearItems();
+        _view.OnColumnsChanged();
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress (not the vendor's code), written for this project: editing options of a grid view.
+
+namespace DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraGrid.Views.Base;
+
+public class GridOptionsBehavior : ColumnViewOptionsBehavior
+{
+    public GridEditingMode EditingMode { get; set; }
+
+    public bool AutoExpandAllGroups { get; set; }
+
+    public bool AllowAddRows { get; set; }
+
+    public bool AllowDeleteRows { get; set; }
+
+    public DevExpress.Utils.DefaultBoolean AllowPixelScrolling { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+}
