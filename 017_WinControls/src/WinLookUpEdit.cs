@@ -6,7 +6,7 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using EnumHelper;
+using static WinControls.EnumHelper;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -394,7 +394,7 @@ namespace WinControls
         public void DataSourceEnum(Type enumType)
         {
             Dictionary<int, String> temp = new Dictionary<int, String>();
-            Dictionary<int, String> source = EnumHelper.EnumHelper.ToBindingList_Dictionary(enumType, _showUnselectedItem);
+            Dictionary<int, String> source = EnumHelper.ToBindingList_Dictionary(enumType, _showUnselectedItem);
 
             Properties.ValueMember = "Key";
             Properties.DisplayMember = "Value";
@@ -489,7 +489,8 @@ namespace WinControls
             All = 0,
             None = 1,
             Hyphen = 2,
-            Empty = 3
+            Empty = 3,
+            Null, No, NA, Default, Normal, NonNull, Blank, IntValues, NULL, Never, AllowNull, FirstPosition_SelectRequired, NotAllowed, NotSet, NotUsing, Nothing, NullValues, SelectNull, WithNullItem
         }
         /// <summary>
         /// If a value is set but no row matches it, the first item of the data source is returned

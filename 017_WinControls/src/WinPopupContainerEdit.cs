@@ -1,14 +1,16 @@
 using Data;
 using Data.DAO.Commons;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace WinControls
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Security;
-using DevExpress.XtraReports.Services;
 using System;
 using System.IO;
 

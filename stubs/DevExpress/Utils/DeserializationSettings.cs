@@ -11,7 +11,7 @@ public static class DeserializationSettings
     public static void RegisterTrustedAssembly(string assemblyName)
     {
         lock (TrustedAssemblies)
-            TrustedAssemblies.Add(new AssemblyName(assemblyName).Name);
+            TrustedAssemblies.Add(assemblyName.Split(',')[0].Trim());
     }
 
     public static void RegisterTrustedAssembly(Assembly assembly) => RegisterTrustedAssembly(assembly.FullName);

@@ -5,7 +5,7 @@ namespace DevExpress.XtraDiagram;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Utils;
+using DevExpress.Diagram.Core;
 
 public class DiagramControl : Panel, ISupportInitialize
 {

@@ -2,6 +2,7 @@
 namespace DevExpress.XtraDiagram;
 
 using System.Drawing;
+using DevExpress.Diagram.Core;
 using DevExpress.Utils;
 
 public class DiagramItem

@@ -119,13 +119,13 @@ public class GridControl : UserControl, ISupportInitialize
 
     public GridLevelNode LevelTree { get; } = new();
 
-    public RepositoryItemCollection RepositoryItems { get; } = new();
+    public GridRepositoryItems RepositoryItems { get; } = new();
 
     public bool UseEmbeddedNavigator { get; set; }
 
     public GridControlNavigator EmbeddedNavigator { get; } = new();
 
-    public bool IsLoading => _initCount > 0;
+    internal bool IsLoading => _initCount > 0;
 
     public void BeginInit() => _initCount++;
 

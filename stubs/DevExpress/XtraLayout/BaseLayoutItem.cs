@@ -47,12 +47,6 @@ public abstract class BaseLayoutItem : Component, ISupportInitialize
         OnChanged();
     }
 
-    public void RestoreFromCustomization()
-    {
-        IsHidden = false;
-        OnChanged();
-    }
-
     public Utils.Padding Padding { get; set; } = new(5);
 
     public Utils.Padding Spacing { get; set; }

@@ -34,12 +34,6 @@ public class XtraTabControl : TabControl, ISupportInitialize
         }
     }
 
-    public int SelectedTabPageIndex
-    {
-        get => _selected == null ? -1 : TabPages.IndexOf(_selected);
-        set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null;
-    }
-
     /// <summary>False hides the row of page headers.</summary>
     public DefaultBoolean ShowTabHeader
     {

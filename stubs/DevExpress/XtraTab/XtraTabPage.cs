@@ -34,8 +34,6 @@ public class XtraTabPage : TabPage
 
     public bool PageEnabled { get => Enabled; set => Enabled = value; }
 
-    public string Tooltip { get => ToolTipText; set => ToolTipText = value; }
-
     public XtraTabPageImageOptions ImageOptions { get; } = new();
 
     /// <summary>True scrolls the page with the mouse wheel.</summary>

@@ -84,8 +84,6 @@ public class TreeList : UserControl, ISupportInitialize
 
     public event NodeEventHandler? AfterExpand;
 
-    public event NodeEventHandler? AfterCollapse;
-
     public event GetCustomNodeCellStyleEventHandler? NodeCellStyle;
 
     public object? DataSource
@@ -97,9 +95,6 @@ public class TreeList : UserControl, ISupportInitialize
     public string KeyFieldName { get => _keyFieldName; set { _keyFieldName = value ?? ""; RefreshDataSource(); } }
 
     public string ParentFieldName { get => _parentFieldName; set { _parentFieldName = value ?? ""; RefreshDataSource(); } }
-
-    /// <summary>The parent value that marks root records (besides null and values no record has as key).</summary>
-    public object? RootValue { get; set; }
 
     public TreeListNode? FocusedNode
     {
@@ -122,14 +117,6 @@ public class TreeList : UserControl, ISupportInitialize
     public void BeginUpdate() => _initCount++;
 
     public void EndUpdate() => EndInit();
-
-    public void BeginUnboundLoad() => _initCount++;
-
-    public void EndUnboundLoad()
-    {
-        if (_initCount > 0 && --_initCount == 0)
-            ShowNodes();
-    }
 
     /// <summary>The list behind the data source.</summary>
     private IList? List => _dataSource == null ? null : ListBindingHelper.GetList(_dataSource) as IList;
@@ -165,7 +152,7 @@ public class TreeList : UserControl, ISupportInitialize
             foreach (var r in pending.ToList())
             {
                 TreeListNode? parent = null;
-                var isRoot = r.Parent == null || r.Parent is DBNull || Equals(r.Parent, RootValue) || !keys.Contains(r.Parent) || Equals(r.Parent, r.Key);
+                var isRoot = r.Parent == null || r.Parent is DBNull || !keys.Contains(r.Parent) || Equals(r.Parent, r.Key);
                 if (!isRoot && !byKey.TryGetValue(r.Parent!, out parent))
                     continue;
                 var node = new TreeListNode(this, parent, r.Index, r.Record);
@@ -200,8 +187,6 @@ public class TreeList : UserControl, ISupportInitialize
     /// <summary>The data record of a node (null for unbound nodes).</summary>
     public object? GetDataRecordByNode(TreeListNode? node) => node?.Record;
 
-    public TreeListNode? FindNodeByKeyID(object keyId) => AllNodes().FirstOrDefault(n => n.Record != null && Equals(KeyOf(n.Record), keyId));
-
     public TreeListNode? FindNodeByID(int nodeId) => AllNodes().FirstOrDefault(n => n.Id == nodeId);
 
     /// <summary>Every node, parents before their children.</summary>
@@ -231,12 +216,7 @@ public class TreeList : UserControl, ISupportInitialize
 
     public TreeListNode AppendNode(object?[]? nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
 
-    public void DeleteNode(TreeListNode node)
-    {
-        (node.ParentNode?.Nodes ?? Nodes).Remove(node);
-    }
-
-    public void ClearNodes()
+    private void ClearNodes()
     {
         _focusedNode = null;
         Nodes.Clear();
@@ -311,11 +291,8 @@ public class TreeList : UserControl, ISupportInitialize
         if (_initCount > 0)
             return;
         ShowNodes();
-        var args = new NodeEventArgs(node);
         if (node.Expanded)
-            AfterExpand?.Invoke(this, args);
-        else
-            AfterCollapse?.Invoke(this, args);
+            AfterExpand?.Invoke(this, new NodeEventArgs(node));
     }
 
     internal void OnNodesChanged()

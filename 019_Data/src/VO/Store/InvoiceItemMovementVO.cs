@@ -25,4 +25,12 @@ public class InvoiceItemMovementVO : EntityBase
     public virtual StockTransferItemVO StockTransferItem { get; set; }
     public virtual StoreVO Store { get; set; }
     public virtual ItemAttributeVO Unit { get; set; }
+
+    // Price columns of the item analysis and balance reports
+    public virtual decimal Price1 { get; set; }
+    public virtual decimal Price2 { get; set; }
+    public virtual decimal Price3 { get; set; }
+
+    /// <summary>Net quantity moved: in less out.</summary>
+    public virtual decimal totalQuantity => MainQuantityIn - MainQuantityOut;
 }

@@ -10,4 +10,8 @@ public class InvoiceItemSubscriptionVO : EntityBase
     public virtual DateTime? SubscriptionFromDate { get; set; }
     public virtual DateTime? SubscriptionToDate { get; set; }
     public virtual bool SubscriptionStatus { get; set; }
+
+    public virtual string SubscriptionStatusDescription => AppBaseEntity.RightToLeft
+        ? (SubscriptionStatus ? "فعال" : "غير فعال")
+        : (SubscriptionStatus ? "Active" : "Inactive");
 }

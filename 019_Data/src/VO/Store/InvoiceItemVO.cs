@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Construction;
 using Data.VO.School;
@@ -62,7 +63,9 @@ public class InvoiceItemVO : EntityBase
     public virtual InvoiceItemReturnVO InvoiceItemReturn { get; set; }
     public virtual IList<InvoiceItemSourceVO> InvoiceItemSources { get; set; }
     public virtual InvoiceItemSubscriptionVO InvoiceItemSubscription { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsChanged { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsSelected { get; set; }
     public virtual ItemVO Item { get; set; }
     public virtual AccountVO ItemAccount { get; set; }
@@ -92,6 +95,7 @@ public class InvoiceItemVO : EntityBase
     public virtual decimal PercentageTax { get; set; }
     public virtual decimal? PriceAfterTax { get; set; }
     public virtual decimal? PriceBeforeTax { get; set; }
+    [NotMapped] // price plans looked up for the row, not stored
     public virtual IList<GradeFeeItemVO> PricePlans { get; set; }
     public virtual decimal ProfitCalculation { get; set; }
     public virtual ProjectVO Project { get; set; }
@@ -120,6 +124,7 @@ public class InvoiceItemVO : EntityBase
     public virtual ItemVO itemSpecialOfferParent { get; set; }
     public virtual decimal CommissionPrice { get; set; }
     public virtual decimal CostPrice { get; set; }
+    [NotMapped] // screen state
     public virtual bool GetTotal { get; set; }
     public virtual decimal Gross => Quantity * ItemPrice;
     public virtual decimal ItemProfit { get; set; }

@@ -113,7 +113,7 @@ public class InvoicePropertiesVO : EntityBase
     public virtual byte[] ImageIco { get; set; }
     public virtual DateTime InvoiceDate { get; set; }
     public virtual IList<InvoiceDefaultValueVO> InvoiceDefaultValueList { get; set; }
-    public virtual IList<InvoiceItemGroupVO> InvoiceItemGroups { get; set; }
+    public virtual IList<InvoiceItemGroupVO> InvoiceItemGroups { get; set; } = new List<InvoiceItemGroupVO>();
     public virtual InvoiceVO.Kinds InvoiceKind { get; set; }
     public virtual IList<InvoicePropertyGridVO> InvoicePropertyGrid { get; set; }
     public virtual IList<InvoicePropertyTypeVO> InvoicePropertyTypes { get; set; }

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
@@ -208,8 +209,10 @@ public class InvoiceVO : EntityBase
     public virtual IList<ConditionVO> Conditions { get; set; }
     public virtual decimal ContractingAdvance { get; set; }
     public virtual decimal ContractingAdvancePercentage { get; set; }
-    public virtual decimal ContractingAmount { get; set; }
-    public virtual decimal ContractingNet { get; set; }
+    /// <summary>The contract value of the invoice: its net total.</summary>
+    public virtual decimal ContractingAmount => InvoiceTotalNet;
+    /// <summary>What is left to pay once retention, advance and their VAT are deducted.</summary>
+    public virtual decimal ContractingNet => ContractingAmount - ContractingRetention - ContractingAdvance - ContractingVatAmount;
     public virtual decimal ContractingRetention { get; set; }
     public virtual decimal ContractingRetentionPercentage { get; set; }
     public virtual TaxVO ContractingVat { get; set; }
@@ -225,7 +228,7 @@ public class InvoiceVO : EntityBase
     public virtual CustomerSupplierVO CustomerSupplier { get; set; }
     public virtual DateTime Date { get; set; }
     public virtual string DeletedReason { get; set; }
-    public virtual IList<InvoiceVO> DeliveryNotes { get; set; }
+    public virtual IList<InvoiceVO> DeliveryNotes { get; set; } = new List<InvoiceVO>();
     public virtual decimal Discount { get; set; }
     public virtual UserVO DiscountAuthorisedUser { get; set; }
     public virtual decimal DiscountedMoney { get; set; }
@@ -234,12 +237,13 @@ public class InvoiceVO : EntityBase
     public virtual IList<FileVO> Files { get; set; }
     public virtual UserVO FollowUp { get; set; }
     public virtual IList<FollowupVO> Followups { get; set; }
-    public virtual IList<InvoiceVO> GoodsReceiptNote { get; set; }
+    public virtual IList<InvoiceVO> GoodsReceiptNote { get; set; } = new List<InvoiceVO>();
     public virtual InvoiceVO GoodsReceiptNoteInvoiceSource { get; set; }
     public virtual IList<InstallmentVO> InstallmentList { get; set; }
     public virtual InvoiceVO Invoice { get; set; }
     public virtual DateTime InvoiceDate { get; set; }
     public virtual IList<InvoiceItemVO> InvoiceItems { get; set; } = new List<InvoiceItemVO>();
+    [NotMapped] // filled by the screens, not stored
     public virtual IList<InvoiceItemVO> InvoiceItemsList { get; set; }
     public virtual bool InvoiceOnHold { get; set; }
     public virtual InvoicePropertiesVO InvoiceProperty { get; set; }
@@ -249,12 +253,15 @@ public class InvoiceVO : EntityBase
     /// <summary>What is still due: net total less the payments and the returns.</summary>
     public virtual decimal InvoiceVoucherAmountLeft => InvoiceTotalNet - InvoiceVoucherAmountPaid - ReturnTotalNet;
     public virtual decimal InvoiceVoucherAmountPaid => InvoiceVouchers?.Sum(o => o.AmountPaid) ?? 0;
+    public virtual bool IsCashedUp { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsChanged { get; set; }
     public virtual bool IsDeleted { get; set; }
     public virtual bool IsImported { get; set; }
     public virtual bool IsLocked { get; set; }
     public virtual bool IsOnHold { get; set; }
     public virtual bool IsPost { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsSelected { get; set; }
     public virtual Kinds Kind { get; set; }
     public virtual LoyaltyPointVO LoyaltyPoint { get; set; }
@@ -262,12 +269,15 @@ public class InvoiceVO : EntityBase
     public virtual IList<OrderVO> Orders { get; set; }
     public virtual PaymentStatuses PaymentStatus { get; set; }
     public virtual string PaymentStatusDescrption { get; set; }
+    [NotMapped] // screen state
     public virtual bool PostAnyway { get; set; }
     public virtual InvoicePrintKinds PrintKind { get; set; }
     public virtual ProjectVO Project { get; set; }
     public virtual string RSDNotificationId { get; set; }
+    public virtual string RSDResponseMessage { get; set; }
     public virtual bool RSDToBePosted { get; set; }
     public virtual RepresentativeVO Representative { get; set; }
+    [NotMapped] // filled by the screens, not stored
     public virtual IList<InvoiceItemVO> ReturnInvoiceItems { get; set; }
     public virtual decimal ReturnTotalNet { get; set; }
     public virtual bool SettlementByRound { get; set; }
@@ -288,6 +298,8 @@ public class InvoiceVO : EntityBase
     public virtual IList<InvoiceVoucherVO> InvoiceVouchers { get; set; }
     public virtual string KindDescrption { get; set; }
     public virtual string TypeDescrption => Type.ToString();
+    public virtual decimal InvoiceProfit => InvoiceItems?.Sum(o => o.ItemProfit) ?? 0;
+    public virtual decimal InvoiceCostPrice => InvoiceItems?.Sum(o => o.Quantity * o.CostPrice) ?? 0;
     public virtual IList<ContactVO> ShippingAddresses { get; set; }
     public virtual byte[] Signature { get; set; }
 }

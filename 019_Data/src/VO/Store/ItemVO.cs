@@ -149,7 +149,7 @@ public class ItemVO : EntityBase
     public virtual IList<ItemQRVO> ItemQRList { get; set; }
     public virtual IList<ItemRawVO> ItemRaws { get; set; }
     public virtual int ItemSequence { get; set; }
-    public virtual IList<ItemSpecialOfferVO> ItemSpecialOffers { get; set; }
+    public virtual IList<ItemSpecialOfferVO> ItemSpecialOffers { get; set; } = new List<ItemSpecialOfferVO>();
     public virtual decimal LastEntryPrice { get; set; }
     public virtual string LatestSupplier { get; set; }
     public virtual IList<LinkedBarcodeVO> LinkedBarcodeList { get; set; }

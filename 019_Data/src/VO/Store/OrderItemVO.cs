@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 
 namespace Data.VO.Store;
@@ -18,6 +19,7 @@ public class OrderItemVO : EntityBase
     public virtual decimal DiscountedMoney { get; set; }
     public virtual bool HideSpecialOfferInInvoice { get; set; }
     public virtual string InputCode { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsSelected { get; set; }
     public virtual ItemVO Item { get; set; }
     public virtual ItemAttributeVO ItemColor { get; set; }
@@ -51,4 +53,7 @@ public class OrderItemVO : EntityBase
     public virtual bool isInInvoice { get; set; }
     public virtual ItemVO itemSpecialOfferParent { get; set; }
     public virtual decimal Total { get; set; }
+
+    /// <summary>Completed once nothing is left to deliver, else still open.</summary>
+    public virtual OrderVO.Statuses OrderRowStatus => QuantityLeft <= 0 ? OrderVO.Statuses.Completed : OrderVO.Statuses.Opened;
 }

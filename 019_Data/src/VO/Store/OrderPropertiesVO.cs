@@ -63,7 +63,7 @@ public class OrderPropertiesVO : EntityBase
     public virtual CommonVO.ToggleOption NotAllowedExceedingQuantity { get; set; }
     public virtual string Note { get; set; }
     public virtual IList<OrderDefaultValueVO> OrderDefaultValueList { get; set; }
-    public virtual IList<OrderItemGroupVO> OrderItemGroups { get; set; }
+    public virtual IList<OrderItemGroupVO> OrderItemGroups { get; set; } = new List<OrderItemGroupVO>();
     public virtual OrderVO.Kinds OrderKind { get; set; }
     public virtual IList<OrderPropertyCostCenterVO> OrderPropertyCostCenterList { get; set; }
     public virtual IList<OrderPropertyGridVO> OrderPropertyGrids { get; set; }

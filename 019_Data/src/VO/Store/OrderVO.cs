@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
@@ -74,6 +75,7 @@ public class OrderVO : EntityBase
     public virtual AccountVO AccountClient { get; set; }
     public virtual string BookNumber { get; set; }
     public virtual BranchVO Branch { get; set; }
+    [NotMapped] // lookup lists of the order screen, not stored
     public virtual IList<ItemUnitVO> BranchItemUnits { get; set; }
     public virtual InvoiceVO.Categories Category { get; set; }
     public virtual string ClientName { get; set; }
@@ -81,6 +83,7 @@ public class OrderVO : EntityBase
     public virtual string Code { get; set; }
     public virtual IList<ConditionVO> Conditions { get; set; }
     public virtual CostCenterVO CostCenter { get; set; }
+    [NotMapped] // lookup lists of the order screen, not stored
     public virtual IList<CostCenterVO> CostCenters { get; set; }
     public virtual DateTime CreatedDate { get; set; }
     public virtual CurrencyVO Currency { get; set; }
@@ -93,6 +96,7 @@ public class OrderVO : EntityBase
     public virtual IList<FileVO> Files { get; set; }
     public virtual FloorPlanVO FloorPlan { get; set; }
     public virtual bool IsDeleted { get; set; }
+    [NotMapped] // screen state
     public virtual bool IsSelected { get; set; }
     public virtual Kinds Kind { get; set; }
     public virtual string Note { get; set; }
@@ -112,6 +116,10 @@ public class OrderVO : EntityBase
     public virtual decimal TaxAmountTotal { get; set; }
     public virtual decimal TotalGross { get; set; }
     public virtual UserVO UserEdited { get; set; }
+
+    // Shown by the order grids
+    public virtual DateTime OrderTime => CreatedDate;
+    public virtual string StatusDescrption => Status.ToString();
 
     /// <summary>
     /// The current user may edit a new order, an order he last edited, or any order when he is an

@@ -1,5 +1,251 @@
+using Data;
+using Data.DAO.HR.Salary;
+using Data.VO.Commons;
+using Data.VO.Construction;
+using Data.VO.HR;
+using Data.VO.HR.Salary;
+
 namespace FDM.HR.Salaray;
 
+/// <summary>
+/// Monthly salary runs: each employee's basic salary, allowances and deductions from the active
+/// salary element (in proportion to the days in service in the month), plus the once-off
+/// allowances and deductions effective in the month, less what is ignored.
+/// </summary>
 public class SalaryCalculationFDM : FDMBase
 {
+    public class Search
+    {
+        public DateTime From { get; set; } = DateTime.Today.AddMonths(-1);
+        public DateTime To { get; set; } = DateTime.Today;
+        public int FromCode { get; set; }
+        public int ToCode { get; set; }
+        public EmployeeVO Employee { get; set; }
+        public BranchVO Branch { get; set; }
+        public ProjectVO Project { get; set; }
+        public ClassificationVO Classification { get; set; }
+        public string Note { get; set; }
+        public IList<Guid> UserIds { get; set; } = new List<Guid>();
+        public IList<Guid> DepartmentIds { get; set; } = new List<Guid>();
+        public CommonVO.ToggleOption ShowZeroSalary { get; set; } = CommonVO.ToggleOption.Yes;
+    }
+
+    private readonly SalaryCalculationDAO _dao = new();
+
+    public Task<SalaryCalculationVO> GetById(Guid id) => _dao.GetById(id);
+
+    public SalaryCalculationVO GetFirstSalaryCalculation() => Found(_dao.GetFirst());
+
+    public SalaryCalculationVO GetLastSalaryCalculation() => Found(_dao.GetLast());
+
+    public SalaryCalculationVO GetNextSalaryCalculation(int number) => Found(_dao.GetNext(number));
+
+    public SalaryCalculationVO GetPreviousSalaryCalculation(int number) => Found(_dao.GetPrevious(number));
+
+    /// <summary>The run of the code (or number); a new empty run when there is none.</summary>
+    public async Task<SalaryCalculationVO> GetSalaryCalculationBy(string code)
+    {
+        var found = await _dao.GetByCode(code);
+        if (found == null && int.TryParse(code, out int number))
+            found = await _dao.GetByNumber(number);
+        return Found(found);
+    }
+
+    public Task<IList<SalaryCalculationVO>> GetSalaryCalculationListBy(Search search) =>
+        _dao.GetListBy(search.From, search.To, search.FromCode, search.ToCode, search.Employee?.Id ?? Guid.Empty,
+            search.Branch?.Id ?? Guid.Empty, search.Note, search.DepartmentIds);
+
+    public Task<IList<ClassificationVO>> GetClassificationBy(string text, ClassificationVO.ClassificationTypes type) =>
+        _dao.GetClassificationBy(text, type);
+
+    public Task<IList<UserVO>> GetAllUsersForSearch() => _dao.GetUsers();
+
+    /// <summary>The stored employee rows of the runs of the months from From to To (whole months).</summary>
+    public async Task<IList<SalaryCalcEmployeeVO>> GetSalaryCalcEmployeeBy(Search search)
+    {
+        var rows = await CalcRowsBy(search);
+        return rows.Select(o => o.Row)
+            .Where(o => search.ShowZeroSalary != CommonVO.ToggleOption.No || o.NetSalaryTotal != 0)
+            .ToList();
+    }
+
+    /// <summary>The rows to print, read again from the database with their employees.</summary>
+    public async Task<IList<SalaryCalcEmployeeVO>> GetEmployeesFor(IList<SalaryCalcEmployeeVO> rows)
+    {
+        var result = new List<SalaryCalcEmployeeVO>();
+        foreach (var row in rows)
+        {
+            var stored = row.Id == Guid.Empty ? null : await _dao.GetBy<SalaryCalcEmployeeVO>(row.Id);
+            result.Add(stored ?? row);
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// One line per salary element of each employee of the runs in the months: the basic salary, the
+    /// allowances and deductions of the employee's salary element in proportion to the days paid, and
+    /// the once-off lines the run paid.
+    /// </summary>
+    public async Task<IList<SalaryMonthlyReportVO>> GetSalaryMonthlyReport(Search search)
+    {
+        var lines = new List<SalaryMonthlyReportVO>();
+        foreach (var (calculation, row) in await CalcRowsBy(search))
+        {
+            var monthEnd = calculation.SalaryMonth.AddMonths(1).AddDays(-1);
+            var element = await _dao.GetActiveSalaryElement(row.Employee.Id, monthEnd);
+            decimal ratio = await PaidRatio(row.Employee, calculation.SalaryMonth);
+            if (element != null)
+                foreach (var item in element.SalaryElementItems)
+                    lines.Add(new SalaryMonthlyReportVO
+                    {
+                        Employee = row.Employee,
+                        SalaryCalculation = calculation,
+                        Element = item.Element,
+                        ElementKind = item.ElementKind,
+                        Amount = Round(item.Amount * ratio),
+                    });
+            foreach (var item in row.SalaryOnceOffItems)
+                lines.Add(new SalaryMonthlyReportVO
+                {
+                    Employee = row.Employee,
+                    SalaryCalculation = calculation,
+                    Element = item.Element,
+                    ElementKind = IsDeduction(item) ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Allowance,
+                    Amount = item.Amount,
+                });
+        }
+        return lines;
+    }
+
+    /// <summary>
+    /// Calculates the run's month for its employees (all, one, a department, and those added by
+    /// hand); employees another run already paid for the month are left out.
+    /// </summary>
+    public async Task<SalaryCalculationVO> CalculateSalary(SalaryCalculationVO calculation, List<Guid> employeeIdsInclude)
+    {
+        var month = new DateTime(calculation.SalaryMonth.Year, calculation.SalaryMonth.Month, 1);
+        var monthEnd = month.AddMonths(1).AddDays(-1);
+        calculation.SalaryMonth = month;
+        if (calculation.CalcDate == default)
+            calculation.CalcDate = DateTime.Today;
+
+        var include = new List<Guid>(employeeIdsInclude ?? []);
+        include.AddRange(calculation.SalaryCalcEmployees.Where(o => o.Employee != null).Select(o => o.Employee.Id));
+        var employees = await _dao.GetEmployeesToCalculate(calculation.CalcAllEmployees, calculation.Employee?.Id ?? Guid.Empty,
+            calculation.Department?.Id ?? Guid.Empty, calculation.Branch?.Id ?? Guid.Empty, include, month, monthEnd);
+
+        var rows = new List<SalaryCalcEmployeeVO>();
+        foreach (var employee in employees)
+        {
+            if (await _dao.IsEmployeeCalculated(employee.Id, month, monthEnd, calculation.Id))
+                continue;
+            var old = calculation.SalaryCalcEmployees.FirstOrDefault(o => o.Employee?.Id == employee.Id);
+            rows.Add(await CalculateEmployee(calculation, employee, old, month, monthEnd));
+        }
+        calculation.SalaryCalcEmployees = rows;
+        if (string.IsNullOrEmpty(calculation.Code) && calculation.Id == Guid.Empty)
+        {
+            calculation.Number = await _dao.getLastNumber() + 1;
+            calculation.Code = calculation.Number.ToString();
+        }
+        return calculation;
+    }
+
+    private async Task<SalaryCalcEmployeeVO> CalculateEmployee(SalaryCalculationVO calculation, EmployeeVO employee,
+        SalaryCalcEmployeeVO old, DateTime month, DateTime monthEnd)
+    {
+        var row = new SalaryCalcEmployeeVO
+        {
+            Employee = employee,
+            Note = old?.Note ?? calculation.Note,
+            Reference = old?.Reference,
+            ServiceEndDate = employee.ServiceEndDate ?? default,
+        };
+        int monthDays = await _dao.GetMonthDays(month);
+        decimal ratio = await PaidRatio(employee, month);
+        row.WorkingDays = Math.Round(monthDays * ratio, 2);
+
+        var element = await _dao.GetActiveSalaryElement(employee.Id, monthEnd);
+        if (element != null)
+        {
+            row.BasicSalary = Round(element.BasicSaraly * ratio);
+            row.AllowanceTotal = Round(element.AllowanceSum * ratio);
+            row.DeductionTotal = Round(element.DeductionSum * ratio);
+        }
+
+        foreach (var item in await _dao.GetOnceOffItemsToCalculate(employee.Id, month, monthEnd))
+        {
+            bool deduction = IsDeduction(item);
+            if (deduction ? calculation.IgnorOnceOffDeduction : calculation.IgnorOnceOffAllowance)
+                continue;
+            row.SalaryOnceOffItems.Add(item);
+            if (deduction)
+                row.OnceOffDeductionTotal += item.Amount;
+            else
+                row.OnceOffAllowanceTotal += item.Amount;
+        }
+        return row;
+    }
+
+    /// <summary>The part of the month the employee is in service (1 for the whole month).</summary>
+    private async Task<decimal> PaidRatio(EmployeeVO employee, DateTime month)
+    {
+        var monthEnd = month.AddMonths(1).AddDays(-1);
+        var first = employee.JoiningDate.Date > month ? employee.JoiningDate.Date : month;
+        var last = employee.ServiceEndDate.HasValue && employee.ServiceEndDate.Value.Date < monthEnd ? employee.ServiceEndDate.Value.Date : monthEnd;
+        if (first == month && last == monthEnd)
+            return 1;
+        if (last < first)
+            return 0;
+        int monthDays = await _dao.GetMonthDays(month);
+        return Math.Min(1m, ((last - first).Days + 1) / (decimal)monthDays);
+    }
+
+    private static bool IsDeduction(SalaryOnceOffItemVO item) =>
+        item.Element?.EntityKind == HRDictionaryVO.EntityKinds.OnceOffDeduction
+        || item.SalaryOnceOff?.Kind is SalaryOnceOffVO.Kinds.Deduction or SalaryOnceOffVO.Kinds.Deduct;
+
+    private static decimal Round(decimal value) => Math.Round(value, AppBaseEntity.Fraction);
+
+    /// <summary>Copies the run's note to every employee row.</summary>
+    public void NoteUpdate(ref SalaryCalculationVO calculation)
+    {
+        foreach (var row in calculation.SalaryCalcEmployees)
+            row.Note = calculation.Note;
+    }
+
+    /// <summary>Saves the run: it needs employees, and a new one gets the next number as its code.</summary>
+    public async Task<string> Persist(SalaryCalculationVO calculation)
+    {
+        if (calculation.SalaryCalcEmployees.Count == 0)
+            throw new Business.BEException("Employees", Business.BEException.MessageNumber.Required);
+        if (calculation.Id == Guid.Empty && (calculation.Number == 0 || await _dao.IsNumberExist<SalaryCalculationVO>(calculation.Id, calculation.Number)))
+        {
+            calculation.Number = await _dao.getLastNumber() + 1;
+            calculation.Code = calculation.Number.ToString();
+        }
+        return await _dao.Persist(calculation);
+    }
+
+    /// <summary>Deletes the run unless its entry voucher is posted; its once-off lines can be paid again.</summary>
+    public async Task<string> Delete(SalaryCalculationVO calculation)
+    {
+        if (calculation.EntryVoucher != null && calculation.EntryVoucher.Id != Guid.Empty)
+            throw new InvalidOperationException(AppBaseEntity.RightToLeft
+                ? "لا يمكن حذف مسير رواتب له سند قيد"
+                : "A salary calculation with an entry voucher can't be deleted");
+        return await _dao.Delete(calculation);
+    }
+
+    private async Task<IList<(SalaryCalculationVO Calculation, SalaryCalcEmployeeVO Row)>> CalcRowsBy(Search search)
+    {
+        var from = new DateTime(search.From.Year, search.From.Month, 1);
+        var to = new DateTime(search.To.Year, search.To.Month, 1).AddMonths(1);
+        return await _dao.GetCalcEmployeesBy(from, to, search.FromCode, search.ToCode, search.Employee?.Id ?? Guid.Empty,
+            search.Branch?.Id ?? Guid.Empty, search.Note, search.DepartmentIds, search.Classification?.Id ?? Guid.Empty,
+            search.Project?.Id ?? Guid.Empty);
+    }
+
+    /// <summary>The screens read an empty Id as "no such run".</summary>
+    private static SalaryCalculationVO Found(SalaryCalculationVO calculation) => calculation ?? new SalaryCalculationVO();
 }

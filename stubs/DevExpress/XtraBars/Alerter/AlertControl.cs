@@ -45,8 +45,6 @@ public class AlertControl : Component
 
     public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new();
 
-    public void Show(Form? owner, string caption, string text) => Show(owner, new AlertInfo(caption, text));
-
     public void Show(Form? owner, string caption, string text, Image? image) => Show(owner, new AlertInfo(caption, text, image));
 
     public void Show(Form? owner, string caption, string text, string hotTrackedText, Image? image) =>

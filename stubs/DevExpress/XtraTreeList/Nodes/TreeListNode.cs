@@ -105,12 +105,4 @@ public class TreeListNode
 
     public void Expand() => Expanded = true;
 
-    /// <summary>True when this node lies under the given node.</summary>
-    public bool HasAsParent(TreeListNode node)
-    {
-        for (var p = ParentNode; p != null; p = p.ParentNode)
-            if (p == node)
-                return true;
-        return false;
-    }
 }

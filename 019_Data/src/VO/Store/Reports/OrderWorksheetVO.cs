@@ -44,4 +44,13 @@ public class OrderWorksheetVO
     public virtual decimal SalesWeekQuantity5 { get; set; }
     public virtual decimal SalesWeekQuantity6 { get; set; }
     public virtual decimal SalesWeekQuantity7 { get; set; }
+
+    // Other columns of the worksheet grid
+    public virtual StoreVO ItemGroup { get; set; }
+    public virtual ItemAttributeVO Unit { get; set; }
+    public virtual decimal PendingQuantity { get; set; }
+    public virtual decimal ActualBalance { get; set; }
+    public virtual decimal MinimumOrderQuantity { get; set; }
+    public virtual DateTime? LastPurchaseQuantityDate { get; set; }
+    public virtual decimal SalesTotal { get; set; }
 }

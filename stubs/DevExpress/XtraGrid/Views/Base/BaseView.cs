@@ -30,29 +30,17 @@ public abstract class BaseView : Component, ISupportInitialize
     /// <summary>True when this view is the one its grid control shows.</summary>
     protected bool IsShown => _gridControl != null && _gridControl.MainView == this && !_gridControl.IsLoading && _initCount == 0;
 
-    public bool IsLoading => _initCount > 0;
-
     public event EventHandler? Click;
 
     public event EventHandler? DoubleClick;
 
     public event KeyEventHandler? KeyDown;
 
-    public event KeyEventHandler? KeyUp;
-
-    public event KeyPressEventHandler? KeyPress;
-
     public event MouseEventHandler? MouseDown;
 
     public event MouseEventHandler? MouseUp;
 
-    public event MouseEventHandler? MouseMove;
-
-    public event EventHandler? GotFocus;
-
     public event EventHandler? LostFocus;
-
-    public event EventHandler? DataSourceChanged;
 
     public void BeginInit() => _initCount++;
 
@@ -61,8 +49,6 @@ public abstract class BaseView : Component, ISupportInitialize
         if (_initCount > 0 && --_initCount == 0 && IsShown)
             Attach();
     }
-
-    public bool IsFocusedView => _gridControl != null && _gridControl.MainView == this && _gridControl.ContainsFocus;
 
     public void Focus() => _gridControl?.Grid.Focus();
 
@@ -81,19 +67,10 @@ public abstract class BaseView : Component, ISupportInitialize
 
     protected internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
 
-    protected internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
-
-    protected internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
-
     protected internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
 
     protected internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
 
-    protected internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
-
-    protected internal void RaiseGotFocus(EventArgs e) => GotFocus?.Invoke(this, e);
-
     protected internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
 
-    protected internal void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
 }

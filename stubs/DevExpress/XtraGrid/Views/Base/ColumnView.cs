@@ -77,6 +77,10 @@ public abstract class ColumnView : BaseView
 
     public event EventHandler? SelectionChanged;
 
+    public event EventHandler? RowCountChanged;
+
+    public event RowObjectEventHandler? RowUpdated;
+
     // ---- rows ----
 
     /// <summary>The number of rows shown (after filtering).</summary>
@@ -97,12 +101,6 @@ public abstract class ColumnView : BaseView
 
     public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < _rows.Count;
 
-    public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-
-    public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-
-    public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
-
     /// <summary>The row object (a DataRowView for tables) at a row handle; null for an invalid handle.</summary>
     public object? GetRow(int rowHandle)
     {
@@ -112,8 +110,6 @@ public abstract class ColumnView : BaseView
     }
 
     public DataRow? GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-
-    public DataRow? GetFocusedDataRow() => GetDataRow(_focusedRowHandle);
 
     public object? GetFocusedRow() => GetRow(_focusedRowHandle);
 
@@ -132,21 +128,13 @@ public abstract class ColumnView : BaseView
                 return;
             var previous = _focusedColumn;
             _focusedColumn = value;
-            if (IsShown && !_syncing && value != null && IsValidRowHandle(_focusedRowHandle) && GridColumnOf(value) is { } gc)
+            if (IsShown && !_syncing && value != null && _focusedRowHandle >= 0 && _focusedRowHandle < Grid!.RowCount && GridColumnOf(value) is { Visible: true } gc)
                 Sync(() => Grid!.CurrentCell = Grid[gc.Index, _focusedRowHandle]);
             FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(previous, value));
         }
     }
 
     public object? FocusedValue => _focusedColumn == null ? null : GetRowCellValue(_focusedRowHandle, _focusedColumn);
-
-    public void MoveFirst() => FocusedRowHandle = _rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
-
-    public void MoveLast() => FocusedRowHandle = _rows.Count - 1;
-
-    public void MoveNext() => FocusedRowHandle = Math.Min(_focusedRowHandle + 1, _rows.Count - 1);
-
-    public void MovePrev() => FocusedRowHandle = Math.Max(_focusedRowHandle - 1, 0);
 
     private void SetFocusedRow(int value, bool moveGrid)
     {
@@ -159,9 +147,9 @@ public abstract class ColumnView : BaseView
         CloseEditor();
         var previous = _focusedRowHandle;
         _focusedRowHandle = value;
-        if (moveGrid && IsShown && value >= 0 && Grid!.ColumnCount > 0)
+        if (moveGrid && IsShown && value >= 0 && value < Grid!.RowCount && Grid.ColumnCount > 0)
         {
-            var column = (_focusedColumn != null ? GridColumnOf(_focusedColumn) : null) ?? Grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            var column = (_focusedColumn != null && GridColumnOf(_focusedColumn) is { Visible: true } focused ? focused : null) ?? Grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
             if (column != null)
                 Sync(() => Grid.CurrentCell = Grid[column.Index, value]);
         }
@@ -199,12 +187,6 @@ public abstract class ColumnView : BaseView
 
     public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, ColumnOrTemp(fieldName));
 
-    public string GetFocusedDisplayText() => _focusedColumn == null ? "" : GetRowCellDisplayText(_focusedRowHandle, _focusedColumn);
-
-    public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(_focusedRowHandle, column);
-
-    public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(_focusedRowHandle, fieldName);
-
     public void SetRowCellValue(int rowHandle, GridColumn? column, object? value)
     {
         if (column == null)
@@ -214,11 +196,10 @@ public abstract class ColumnView : BaseView
             return;
         var oldValue = GetListValue(index, column);
         SetListValue(index, column, value);
-        OnCellValueSet(rowHandle);
+        _modifiedRow = rowHandle;
         CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value, oldValue));
         if (IsShown && rowHandle < Grid!.RowCount)
             Grid.InvalidateRow(rowHandle);
-        OnDataChanged();
     }
 
     public void SetRowCellValue(int rowHandle, string fieldName, object? value) => SetRowCellValue(rowHandle, ColumnOrTemp(fieldName), value);
@@ -316,16 +297,12 @@ public abstract class ColumnView : BaseView
         }
     }
 
-    public bool ActiveFilterEnabled { get; set; } = true;
-
     /// <summary>Text searched for in every visible column (the find panel).</summary>
     public string FindFilterText
     {
         get => _findFilterText;
         set { _findFilterText = value ?? ""; RefreshData(); }
     }
-
-    public void ApplyFindFilter(string text) => FindFilterText = text;
 
     private readonly Dictionary<GridColumn, string> _autoFilters = new();
 
@@ -341,19 +318,6 @@ public abstract class ColumnView : BaseView
     }
 
     internal string GetAutoFilterText(GridColumn column) => _autoFilters.TryGetValue(column, out var text) ? text : "";
-
-    public void ClearColumnsFilter()
-    {
-        _autoFilters.Clear();
-        ActiveFilterString = "";
-    }
-
-    public void ClearSorting()
-    {
-        foreach (var column in Columns)
-            column.SortDirection = 0;
-        RefreshData();
-    }
 
     private bool PassesFilter(int listIndex, object? row)
     {
@@ -376,7 +340,7 @@ public abstract class ColumnView : BaseView
             if (!match)
                 return false;
         }
-        if (ActiveFilterEnabled && _activeFilterString.Length > 0
+        if (_activeFilterString.Length > 0
             && !Criteria.Matches(_activeFilterString, f => GetListValue(listIndex, ColumnOrTemp(f))))
             return false;
         if (_findFilterText.Length > 0)
@@ -442,7 +406,7 @@ public abstract class ColumnView : BaseView
             SyncGridToFocus();
         if (changedFocus || (previous >= 0 && focusedIndex != GetDataSourceRowIndex(newFocus)))
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, newFocus));
-        OnDataChanged();
+        RowCountChanged?.Invoke(this, EventArgs.Empty);
     }
 
     /// <summary>Redraws the rows without reading the data source again.</summary>
@@ -460,10 +424,6 @@ public abstract class ColumnView : BaseView
 
     public void Invalidate() => Grid?.Invalidate();
 
-    /// <summary>Called after rows or values change (footer summaries are computed again).</summary>
-    protected virtual void OnDataChanged()
-    {
-    }
 
     internal static int CompareValues(object? a, object? b)
     {
@@ -507,12 +467,6 @@ public abstract class ColumnView : BaseView
         if (IsShown && rowHandle < Grid!.RowCount)
             Sync(() => Grid.Rows[rowHandle].Selected = false);
         SelectionChanged?.Invoke(this, EventArgs.Empty);
-    }
-
-    public void SelectRange(int startRowHandle, int endRowHandle)
-    {
-        for (var h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++)
-            SelectRow(h);
     }
 
     public void SelectAll()
@@ -645,18 +599,19 @@ public abstract class ColumnView : BaseView
     public bool UpdateCurrentRow()
     {
         CloseEditor();
-        OnRowEditEnded();
+        EndRowEdit();
         return true;
     }
 
-    /// <summary>Called after code or the user set a cell value of a row.</summary>
-    protected virtual void OnCellValueSet(int rowHandle)
-    {
-    }
+    private int _modifiedRow = GridControl.InvalidRowHandle;
 
-    /// <summary>Called when editing of the focused row ends.</summary>
-    protected virtual void OnRowEditEnded()
+    /// <summary>Raises RowUpdated for the row whose values were changed since its editing began.</summary>
+    protected void EndRowEdit()
     {
+        var row = _modifiedRow;
+        _modifiedRow = GridControl.InvalidRowHandle;
+        if (IsValidRowHandle(row))
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetRow(row)));
     }
 
     public void RefreshEditor(bool updateEditorValue)
@@ -676,21 +631,6 @@ public abstract class ColumnView : BaseView
             drv.Delete();
         else
             list.RemoveAt(index);
-        RefreshData();
-    }
-
-    public void DeleteSelectedRows()
-    {
-        var list = List;
-        if (list == null)
-            return;
-        foreach (var index in GetSelectedRows().Select(GetDataSourceRowIndex).Where(i => i >= 0).OrderByDescending(i => i).ToList())
-        {
-            if (list[index] is DataRowView drv)
-                drv.Delete();
-            else
-                list.RemoveAt(index);
-        }
         RefreshData();
     }
 
@@ -719,12 +659,12 @@ public abstract class ColumnView : BaseView
 
     internal void OnColumnChanged(GridColumn column)
     {
-        if (IsShown)
+        if (IsShown && !_syncing)
             ShowColumns();
     }
 
     /// <summary>Makes one column per public member of the data source rows.</summary>
-    public void PopulateColumns()
+    internal void PopulateColumns()
     {
         var list = List;
         if (list == null)
@@ -790,14 +730,11 @@ public abstract class ColumnView : BaseView
         grid.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
         grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
         grid.KeyDown += OnGridKeyDown;
-        grid.KeyUp += OnGridKeyUp;
         grid.KeyPress += OnGridKeyPress;
         grid.MouseDown += OnGridMouseDown;
         grid.MouseUp += OnGridMouseUp;
-        grid.MouseMove += OnGridMouseMove;
         grid.Click += OnGridClick;
         grid.DoubleClick += OnGridDoubleClick;
-        grid.GotFocus += OnGridGotFocus;
         grid.LostFocus += OnGridLostFocus;
         grid.Scroll += OnGridScroll;
         AttachGrid(grid);
@@ -825,14 +762,11 @@ public abstract class ColumnView : BaseView
         grid.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged;
         grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
         grid.KeyDown -= OnGridKeyDown;
-        grid.KeyUp -= OnGridKeyUp;
         grid.KeyPress -= OnGridKeyPress;
         grid.MouseDown -= OnGridMouseDown;
         grid.MouseUp -= OnGridMouseUp;
-        grid.MouseMove -= OnGridMouseMove;
         grid.Click -= OnGridClick;
         grid.DoubleClick -= OnGridDoubleClick;
-        grid.GotFocus -= OnGridGotFocus;
         grid.LostFocus -= OnGridLostFocus;
         grid.Scroll -= OnGridScroll;
         DetachGrid(grid);
@@ -843,14 +777,10 @@ public abstract class ColumnView : BaseView
         });
     }
 
-    /// <summary>Hooks for derived views to handle more DataGridView events.</summary>
-    protected virtual void AttachGrid(DataGridView grid)
-    {
-    }
+    /// <summary>Lets derived views handle more DataGridView events.</summary>
+    protected abstract void AttachGrid(DataGridView grid);
 
-    protected virtual void DetachGrid(DataGridView grid)
-    {
-    }
+    protected abstract void DetachGrid(DataGridView grid);
 
     /// <summary>Applies the view's options to the DataGridView.</summary>
     protected virtual void ApplyGridSettings()
@@ -880,6 +810,7 @@ public abstract class ColumnView : BaseView
                 gc.Name = column.Name;
                 gc.HeaderText = column.HeaderText;
                 gc.Width = Math.Max(column.Width, 5);
+                gc.FillWeight = Math.Max(column.Width, 5);
                 gc.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, gc.Width));
                 gc.Tag = column;
                 gc.ReadOnly = !(isCheck && CanEdit(column));
@@ -895,17 +826,17 @@ public abstract class ColumnView : BaseView
             OnColumnsShown(grid);
             grid.RowCount = grid.ColumnCount > 0 ? _rows.Count : 0;
         });
+        SyncGridToFocus();
     }
 
-    protected virtual void OnColumnsShown(DataGridView grid)
-    {
-    }
+    /// <summary>Lets derived views adjust the DataGridView columns just made.</summary>
+    protected abstract void OnColumnsShown(DataGridView grid);
 
     private void ShowRows()
     {
         var grid = Grid!;
         HideEditor();
-        if (grid.ColumnCount != VisibleColumns.Count)
+        if (grid.Columns.Cast<DataGridViewColumn>().Count(c => c.Tag is GridColumn) != VisibleColumns.Count)
             ShowColumns();
         Sync(() =>
         {
@@ -923,7 +854,7 @@ public abstract class ColumnView : BaseView
         var grid = Grid!;
         if (_focusedRowHandle < 0 || _focusedRowHandle >= grid.RowCount || grid.ColumnCount == 0)
             return;
-        var column = (_focusedColumn != null ? GridColumnOf(_focusedColumn) : null) ?? grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+        var column = (_focusedColumn != null && GridColumnOf(_focusedColumn) is { Visible: true } focused ? focused : null) ?? grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
         if (column != null)
             Sync(() => grid.CurrentCell = grid[column.Index, _focusedRowHandle]);
     }
@@ -1037,9 +968,7 @@ public abstract class ColumnView : BaseView
     }
 
     /// <summary>Lets derived views raise their row and cell style events.</summary>
-    protected virtual void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
-    {
-    }
+    protected abstract void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style);
 
     private void OnCellMouseClick(object? sender, DataGridViewCellMouseEventArgs e)
     {
@@ -1054,9 +983,7 @@ public abstract class ColumnView : BaseView
     }
 
     /// <summary>Lets derived views raise their click events for a cell.</summary>
-    protected virtual void OnRowCellClick(int rowHandle, GridColumn? column, DataGridViewCellMouseEventArgs e)
-    {
-    }
+    protected abstract void OnRowCellClick(int rowHandle, GridColumn? column, DataGridViewCellMouseEventArgs e);
 
     private void OnCellMouseDoubleClick(object? sender, DataGridViewCellMouseEventArgs e)
     {
@@ -1107,11 +1034,8 @@ public abstract class ColumnView : BaseView
         }
     }
 
-    private void OnGridKeyUp(object? sender, KeyEventArgs e) => RaiseKeyUp(e);
-
     private void OnGridKeyPress(object? sender, KeyPressEventArgs e)
     {
-        RaiseKeyPress(e);
         if (e.Handled || char.IsControl(e.KeyChar) || _editorControl != null)
             return;
         // Typing on a cell starts editing it with the typed character.
@@ -1133,17 +1057,22 @@ public abstract class ColumnView : BaseView
         }
     }
 
-    private void OnGridMouseDown(object? sender, MouseEventArgs e) => RaiseMouseDown(e);
+    private void OnGridMouseDown(object? sender, MouseEventArgs e) => RaiseMouseDown(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
 
-    private void OnGridMouseUp(object? sender, MouseEventArgs e) => RaiseMouseUp(e);
+    private void OnGridMouseUp(object? sender, MouseEventArgs e) => RaiseMouseUp(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
 
-    private void OnGridMouseMove(object? sender, MouseEventArgs e) => RaiseMouseMove(e);
+    private void OnGridClick(object? sender, EventArgs e) => RaiseClick(MouseArgs(e, 1));
 
-    private void OnGridClick(object? sender, EventArgs e) => RaiseClick(e);
+    private void OnGridDoubleClick(object? sender, EventArgs e) => RaiseDoubleClick(MouseArgs(e, 2));
 
-    private void OnGridDoubleClick(object? sender, EventArgs e) => RaiseDoubleClick(e);
-
-    private void OnGridGotFocus(object? sender, EventArgs e) => RaiseGotFocus(e);
+    /// <summary>Click handlers read the mouse position from the arguments, as with the vendor's grid.</summary>
+    private DevExpress.Utils.DXMouseEventArgs MouseArgs(EventArgs e, int clicks)
+    {
+        if (e is MouseEventArgs mouse)
+            return DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(mouse);
+        var point = Grid!.PointToClient(Control.MousePosition);
+        return new DevExpress.Utils.DXMouseEventArgs(Control.MouseButtons, clicks, point.X, point.Y, 0);
+    }
 
     private void OnGridLostFocus(object? sender, EventArgs e) => RaiseLostFocus(e);
 
@@ -1174,10 +1103,6 @@ public abstract class ColumnView : BaseView
             RefreshData();
     }
 
-    /// <summary>The screen rectangle of a cell (for drawing hooks).</summary>
-    internal Rectangle CellBounds(int rowHandle, GridColumn column) =>
-        GridColumnOf(column) is { } gc && rowHandle >= 0 ? Grid!.GetCellDisplayRectangle(gc.Index, rowHandle, false) : Rectangle.Empty;
-
     public ColumnViewOptionsFilter OptionsFilter { get; } = new();
 
     public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(_focusedRowHandle);
@@ -1185,15 +1110,9 @@ public abstract class ColumnView : BaseView
     /// <summary>The row handle shown at a position (row handles are positions here, there are no group rows).</summary>
     public int GetVisibleRowHandle(int rowVisibleIndex) => IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle;
 
-    public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
-
     public void BeginUpdate() => BeginInit();
 
     public void EndUpdate() => EndInit();
-
-    public void BeginDataUpdate() => BeginInit();
-
-    public void EndDataUpdate() => EndInit();
 
     /// <summary>Opens the editor of the focused cell, as a mouse click would.</summary>
     public void ShowEditorByMouse(object? mouseArgs = null) => ShowEditor();
@@ -1202,14 +1121,6 @@ public abstract class ColumnView : BaseView
     {
         if (GridControl != null)
             GridControl.FindPanel.Visible = true;
-    }
-
-    public void HideFindPanel()
-    {
-        if (GridControl == null)
-            return;
-        GridControl.FindPanel.Visible = OptionsFind.AlwaysVisible;
-        FindFilterText = "";
     }
 
     /// <summary>The find panel's controls; code may add its own.</summary>
@@ -1231,8 +1142,6 @@ public abstract class ColumnView : BaseView
         CustomizationForm.FormClosed += (_, _) => CustomizationForm = null;
         CustomizationForm.Show(GridControl?.FindForm());
     }
-
-    public void HideCustomization() => CustomizationForm?.Close();
 
     /// <summary>Writes the columns' layout (visibility, order, width, sorting, grouping) to an XML file.</summary>
     public void SaveLayoutToXml(string xmlFile, object? options = null) => LayoutXml.Save(xmlFile, Columns);

@@ -21,6 +21,8 @@ public class GridView : ColumnView
         OptionsView.Changed += (_, _) => ApplyGridSettings();
         Appearance.Changed += (_, _) => ApplyGridSettings();
         GroupSummary.Changed += (_, _) => UpdateTotalSummary();
+        RowCountChanged += (_, _) => UpdateTotalSummary();
+        CellValueChanged += (_, _) => UpdateTotalSummary();
     }
 
     public GridView(GridControl gridControl) : this() => GridControl = gridControl;
@@ -61,8 +63,6 @@ public class GridView : ColumnView
 
     public event RowHeightEventHandler? CalcRowHeight;
 
-    public event CustomRowCellEditEventHandler? CustomRowCellEdit;
-
     public event CustomRowCellEditEventHandler? CustomRowCellEditForEditing;
 
     public event RowCellCustomDrawEventHandler? CustomDrawCell;
@@ -80,10 +80,6 @@ public class GridView : ColumnView
     public event MasterRowGetChildListEventHandler? MasterRowGetChildList;
 
     public event EventHandler? TopRowChanged;
-
-    public event EventHandler? RowCountChanged;
-
-    public event RowObjectEventHandler? RowUpdated;
 
     public event RowAllowEventHandler? BeforeLeaveRow;
 
@@ -117,19 +113,6 @@ public class GridView : ColumnView
 
     public int DetailHeight { get; set; } = 350;
 
-    public int TopRowIndex
-    {
-        get => Grid != null && IsShown ? Grid.FirstDisplayedScrollingRowIndex : 0;
-        set
-        {
-            if (IsShown && value >= 0 && value < Grid!.RowCount)
-            {
-                Grid.FirstDisplayedScrollingRowIndex = value;
-                TopRowChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-    }
-
     /// <summary>What lies under a point of the grid control (client coordinates).</summary>
     public GridHitInfo CalcHitInfo(Point point)
     {
@@ -155,22 +138,11 @@ public class GridView : ColumnView
     protected override RepositoryItem GetEditItem(int rowHandle, GridColumn column)
     {
         var item = base.GetEditItem(rowHandle, column);
-        if (CustomRowCellEditForEditing == null && CustomRowCellEdit == null)
+        if (CustomRowCellEditForEditing == null)
             return item;
         var args = new CustomRowCellEditEventArgs(rowHandle, column, item, GetRowCellValue(rowHandle, column));
-        CustomRowCellEdit?.Invoke(this, args);
-        CustomRowCellEditForEditing?.Invoke(this, args);
+        CustomRowCellEditForEditing(this, args);
         return args.RepositoryItem ?? item;
-    }
-
-    /// <summary>The editor a cell shows its value with (CustomRowCellEdit may change it).</summary>
-    public RepositoryItem? GetRowCellRepositoryItem(int rowHandle, GridColumn column)
-    {
-        if (CustomRowCellEdit == null)
-            return column.ColumnEdit;
-        var args = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit, GetRowCellValue(rowHandle, column));
-        CustomRowCellEdit(this, args);
-        return args.RepositoryItem;
     }
 
     // ---- summaries ----
@@ -226,11 +198,6 @@ public class GridView : ColumnView
         return end.TotalValue;
     }
 
-    protected override void OnDataChanged()
-    {
-        UpdateTotalSummary();
-        RowCountChanged?.Invoke(this, EventArgs.Empty);
-    }
 
     // ---- drawing ----
 
@@ -304,6 +271,13 @@ public class GridView : ColumnView
         grid.RowLeave += OnRowLeave;
         grid.ColumnWidthChanged += OnAutoFilterLayout;
         grid.Scroll += OnAutoFilterLayout;
+        grid.Scroll += OnScroll;
+    }
+
+    private void OnScroll(object? sender, ScrollEventArgs e)
+    {
+        if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && e.NewValue != e.OldValue)
+            TopRowChanged?.Invoke(this, EventArgs.Empty);
     }
 
     protected override void DetachGrid(DataGridView grid)
@@ -315,6 +289,7 @@ public class GridView : ColumnView
         grid.RowLeave -= OnRowLeave;
         grid.ColumnWidthChanged -= OnAutoFilterLayout;
         grid.Scroll -= OnAutoFilterLayout;
+        grid.Scroll -= OnScroll;
         GridControl!.FooterPanel.Visible = false;
         GridControl.AutoFilterPanel.Visible = false;
     }
@@ -397,7 +372,7 @@ public class GridView : ColumnView
         if (Syncing)
             return;
         BeforeLeaveRow?.Invoke(this, new RowAllowEventArgs(e.RowIndex, true));
-        OnRowEditEnded();
+        EndRowEdit();
     }
 
     protected override void OnRowCellClick(int rowHandle, GridColumn? column, DataGridViewCellMouseEventArgs e)
@@ -412,21 +387,9 @@ public class GridView : ColumnView
         }
     }
 
-    private int _modifiedRow = GridControl.InvalidRowHandle;
-
-    protected override void OnCellValueSet(int rowHandle) => _modifiedRow = rowHandle;
-
-    /// <summary>Raises RowUpdated for the row whose values were changed.</summary>
-    protected override void OnRowEditEnded()
-    {
-        var row = _modifiedRow;
-        _modifiedRow = GridControl.InvalidRowHandle;
-        if (IsValidRowHandle(row))
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetRow(row)));
-    }
 
     /// <summary>The rows of a detail level (asked of MasterRowGetChildList).</summary>
-    public System.Collections.IList? GetDetailList(int rowHandle, int relationIndex)
+    private System.Collections.IList? GetDetailList(int rowHandle, int relationIndex)
     {
         if (MasterRowGetChildList == null)
             return null;
@@ -513,8 +476,6 @@ public class GridView : ColumnView
     }
 
     public void ExpandMasterRow(int rowHandle, int relationIndex = 0) => SetMasterRowExpanded(rowHandle, relationIndex, true);
-
-    public void CollapseMasterRow(int rowHandle, int relationIndex = 0) => SetMasterRowExpanded(rowHandle, relationIndex, false);
 
     public void CollapseAllDetails()
     {

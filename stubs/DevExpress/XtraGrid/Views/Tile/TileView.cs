@@ -119,16 +119,22 @@ public class TileView : ColumnView
         grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
     }
 
-    private readonly Dictionary<int, TileViewHtmlElement> _htmlElements = new();
-
     private void OnCardValueNeeded(object? sender, DataGridViewCellValueEventArgs e)
     {
         if (Grid!.Columns[e.ColumnIndex].Name != CardColumnName || e.RowIndex >= RowCount)
             return;
-        var template = TileHtmlTemplate.Template;
-        if (_htmlElements.TryGetValue(e.RowIndex, out var root))
-            template = root.WithoutHidden(template);
+        var (_, html) = CustomizeItem(e.RowIndex);
+        var template = html.WithoutHidden(TileHtmlTemplate.Template);
         e.Value = new HtmlTemplate(template, TileHtmlTemplate.Styles).GetText(GetRow(e.RowIndex)).Trim();
+    }
+
+    /// <summary>The tile of a row as ItemCustomize leaves it.</summary>
+    private (TileViewItem Item, TileViewHtmlElement Html) CustomizeItem(int rowHandle)
+    {
+        var item = new TileViewItem(TileTemplate.Select(t => t.Clone()).ToList());
+        var html = new TileViewHtmlElement(TileHtmlTemplate.Template);
+        ItemCustomize?.Invoke(this, new TileViewItemCustomizeEventArgs(rowHandle, item, html));
+        return (item, html);
     }
 
     protected override void FormatCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)
@@ -139,10 +145,7 @@ public class TileView : ColumnView
             style.ForeColor = Appearance.ItemNormal.ForeColor;
         if (ItemCustomize == null)
             return;
-        var item = new TileViewItem(TileTemplate.Select(t => t.Clone()).ToList());
-        var html = new TileViewHtmlElement(TileHtmlTemplate.Template);
-        ItemCustomize(this, new TileViewItemCustomizeEventArgs(rowHandle, item, html));
-        _htmlElements[rowHandle] = html;
+        var (item, _) = CustomizeItem(rowHandle);
         var element = item.Elements.FirstOrDefault(el => el.Column == column);
         if (element == null)
             return;
