@@ -2,6 +2,7 @@ using AttendanceService.Settings;
 using Data;
 using Data.CommonMethods;
 using Data.Emailing;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using NLog;
 using System;

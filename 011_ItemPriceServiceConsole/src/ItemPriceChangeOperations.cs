@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq.Expressions;
-using System.Runtime.Intrinsics.X86;
 using System.Threading.Tasks;
 using Data.DAO;
 

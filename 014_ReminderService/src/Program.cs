@@ -5,6 +5,7 @@ using Microsoft.Extensions.Hosting;
 using ReminderService.Settings;
 using System;
 using System.Windows.Forms;
+using Emailing = Data.Emailing;
 
 namespace ReminderService
 {

@@ -9,9 +9,9 @@ using WinControls.Comm;
 namespace WinControls;
 
 /// <summary>
-/// Button editor for picking an entity: the ellipsis button raises SelectClick (the screen opens
-/// its search and sets Text to the chosen name, EditValue or Tag to the entity), the delete button
-/// clears the pick. It adds its caption label to the parent like WinTextBox.
+/// Button editor for picking an entity: its select buttons (ellipsis, plus, ...) raise SelectClick
+/// (the screen opens its search and sets Text to the chosen name, EditValue or Tag to the entity),
+/// its delete button clears the pick. It adds its caption label to the parent like WinTextBox.
 /// </summary>
 public class WinButtonEdit : ButtonEdit
 {
@@ -41,9 +41,6 @@ public class WinButtonEdit : ButtonEdit
         get { return _labelArabic; }
         set { _labelArabic = value; }
     }
-
-    [DefaultValue("Mask Type")]
-    public TextEditMaskHelper.MaskTypes MaskType { get; set; }
 
     private bool _hasValue;
     /// <summary>True when the screen requires a pick here; the caption is then shown in red.</summary>
@@ -110,7 +107,6 @@ public class WinButtonEdit : ButtonEdit
     protected override void OnLoaded()
     {
         base.OnLoaded();
-        TextEditMaskHelper.ApplyMask(this, MaskType);
         TextEditFocusHelper.ApplyFocusEffect(this);
     }
 

@@ -22,7 +22,7 @@ public class AppBaseEntity
 
     public virtual string EnglishName { get; set; }
 
-    /// <summary>The name in the current language, falling back to the other one.</summary>
+    /// <summary>The name in the current language, falling back to the other one; setting it sets the current language's name.</summary>
     public virtual string Name
     {
         get
@@ -30,6 +30,13 @@ public class AppBaseEntity
             if (RightToLeft)
                 return string.IsNullOrEmpty(LocalName) ? EnglishName : LocalName;
             return string.IsNullOrEmpty(EnglishName) ? LocalName : EnglishName;
+        }
+        set
+        {
+            if (RightToLeft)
+                LocalName = value;
+            else
+                EnglishName = value;
         }
     }
 

@@ -4,6 +4,7 @@ using FluentNHibernate.Cfg;
 using MySql.Data.MySqlClient;
 using NHibernate;
 using NHibernate.Engine;
+using NHibernate.Event;
 using NHibernate.Tool.hbm2ddl;
 using NHConfiguration = NHibernate.Cfg.Configuration;
 
@@ -198,6 +199,7 @@ public static class SessionManager
 
         return Fluently.Configure(configuration)
             .Mappings(m => m.AutoMappings.Add(CreateModel()))
+            .ExposeConfiguration(c => c.AppendListeners(NHibernate.Event.ListenerType.PostInsert, new IPostInsertEventListener[] { new NHListener.AuditableListener() }))
             .BuildConfiguration();
     }
 

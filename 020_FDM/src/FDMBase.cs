@@ -1,10 +1,7 @@
-using System.Data;
 using System.Data.SqlClient;
-using System.Text.RegularExpressions;
 using Business;
 using Business.Store;
 using Data;
-using Data.DAO;
 using Data.DAO.Commons;
 using Data.VO.Accounts;
 using Data.VO.Commons.Diagram;
@@ -21,23 +18,18 @@ public class FDMBase
     private readonly CommonDAO _commonDAO = new();
 
     /// <summary>
-    /// Evaluates a discount typed as a formula over the amount: arithmetic (+ - * / and
-    /// brackets), where "n%" stands for n percent of the amount. Empty text is 0.
+    /// Evaluates a discount typed as a formula over the amount ("n%" is n percent of it); with
+    /// round the result is rounded to the currency fraction.
     /// </summary>
-    public double FormulaCalculation(string formula, decimal amount)
+    public double FormulaCalculation(string formula, decimal amount, bool round = false)
     {
-        if (string.IsNullOrWhiteSpace(formula))
-            return 0;
-        string amountText = amount.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        string expression = Regex.Replace(formula.Trim(), @"(\d+(?:\.\d+)?)\s*%", $"({amountText}*$1/100)");
-        var result = new DataTable().Compute(expression, null);
-        return result is DBNull ? 0 : Convert.ToDouble(result);
+        return new Calculations().FormulaCalculation(formula, amount, round);
     }
 
     /// <summary>The amount as a percentage of the base (0 when the base is 0).</summary>
     public decimal ConvertNumberToPercentage(decimal amount, decimal amountBase)
     {
-        return amountBase == 0 ? 0 : amount * 100m / amountBase;
+        return new Calculations().ConvertNumberToPercentage(amount, amountBase);
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using Business;
 using Data;
 using Data.DAO;
+using Data.DAO.Commons;
 using Data.VO.Accounts;
 using Data.VO.HR.HRCommon;
 using Data.VO.Maintenance;
@@ -128,7 +129,7 @@ public class UserFDM : FDMBase
 
     /// <summary>The stores of the kind whose code starts with the searched code.</summary>
     public Task<IList<StoreVO>> GetGroupsForUser(Search search, StoreVO.Kinds kind, UserVO user) =>
-        _dao.GetStores(kind, search?.Code);
+        new CommonDAO().GetStores(kind, search?.Code);
 
     public Task<IList<EmployeeRequestPropertyVO>> GetEmployeeRequestProperty(UserVO user) =>
         _dao.GetAll<EmployeeRequestPropertyVO>();

@@ -1,8 +1,9 @@
 using Data;
+using Xunit;
 
 namespace ERP.Tests;
 
-/// <summary>A fresh MariaDB database for each test class (the one .ci/services.sh serves: user erp on this machine).</summary>
+/// <summary>A fresh MariaDB database (the one .ci/services.sh serves: user erp on this machine), its schema made on connection.</summary>
 public static class TestDatabase
 {
     public static Connection Create(string name)
@@ -22,4 +23,21 @@ public static class TestDatabase
         connection.ConnectionString = connection.ConnectionStringWithoutDB + $";database={connection.DataBaseName}";
         return connection;
     }
+}
+
+/// <summary>One fresh database for a test class; the session layer is shared, so database tests run one class at a time.</summary>
+public class DatabaseFixture
+{
+    public DatabaseFixture()
+    {
+        Connection = TestDatabase.Create("erp_t");
+        Data.Connection.DataBaseUpdate(Connection).GetAwaiter().GetResult();
+    }
+
+    public Connection Connection { get; }
+}
+
+[CollectionDefinition("database")]
+public class DatabaseCollection
+{
 }

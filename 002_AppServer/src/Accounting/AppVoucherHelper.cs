@@ -1,7 +1,7 @@
 using AppServer.AppCode;
 using AppServer.Commons;
 using AppServer.XtraGrid;
-using Business.CXF;
+using CommonMethods = Data.CommonMethods;
 using Data;
 using Data.VO.Accounts;
 using Data.VO.Store;

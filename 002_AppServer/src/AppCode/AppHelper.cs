@@ -11,11 +11,8 @@ using AppServer.Properties;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
-using Data.DAO.Hr;
 using Data.VO.Accounts;
 using Data.VO.Commons;
-using Data.VO.Hr;
-using Data.VO.Revision;
 using Data.VO.Store;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
@@ -44,7 +41,6 @@ using Data.VO;
 using System.Text.RegularExpressions;
 using System.Net;
 using DevExpress.XtraBars.Ribbon;
-using Data.VO.Accounting;
 
 namespace AppServer.AppCode
 {

@@ -8,7 +8,6 @@ using Data.VO.Settings;
 using Data.CommonMethods;
 using Data.DAO;
 using Data;
-using Business.AppCode;
 using Business.Store;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -18,15 +17,10 @@ using Data.VO.Commons;
 using DevExpress.XtraGrid;
 using FDM.Accounts;
 using Data.VO.Accounts;
-using Business.Helpers;
-using Business.School;
 using Data.VO.School;
 using Business;
 using Data.DAO.Store;
 using Data.DAO.School;
-using Data.VO.Report;
-using Business.AppMessageHelper;
-using Business.Data.Accounts;
 
 namespace AppServer.AppCode
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Data.VO.Store;
-using FDM.General;
 using Microsoft.Win32;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
@@ -13,9 +12,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
 using static Data.VO.Store.InvoiceItemVO;
-using Data.VO.General;
 using FDM.Store;
-using DevExpress.XtraEditors.ViewInfo;
 namespace AppServer.AppCode
 {   
     public partial class AppInvoiceHelper

@@ -1,6 +1,4 @@
-using Business.Helpers;
 using Data.CommonMethods;
-using Data.VO.Kitchen;
 using Data.VO.Store;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -18,7 +16,7 @@ using System.Threading.Tasks;
 
 namespace AppServer.AppCode
 {
-    public class AppInvoiceHelper
+    public partial class AppInvoiceHelper
     {
 
         /// <summary>

@@ -4,30 +4,21 @@ using System.Collections;
 
 using DevExpress.Data;
 using DevExpress.Export;
-using DevExpress.Printing;
-using DevExpress.Printing.Preview;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
 using Data;
 using Data.CommonMethods;
 using Data.VO.Store;
 
-using AppServer.AppForm;
-using AppServer.AppReports;
 using AppServer.XtraGrid;
 
 #endregion

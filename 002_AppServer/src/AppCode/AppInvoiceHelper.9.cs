@@ -1,6 +1,5 @@
 using Data;
 using Data.CommonMethods;
-using Data.DataBase;
 using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.XtraEditors;

@@ -1,13 +1,9 @@
 using AppServer.BaseForm;
 
-using Data.EFCore;
-using Data.EFCore.Store;
 using Data.VO;
 using Data.VO.Commons;
-using Data.VO.Purchase;
 using Data.VO.RealEstate;
 using Data.VO.Store;
-using Data.VO.Store.ItemAssembly;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
@@ -15,9 +11,6 @@ using DevExpress.XtraReports.UI;
 using ExcelDataReader;
 
 using FDM.Store;
-using FDM.Store.Partners;
-using FDM.Store.ItemAssemblies;
-using FDM.Store.ItemReadingMetersReading;
 
 using System;
 using System.Collections.Generic;

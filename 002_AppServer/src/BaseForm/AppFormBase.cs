@@ -18,7 +18,6 @@ using Data;
 using Data.VO;
 using Data.VO.Commons;
 using Data.VO.UserAccess;
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
@@ -149,7 +148,7 @@ namespace AppServer.BaseForm
 		/// Dialogs and full-screen forms are not attached to the dashboard. isAutoSizeAble sizes
 		/// the form from the dashboard, not from this form.
 		/// </summary>
-		public void OpenForm(AppFormBase form, bool isDialog, bool isAutoSizeAble = true, bool isFullScreen = false, bool isLeftOnly = false, string formTag = null, bool isCenterScreen = true, bool isReportMode = false
+		public void OpenForm(AppFormBase form, bool isDialog = false, bool isAutoSizeAble = true, bool isFullScreen = false, bool isLeftOnly = false, string formTag = null, bool isCenterScreen = true, bool isReportMode = false
 			)
 		{
 			try
@@ -259,7 +258,7 @@ namespace AppServer.BaseForm
 		/// Any open MDI child of type T is closed first, so one report of each type is shown at a
 		/// time.
 		/// </summary>
-		public void ShowReportIndex<T>(object obj) where T : AppFormBase, new()
+		public void ShowReportIndex<T>(object obj = null) where T : AppFormBase, new()
 		{
 			// go through the form's MDIChildren
 

@@ -1,5 +1,4 @@
 using AppServer.AppCode;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

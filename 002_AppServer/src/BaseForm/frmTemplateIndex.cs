@@ -10,7 +10,6 @@ using AppServer.Commons;
 using AppServer.Translataion;
 using static Data.VO.Commons.TemplateVO;
 using FDM.Commons;
-using DevExpress.PivotGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -11,7 +11,6 @@ using AppServer.Commons;
 using AppServer.Translataion;
 using FDM.Commons;
 using FDM.Accounts;
-using Data.VO.Inventory;
 using static Data.VO.Commons.TemplateVO;
 using static Data.VO.Accounts.AccountVO;
 

@@ -5,7 +5,6 @@ using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
-using DevExpress.Data.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

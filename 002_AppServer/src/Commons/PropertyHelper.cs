@@ -254,7 +254,7 @@ namespace AppServer.Commons
         /// Otherwise it shows a single Name column. The editable flag also sets whether the whole
         /// view can be edited.
         /// </summary>
-        public static async Task CreateBasicGrid(GridView gvBase, bool editable = false, Boolean showBranch = false, Boolean showParent = false, Boolean showKind = false)
+        public static async Task CreateBasicGrid(this GridView gvBase, bool editable = false, Boolean showBranch = false, Boolean showParent = false, Boolean showKind = false)
         {
             byte index = 1;
             gvBase.RowHeight = 25;

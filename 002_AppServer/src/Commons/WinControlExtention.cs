@@ -8,8 +8,6 @@ using DevExpress.XtraEditors;
 using WinControls;
 using System.IO;
 using Data;
-using DB;
-using Data.Commons;
 using Data.CommonMethods;
 using DevExpress.Utils;
 using FDM.Commons;
@@ -23,17 +21,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using FDM.Settings;
 using DevExpress.XtraPivotGrid;
-using AppServer.HelperClass.AdditionalController;
+using WinControls.DevExpressControls;
 using Data.VO.Settings;
-using DevExpress.XtraExport.Xls;
-using DevExpress.XtraExport;
 using Data.DAO.Store;
 using Data.DAO.Settings;
 using Data.VO.Accounts;
 using Business;
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
-using Data.DAO.Lib;
 using AppServer.AppCode;
 using System.Threading.Tasks;
 using Data.DAO.RealEstate;
@@ -274,7 +269,7 @@ namespace AppServer.Commons
             }
         }
 
-        public static async Task<bool> IsEntityDeletedReason(string formName)
+        public static async Task<bool> IsEntityDeletedReason(this string formName)
         {
             string entity = null;
             // Form names map to entity type names by prefix; any form not matched here needs no

@@ -2,7 +2,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Data.CommonMethods;
-using static Data.CommonMethods.DocStatuses;
 using System.Windows.Forms;
 
 namespace AppServer.Configs

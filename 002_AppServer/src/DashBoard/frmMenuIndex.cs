@@ -1,5 +1,3 @@
-using Data.DTO.Inventory;
-using Data.DTO.UserAccess;
 using Data.VO.UserAccess;
 using DevExpress.XtraCharts;
 using DevExpress.LookAndFeel;

@@ -56,7 +56,7 @@ namespace AppServer.DashBoard
             // Clearing first keeps repeated calls from stacking duplicate tiles.
             tileGroupCompany.Items.Clear();
             tileControl1.HorizontalContentAlignment = HorzAlignment.Near;
-            string _path = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\images\\";
+            string _path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "images") + System.IO.Path.DirectorySeparatorChar;
 
             // Images are read from an "images" folder beside the executable. A missing file makes
             // Image.FromFile throw here, before any tile is built.

@@ -1,6 +1,5 @@
 using AppServer.Commons;
 using DevExpress.Diagram.Core;
-using DevExpress.Diagram.Core.Layout;
 using DevExpress.Utils;
 using DevExpress.XtraDiagram;
 using System;

@@ -1,4 +1,3 @@
-using Data.DTO.Synchronization;
 using System;
 using System.Windows.Forms;
 

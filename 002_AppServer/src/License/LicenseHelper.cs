@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Data.Validation;
-using Data.Res;
 using Data;
 using AppServer.AppCode;
 

@@ -3,7 +3,6 @@ namespace AppServer.License
     using AppServer.AppCode;
     using AppServer.BaseForm;
     using Data;
-    using Data.DataManager.ClientInfo;
     using Data.VO.License;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -49,7 +48,7 @@ namespace AppServer.License
 
         private void beginEdit()
         {
-            this.tbClientName.Text = AppBaseEntity.Instance.UserCurrentStatic?.Company.Name;
+            this.tbClientName.Text = AppBaseEntity.Instance.UserCurrentStatic?.Company?.Name;
             this.tbCellPhone.Text = this._company.CellPhone;
             this.tbEmail.Text = this._company.Email;
             this.tbLandPhone.Text = this._company.PhoneNumber;

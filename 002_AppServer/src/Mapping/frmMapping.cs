@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Map;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraMap;
@@ -10,11 +9,8 @@ using Data.Emailing;
 using AppServer.AppCode;
 using Business;
 using Data.VO.Commons;
-using Data.VO.CustomVo;
 using DevExpress.XtraTreeList.Nodes;
 using AppServer.BaseForm;
-using AppServer.AppCode.Enum;
-using DevExpress.Map.Native;
 
 namespace AppServer.Mapping
 {

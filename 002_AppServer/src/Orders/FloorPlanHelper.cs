@@ -1,11 +1,9 @@
 using AppServer.AppCode;
 using AppServer.Commons;
 using AppServer.Commons.Controls;
-using DevExpress.Data.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using Data;
 using System;
@@ -18,7 +16,6 @@ using System.Windows.Forms;
 using Data.VO.Commons;
 using FDM.Store;
 using Data.VO.Store;
-using FDM.Common;
 using Data.VO.Accounts;
 
 namespace AppServer.Orders

@@ -1,25 +1,18 @@
 using AppServer.AppCode;
-using AppServer.AppCode.ViewModel;
 using Data;
 using Data.CommonMethods;
-using Data.EntityividableMethods;
 using Data.VO.Accounts;
 using Data.VO.Construction;
 using Data.VO.Maintenance;
-using Data.VO.Motor;
 using Data.VO.Resources;
 using Data.VO.School;
 using Data.VO.Store;
-using Data.VO.System;
 using Data.VO.UserAccess;
-using Data.VO.Work;
-using Data.VO.Take;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Behaviors;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -29,27 +22,19 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using FDM.Base;
 using FDM.Commons;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.GroupSummaryEditor;
 using Microsoft.VisualBasic.FileIO;
 using WinControls;
 using static AppServer.AppCode.ExtensionMethods;
-using DevExpress.XtraGrid.Repository;
 using Data.VO.HR.HRCommon;
 using System.Drawing;
-using Data.VO.HR.Payroll;
 using System.Runtime.CompilerServices;
-using Data.HR.Collections;
-using Data.CommonControlls;
 using Data.VO.HR.Attendance;
-using AppServer.AppCode.UIControlHelper;
 
 namespace AppServer.XtraGrid
 {
@@ -891,7 +876,7 @@ namespace AppServer.XtraGrid
 
             return visibleRowHandles;
         }
-        public static List<T> GetVisibleRows<T>(ColumnView view)
+        public static List<T> GetVisibleRows<T>(this ColumnView view)
         {
             List<T> rows = new List<T>();
             // Data row handles run from 0 to DataRowCount - 1 in the view's current sort and
@@ -902,7 +887,7 @@ namespace AppServer.XtraGrid
             }
             return rows;
         }
-        public static string[] GetFieldNames(ColumnView view)
+        public static string[] GetFieldNames(this ColumnView view)
         {
             string[] fieldNames = new string[view.Columns.Count];
             // Includes hidden columns, in collection order.

@@ -530,7 +530,7 @@ public class MenuHelper
     {
         // Icon files are looked up in an images folder next to the executable. Image.FromFile
         // throws if a named file is missing there.
-        string resourceDirectory = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\";
+        string resourceDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images") + Path.DirectorySeparatorChar;
 
         // The default group is looked up here, before the ribbon pages are cleared below.
         personliseGroup ??= ribbonControl.GetGroupByName("ribbonPageGroup1");
@@ -563,6 +563,8 @@ public class MenuHelper
             menuList = ribbonMenu.createMenu();
             
             await _fdm.Persist(menuList);
+            // Read back, so that the entries carry their stored Ids: the tree below is matched by Id.
+            menuList = await _fdm.GetMenu(AppHelper.CurrentUser);
         }
 
         // Top-level pages are the Page entries without a parent. Null entries are skipped here, so
@@ -618,14 +620,14 @@ public class MenuHelper
                         item.Name = menu.PropertyFormID;
                     }
 
-                    // The image is read only from Photo. If only ImagePath is set, the read fails
-                    // and the empty catch leaves the button without an icon, so a bad picture
-                    // never stops the menu from loading.
+                    // The image is read from Photo, else from the file ImagePath names. The empty
+                    // catch leaves the button without an icon, so a bad picture never stops the
+                    // menu from loading.
                     if (menu.ImagePath != null || menu.Photo != null)
                     {
                         try
                         {
-                            Image im = Image.FromStream(new System.IO.MemoryStream(menu.Photo));
+                            Image im = menu.Photo != null ? Image.FromStream(new System.IO.MemoryStream(menu.Photo)) : Image.FromFile(menu.ImagePath.Replace('\\', Path.DirectorySeparatorChar));
                             item.Glyph = im;
                             item.LargeGlyph = im;
                         }

@@ -21,7 +21,7 @@ using Data.DAO.Store.Manufacturing;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
-using Data.VO.HR.HRDictionaryVO;
+using static Data.VO.HR.HRDictionaryVO;
 using Data.VO.HR.Salary;
 using Data.VO.Maintenance;
 using Data.VO.RealEstate;

@@ -38,8 +38,11 @@ public class RecurringTaskBE
                 voucher.ScheduleRecurring = schedule;
                 voucher.Currency ??= currency;
                 voucher.LocalTotal = voucher.VoucherItems.Sum(o => o.LocalDebit);
+                voucher.VoucherProperty ??= await new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry, voucher.Branch);
                 var voucherDao = new VoucherDAO();
-                voucher.Number = await voucherDao.GetNextUniqueNumber(voucher);
+                voucher.Number = voucher.VoucherProperty != null
+                    ? await voucherDao.GetNextNumber(voucher.VoucherProperty.Id)
+                    : await voucherDao.GetNextUniqueNumber(voucher);
                 voucher.Code = voucher.Number;
                 changed.Insert(0, voucher);
             }

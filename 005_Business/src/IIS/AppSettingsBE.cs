@@ -41,7 +41,7 @@ namespace Business.IIS
                 string jsonString = JsonSerializer.Serialize(appSettings, options);
 
                 // Write JSON content to file asynchronously
-                await File.WriteAllTextAsync(_filePath, jsonString);
+                File.WriteAllText(_filePath, jsonString);
             }
             catch (Exception ex)
             {

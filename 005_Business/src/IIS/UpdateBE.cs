@@ -33,7 +33,7 @@ namespace Business.IIS
             if (Directory.Exists(localPath))
                 Directory.Delete(localPath, recursive: true);
 
-            ZipFile.ExtractToDirectory(localFilePath, localPath, overwriteFiles: true);
+            ZipFile.ExtractToDirectory(localFilePath, localPath);
             updateDownload.Status = UpdateDownloadVO.UpdateStatus.Extracted;
             yield return updateDownload;
 

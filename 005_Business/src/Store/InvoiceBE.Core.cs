@@ -37,7 +37,7 @@ public partial class InvoiceBE
             InvoiceDate = DateTime.Now,
             InvoiceTime = DateTime.Now,
         };
-        invoice.Code = await _dao.GetNextCode(invoiceProperty);
+        invoice.Code = await _dao.GetNextInvoiceCode(invoiceProperty);
         invoice.InvoiceItems.Add(new InvoiceItemVO { Invoice = invoice });
         return invoice;
     }
@@ -130,6 +130,10 @@ public partial class InvoiceBE
         }
         return fileName;
     }
+
+    /// <summary>The retail price of the item on the invoice (not the wholesale price).</summary>
+    public Task<decimal> GetItemPrice(InvoiceVO invoice, ItemVO item, ItemAttributeVO secondaryUnit) =>
+        GetItemPrice(invoice, item, secondaryUnit, false);
 
     /// <summary>
     /// The price of the customer's card: its special price of the item (and unit), or when it
@@ -232,9 +236,11 @@ public partial class InvoiceBE
         foreach (var line in invoice.InvoiceItems)
         {
             line.Invoice = invoice;
-            if (line.Quantity <= 0)
+            // A zero quantity is kept (an opening balance may have none); a negative one is refused.
+            if (line.Quantity < 0)
                 throw new BEException($"{line.Item.Name} Quantity {line.Quantity}", BEException.MessageNumber.MustBeGreaterThanZero);
-            if (line.Store == null)
+            // Only items that move stock need a store; services and fees have none.
+            if (line.Store == null && (line.Item.ItemClass?.StockEffect ?? true))
                 throw new BEException(line.Item.Name, BEException.MessageNumber.StoreRequired);
             await noSaleZeroBalanceValidation(invoice, line, movementDao);
             ComputeLine(line);
@@ -249,7 +255,7 @@ public partial class InvoiceBE
         invoice.InvoiceTotalNet = invoice.InvoiceTotal - invoice.Discount;
 
         if (string.IsNullOrEmpty(invoice.Code))
-            invoice.Code = await _dao.GetNextCode(invoice.InvoiceProperty);
+            invoice.Code = await _dao.GetNextInvoiceCode(invoice.InvoiceProperty);
     }
 
     /// <summary>
@@ -274,8 +280,6 @@ public partial class InvoiceBE
             line.TaxAmount = afterDiscount * rate;
             line.TotalNet = afterDiscount + line.TaxAmount;
         }
-        line.TaxValue = line.TaxAmount;
-        line.Total = line.TotalNet;
     }
 
     /// <summary>The line's quantity in the item's main unit.</summary>

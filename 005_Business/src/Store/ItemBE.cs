@@ -680,7 +680,7 @@ namespace Business.Store
                 // "10.5" or "15.9%"; a percent sign anywhere else is rejected.
                 bool isParseable = decimal.TryParse(item.Markup.TrimEnd('%'), out var result);
 
-                if (!isParseable || item.Markup.Contains('%') && !item.Markup.EndsWith('%'))
+                if (!isParseable || item.Markup.Contains('%') && !item.Markup.EndsWith("%"))
                     throw new BEException(item.Markup + " - ex: 10.5 , 15.9%"
                            , BEException.MessageNumber.InvalidFormat);
             }

@@ -1,6 +1,4 @@
-using Data.VO.Commons;
 using Data.VO.RealEstate;
-using Data.VO.Store;
 using Data.VO.UserAccess;
 using NHibernate.Linq;
 
@@ -57,6 +55,15 @@ public class UserDAO : RepositoryBase
             .ToListAsync();
     }
 
+    /// <summary>The user's settings for the tabs and buttons of one form.</summary>
+    public async Task<IList<UserFormTabVO>> GetUserFormTabs(Guid userId, string formId)
+    {
+        return await Session.Query<UserFormTabVO>()
+            .Where(o => o.User.Id == userId && o.FormTabItem.FormId == formId)
+            .Fetch(o => o.FormTabItem)
+            .ToListAsync();
+    }
+
     public async Task<IList<MenuVO>> GetMenus()
     {
         return await Session.Query<MenuVO>().OrderBy(o => o.Number).ToListAsync();
@@ -70,14 +77,6 @@ public class UserDAO : RepositoryBase
     public async Task<IList<RealEstateVO>> GetRealEstates()
     {
         return await Session.Query<RealEstateVO>().ToListAsync();
-    }
-
-    public async Task<IList<StoreVO>> GetStores(StoreVO.Kinds kind, string code)
-    {
-        var query = Session.Query<StoreVO>().Where(o => o.Kind == kind);
-        if (!string.IsNullOrEmpty(code))
-            query = query.Where(o => o.Code.StartsWith(code));
-        return await query.OrderBy(o => o.Code).ToListAsync();
     }
 
     /// <summary>

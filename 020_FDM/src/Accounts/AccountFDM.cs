@@ -4,7 +4,10 @@ using Business.Accounts;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
 using Data.VO.Commons;
-using NHibernate.Linq;
+using Data.DAO.Accounts.Cashup;
+using Data.VO.Accounts.Cashup;
+using Data.VO.Accounts.Representative;
+using Data.VO.Settings;
 
 namespace FDM.Accounts;
 
@@ -43,6 +46,8 @@ public class AccountFDM : FDMBase
     public Task<IList<AccountVO>> GetAccountListBy(string text) => _dao.GetAccountListBy(text);
 
     public Task<IList<AccountVO>> GetAccountAllocationBy(string text) => _dao.GetAccountAllocationBy(text);
+
+    public Task<IList<AccountFinalVO>> GetAccountFinal() => new AccountFinalFDM().GetAll();
 
     /// <summary>Accounts of the kind of the node type whose number or a name contains the text.</summary>
     public Task<IList<AccountVO>> GetBy(AccountVO.NodeTypes type, string text) => _dao.GetAccountListBy(text, type);
@@ -107,6 +112,9 @@ public class AccountFDM : FDMBase
             account.Code = await _dao.GetNextCode(account.Parent);
         if (await _dao.IsAccountCodeExist(account))
             throw new BEException(account.Code.ToString(), BEException.MessageNumber.CodeIsExisted);
+        account.AccountSubAllocations = account.AccountSubAllocations.Where(sub => sub.Account != null).ToList();
+        if (account.AccountSubAllocations.Sum(sub => sub.Percentage) > 100)
+            throw new InvalidOperationException("The allocation percentages of the sub accounts add up to more than 100");
         account.AccountLevel = account.Parent == null ? 1 : account.Parent.AccountLevel + 1;
         if (account.Parent?.Branch != null)
             account.Branch = account.Parent.Branch;
@@ -185,19 +193,11 @@ public class AccountFDM : FDMBase
         bool suppliers = search.AccountType == AccountVO.AccountTypes.Supplier;
         int days = Math.Max(1, search.DaysPeriodAging);
         int count = Math.Max(1, search.CountPeriod);
-        DateTime to = search.To.Date.AddDays(1);
-        var query = RepositoryBaseSession().Query<TeacherVO>().Where(t => t.MovementDate < to);
-        query = suppliers ? query.Where(t => t.Supplier != null) : query.Where(t => t.Customer != null);
-        if (search.CustomerSupplier != null)
-            query = suppliers ? query.Where(t => t.Supplier.Id == search.CustomerSupplier.Id)
-                : query.Where(t => t.Customer.Id == search.CustomerSupplier.Id);
-        if (search.Branch != null)
-            query = query.Where(t => t.Branch.Id == search.Branch.Id);
-        if (search.CostCenter != null)
-            query = query.Where(t => t.CostCenter.Id == search.CostCenter.Id);
-        if (search.Currency != null)
-            query = query.Where(t => t.Voucher.Currency.Id == search.Currency.Value);
-        var lines = await query.Fetch(t => t.Customer).Fetch(t => t.Supplier).ToListAsync();
+        var lines = (await new TeacherDAO().GetLinesBy(null, search.To.Date.AddDays(1).AddTicks(-1), null,
+                search.CustomerSupplier == null ? null : [search.CustomerSupplier.Id],
+                search.CostCenter == null ? null : [search.CostCenter.Id], null, search.Branch?.Id))
+            .Where(t => (suppliers ? t.Supplier : t.Customer) != null
+                && (search.Currency == null || t.Voucher?.Currency?.Id == search.Currency.Value)).ToList();
 
         var result = new List<AccountAgingVO>();
         foreach (var line in lines)
@@ -224,5 +224,117 @@ public class AccountFDM : FDMBase
         return result.OrderBy(r => r.CodeName).ThenBy(r => r.PeriodOrder).ToList();
     }
 
-    private static NHibernate.ISession RepositoryBaseSession() => Data.DAO.RepositoryBase.Session;
+    public Task<IList<CustomerSupplierVO>> GetCustomerSupplier(string text, CustomerSupplierVO.Kinds kind, CustomerSupplierVO.NodeTypes nodeType,
+        AccountVO account = null, bool isActive = false, List<Guid> parentIds = null, Guid? representativeId = null,
+        CustomerSupplierVO customerParent = null, bool? isStatus = null, bool _includeLeads = false, bool isIncludeLeads = false) =>
+        new CustomerSupplierDAO().GetCustomerSupplier(text, kind, nodeType, account?.Id, isActive, parentIds, representativeId,
+            customerParent?.Id, isStatus, _includeLeads || isIncludeLeads);
+
+    /// <summary>Fills the balances of the accounts of the customers or suppliers.</summary>
+    public async Task<IList<CustomerSupplierVO>> GetCustomerBalance(IList<CustomerSupplierVO> list)
+    {
+        await _dao.FillBalances(list.Where(c => c.Account != null).Select(c => c.Account).Distinct().ToList());
+        return list;
+    }
+
+    public Task<CustomerSupplierSettingVO> GetCustomerSupplierSetting() => new CustomerSupplierDAO().GetCustomerSupplierSetting();
+
+    public Task<IList<CostCenterVO>> GetCostCenters(string text, CostCenterVO.NodeTypes? nodeType = null,
+        CostCenterVO.ObjectKinds kind = CostCenterVO.ObjectKinds.General) => new CostCenterDAO().GetCostCenters(text, nodeType, kind);
+
+    public Task<IList<RepresentativeVO>> GetRepresentatives(string text, AccountVO.NodeTypes nodeType, CustomerSupplierVO customerParent = null,
+        RepresentativeVO.Kinds Kind = RepresentativeVO.Kinds.General) =>
+        new RepresentativeDAO().GetRepresentatives(text, nodeType, customerParent?.Id, Kind);
+
+    public Task<RepresentativeVO> GetRepresentativeById(Guid id) => _dao.GetBy<RepresentativeVO>(id);
+
+    public Task<IList<CashUpPropertyVO>> GetCashUpProperty(string text) => CashUpPropertyDAO.GetBy(text, null, true);
+
+    public Task<IList<BranchVO>> GetSubBranch() => new Data.DAO.Commons.BranchDAO().GetSubBranch();
+
+    public async Task<IList<BranchVO>> GetBranchBy(string text, BranchVO.Types type) =>
+        (await new Data.DAO.Commons.BranchDAO().GetBy(text)).Where(b => b.Type == type).ToList();
+
+    public Task<IList<Data.UserVO>> GetUsers(string text) => new Data.DAO.UserDAO().GetUsersBy(text);
+
+    public Task<Data.UserVO> GetUserById(Guid id) => _dao.GetBy<Data.UserVO>(id);
+
+    public Task<IList<ClassificationVO>> GetClassificationBy(string text, ClassificationVO.ClassificationTypes type, AccountVO.NodeTypes nodeType) =>
+        new Data.DAO.HR.EmployeeDAO().GetClassificationBy(text, type, nodeType);
+
+    public Task<IList<Data.VO.Store.StoreVO>> GetStoreBy(string text, Data.VO.Store.StoreVO.Kinds kind, Data.VO.Store.StoreVO.NodeTypes nodeType) =>
+        new Data.DAO.Store.StoreDAO().GetStoreBy(text, kind, nodeType);
+
+    public Task<IList<Data.VO.Store.StoreVO>> GetStoreBy(string text, Data.VO.Store.StoreVO.NodeTypes nodeType, Data.VO.Store.StoreVO.Kinds kind) =>
+        new Data.DAO.Store.StoreDAO().GetStoreBy(text, kind, nodeType);
+
+    public async Task<IList<Data.VO.UserAccess.MenuVO>> GetMenu(string text, Data.VO.UserAccess.MenuVO.MenuTypes type) =>
+        (await new Data.DAO.UserAccess.MenuDAO().GetMenus()).Where(m => m.MenuType == type && (string.IsNullOrEmpty(text)
+            || (m.LocalName ?? "").Contains(text) || (m.EnglishName ?? "").Contains(text))).ToList();
+
+    public Task<CompanySettingVO> getCompanySetting() => new Data.DAO.Settings.SettingsDAO().GetSetting<CompanySettingVO>();
+
+    public Task<IList<DiscountVO>> GetDiscountList() => _dao.GetAll<DiscountVO>();
+
+    public Task<IList<NationalityVO>> GetAllNationality(string text) => _dao.FindByName<NationalityVO>(text, orText: n => n.Code == text);
+
+    public Task<IList<Data.VO.School.BusVO>> GetBusBy(string text) => _dao.FindByName<Data.VO.School.BusVO>(text, orText: b => b.Code == text);
+
+    public Task<IList<Data.VO.Construction.ProjectVO>> GetProjects(string text) =>
+        _dao.FindByName<Data.VO.Construction.ProjectVO>(text, orText: p => p.Code == text);
+
+    public Task<IList<Data.VO.Construction.ProjectVO>> GetProjects(string text, Data.VO.Construction.ProjectVO.NodeTypes nodeType) =>
+        _dao.FindByName<Data.VO.Construction.ProjectVO>(text, p => p.NodeType == nodeType, p => p.Code == text);
+
+    public Task<IList<Data.VO.FixedAsset.FixedAssetVO>> GetFixedAsset(string text, Data.VO.FixedAsset.FixedAssetVO.NodeTypes nodeType) =>
+        _dao.FindByName<Data.VO.FixedAsset.FixedAssetVO>(text, f => f.NodeType == nodeType, f => f.Code == text);
+
+    public Task<IList<Data.VO.FixedAsset.AmortizationVO>> GetAmortization(string text, Data.VO.FixedAsset.AmortizationVO.NodeTypes nodeType) =>
+        _dao.FindByName<Data.VO.FixedAsset.AmortizationVO>(text, a => a.NodeType == nodeType, a => a.Code == text);
+
+    public Task<IList<TemplateVO>> GetTemplateBy(string text, AccountVO.NodeTypes nodeType) =>
+        _dao.FindByName<TemplateVO>(text, t => t.NodeType == nodeType, t => t.Code == text);
+
+    /// <summary>The templates of the kind (under the parent when given) matching the text.</summary>
+    public Task<IList<TemplateVO>> GetTemplateBy(Guid parentId, string text, TemplateVO.Kinds kind) =>
+        parentId == Guid.Empty
+            ? _dao.FindByName<TemplateVO>(text, t => t.Kind == kind, t => t.Code == text)
+            : _dao.FindByName<TemplateVO>(text, t => t.Kind == kind && t.Parent.Id == parentId, t => t.Code == text);
+
+    public Task<IList<Data.VO.Store.ItemAttributeVO>> GetAttributeBy(Data.VO.Store.ItemAttributeVO.Kinds kind) => new Data.DAO.Store.ItemAttributeDAO().GetBy(kind);
+
+    public Task<Data.VO.Store.ItemVO> GetItemByCode(string code, Data.VO.Store.ItemVO.Filters filter = Data.VO.Store.ItemVO.Filters.None) =>
+        new Data.DAO.Store.ItemDAO().GetItemByCode(code, filter);
+
+    public Task<IList<Data.VO.RealEstate.RealEstateVO>> GetRealEstate(Data.VO.RealEstate.RealEstateVO.NodeTypes nodeType, string text) =>
+        _dao.FindByName<Data.VO.RealEstate.RealEstateVO>(text, r => r.NodeType == nodeType, r => r.Code == text);
+
+    public Task<IList<Data.VO.RealEstate.RealEstateVO>> GetRealEstateList(Data.VO.RealEstate.RealEstateVO.NodeTypes nodeType, string text) =>
+        GetRealEstate(nodeType, text);
+
+    public Task<IList<Data.VO.RealEstate.RealEstateTemplateVO>> GetRealEstateTemplate(Data.VO.RealEstate.RealEstateTemplateVO.Kinds kind, string text) =>
+        _dao.FindByName<Data.VO.RealEstate.RealEstateTemplateVO>(text, t => t.Kind == kind, t => t.Code == text);
+
+    public Task<IList<Data.VO.RealEstate.RealEstateUnitVO>> GetRealEstateUnit(string text) =>
+        _dao.FindByName<Data.VO.RealEstate.RealEstateUnitVO>(text, orText: u => u.Code == text);
+
+    public Task<IList<Data.VO.HR.HRCommon.DocumentVO>> GetEmployeeDocument(string text) =>
+        _dao.FindByName<Data.VO.HR.HRCommon.DocumentVO>(text, orText: d => d.Code == text);
+
+    public Task<IList<Data.VO.HR.Attendance.AttendanceYearVO>> GetAttendanceYears(string text) =>
+        _dao.FindByName<Data.VO.HR.Attendance.AttendanceYearVO>(text, orText: y => y.Code == text);
+
+    public Task<IList<Data.VO.HR.Attendance.ShiftVO>> GetShiftSelectListBy(string text) =>
+        _dao.FindByName<Data.VO.HR.Attendance.ShiftVO>(text, orText: x => x.Code == text);
+
+    public Task<IList<Data.VO.CRM.TaskVO>> GetTasksBy(string text) => _dao.FindByName<Data.VO.CRM.TaskVO>(text, orText: t => t.Code == text);
+
+    public Task<IList<Data.VO.Store.StockTransfer.StockTransferPropertyVO>> GetStockTransferPropertyVO(string text) =>
+        _dao.FindByName<Data.VO.Store.StockTransfer.StockTransferPropertyVO>(text, orText: p => p.Code == text);
+
+    /// <summary>The item attributes of the kind whose name contains the text, only those of the ids when any are given.</summary>
+    public async Task<IList<Data.VO.Store.ItemAttributeVO>> GetItemAttributeBy(string text, Data.VO.Store.ItemAttributeVO.Kinds kind, List<Guid> ids = null) =>
+        (await new Data.DAO.Store.ItemAttributeDAO().GetBy(kind)).Where(a => (string.IsNullOrEmpty(text)
+            || (a.LocalName ?? "").Contains(text) || (a.EnglishName ?? "").Contains(text))
+            && (ids == null || ids.Count == 0 || ids.Contains(a.Id))).ToList();
 }

@@ -49,8 +49,6 @@ public class VoucherFDM : FDMBase
 
     public Task<VoucherVO> GetOpeningBalance(Guid financialYearId, Data.VO.Commons.BranchVO branch) => _dao.GetOpeningBalance(financialYearId, branch);
 
-    public Task<VoucherPropertiesVO> GetVoucherPropertyDefault(VoucherVO.VoucherKinds kind) => new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind);
-
     /// <summary>The stored copy of the property.</summary>
     public Task<VoucherPropertiesVO> GetVoucherPropertyBy(VoucherPropertiesVO property) => new VoucherPropertiesDAO().GetBy(property.Id);
 
@@ -150,6 +148,13 @@ public class VoucherFDM : FDMBase
                 voucher.IsPost = true;
         }
         voucher.UserEdited = AppBaseEntity.Instance.UserCurrentStatic;
+        voucher.InvoiceVouchers = voucher.InvoiceVouchers.Where(i => i.Invoice != null && (i.AmountPaid != 0 || i.Id != Guid.Empty)).ToList();
+        foreach (var payment in voucher.InvoiceVouchers)
+            payment.Voucher = voucher;
+        foreach (var cheque in voucher.VoucherCheques)
+            cheque.VoucherMain = voucher;
+        foreach (var followup in voucher.VoucherFollowups)
+            followup.Voucher = voucher;
         var oldLines = voucher.Id == Guid.Empty ? new List<TeacherVO>() : await _dao.GetTeachers(voucher.Id);
         await SetLedger(voucher, voucher.IsPost);
         return await _dao.PersistWithLedger(voucher, oldLines);
@@ -333,4 +338,178 @@ public class VoucherFDM : FDMBase
         Status = FollowupVO.Statuses.New,
         SendDate = DateTime.Now,
     });
+
+    public Task<IList<Data.VO.Settings.FinancialYearVO>> GetFinancialYearAll() => _dao.GetAll<Data.VO.Settings.FinancialYearVO>();
+
+    public Task<IList<Data.VO.Commons.TemplateVO>> GetTemplateBy(Data.VO.Commons.TemplateVO.Kinds kind) => _dao.GetTemplates(kind);
+
+    /// <summary>The vouchers of the period per kind (count and local total), as the first item.</summary>
+    public async Task<System.Collections.ArrayList> GetVouchersDashboardDataBy(DateTime from, DateTime to) =>
+        new() { await _dao.GetTotalsByKind(from, to) };
+
+    /// <summary>
+    /// What the voucher screens load first: the cost centers of the object kind, the currencies,
+    /// the voucher property (the given one, the voucher's, or the default of the kind) and the projects.
+    /// </summary>
+    public async Task<System.Collections.ArrayList> GetObjectList(VoucherPropertiesVO property, VoucherVO.VoucherKinds kind, Guid voucherId,
+        CostCenterVO.ObjectKinds costCenterKind = CostCenterVO.ObjectKinds.CostCenter)
+    {
+        if (property == null && voucherId != Guid.Empty)
+            property = (await _dao.getById(voucherId))?.VoucherProperty;
+        property ??= await new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind);
+        return new System.Collections.ArrayList
+        {
+            await new CostCenterDAO().GetBy("", costCenterKind),
+            await new CurrencyDAO().GetCurrencies(),
+            property,
+            await _dao.GetProjects(),
+        };
+    }
+
+    public Task<IList<Data.VO.Store.InvoiceVoucherVO>> GetInvoiceVouchersBy(Guid invoiceId) => _dao.GetInvoiceVouchersOfInvoice(invoiceId);
+
+    /// <summary>
+    /// The invoice payments of the voucher: the preset rows when given; else the payments the
+    /// voucher holds and, for each invoice of the customer or supplier (or of the account, or the
+    /// one invoice) still owing, a new row to pay it. A receipt pays sales invoices, a payment
+    /// purchase invoices.
+    /// </summary>
+    public async Task<IList<Data.VO.Store.InvoiceVoucherVO>> GetInvoiceVouchersBy(Guid voucherId, AccountVO account, CustomerSupplierVO customerSupplier,
+        VoucherVO.VoucherKinds kind, Data.VO.Store.InvoiceVO invoice, IList<Data.VO.Store.InvoiceVoucherVO> preset, Data.VO.Commons.BranchVO branch)
+    {
+        if (preset != null && preset.Count > 0)
+            return preset;
+        var rows = voucherId == Guid.Empty ? new List<Data.VO.Store.InvoiceVoucherVO>() : (await _dao.GetInvoiceVouchersOfVoucher(voucherId)).ToList();
+        var invoices = invoice != null ? new List<Data.VO.Store.InvoiceVO> { invoice }
+            : customerSupplier == null && account == null ? new List<Data.VO.Store.InvoiceVO>()
+            : await _dao.GetInvoicesToPay(kind == VoucherVO.VoucherKinds.Payment ? Data.VO.Store.InvoiceVO.Kinds.Purchases : Data.VO.Store.InvoiceVO.Kinds.Sales,
+                customerSupplier?.Id, customerSupplier == null ? account?.Id : null, branch?.Id);
+        var paid = await _dao.GetPaidByOthers(invoices.Select(i => i.Id).ToList(), voucherId);
+        foreach (var open in invoices.Where(i => rows.All(r => r.Invoice?.Id != i.Id)))
+        {
+            decimal previous = paid.TryGetValue(open.Id, out var p) ? p : 0;
+            decimal left = open.InvoiceTotalNet - open.ReturnTotalNet - previous;
+            if (left > 0)
+                rows.Add(new Data.VO.Store.InvoiceVoucherVO { Invoice = open, AmountPrevious = previous, AmountLeft = left });
+        }
+        return rows;
+    }
+
+    /// <summary>Works out what other vouchers paid before on each invoice the voucher pays, and what is left after this payment.</summary>
+    public async Task getAmountPaid_ReturnTotalNetBy(VoucherVO voucher)
+    {
+        if (voucher.InvoiceVouchers == null || voucher.InvoiceVouchers.Count == 0)
+            return;
+        var rows = voucher.InvoiceVouchers.Where(r => r.Invoice != null).ToList();
+        var paid = await _dao.GetPaidByOthers(rows.Select(r => r.Invoice.Id).Distinct().ToList(), voucher.Id);
+        foreach (var row in rows)
+        {
+            row.AmountPrevious = paid.TryGetValue(row.Invoice.Id, out var p) ? p : 0;
+            row.AmountLeft = row.Invoice.InvoiceTotalNet - row.Invoice.ReturnTotalNet - row.AmountPrevious - row.AmountPaid;
+        }
+    }
+
+    /// <summary>The payment of the invoice spread over its lines in proportion to their totals (the stored split when there is one).</summary>
+    public Task<IList<Data.VO.Store.InvoiceItemVoucherVO>> GetInvoiceItemVouchers(Data.VO.Store.InvoiceVO invoice, Data.VO.Store.InvoiceVoucherVO row)
+    {
+        if (row.InvoiceItemVouchers != null && row.InvoiceItemVouchers.Count > 0)
+            return Task.FromResult(row.InvoiceItemVouchers);
+        decimal total = invoice.InvoiceItems.Sum(i => i.TotalNet);
+        IList<Data.VO.Store.InvoiceItemVoucherVO> list = invoice.InvoiceItems.Select(item =>
+        {
+            decimal share = total == 0 ? 0 : Math.Round(row.AmountPaid * item.TotalNet / total, 6);
+            return new Data.VO.Store.InvoiceItemVoucherVO { InvoiceVoucher = row, InvoiceItem = item, AmountPaid = share, AmountLeft = item.TotalNet - share };
+        }).ToList();
+        return Task.FromResult(list);
+    }
+
+    /// <summary>Deletes a stored invoice payment of a voucher.</summary>
+    public async Task<string> DeleteInvoiceVoucher(Data.VO.Store.InvoiceVoucherVO invoiceVoucher)
+    {
+        if (invoiceVoucher.Id == Guid.Empty)
+            return "";
+        if (invoiceVoucher.Voucher?.IsLocked == true)
+            throw new InvalidOperationException($"Voucher {invoiceVoucher.Voucher.Code} is locked");
+        invoiceVoucher.Voucher?.InvoiceVouchers.Remove(invoiceVoucher);
+        return await _dao.DeleteAsync(invoiceVoucher);
+    }
+
+    public Task<string> GenerateVoucherRowNoteForInvoicePayment(Data.VO.Store.InvoiceVoucherVO invoiceVoucher) =>
+        GenerateVoucherRowNoteForInvoicePayment(new List<Data.VO.Store.InvoiceVoucherVO> { invoiceVoucher });
+
+    /// <summary>The line note naming the invoices paid and the amounts.</summary>
+    public Task<string> GenerateVoucherRowNoteForInvoicePayment(List<Data.VO.Store.InvoiceVoucherVO> invoiceVouchers) =>
+        Task.FromResult((AppBaseEntity.RightToLeft ? "سداد فواتير: " : "Payment of invoices: ")
+            + string.Join(", ", invoiceVouchers.Where(i => i.Invoice != null).Select(i => $"{i.Invoice.Code} ({i.AmountPaid:0.##})")));
+
+    public Task<IList<Data.VO.Commons.BranchVO>> GetSubBranch() => new Data.DAO.Commons.BranchDAO().GetSubBranch();
+
+    public Task<bool> GetUserFormTabStatus(string formId, Guid userId, string tabId) => new AccountDAO().GetUserFormTabStatus(formId, userId, tabId);
+
+    /// <summary>
+    /// Adds a line to the voucher for each row of the sheet: columns AccountCode (the account's
+    /// number or code), Debit, Credit, Note, Reference and CostCenter (a cost center code), the
+    /// last three optional. A row whose account is not found, or that has no amount, goes to the
+    /// failed rows with the reason.
+    /// </summary>
+    public async Task ImportEntryVoucher(System.Data.DataTable table, VoucherVO voucher, Data.CommonMethods.ExcelRecordMessages messages)
+    {
+        var accounts = new AccountDAO();
+        var costCenters = (await new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.General)).ToDictionary(c => c.Code ?? "", c => c);
+        voucher.VoucherItems = voucher.VoucherItems.Where(i => i.Account != null || i.InputDebit != 0 || i.InputCredit != 0).ToList();
+        foreach (System.Data.DataRow row in table.Rows)
+        {
+            messages.CurrentRow++;
+            string code = Cell(row, "AccountCode");
+            var account = code == "" ? null : await accounts.GetAccountByCode(code);
+            decimal debit = Amount(row, "Debit"), credit = Amount(row, "Credit");
+            string failure = account == null ? $"Account {code} is not found"
+                : debit < 0 || credit < 0 || debit == 0 && credit == 0 ? "Debit or Credit must be greater than zero" : null;
+            if (failure != null)
+            {
+                Fail(messages, row, failure);
+                continue;
+            }
+            voucher.VoucherItems.Add(new VoucherItemVO
+            {
+                Account = account,
+                InputDebit = debit,
+                InputCredit = credit,
+                Note = Cell(row, "Note"),
+                Reference = Cell(row, "Reference"),
+                CostCenter = costCenters.TryGetValue(Cell(row, "CostCenter"), out var costCenter) && Cell(row, "CostCenter") != "" ? costCenter : null,
+            });
+        }
+        messages.ExcelObj = voucher;
+        messages.List = voucher.VoucherItems;
+    }
+
+    /// <summary>Adds the sheet's rows to the voucher as lines (as ImportEntryVoucher does) and saves it.</summary>
+    public async Task<string> ImportVoucher(System.Data.DataTable table, VoucherVO voucher, Data.CommonMethods.ExcelRecordMessages messages)
+    {
+        await ImportEntryVoucher(table, voucher, messages);
+        if (voucher.VoucherItems.Count == 0)
+            return "0 records";
+        await Persist(voucher);
+        return $"{voucher.VoucherItems.Count} records";
+    }
+
+    private static string Cell(System.Data.DataRow row, string column) =>
+        row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? Convert.ToString(row[column]).Trim() : "";
+
+    private static decimal Amount(System.Data.DataRow row, string column) =>
+        decimal.TryParse(Cell(row, column), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var value) ? value : 0;
+
+    private static void Fail(Data.CommonMethods.ExcelRecordMessages messages, System.Data.DataRow row, string reason)
+    {
+        if (messages.UnProcessRecords == null)
+            return;
+        var failed = messages.UnProcessRecords.NewRow();
+        foreach (System.Data.DataColumn column in row.Table.Columns)
+            if (messages.UnProcessRecords.Columns.Contains(column.ColumnName))
+                failed[column.ColumnName] = row[column];
+        if (messages.UnProcessRecords.Columns.Contains("Failure Reason"))
+            failed["Failure Reason"] = reason;
+        messages.UnProcessRecords.Rows.Add(failed);
+    }
 }

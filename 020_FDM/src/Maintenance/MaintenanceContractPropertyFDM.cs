@@ -1,5 +1,69 @@
+using System.Drawing;
+using Business;
+using Data.DAO.Maintenance;
+using Data.VO.Maintenance;
+using FDM.Accounts;
+using FDM.RealEstate;
+
 namespace FDM.Maintenance;
 
 public class MaintenanceContractPropertyFDM : FDMBase
 {
+    public class Search
+    {
+        public string Text { get; set; } = "";
+    }
+
+    private readonly MaintenanceDAO _dao = new();
+
+    public Task<IList<MaintenanceContractPropertyVO>> GetMaintenanceContractsBy(Search search)
+    {
+        string text = search?.Text ?? "";
+        return _dao.GetListBy<MaintenanceContractPropertyVO, int>(o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text), o => o.Number);
+    }
+
+    public Task<MaintenanceContractPropertyVO> GetMaintenanceContractPropertyBy(Guid id) => _dao.GetBy<MaintenanceContractPropertyVO>(id);
+
+    public async Task<MaintenanceContractPropertyVO> GetNew()
+    {
+        int number = await _dao.GetLastNumber<MaintenanceContractPropertyVO>() + 1;
+        return new MaintenanceContractPropertyVO { Number = number, Code = number.ToString() };
+    }
+
+    /// <summary>Checks and saves the property: a name, a number and code no other property has.</summary>
+    public async Task<string> Persist(MaintenanceContractPropertyVO property)
+    {
+        if (string.IsNullOrWhiteSpace(property.LocalName) && string.IsNullOrWhiteSpace(property.EnglishName))
+            throw new BEException("Name", BEException.MessageNumber.NameIsEmpty);
+        if (property.Number == 0)
+            property.Number = await _dao.GetLastNumber<MaintenanceContractPropertyVO>() + 1;
+        if (string.IsNullOrEmpty(property.Code))
+            property.Code = property.Number.ToString();
+        if (await _dao.IsNumberUsed(property) || await _dao.IsCodeUsed(property))
+            throw new BEException(property.Code, BEException.MessageNumber.CodeExist);
+        if (await _dao.IsNameUsed(property))
+            throw new BEException(property.Name, BEException.MessageNumber.NameIsExist);
+        return await _dao.PersistAsync(property);
+    }
+
+    /// <summary>Deletes the property unless a record was made with it.</summary>
+    public string Delete(MaintenanceContractPropertyVO property)
+    {
+        if (property == null || property.Id == Guid.Empty)
+            return "";
+        if (_dao.Any<MaintenanceContractVO>(o => o.MaintenanceContractProperty.Id == property.Id))
+            throw Refusal.InUse(property.Name);
+        return _dao.Delete(property);
+    }
+
+    public async Task<string> DeleteBy(MaintenanceContractPropertyVO property)
+    {
+        if (property == null || property.Id == Guid.Empty)
+            return "";
+        if (await _dao.Exists<MaintenanceContractVO>(o => o.MaintenanceContractProperty.Id == property.Id))
+            throw Refusal.InUse(property.Name);
+        return await _dao.DeleteAsync(property);
+    }
+
+    public byte[] ConvertImageIcoToArray(Image image) => ImageBytes.From(image);
 }

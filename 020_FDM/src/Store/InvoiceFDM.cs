@@ -1,5 +1,960 @@
+using System.Collections;
+using Business;
+using Business.Store;
+using Data;
+using Data.DAO.Accounts;
+using Data.DAO.Store;
+using Data.VO.Accounts;
+using Data.VO.Maintenance;
+using Data.VO.RealEstate;
+using Data.DAO.Store.Manufacturing;
+using Data.VO.Store;
+using Data.VO.Store.Manufacturing;
+
 namespace FDM.Store;
 
+/// <summary>
+/// The invoice screens' calls: new invoice, save, post to stock and accounts, navigation, the
+/// invoice properties and the look-ups the invoice grid needs.
+/// </summary>
 public class InvoiceFDM : FDMBase
 {
+    /// <summary>The filters of the invoice, item and stock report screens.</summary>
+    public class Search
+    {
+        public AccountVO Account { get; set; }
+        public List<Guid> accountIds { get; set; } = new();
+        public InvoiceVO.AccountTypes AccountType { get; set; }
+        public bool BalanceAfter { get; set; }
+        public bool BalanceBefore { get; set; }
+        public string BookNumber { get; set; }
+        public Data.VO.Commons.BranchVO Branch { get; set; }
+        public string ClientName { get; set; }
+        public string Code { get; set; }
+        public CostCenterVO CostCenter { get; set; }
+        public List<Guid> CostCenterIdList { get; set; } = new();
+        public int CountPeriod { get; set; }
+        public Guid? Currency { get; set; }
+        public CustomerSupplierVO CustomerSupplier { get; set; }
+        public InvoiceVoucherVO.DateSearch DateSearch { get; set; }
+        public int DaysPeriodAging { get; set; }
+        public string Document { get; set; }
+        public bool DueDate { get; set; }
+        public DateTime From { get; set; } = DateTime.Today;
+        public int FromCode { get; set; }
+        public DateTime FromTime { get; set; }
+        public List<Guid> GroupIds { get; set; } = new();
+        public List<Guid> InvoiceIds { get; set; } = new();
+        public InvoicePropertiesVO InvoiceProperty { get; set; }
+        public IList<Guid> InvoicePropertyIDList { get; set; } = new List<Guid>();
+        public Guid InvoicePropertyId { get; set; }
+        public InvoiceVO.InvoiceTypes? InvoiceType { get; set; }
+        public List<InvoiceVO.InvoiceTypes> InvoiceTypes { get; set; } = new();
+        public bool? IsCashedUp { get; set; }
+        public bool IsImported { get; set; }
+        public bool IsInvoiceOnHold { get; set; }
+        public bool IsManufacturingInvoiceList { get; set; }
+        public bool? IsPointOfSale { get; set; }
+        public bool? IsPosted { get; set; }
+        public bool IsRSDPost { get; set; }
+        public bool IsStockEffect { get; set; }
+        public ItemVO Item { get; set; }
+        public InvoiceItemVO.ItemAnalysisKinds ItemAnalysisKind { get; set; }
+        public Guid? ItemClass { get; set; }
+        public ItemAttributeVO ItemColor { get; set; }
+        public InvoiceItemVO.ItemCostPriceKinds ItemCostPriceKind { get; set; }
+        public Guid? ItemGroup { get; set; }
+        public List<Guid> ItemIds { get; set; } = new();
+        public List<string> ItemPrices { get; set; } = new();
+        public ItemVO ItemRaw { get; set; }
+        public ItemAttributeVO ItemSize { get; set; }
+        public InvoiceVO.Kinds? Kind { get; set; }
+        public InvoiceVO.MovementFilters MovementFilter { get; set; }
+        public string Note { get; set; }
+        public OrderVO.Statuses? OrderStatus { get; set; }
+        public OrderVO.OrderTypes? OrderType { get; set; }
+        public InvoiceVO.PaymentStatuses? PaymentStatus { get; set; }
+        public InvoiceVO.PaymentStatusReport? PaymentStatus2 { get; set; }
+        public Data.VO.Accounts.Representative.RepresentativeVO Representative { get; set; }
+        public Guid RepresentativeId { get; set; }
+        public IList<Guid> RepresentativeIdList { get; set; } = new List<Guid>();
+        public InvoiceVO.ReturnInvoiceViews ReturnInvoiceView { get; set; }
+        public Data.VO.Commons.ContactVO ShippingAddress { get; set; }
+        public bool ShowAll { get; set; }
+        public Guid StageId { get; set; }
+        public ItemSerialNumberVO.Statuses Status { get; set; }
+        public Data.VO.Store.StockTransfer.StockTransferPropertyVO StockTransferProperty { get; set; }
+        public Guid? Store { get; set; }
+        public Guid? StoreTo { get; set; }
+        public DateTime To { get; set; } = DateTime.Today;
+        public int ToCode { get; set; }
+        public DateTime ToTime { get; set; }
+        public bool UseTime { get; set; }
+        public List<Guid> UserIds { get; set; } = new();
+        public VoucherVO.VoucherKinds? VoucherKind { get; set; }
+    }
+
+    private readonly InvoiceBE _be = new();
+    private readonly InvoiceDAO _dao = new();
+    private readonly InvoiceItemMovementDAO _movementDao = new();
+    private readonly InvoicePropertiesDAO _propertyDao = new();
+
+    #region Invoice
+
+    public Task<InvoiceVO> GetNewInvoice(InvoicePropertiesVO invoiceProperty) => _be.GetNewInvoice(invoiceProperty);
+
+    /// <summary>The stored invoice; a contract's or lease's customer stands in for a missing customer.</summary>
+    public async Task<InvoiceVO> GetInvoiceById(Guid id, MaintenanceContractVO maintenanceContract = null, LeaseVO lease = null)
+    {
+        var invoice = await _dao.GetBy(id);
+        if (invoice != null && invoice.CustomerSupplier == null)
+            invoice.CustomerSupplier = maintenanceContract?.Customer ?? lease?.Tenant;
+        return invoice;
+    }
+
+    public Task<InvoiceVO> GetByInvoiceId(Guid id) => _dao.GetBy(id);
+
+    public Task<InvoiceVO> GetInvoiceBy_Light(Guid id) => _dao.GetBy(id);
+
+    public Task<InvoiceVO> GetByCode(string code, InvoicePropertiesVO invoiceProperty) => _dao.GetByCode(code, invoiceProperty.Id);
+
+    public Task<InvoiceVO> GetInvoiceByCode(string code, InvoicePropertiesVO invoiceProperty) => _dao.GetByCode(code, invoiceProperty.Id);
+
+    public Task<InvoiceVO> GetFirstInvoice(InvoiceVO invoice) => _dao.GetFirst(invoice.InvoiceProperty.Id);
+
+    public Task<InvoiceVO> GetLastInvoice(InvoiceVO invoice) => _dao.GetLastInvoice(invoice);
+
+    public Task<InvoiceVO> GetNextInvoice(InvoiceVO invoice) => _dao.GetSibling(invoice, 1);
+
+    public Task<InvoiceVO> GetPreviousInvoice(InvoiceVO invoice) => _dao.GetSibling(invoice, -1);
+
+    /// <summary>
+    /// Saves the invoice (a locked one is refused, a used code is refused); when it is posted or
+    /// its property posts on saving, its stock movements and voucher are made again.
+    /// </summary>
+    public async Task<string> Persist(InvoiceVO invoice)
+    {
+        if (invoice.IsLocked && invoice.Id != Guid.Empty)
+            throw new InvalidOperationException(Text($"Invoice {invoice.Code} is locked", $"الفاتورة {invoice.Code} مقفلة"));
+        if (!string.IsNullOrEmpty(invoice.Code) && invoice.InvoiceProperty != null && await _dao.IsCodeExist(invoice))
+            throw new BEException(invoice.Code, BEException.MessageNumber.CodeExist);
+        // Seeded opening-balance lines the user left without a quantity are not saved.
+        if (invoice.Kind is InvoiceVO.Kinds.ItemOpeningBalance or InvoiceVO.Kinds.ManufacturingProperty)
+            invoice.InvoiceItems = invoice.InvoiceItems.Where(o => o.Item == null || o.Quantity != 0).ToList();
+        bool post = invoice.IsPost || invoice.InvoiceProperty?.IsPost == true;
+        invoice.UserEdited = AppBaseEntity.Instance?.UserCurrentStatic;
+        string message = await _be.Persist(invoice, post);
+        if (post)
+            await PostInvoice(await _dao.GetBy(invoice.Id));
+        return message;
+    }
+
+    /// <summary>Posts the invoice: saves it as posted, moves its items in and out of stock and leaves its voucher.</summary>
+    public async Task<string> InvoicePost(InvoiceVO invoice)
+    {
+        if (invoice.IsLocked && invoice.Id != Guid.Empty)
+            throw new InvalidOperationException(Text($"Invoice {invoice.Code} is locked", $"الفاتورة {invoice.Code} مقفلة"));
+        invoice.UserEdited = AppBaseEntity.Instance?.UserCurrentStatic;
+        var saved = await _be.InvoiceItemPost(invoice);
+        var stored = await _dao.GetBy(saved.Id);
+        await PostInvoice(stored);
+        invoice.Id = stored.Id;
+        invoice.IsPost = true;
+        invoice.Voucher = stored.Voucher;
+        return Text($"Invoice {stored.Code} has been posted", $"تم ترحيل الفاتورة {stored.Code}");
+    }
+
+    /// <summary>Takes the invoice off stock and the accounts and marks it unposted.</summary>
+    public async Task<string> InvoiceUnPost(InvoiceVO invoice)
+    {
+        if (invoice.IsLocked)
+            throw new InvalidOperationException(Text($"Invoice {invoice.Code} is locked", $"الفاتورة {invoice.Code} مقفلة"));
+        if (invoice.Voucher != null)
+            await RemoveLedger(invoice.Voucher, true);
+        invoice.IsPost = false;
+        await _dao.PersistAsync(invoice);
+        return Text($"Invoice {invoice.Code} has been unposted", $"تم فك ترحيل الفاتورة {invoice.Code}");
+    }
+
+    public Task<bool> Lock(InvoiceVO invoice) => _be.Lock(invoice);
+
+    /// <summary>Puts the invoice on hold for the current user.</summary>
+    public async Task<string> SetObjectOnHold(InvoiceVO invoice)
+    {
+        invoice.UserHolding = AppBaseEntity.Instance?.UserCurrentStatic;
+        invoice.IsOnHold = invoice.InvoiceOnHold = true;
+        string message = await _be.Persist(invoice, invoice.IsPost);
+        return Text($"Invoice {invoice.Code} is on hold", $"الفاتورة {invoice.Code} معلقة") + Environment.NewLine + message;
+    }
+
+    /// <summary>Releases an invoice held on hold.</summary>
+    public async Task<string> SetObjectRelease(InvoiceVO invoice)
+    {
+        if (invoice.Id == Guid.Empty)
+            return "";
+        invoice.IsOnHold = invoice.InvoiceOnHold = false;
+        invoice.UserHolding = null;
+        await _dao.PersistAsync(invoice);
+        return Text($"Invoice {invoice.Code} has been released", $"تم تحرير الفاتورة {invoice.Code}");
+    }
+
+    public Task<ArrayList> GetInvoiceObjectLoadList(InvoiceVO.Kinds kind, bool isPointOfSale, ItemAttributeVO.Kinds unit, StoreVO.Kinds store,
+        InvoiceVO invoice, Guid invoiceId, InvoicePropertiesVO invoiceProperty, bool isTouchScreen = false) =>
+        _be.GetInvoiceObjectLoadList(kind, isPointOfSale, unit, store, invoice, invoiceId, invoiceProperty, isTouchScreen);
+
+    public decimal GetDiscount(string formula, decimal total, decimal maxDiscount) => _be.GetDiscount(formula, total, maxDiscount);
+
+    public Task<decimal> GetItemPrice(InvoiceVO invoice, ItemVO item, ItemAttributeVO secondaryUnit, bool isWholesalePrice) =>
+        _be.GetItemPrice(invoice, item, secondaryUnit, isWholesalePrice);
+
+    public void AggregatingStockAdjustment(ref IList<InvoiceItemMovementVO> list) => _be.AggregatingStockAdjustment(ref list);
+
+    public Task<string> GenerateInvoiceForStockAdjustment(IList<InvoiceItemMovementVO> list, DateTime invoiceDate, Data.VO.Commons.BranchVO branch) =>
+        _be.GenerateInvoiceForStockAdjustment(list, invoiceDate, branch);
+
+    public Task<IList<InvoiceItemVO>> GetInvoiceItemsForReturn(string code, List<Guid> invoiceIds) => _be.GetInvoiceItemsForReturn(code, invoiceIds);
+
+    #endregion
+
+    #region Reports
+
+    /// <summary>The invoices matching the index screen's filters.</summary>
+    public Task<IList<InvoiceVO>> GetInvoicesBySearch(Search search)
+    {
+        DateTime from = search.UseTime ? search.From.Date + search.FromTime.TimeOfDay : search.From.Date;
+        DateTime to = search.UseTime ? search.To.Date + search.ToTime.TimeOfDay : search.To.Date.AddDays(1).AddTicks(-1);
+        var propertyIds = search.InvoicePropertyIDList?.ToList() ?? new List<Guid>();
+        if (search.InvoiceProperty != null)
+            propertyIds.Add(search.InvoiceProperty.Id);
+        if (search.InvoicePropertyId != Guid.Empty)
+            propertyIds.Add(search.InvoicePropertyId);
+        var types = search.InvoiceTypes?.ToList() ?? new List<InvoiceVO.InvoiceTypes>();
+        if (search.InvoiceType != null)
+            types.Add(search.InvoiceType.Value);
+        return _dao.GetInvoicesBy(from, to, search.DueDate, search.Kind, types, propertyIds, search.IsPosted, search.IsPointOfSale,
+            search.IsCashedUp, search.Code, search.FromCode, search.ToCode, search.BookNumber, search.Document, search.Note,
+            search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, search.CostCenterIdList,
+            search.RepresentativeId, search.Item?.Id, search.IsImported ? true : null, search.IsInvoiceOnHold ? true : null);
+    }
+
+    /// <summary>The invoices the select screen lists: not imported, of its kind, property and hold state.</summary>
+    public Task<IList<InvoiceVO>> GetInvoicesBy(Search search) =>
+        _dao.GetInvoicesBy(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), false, search.Kind, null,
+            search.InvoicePropertyId == Guid.Empty ? null : [search.InvoicePropertyId], null, null, null, search.Code, 0, 0, null, null, null,
+            null, search.CustomerSupplier?.Id, search.Branch?.Id, null, null, null, search.Item?.Id, search.IsImported, search.IsInvoiceOnHold);
+
+    public Task<IList<InvoiceItemVO>> GetInvoiceItem(Search search) => _be.GetInvoiceItem(search.Code, search.InvoiceIds);
+
+    public Task<IList<InvoiceItemVO>> GetInvoiceItemsForReturn(Search search) => _be.GetInvoiceItemsForReturn(search.Code, search.InvoiceIds);
+
+    public Task<IList<InvoiceItemVO>> GetCostCenterItemSummary(Search search)
+    {
+        var accountIds = search.accountIds?.ToList() ?? new List<Guid>();
+        if (search.Account != null)
+            accountIds.Add(search.Account.Id);
+        var costCenterIds = search.CostCenterIdList?.ToList() ?? new List<Guid>();
+        if (search.CostCenter != null)
+            costCenterIds.Add(search.CostCenter.Id);
+        var customerIds = search.CustomerSupplier == null ? new List<Guid>() : new List<Guid> { search.CustomerSupplier.Id };
+        return _be.GetCostCenterItemSummary(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), accountIds, costCenterIds,
+            search.ItemIds, customerIds, search.Branch, search.AccountType);
+    }
+
+    /// <summary>The balance of each item in each store up to the search's end date.</summary>
+    public Task<IList<InvoiceItemMovementVO>> GetItemBalanceByStore(Search search)
+    {
+        var itemIds = search.ItemIds?.ToList() ?? new List<Guid>();
+        if (search.Item != null)
+            itemIds.Add(search.Item.Id);
+        var groupIds = search.GroupIds?.ToList() ?? new List<Guid>();
+        if (search.ItemGroup != null)
+            groupIds.Add(search.ItemGroup.Value);
+        return _movementDao.GetItemBalanceByStore(DateTime.MinValue.AddYears(1900), search.To.Date.AddDays(1).AddTicks(-1), itemIds,
+            search.Store, groupIds, search.ItemClass, search.Branch, search.ItemColor, search.ItemPrices);
+    }
+
+    public Task<IList<InvoiceItemMovementVO>> GetGeneralItemUnitsReport(Search search) =>
+        new InvoiceItemMovementBE().GetGeneralItemUnitsReport(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), search.ItemIds,
+            search.Store, search.GroupIds, search.ItemClass, search.Branch, search.ItemPrices);
+
+    public Task<IList<InvoiceItemVO>> GetInvoiceOrderReport(Search search) =>
+        _be.GetInvoiceOrderReport(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), search.ItemIds, search.Store, search.ItemGroup,
+            search.ItemClass, search.Kind, search.Branch, search.Currency, search.CostCenter, search.ClientName, search.BookNumber,
+            search.Document, search.Note, search.UserIds, search.InvoiceProperty, search.OrderType, search.OrderStatus);
+
+    /// <summary>The item movement report of the search's filters.</summary>
+    public Task<IList<InvoiceItemMovementVO>> GetItemMovementBy(Search search) =>
+        new InvoiceItemMovementBE().GetItemMovementBy(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), search.Kind, search.InvoiceType,
+            search.FromCode, search.ToCode, search.Item, search.BookNumber, search.Code, search.ItemColor, search.ItemSize, search.Store,
+            search.RepresentativeIdList, search.InvoiceProperty, search.ClientName, search.UserIds, search.Branch, search.GroupIds,
+            search.CustomerSupplier, search.CostCenter, search.MovementFilter);
+
+    public Task<IList<InvoiceVO>> GetImportedInvoiceBy(Search search) =>
+        _dao.GetInvoicesBy(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), false, search.Kind, null,
+            search.InvoicePropertyIDList?.ToList(), search.IsPosted, null, null, search.Code, search.FromCode, search.ToCode, search.BookNumber,
+            search.Document, search.Note, search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, null, null,
+            search.Item?.Id, true, null);
+
+    public Task<IList<InvoiceItemVO>> getInvoiceItemsBy(List<Guid> lineIds) => _dao.GetLines(lineIds);
+
+    public Task<IList<InvoiceItemVO>> getInvoiceItemsBy(Guid invoiceId, List<Guid> itemIds) => _dao.GetLines(invoiceId, itemIds);
+
+    public Task<IList<InvoiceItemVO>> GetInvoicesFromReturnById(Guid invoiceId) => _dao.GetReturnLines(invoiceId);
+
+    /// <summary>The stock count sheet: each item's balance in each store of the search, not counted yet.</summary>
+    public async Task<IList<InvoiceItemMovementVO>> GetItemsForStockAdjustment(Search search)
+    {
+        var list = await GetItemBalanceByStore(search);
+        foreach (var row in list)
+            row.ActualItemBalance = null;
+        return list;
+    }
+
+    /// <summary>Another count row for the same item and store (a second count of it).</summary>
+    public Task<InvoiceItemMovementVO> CloneStockAdjustment(InvoiceItemMovementVO existing) => Task.FromResult(new InvoiceItemMovementVO
+    {
+        Item = existing.Item,
+        Store = existing.Store,
+        Unit = existing.Unit,
+        SecondaryUnit = existing.SecondaryUnit,
+        ItemColor = existing.ItemColor,
+        ConversionRate = existing.ConversionRate,
+        MainQuantityIn = existing.MainQuantityIn,
+        MainQuantityOut = existing.MainQuantityOut,
+        MainQuantityBalance = existing.MainQuantityBalance,
+        BalanceAfter = existing.BalanceAfter,
+        MovementDate = existing.MovementDate,
+        PurchasePrice = existing.PurchasePrice,
+        SalePrice = existing.SalePrice,
+        Price1 = existing.Price1,
+        Price2 = existing.Price2,
+        Price3 = existing.Price3,
+    });
+
+    private static List<Guid> ItemIdsOf(Search search)
+    {
+        var ids = search.ItemIds?.ToList() ?? new List<Guid>();
+        if (search.Item != null)
+            ids.Add(search.Item.Id);
+        return ids;
+    }
+
+    /// <summary>Per item over the search's period: quantities in and out and the lines' amounts.</summary>
+    public Task<IList<InvoiceItemMovementVO>> GetItemMovementSummaryBy(Search search) =>
+        _movementDao.GetItemMovementSummary(search.From, search.To, ItemIdsOf(search), search.Store, search.GroupIds, search.ItemClass,
+            search.Branch, search.Kind, search.InvoiceTypes, search.InvoiceProperty?.Id, search.RepresentativeIdList);
+
+    /// <summary>
+    /// Each item's stock in each store: the quantities in and out over the period, the balance
+    /// at its end (BalanceAfter) and before it (BalanceTotal).
+    /// </summary>
+    public async Task<IList<InvoiceItemMovementVO>> GetGeneralInventory(Search search)
+    {
+        var groupIds = search.GroupIds?.ToList() ?? new List<Guid>();
+        if (search.ItemGroup != null)
+            groupIds.Add(search.ItemGroup.Value);
+        DateTime to = search.To.Date.AddDays(1).AddTicks(-1);
+        var period = await _movementDao.GetItemBalanceByStore(search.From.Date, to, ItemIdsOf(search), search.Store, groupIds,
+            search.ItemClass, search.Branch, null, search.ItemPrices);
+        var total = await _movementDao.GetItemBalanceByStore(DateTime.MinValue.AddYears(1900), to, ItemIdsOf(search), search.Store, groupIds,
+            search.ItemClass, search.Branch, null, search.ItemPrices);
+        foreach (var row in total)
+        {
+            var moved = period.FirstOrDefault(o => o.Item.Id == row.Item.Id && o.Store.Id == row.Store.Id);
+            row.BalanceAfter = row.MainQuantityBalance;
+            row.MainQuantityIn = moved?.MainQuantityIn ?? 0;
+            row.MainQuantityOut = moved?.MainQuantityOut ?? 0;
+            row.BalanceTotal = row.BalanceAfter - row.MainQuantityIn + row.MainQuantityOut;
+        }
+        return total;
+    }
+
+    /// <summary>The serial numbers of the search's items and code; the available ones only for that status.</summary>
+    public Task<IList<ItemSerialNumberVO>> GetItemSerialNumberBySearch(Search search) =>
+        _dao.GetSerialNumbers(ItemIdsOf(search), search.Code, search.Status == ItemSerialNumberVO.Statuses.Available && !search.ShowAll);
+
+    public Task<IList<ItemExpiryDateInVO>> GetItemExpiryDateInList(Search search) =>
+        _dao.GetExpiryDatesIn(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), ItemIdsOf(search), search.Store);
+
+    public Task<IList<LoyaltyPointVO>> GetLoyaltyPointList(Search search) =>
+        _dao.GetLoyaltyPoints(search.From.Date, search.To.Date.AddDays(1).AddTicks(-1), search.CustomerSupplier?.Id);
+
+    #endregion
+
+    #region Posting
+
+    /// <summary>
+    /// Makes the posted invoice's voucher again from its lines (saving a posted invoice has put
+    /// it on stock: InvoiceDAO makes its movements).
+    /// </summary>
+    private async Task PostInvoice(InvoiceVO invoice)
+    {
+        VoucherVO voucher;
+        try
+        {
+            voucher = await BuildVoucher(invoice);
+        }
+        catch
+        {
+            // An invoice that cannot reach the accounts does not stay posted (nor on stock).
+            invoice.IsPost = false;
+            await _dao.PersistAsync(invoice);
+            throw;
+        }
+        if (voucher != null)
+        {
+            invoice.Voucher = voucher;
+            await _dao.PersistAsync(invoice);
+        }
+    }
+
+    /// <summary>
+    /// The invoice's voucher: for sales and purchases (and their returns) the customer or supplier
+    /// side against the items' accounts, the taxes' accounts and the discount account. The
+    /// invoice's existing voucher is reused; other kinds get none.
+    /// </summary>
+    private async Task<VoucherVO> BuildVoucher(InvoiceVO invoice)
+    {
+        bool sale = invoice.Kind is InvoiceVO.Kinds.Sales or InvoiceVO.Kinds.POS or InvoiceVO.Kinds.SalesReturn;
+        bool purchase = invoice.Kind is InvoiceVO.Kinds.Purchases or InvoiceVO.Kinds.PurchaseReturn;
+        if (!sale && !purchase)
+            return null;
+        bool isReturn = invoice.Kind is InvoiceVO.Kinds.SalesReturn or InvoiceVO.Kinds.PurchaseReturn;
+        var property = invoice.InvoiceProperty;
+
+        // Sides of a sale; a purchase is its mirror and a return swaps them again.
+        var debit = new List<(AccountVO account, decimal amount, CustomerSupplierVO customer)>();
+        var credit = new List<(AccountVO account, decimal amount, CustomerSupplierVO customer)>();
+        var partyAccount = sale
+            ? invoice.AccountDebit ?? property.AccountDebit ?? await GetCustomerSupplierAccount(invoice.CustomerSupplier)
+            : invoice.AccountCredit ?? property.AccountCredit ?? await GetCustomerSupplierAccount(invoice.CustomerSupplier);
+        if (partyAccount == null)
+            throw new BEException(invoice.CustomerSupplier?.Name ?? "Customer / Supplier", BEException.MessageNumber.SelectAccount);
+        var discountAccount = invoice.AccountDiscount ?? property.AccountDiscount;
+
+        debit.Add((partyAccount, invoice.InvoiceTotalNet, invoice.CustomerSupplier));
+        decimal discount = invoice.Discount;
+        if (discount != 0 && discountAccount != null)
+            debit.Add((discountAccount, discount, null));
+        foreach (var line in invoice.InvoiceItems.Where(o => o.Item != null))
+        {
+            var itemAccount = line.ItemAccount ?? (sale
+                ? (isReturn ? line.Item.SaleReturnAccount : null) ?? line.Item.SaleAccount ?? invoice.AccountCredit ?? property.AccountCredit
+                : (isReturn ? line.Item.PurchaseReturnAccount : null) ?? line.Item.PurchaseAccount ?? invoice.AccountDebit ?? property.AccountDebit)
+                ?? throw new BEException(line.Item.Name, BEException.MessageNumber.SelectAccount);
+            decimal revenue = line.TotalNetExcludingTax;
+            if (line.TaxAmount != 0 && line.Tax?.AccountTax != null)
+                credit.Add((line.Tax.AccountTax, line.TaxAmount, null));
+            else
+                revenue += line.TaxAmount;
+            credit.Add((itemAccount, revenue, null));
+        }
+        if (discount != 0 && discountAccount == null)
+            credit.Add((credit[credit.Count - 1].account, -discount, null));
+        if (purchase)
+            (debit, credit) = (credit, debit);
+        if (isReturn)
+            (debit, credit) = (credit, debit);
+
+        var voucherDao = new VoucherDAO();
+        var voucher = invoice.Voucher;
+        var oldLines = voucher == null ? new List<TeacherVO>() : await voucherDao.GetTeachers(voucher.Id);
+        if (voucher == null)
+        {
+            var voucherProperty = property.VoucherProperty ?? await GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry);
+            voucher = new VoucherVO { VoucherKind = VoucherVO.VoucherKinds.Entry, VoucherProperty = voucherProperty };
+            voucher.Number = voucherProperty == null ? await voucherDao.GetNextUniqueNumber(voucher) : await voucherDao.GetNextNumber(voucherProperty.Id);
+            voucher.Code = voucher.Number;
+        }
+        decimal rate = invoice.CurrencyEquivalent == 0 ? 1 : invoice.CurrencyEquivalent;
+        var main = await new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Main);
+        decimal mainRate = main == null || main.Type == CurrencyVO.Types.Local || main.Price == 0 ? 1 : main.Price;
+        voucher.VoucherDate = invoice.InvoiceDate;
+        voucher.Branch = invoice.Branch;
+        voucher.Currency = invoice.Currency;
+        voucher.CurrencyEquivalent = rate;
+        voucher.BookNumber = invoice.BookNumber;
+        voucher.Document = invoice.Document;
+        voucher.Representative = invoice.Representative;
+        voucher.Beneficiary = invoice.CustomerSupplier;
+        voucher.Note = $"{invoice.InvoiceProperty?.Name} {invoice.Code}".Trim();
+        voucher.IsPost = true;
+        voucher.IsDeleted = false;
+        // The old lines leave the voucher without their ledger lines, which are deleted below.
+        foreach (var old in voucher.VoucherItems)
+        {
+            old.TeacherDebit = null;
+            old.TeacherCredit = null;
+        }
+        voucher.VoucherItems.Clear();
+
+        // One voucher line per account and side.
+        foreach (var group in debit.Where(o => o.amount != 0).GroupBy(o => o.account.Id))
+            voucher.VoucherItems.Add(VoucherLine(voucher, invoice, group.First().account, group.Sum(o => o.amount), 0, group.First().customer, rate, mainRate));
+        foreach (var group in credit.Where(o => o.amount != 0).GroupBy(o => o.account.Id))
+            voucher.VoucherItems.Add(VoucherLine(voucher, invoice, group.First().account, 0, group.Sum(o => o.amount), group.First().customer, rate, mainRate));
+        voucher.LocalTotal = voucher.VoucherItems.Sum(o => o.LocalDebit);
+        await voucherDao.PersistWithLedger(voucher, oldLines);
+        invoice.Voucher = voucher;
+        return voucher;
+    }
+
+    private static VoucherItemVO VoucherLine(VoucherVO voucher, InvoiceVO invoice, AccountVO account, decimal debit, decimal credit,
+        CustomerSupplierVO customer, decimal rate, decimal mainRate)
+    {
+        // A negative amount belongs on the other side.
+        if (debit < 0 || credit < 0)
+            (debit, credit) = (Math.Max(0, -credit), Math.Max(0, -debit));
+        decimal localDebit = Math.Round(debit * rate, 6), localCredit = Math.Round(credit * rate, 6);
+        var item = new VoucherItemVO
+        {
+            Account = account,
+            CustomerSupplier = customer,
+            CostCenter = invoice.CostCenter,
+            Project = invoice.Project,
+            InputDebit = debit,
+            InputCredit = credit,
+            LocalDebit = localDebit,
+            LocalCredit = localCredit,
+            Reference = invoice.Code,
+            Note = voucher.Note,
+        };
+        var line = new TeacherVO
+        {
+            Code = voucher.Code.ToString(),
+            Account = account,
+            Customer = customer?.Kind == CustomerSupplierVO.Kinds.Supplier ? null : customer,
+            Supplier = customer?.Kind == CustomerSupplierVO.Kinds.Supplier ? customer : null,
+            CostCenter = invoice.CostCenter,
+            Project = invoice.Project,
+            Branch = invoice.Branch,
+            Representative = invoice.Representative,
+            Voucher = voucher,
+            Invoice = invoice,
+            MovementType = invoice.Kind switch
+            {
+                InvoiceVO.Kinds.SalesReturn => MovementTypes.SaleReturn,
+                InvoiceVO.Kinds.Purchases => MovementTypes.Purchase,
+                InvoiceVO.Kinds.PurchaseReturn => MovementTypes.PurchaseReturn,
+                InvoiceVO.Kinds.POS => MovementTypes.PointOfSale,
+                _ => MovementTypes.Sale,
+            },
+            MovementNumber = int.TryParse(invoice.Code, out int number) ? number : 0,
+            MovementCode = invoice.Code,
+            MovementProperty = invoice.InvoiceProperty?.Name,
+            MovementDate = invoice.InvoiceDate,
+            BookNumber = invoice.BookNumber,
+            SpecialNumber = invoice.SpecialNumber,
+            Document = invoice.Document,
+            Reference = invoice.Code,
+            Note = voucher.Note,
+            LocalDebit = localDebit,
+            LocalCredit = localCredit,
+            MainDebit = Math.Round(localDebit / mainRate, 6),
+            MainCredit = Math.Round(localCredit / mainRate, 6),
+        };
+        if (localDebit != 0)
+            item.TeacherDebit = line;
+        else
+            item.TeacherCredit = line;
+        return item;
+    }
+
+    /// <summary>Takes the voucher's lines off the ledger; deleted marks it deleted as well.</summary>
+    private static async Task RemoveLedger(VoucherVO voucher, bool deleted)
+    {
+        var voucherDao = new VoucherDAO();
+        var oldLines = await voucherDao.GetTeachers(voucher.Id);
+        foreach (var item in voucher.VoucherItems)
+        {
+            item.TeacherDebit = null;
+            item.TeacherCredit = null;
+        }
+        voucher.IsPost = false;
+        voucher.IsDeleted = deleted;
+        await voucherDao.PersistWithLedger(voucher, oldLines);
+    }
+
+    #endregion
+
+    #region Invoice properties
+
+    /// <summary>Saves the property; a new one gets the next id number and, without a code, that number as code.</summary>
+    public async Task<string> Persist(InvoicePropertiesVO invoiceProperty)
+    {
+        if (string.IsNullOrWhiteSpace(invoiceProperty.LocalName) && string.IsNullOrWhiteSpace(invoiceProperty.EnglishName))
+            throw new BEException("Name", BEException.MessageNumber.FieldIsRequired);
+        if (invoiceProperty.IdNumber == 0)
+            invoiceProperty.IdNumber = await _propertyDao.GetLastIdNumber() + 1;
+        if (string.IsNullOrEmpty(invoiceProperty.Code))
+            invoiceProperty.Code = invoiceProperty.IdNumber.ToString();
+        if (await _propertyDao.IsCodeExist(typeof(InvoicePropertiesVO), invoiceProperty.Id, invoiceProperty.Code))
+            throw new BEException(invoiceProperty.Code, BEException.MessageNumber.CodeExist);
+        return await _propertyDao.PersistAsync(invoiceProperty);
+    }
+
+    public Task<string> Delete(InvoicePropertiesVO invoiceProperty) => _propertyDao.DeleteAsync(invoiceProperty);
+
+    public Task<InvoicePropertiesVO> GetnvoicePropertiesById(Guid id) => _propertyDao.GetBy<InvoicePropertiesVO>(id);
+
+    /// <summary>The properties whose code or name contains the text.</summary>
+    public async Task<IList<InvoicePropertiesVO>> GetBy(string searchText) =>
+        (await _propertyDao.GetAll<InvoicePropertiesVO>())
+            .Where(o => string.IsNullOrEmpty(searchText) || $"{o.Code} {o.LocalName} {o.EnglishName}".IndexOf(searchText, StringComparison.OrdinalIgnoreCase) >= 0)
+            .OrderBy(o => o.IdNumber).ToList();
+
+    public async Task<InvoicePropertiesVO[]> InvoicePropertyList() =>
+        (await _propertyDao.GetAll<InvoicePropertiesVO>()).OrderBy(o => o.IdNumber).ToArray();
+
+    #endregion
+
+    #region Look-ups
+
+    public Task<StoreVO> GetStoreById(Guid storeId) => new StoreDAO().GetBy(storeId);
+
+    /// <summary>The stores of the branch (and kind); stores of no branch count for every branch.</summary>
+    public async Task<IList<StoreVO>> GetStoreBy(Guid branchId, StoreVO.Kinds kind = StoreVO.Kinds.Store)
+    {
+        var stores = await new StoreDAO().GetBy(StoreDAO.StoredKind(kind) == null ? StoreVO.Kinds.Store : kind);
+        return stores.Where(o => o.Branch == null || o.Branch.Id == branchId).ToList();
+    }
+
+    /// <summary>The store of the code or name.</summary>
+    public async Task<StoreVO> GetStoreBy(string code) =>
+        (await new StoreDAO().GetBy(StoreVO.Kinds.Store)).FirstOrDefault(o => o.Code == code || o.Name == code);
+
+    public Task<IList<StoreVO>> GetStoreListBy(StoreVO.Kinds kind) => new StoreDAO().GetBy(kind);
+
+    public Task<ItemVO> GetItemByCode(string code, ItemVO.Filters filter = ItemVO.Filters.None) => new ItemDAO().GetItemByCode(code, filter);
+
+    public Task<ItemVO> GetItemById(Guid id) => new ItemDAO().GetBy(id);
+
+    public Task<IList<ItemUnitVO>> GetItemUnitsByItem(ItemVO item) => new ItemUnitDAO().GetBy(item.Id);
+
+    public Task<IList<TaxVO>> GetTaxsBy(params TaxVO.TaxKinds[] kinds) => new TaxDAO().GetTaxsBy("", kinds);
+
+    public Task<IList<ItemAttributeVO>> GetAttributeBy(ItemAttributeVO.Kinds kind) => new ItemAttributeDAO().GetBy(kind);
+
+    /// <summary>The attribute of the kind whose code or name is the text.</summary>
+    public async Task<ItemAttributeVO> GetItemAttributeBy(string text, ItemAttributeVO.Kinds kind) =>
+        (await new ItemAttributeDAO().GetBy(kind)).FirstOrDefault(o => o.Code.ToString() == text || o.Name == text || o.BarCode == text);
+
+    /// <summary>The unit of the item whose barcode, code or name is the text.</summary>
+    public async Task<ItemAttributeVO> GetUnitBy(string itemCode, string text)
+    {
+        var item = await new ItemDAO().GetItemByCode(itemCode);
+        var units = item == null ? new List<ItemUnitVO>() : await new ItemUnitDAO().GetBy(item.Id);
+        return units.FirstOrDefault(o => o.BarCode == text)?.Unit
+            ?? units.Select(o => o.Unit).FirstOrDefault(o => o != null && (o.Code.ToString() == text || o.Name == text));
+    }
+
+    #endregion
+
+    #region Manufacturing invoices
+
+    /// <summary>A new manufacturing invoice: a sale invoice of the raw items and a purchase invoice of the made items.</summary>
+    public async Task<ManufacturingInvoiceVO> GetNew_ManufacturingInvoice(ManufacturingPropertyVO property) => new()
+    {
+        ManufacturingProperty = property,
+        SaleInvoice = property.InvoiceSaleProperty == null ? null : await GetNewInvoice(property.InvoiceSaleProperty),
+        PurchaseInvoice = property.InvoicePurchaseProperty == null ? null : await GetNewInvoice(property.InvoicePurchaseProperty),
+    };
+
+    public Task<ManufacturingInvoiceVO> GetManufacturingInvoiceById(Guid id) => _dao.GetBy<ManufacturingInvoiceVO>(id);
+
+    /// <summary>The property's manufacturing invoice whose purchase invoice has the code.</summary>
+    public async Task<ManufacturingInvoiceVO> GetByCode(string code, Guid manufacturingPropertyId) =>
+        (await new ManufacturingInvoiceDAO().GetByProperty(manufacturingPropertyId)).FirstOrDefault(o => o.PurchaseInvoice.Code == code);
+
+    public Task<ManufacturingInvoiceVO> GetFirst(ManufacturingInvoiceVO current) => Sibling(current, int.MinValue);
+
+    public Task<ManufacturingInvoiceVO> GetLast(ManufacturingInvoiceVO current) => Sibling(current, int.MaxValue);
+
+    public Task<ManufacturingInvoiceVO> GetNext(ManufacturingInvoiceVO current) => Sibling(current, 1);
+
+    public Task<ManufacturingInvoiceVO> GetPrevious(ManufacturingInvoiceVO current) => Sibling(current, -1);
+
+    private static async Task<ManufacturingInvoiceVO> Sibling(ManufacturingInvoiceVO current, int step)
+    {
+        var list = await new ManufacturingInvoiceDAO().GetByProperty(current.ManufacturingProperty.Id);
+        if (step == int.MinValue)
+            return list.FirstOrDefault();
+        if (step == int.MaxValue)
+            return list.LastOrDefault();
+        int index = list.ToList().FindIndex(o => o.Id == current.Id);
+        if (index < 0)
+            return step > 0 ? list.FirstOrDefault() : list.LastOrDefault();
+        index += step;
+        return index >= 0 && index < list.Count ? list[index] : null;
+    }
+
+    /// <summary>
+    /// Saves a manufacturing invoice: the made items (purchase invoice) without a price cost the
+    /// raw items used (sale invoice) shared by quantity; both invoices are saved (and posted when
+    /// their property posts), then the pair.
+    /// </summary>
+    public async Task<string> Persist(ManufacturingInvoiceVO manufacturingInvoice)
+    {
+        var sale = manufacturingInvoice.SaleInvoice;
+        var purchase = manufacturingInvoice.PurchaseInvoice;
+        if (purchase == null)
+            throw new BEException("Purchase invoice", BEException.MessageNumber.FieldIsRequired);
+        var made = purchase.InvoiceItems.Where(o => o.Item != null && o.Quantity > 0).ToList();
+        if (sale != null)
+        {
+            sale.InvoiceDate = purchase.InvoiceDate;
+            sale.Branch ??= purchase.Branch;
+            var raws = sale.InvoiceItems.Where(o => o.Item != null).ToList();
+            decimal rawCost = raws.Sum(o => o.Quantity * (o.ItemPrice != 0 ? o.ItemPrice : o.Item.CostPrice));
+            decimal madeQuantity = made.Where(o => o.ItemPrice == 0).Sum(o => o.Quantity);
+            if (rawCost != 0 && madeQuantity != 0)
+                foreach (var line in made.Where(o => o.ItemPrice == 0))
+                    line.ItemPrice = Math.Round(rawCost / madeQuantity, AppBaseEntity.Fraction);
+        }
+        var messages = new List<string> { await Persist(purchase) };
+        if (sale != null && sale.InvoiceItems.Any(o => o.Item != null))
+            messages.Add(await Persist(sale));
+        messages.Add(await _dao.PersistAsync(manufacturingInvoice));
+        return string.Join(Environment.NewLine, messages);
+    }
+
+    /// <summary>Takes both invoices off stock and the accounts, marks them deleted and deletes the pair.</summary>
+    public async Task<string> DeleteManufacturingInvoice(ManufacturingInvoiceVO manufacturingInvoice)
+    {
+        foreach (var invoice in new[] { manufacturingInvoice.PurchaseInvoice, manufacturingInvoice.SaleInvoice }.Where(o => o != null && o.Id != Guid.Empty))
+        {
+            if (invoice.IsPost)
+                await InvoiceUnPost(invoice);
+            invoice.IsDeleted = true;
+            await _dao.PersistAsync(invoice);
+        }
+        return await _dao.DeleteAsync(manufacturingInvoice);
+    }
+
+    /// <summary>
+    /// One line per active stock item for an opening balance (or manufacturing) invoice: the
+    /// item's main unit, the main store, no quantity yet and the cost price.
+    /// </summary>
+    public async Task<IList<InvoiceItemVO>> InsertItemsIntoInvoiceItemOpeningBalance(InvoiceVO invoice)
+    {
+        var store = invoice.Store ?? invoice.InvoiceProperty?.Store ?? await new StoreDAO().GetmainStore();
+        var items = await _dao.GetAll<ItemVO>();
+        var lines = new List<InvoiceItemVO>();
+        foreach (var item in items.Where(o => !o.InActive && (o.ItemClass == null || o.ItemClass.StockEffect)).OrderBy(o => o.ItemSequence))
+            lines.Add(new InvoiceItemVO
+            {
+                Invoice = invoice,
+                Item = item,
+                Unit = item.Units?.FirstOrDefault(o => o.ConversionRate == 1)?.Unit ?? item.Unit,
+                Store = store,
+                ItemPrice = item.CostPrice,
+                ItemSequence = item.ItemSequence,
+            });
+        lines.Add(new InvoiceItemVO { Invoice = invoice });
+        return lines;
+    }
+
+    #endregion
+
+    #region Invoice grid helpers
+
+    public StoreVO GetMainStore(InvoiceVO.Kinds kind) => new StoreDAO().GetMainStoreNow();
+
+    /// <summary>The store new lines take: the one given, else the main store.</summary>
+    public async Task<StoreVO> UpdateMainStoreAsync(InvoiceVO invoice, StoreVO mainStore) =>
+        mainStore ?? invoice?.InvoiceProperty?.Store ?? await new StoreDAO().GetmainStore();
+
+    /// <summary>The default tax of the kind (a sale or purchase tax); every calculation kind is a rate here.</summary>
+    public TaxVO GetTaxByType(TaxVO.CalcKinds calcKind, TaxVO.TaxKinds kind) => _dao.GetDefaultTaxNow(kind);
+
+    public async Task<Data.VO.Settings.InvoiceSettingsVO> GetInvoiceSetting(InvoiceVO.Kinds kind) =>
+        await _dao.GetFirst<Data.VO.Settings.InvoiceSettingsVO>() ?? new Data.VO.Settings.InvoiceSettingsVO();
+
+    public async Task<Data.VO.Settings.CompanySettingVO> getCompanySetting() =>
+        await _dao.GetFirst<Data.VO.Settings.CompanySettingVO>() ?? new Data.VO.Settings.CompanySettingVO();
+
+    public async Task<Data.VO.Settings.ItemSettingVO> GetItemSetting() =>
+        await _dao.GetFirst<Data.VO.Settings.ItemSettingVO>() ?? new Data.VO.Settings.ItemSettingVO();
+
+    /// <summary>The invoice type the editor shows for the print kind.</summary>
+    public Task<InvoiceVO.InvoiceTypes> GetInvoiceType(InvoiceVO.InvoiceTypes type) => Task.FromResult(type);
+
+    /// <summary>The stored currencies (the local one only when asked, the international ones only when asked).</summary>
+    public async Task<IList<CurrencyVO>> GetCurrencies(bool includeLocal = true, bool includeInternational = true) =>
+        (await new CurrencyDAO().GetCurrencies())
+            .Where(o => (includeLocal || o.Type != CurrencyVO.Types.Local) && (includeInternational || o.Type != CurrencyVO.Types.International))
+            .ToList();
+
+    public Task<IList<Data.VO.Accounts.Representative.RepresentativeVO>> GetRepresentativeList() =>
+        _dao.GetAll<Data.VO.Accounts.Representative.RepresentativeVO>();
+
+    public Task<IList<UserVO>> GetAllUsersForSearch() => _dao.GetAll<UserVO>();
+
+    public async Task<Data.VO.Commons.BranchVO> GetBranchByCode(string code) =>
+        (await _dao.GetAll<Data.VO.Commons.BranchVO>()).FirstOrDefault(o => o.Code == code);
+
+    /// <summary>Refuses a customer that is no longer stored.</summary>
+    public void CheckCustomerExistence(CustomerSupplierVO customerSupplier)
+    {
+        if (customerSupplier != null && !_dao.Exists<CustomerSupplierVO>(customerSupplier.Id))
+            throw new BEException(customerSupplier.Name, BEException.MessageNumber.FieldIsRequired);
+    }
+
+    /// <summary>Refuses an invoice type the property does not list (the type editor then shows no text for it).</summary>
+    public void CheckInvoiceTypesByProperty(bool notListed, InvoiceVO.InvoiceTypes type)
+    {
+        if (notListed)
+            throw new InvalidOperationException(Text($"The invoice type {type} is not allowed by the invoice property",
+                $"نوع الفاتورة {type} غير مسموح في خصائص الفاتورة"));
+    }
+
+    public Task<IList<ItemAttributeVO>> GetItemAttributeInnerPurchased(ItemAttributeVO.Kinds kind, Guid itemId, StoreVO store) =>
+        _dao.GetPurchasedAttributes(kind, itemId, store?.Id);
+
+    public async Task<int> GetItemAttributeInnerPurchased_Count(ItemAttributeVO.Kinds kind, Guid itemId, StoreVO store) =>
+        (await _dao.GetPurchasedAttributes(kind, itemId, store?.Id)).Count;
+
+    public Task<ItemExpiryDateInVO> GetItemExpiryDateBy(DateTime expiryDate, Guid itemId) => _dao.GetExpiryDateIn(itemId, expiryDate);
+
+    /// <summary>
+    /// The current user's edit, print, view and add rights on the form: the administrator has
+    /// all, a user with the form's menu entry has its rights, otherwise the given defaults stand.
+    /// </summary>
+    public async Task<(bool isAllowEdit, bool isAllowPrint, bool isAllowView, bool isAllowAdd)> GetUserMenuPermission(string formName,
+        bool isAllowEdit, bool isAllowPrint, bool isAllowView, bool isAllowAdd)
+    {
+        var user = AppBaseEntity.Instance?.UserCurrentStatic;
+        if (user == null || Data.DAO.UserDAO.IsAdmin(user))
+            return (isAllowEdit, isAllowPrint, isAllowView, isAllowAdd);
+        var menu = await _dao.GetUserMenu(user.Id, formName);
+        if (menu == null)
+            return (isAllowEdit, isAllowPrint, isAllowView, isAllowAdd);
+        return (menu.AllowAll || menu.AllowEdit, menu.AllowAll || menu.AllowPrint, menu.AllowAll || menu.AllowView, menu.AllowAll || menu.AllowAdd);
+    }
+
+    public decimal GetCostPriceBy(Guid itemId) => new ItemDAO().GetCostPrice(itemId);
+
+    /// <summary>Gives every line the customer's (or supplier's) tax, when the customer has one.</summary>
+    public void ApplyCustomerTax(ref InvoiceVO invoice)
+    {
+        var customer = invoice?.CustomerSupplier;
+        if (customer == null)
+            return;
+        bool purchase = invoice.Kind is InvoiceVO.Kinds.Purchases or InvoiceVO.Kinds.PurchaseReturn;
+        var tax = purchase ? customer.PurchaseTax : customer.SaleTax;
+        if (tax == null)
+            return;
+        foreach (var line in invoice.InvoiceItems.Where(o => o.Item != null))
+            _be.insertTax(line, tax, true);
+    }
+
+    /// <summary>The price before tax of one unit, from a total that includes tax.</summary>
+    public void getItemPriceByTotalInput(decimal total, decimal taxPercentage, decimal quantity, ref decimal price)
+    {
+        if (quantity == 0)
+            return;
+        price = total / quantity / (1 + taxPercentage / 100m);
+    }
+
+    /// <summary>The quantity a total (including tax) buys at the price.</summary>
+    public void getQuantityByTotalInput(decimal total, decimal taxPercentage, decimal itemPrice, ref decimal quantity)
+    {
+        if (itemPrice == 0)
+            return;
+        quantity = total / (itemPrice * (1 + taxPercentage / 100m));
+    }
+
+    /// <summary>The amount a discount text stands for: a number, or "n%" of the amount.</summary>
+    public decimal ConvertPercentagetoNumber(string text, decimal amount) => (decimal)FormulaCalculation(text, amount);
+
+    /// <summary>A copy of the line (a new row) with the same item, unit, store, quantity, price and tax.</summary>
+    public InvoiceItemVO invoiceItemClone(InvoiceItemVO line) => new()
+    {
+        Invoice = line.Invoice,
+        Item = line.Item,
+        Unit = line.Unit,
+        MainUnit = line.MainUnit,
+        Store = line.Store,
+        ItemColor = line.ItemColor,
+        ItemSize = line.ItemSize,
+        CostCenter = line.CostCenter,
+        Project = line.Project,
+        Quantity = line.Quantity,
+        ItemPrice = line.ItemPrice,
+        ItemPriceIncludingTax = line.ItemPriceIncludingTax,
+        Discount = line.Discount,
+        Tax = line.Tax,
+        PercentageTax = line.PercentageTax,
+        Note = line.Note,
+        CostPrice = line.CostPrice,
+    };
+
+    public string ItemReturn(ItemVO item, string code) => _be.GetItemReturnMessage(item, code);
+
+    public string GetItemHasNoExpiryFeatureMessage(ItemVO item) => _be.GetItemHasNoExpiryFeatureMessage(item);
+
+    public string ImportSerialNumbersFromExcel(ref InvoiceItemVO invoiceItem, System.Data.DataTable dataTable) =>
+        _be.ImportSerialNumbersFromExcel(ref invoiceItem, dataTable);
+
+    public Task<IList<ItemQRVO>> GetItemQRBy(string itemCode) => new ItemBE().GetItemQRList(itemCode);
+
+    /// <summary>The QR fields shared by all items.</summary>
+    public Task<IList<ItemQRVO>> GetItemQRBy(bool shared) => new ItemBE().GetItemQR();
+
+    public Task<IList<ItemQRVO>> GetItemQRListBy(string code) => new ItemBE().GetItemQRList(code);
+
+    public Task<IList<ItemAttributeVO>> GetItemAttribute(ItemAttributeVO.Kinds kind) => new ItemAttributeDAO().GetBy(kind);
+
+    /// <summary>The stores or groups of the kind; withAll puts an "All" row (of no id) first.</summary>
+    public Task<IList<StoreVO>> getStoreGroupBy(StoreVO.Kinds kind, bool withAll = false) => new ItemFDM().getStoreGroupBy(kind, withAll);
+
+    public Task<ItemSerialNumberVO> GetSerialNumber(string serialCode, List<Guid> excludedIds) => new ItemDAO().GetSerialNumber(serialCode, excludedIds);
+
+    /// <summary>The item of the serial number.</summary>
+    public async Task<ItemVO> GetItemBySerialNumber(string serialNumber) => (await new ItemDAO().GetSerialNumber(serialNumber))?.Item;
+
+    public Task<CustomerSupplierVO> GetCustomerSupplierBy(Guid id) => _dao.GetBy<CustomerSupplierVO>(id);
+
+    public Task<AccountVO> GetAccountByCode(string code, AccountVO.NodeTypes type) => new AccountDAO().GetAccountByCode(code, type);
+
+    public Task<IList<CostCenterVO>> GetCostCenterAll(CostCenterVO.ObjectKinds kind = CostCenterVO.ObjectKinds.General) => new CostCenterDAO().GetBy("", kind);
+
+    /// <summary>The cost centre of the kind whose code or name is the text.</summary>
+    public async Task<CostCenterVO> GetCostCenterBy(CostCenterVO.ObjectKinds kind, string text) =>
+        (await new CostCenterDAO().GetBy("", kind)).FirstOrDefault(o => o.Code == text || o.Name == text);
+
+    public Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersBy(Guid invoiceId) => _dao.GetInvoiceVouchers(invoiceId);
+
+    public Task<VoucherVO> GetVoucherBy(Guid id) => new VoucherDAO().getById(id);
+
+    /// <summary>The voucher the invoice was posted with.</summary>
+    public async Task<VoucherVO> GetVoucher_For_InvoiceBy(Guid invoiceId) => (await _dao.GetBy(invoiceId))?.Voucher;
+
+    /// <summary>False when the user's tab of the form is hidden.</summary>
+    public async Task<bool> GetUserFormTabStatus(string formName, Guid userId, string tabId) =>
+        !(await new Data.DAO.UserDAO().GetUserFormTabs(userId, formName)).Any(o => !o.IsShow && o.FormTabItem?.TabId == tabId);
+
+    /// <summary>Saves a copy of the property under the next id number and code.</summary>
+    public async Task<string> InvoicePropertyCopy(Guid id)
+    {
+        var source = await _propertyDao.GetBy<InvoicePropertiesVO>(id)
+            ?? throw new BEException("Invoice property", BEException.MessageNumber.FieldIsRequired);
+        var copy = new InvoicePropertiesVO();
+        foreach (var property in typeof(InvoicePropertiesVO).GetProperties().Where(p => p.CanRead && p.CanWrite
+            && p.GetIndexParameters().Length == 0 && !(p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>))))
+            property.SetValue(copy, property.GetValue(source));
+        copy.Id = Guid.Empty;
+        copy.IdNumber = 0;
+        copy.Code = null;
+        copy.IsDefault = 0;
+        copy.LocalName = $"{source.LocalName} - نسخة";
+        copy.EnglishName = $"{source.EnglishName} - Copy";
+        return await Persist(copy);
+    }
+
+    public byte[] ConvertImageIcoToArray(System.Drawing.Image image) => FDM.Accounts.ImageBytes.From(image);
+
+    #endregion
+
+    private static string Text(string english, string arabic) => AppBaseEntity.RightToLeft ? arabic : english;
 }

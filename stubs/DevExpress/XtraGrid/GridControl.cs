@@ -121,9 +121,9 @@ public class GridControl : UserControl, ISupportInitialize
 
     public GridRepositoryItems RepositoryItems { get; } = new();
 
-    public bool UseEmbeddedNavigator { get; set; }
+    public GridControlNavigator EmbeddedNavigator => _navigator ??= new GridControlNavigator(this);
 
-    public GridControlNavigator EmbeddedNavigator { get; } = new();
+    private GridControlNavigator _navigator;
 
     internal bool IsLoading => _initCount > 0;
 

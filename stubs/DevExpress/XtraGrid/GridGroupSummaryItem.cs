@@ -19,5 +19,4 @@ public class GridGroupSummaryItem : GridSummaryItem
 
     public GridColumn? ShowInGroupColumnFooter { get; set; }
 
-    public string ShowInGroupColumnFooterName => ShowInGroupColumnFooter?.Name ?? "";
 }

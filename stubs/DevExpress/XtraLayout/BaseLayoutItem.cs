@@ -49,8 +49,6 @@ public abstract class BaseLayoutItem : Component, ISupportInitialize
 
     public Utils.Padding Padding { get; set; } = new(5);
 
-    public Utils.Padding Spacing { get; set; }
-
     public AppearanceObject AppearanceItemCaption { get; } = new();
 
     public bool AllowHotTrack { get; set; } = true;

@@ -160,7 +160,7 @@ public class PivotGridControl : UserControl, ISupportInitialize
         var records = Records(rowKey, columnKey);
         if (CustomSummary != null)
         {
-            var args = new PivotGridCustomSummaryEventArgs(this, dataField, records, _rowFields.LastOrDefault(), _columnFields.LastOrDefault());
+            var args = new PivotGridCustomSummaryEventArgs(this, dataField, records, _rowFields.LastOrDefault());
             CustomSummary(this, args);
             if (args.CustomValue != null)
                 return args.CustomValue;

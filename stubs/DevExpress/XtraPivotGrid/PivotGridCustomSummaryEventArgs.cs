@@ -7,20 +7,17 @@ public class PivotGridCustomSummaryEventArgs : EventArgs
     private readonly PivotGridControl _owner;
     private readonly List<int> _records;
 
-    internal PivotGridCustomSummaryEventArgs(PivotGridControl owner, PivotGridField dataField, List<int> records, PivotGridField? rowField, PivotGridField? columnField)
+    internal PivotGridCustomSummaryEventArgs(PivotGridControl owner, PivotGridField dataField, List<int> records, PivotGridField? rowField)
     {
         _owner = owner;
         _records = records;
         DataField = dataField;
         RowField = rowField;
-        ColumnField = columnField;
     }
 
     public PivotGridField DataField { get; }
 
     public PivotGridField? RowField { get; }
-
-    public PivotGridField? ColumnField { get; }
 
     public object? CustomValue { get; set; }
 

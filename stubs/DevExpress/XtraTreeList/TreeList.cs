@@ -104,8 +104,6 @@ public class TreeList : UserControl, ISupportInitialize
 
     public TreeListColumn? FocusedColumn { get; set; }
 
-    public bool IsLoading => _initCount > 0;
-
     public void BeginInit() => _initCount++;
 
     public void EndInit()
@@ -187,8 +185,6 @@ public class TreeList : UserControl, ISupportInitialize
     /// <summary>The data record of a node (null for unbound nodes).</summary>
     public object? GetDataRecordByNode(TreeListNode? node) => node?.Record;
 
-    public TreeListNode? FindNodeByID(int nodeId) => AllNodes().FirstOrDefault(n => n.Id == nodeId);
-
     /// <summary>Every node, parents before their children.</summary>
     public IEnumerable<TreeListNode> AllNodes()
     {
@@ -214,7 +210,6 @@ public class TreeList : UserControl, ISupportInitialize
         return node;
     }
 
-    public TreeListNode AppendNode(object?[]? nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
 
     private void ClearNodes()
     {

@@ -2,7 +2,6 @@ using AppServer.AppCode;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using System;
-using System.Threading.Channels;
 using System.Threading.Tasks;
 
 namespace AppServer.Commons.CommForms

@@ -6,9 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Data;
 using Data.CommonMethods;
-using Data.Models.Constants;
 using Data.VO.Commons;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FDM.Commons;
 using AppServer.AppCode;
-using AppServer.Applications.AppCode;
 using AppServer.XtraGrid;
 
 namespace AppServer.Commons.CommForms;

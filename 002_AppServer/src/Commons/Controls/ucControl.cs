@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using AppServer.XtraGrid;
 using Data;
 using Data.VO.Commons;
-using DevExpress.XtraBars.ToolbarForm;
+using CommonMethods = Data.CommonMethods;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -15,7 +15,6 @@ using FDM;
 using WinControls;
 using WinControls.ControlMove;
 using WinControls.DevExpressControls;
-using WinControls.WinConverter;
 using static Data.VO.Commons.ControlVO;
 
 namespace AppServer.Commons.Controls

@@ -1,8 +1,4 @@
 using AppServer.AppCode;
-using Data.Abstractions;
-using Data.DBContext;
-using Data.DBContext.FRWK;
-using Data.DBContext.RealEstate;
 using Data.Emailing;
 using Data.VO.Accounts;
 using Data.VO.HR;

@@ -4,8 +4,6 @@ using Data;
 using Data.VO.Accounts;
 using Data.VO.HR.HRCommon;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Services;
-using DevExpress.XtraTreeList.Menu;
 using FDM.HR.HRCommon;
 using System;
 using System.Collections.Generic;

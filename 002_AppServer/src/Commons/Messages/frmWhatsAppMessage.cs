@@ -1,15 +1,12 @@
-using AppServer.Accounts;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
-using AppServer.XtraLayout;
 using Data.CommonMethods;
 using Data.VO.Commons;
 using Data.VO.HR;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AppServer.RealEstate.Lease;
 using Business.Commons;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.XtraGrid;
-using Business.Base;
 using Data.CommonMethods;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;

@@ -2,8 +2,6 @@ using Data.VO.RealEstate;
 using FDM.RealEstate;
 using System.Collections.Generic;
 using Data.VO.Store;
-using FDM.Common;
-using Data.VO.Common;
 
 namespace AppServer.Commons.RealEstate
 {

@@ -1,4 +1,3 @@
-using DorveRio.Ins4Diagram_Core.Registration.Helpers;
 
 namespace AppServer.Diagram.DiagramModels
 {

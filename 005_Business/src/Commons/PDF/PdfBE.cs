@@ -85,7 +85,7 @@ public class PdfBE
 
         WritePackage(outputPath, "word/document.xml",
             "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml",
-            new XDocument(new XElement(Word + "document", body)), _ => { });
+            new XDocument(new XElement(Word + "document", new XAttribute(XNamespace.Xmlns + "w", Word), body)), _ => { });
         return outputPath;
     }
 

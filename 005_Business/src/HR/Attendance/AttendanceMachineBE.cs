@@ -30,10 +30,13 @@ public class AttendanceMachineBE
         var employees = await dao.GetAll<EmployeeVO>();
         var byNumber = employees.GroupBy(o => o.Number).ToDictionary(g => g.Key, g => g.First());
         var byCode = employees.Where(o => !string.IsNullOrEmpty(o.Code)).GroupBy(o => o.Code).ToDictionary(g => g.Key, g => g.First());
-        var existing = await dao.GetTimeSheetEmployeesBy(fromDate.Date, toDate.Date);
+        // The stored time sheets of every employee in the period (no employee, branch or note filter).
+        var existing = await dao.GetListBy(fromDate.Date, toDate.Date, new List<Guid>(), Guid.Empty, null);
 
+        // A to-date without a time of day takes in that whole day.
+        DateTime upTo = toDate.TimeOfDay == TimeSpan.Zero ? toDate.AddDays(1).AddTicks(-1) : toDate;
         var days = logData
-            .Where(o => o.DateTimeRecord >= fromDate && o.DateTimeRecord <= toDate)
+            .Where(o => o.DateTimeRecord >= fromDate && o.DateTimeRecord <= upTo)
             .GroupBy(o => new { o.IndRegID, o.DateTimeRecord.Date });
         foreach (var day in days.OrderBy(o => o.Key.Date).ThenBy(o => o.Key.IndRegID))
         {
@@ -62,9 +65,13 @@ public class AttendanceMachineBE
 
             foreach (var log in PairPunches(day))
             {
-                bool known = timeSheet.TimeSheetEmployeeLogs.Any(o => Same(o.TimeLogIn, log.TimeLogIn) && Same(o.TimeLogOut, log.TimeLogOut));
-                if (!known)
+                // A punch pair already there is not added again; a machine row still open gets its out time.
+                var known = timeSheet.TimeSheetEmployeeLogs.FirstOrDefault(o => Same(o.TimeLogIn, log.TimeLogIn)
+                    && (Same(o.TimeLogOut, log.TimeLogOut) || !o.TimeLogOut.HasValue && o.EntryType == TimeSheetEmployeeLogVO.EntryTypes.New));
+                if (known == null)
                     timeSheet.TimeSheetEmployeeLogs.Add(log);
+                else
+                    known.TimeLogOut ??= log.TimeLogOut;
             }
             // Sorted in place: a stored time sheet keeps its mapped collection.
             var sorted = timeSheet.TimeSheetEmployeeLogs.OrderBy(o => o.TimeLogIn ?? o.TimeLogOut).ToList();

@@ -74,7 +74,8 @@ public class AccountDAO : RepositoryBase
 
     /// <summary>
     /// The next number under the parent: one more than its last child, or the parent's number
-    /// followed by 1 for its first child; top-level accounts count on from the last one.
+    /// followed by 1 for its first child; top-level accounts count on from the last one. A
+    /// number another account already has is passed over.
     /// </summary>
     public async Task<long> GetNextCode(AccountVO parent)
     {
@@ -82,9 +83,11 @@ public class AccountDAO : RepositoryBase
             ? Session.Query<AccountVO>().Where(a => a.Parent == null).Select(a => a.Code)
             : Session.Query<AccountVO>().Where(a => a.Parent.Id == parent.Id).Select(a => a.Code);
         var list = await codes.ToListAsync();
-        if (list.Count > 0)
-            return list.Max() + 1;
-        return parent == null ? 1 : parent.Code * 10 + 1;
+        long next = list.Count > 0 ? list.Max() + 1 : parent == null ? 1 : parent.Code * 10 + 1;
+        var used = new HashSet<long>(await Session.Query<AccountVO>().Select(a => a.Code).ToListAsync());
+        while (used.Contains(next))
+            next++;
+        return next;
     }
 
     /// <summary>Ids of the account and of every account below it.</summary>
@@ -162,4 +165,23 @@ public class AccountDAO : RepositoryBase
     public async Task<AccountVO> GetAccountByDefaultType(AccountDefaultVO.DefaultAccountsTypes type) =>
         await Session.Query<AccountDefaultVO>().Where(d => d.DefaultAccountType == type)
             .Select(d => d.Account).FirstOrDefaultAsync();
+
+    /// <summary>The entities of the type whose local or English name contains the text (or that match the extra condition on the text), kept by the filter.</summary>
+    public async Task<IList<T>> FindByName<T>(string text, System.Linq.Expressions.Expression<Func<T, bool>> filter = null,
+        System.Linq.Expressions.Expression<Func<T, bool>> orText = null) where T : EntityBase
+    {
+        text ??= "";
+        var query = Session.Query<T>();
+        if (filter != null)
+            query = query.Where(filter);
+        var list = await query.ToListAsync();
+        var extra = orText?.Compile();
+        return list.Where(e => text == "" || (e.LocalName ?? "").Contains(text) || (e.EnglishName ?? "").Contains(text)
+            || extra != null && extra(e)).ToList();
+    }
+
+    /// <summary>False when the user's rights hide the tab of the form.</summary>
+    public async Task<bool> GetUserFormTabStatus(string formId, Guid userId, string tabId) =>
+        !await Session.Query<Data.VO.UserAccess.UserFormTabVO>().AnyAsync(t => t.User.Id == userId && t.FormTabItem.FormId == formId
+            && t.FormTabItem.TabId == tabId && !t.IsShow);
 }

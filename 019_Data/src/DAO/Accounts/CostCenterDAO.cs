@@ -37,4 +37,12 @@ public class CostCenterDAO : RepositoryBase
     public async Task<bool> HasMovements(Guid id) =>
         await Session.Query<TeacherVO>().AnyAsync(t => t.CostCenter.Id == id)
         || await Session.Query<VoucherItemVO>().AnyAsync(i => i.CostCenter.Id == id);
+
+    /// <summary>True for the node types that hold other cost centers.</summary>
+    public static bool IsGroup(CostCenterVO.NodeTypes type) =>
+        type is CostCenterVO.NodeTypes.Parent or CostCenterVO.NodeTypes.Main or CostCenterVO.NodeTypes.Category;
+
+    /// <summary>The cost centers of the kind matching the text, of the group or detail kind of the node type when given.</summary>
+    public async Task<IList<CostCenterVO>> GetCostCenters(string text, CostCenterVO.NodeTypes? nodeType, CostCenterVO.ObjectKinds kind) =>
+        (await GetBy(text, kind)).Where(c => nodeType == null || IsGroup(c.Type) == IsGroup(nodeType.Value)).ToList();
 }

@@ -19,6 +19,14 @@ public class VoucherDAO : RepositoryBase
     public async Task<int> GetNextNumber(Guid propertyId) =>
         await GetMaxNumber<VoucherVO>("Number", "e.VoucherProperty.Id = :p", propertyId) + 1;
 
+    /// <summary>A voucher numbers on within its voucher property.</summary>
+    public override async Task<int> GetNextUniqueNumber<T>(T entity)
+    {
+        if (entity is VoucherVO { VoucherProperty: not null } voucher)
+            return await GetNextNumber(voucher.VoucherProperty.Id);
+        return await base.GetNextUniqueNumber(entity);
+    }
+
     public async Task<VoucherVO> GetByNumber(int number, Guid propertyId, bool withDeleted = false) =>
         await OfProperty(propertyId, withDeleted).Where(v => v.Number == number).FirstOrDefaultAsync();
 
@@ -98,5 +106,101 @@ public class VoucherDAO : RepositoryBase
         if (userIds != null && userIds.Count > 0)
             query = query.Where(v => userIds.Contains(v.UserEdited.Id));
         return await query.OrderByDescending(v => v.VoucherDate).ThenByDescending(v => v.Number).ToListAsync();
+    }
+
+    /// <summary>The follow-ups sent in the period, narrowed to the voucher kind, invoice kind, status and sender that are set.</summary>
+    public async Task<IList<FollowupVO>> GetFollowups(DateTime from, DateTime to, VoucherVO.VoucherKinds? voucherKind,
+        InvoiceVO.Kinds? invoiceKind, FollowupVO.Statuses? status, Guid? fromUserId)
+    {
+        var query = Session.Query<FollowupVO>().Where(f => f.SendDate >= from.Date && f.SendDate < to.Date.AddDays(1));
+        if (voucherKind != null)
+            query = query.Where(f => f.Voucher.VoucherKind == voucherKind.Value);
+        if (invoiceKind != null)
+            query = query.Where(f => f.Invoice.Kind == invoiceKind.Value);
+        if (status != null)
+            query = query.Where(f => f.Status == status.Value);
+        if (fromUserId != null)
+            query = query.Where(f => f.FromUser.Id == fromUserId.Value);
+        return await query.OrderByDescending(f => f.SendDate).ToListAsync();
+    }
+
+    /// <summary>Per voucher kind, the number of vouchers dated in the period and their local total.</summary>
+    public async Task<IList<VoucherVO>> GetTotalsByKind(DateTime from, DateTime to)
+    {
+        var rows = await Session.Query<VoucherVO>()
+            .Where(v => !v.IsDeleted && v.VoucherDate >= from.Date && v.VoucherDate < to.Date.AddDays(1))
+            .GroupBy(v => v.VoucherKind)
+            .Select(g => new { Kind = g.Key, Count = g.Count(), Total = g.Sum(v => v.LocalTotal) })
+            .ToListAsync();
+        return rows.Select(r => new VoucherVO { VoucherKind = r.Kind, TotalRecords = r.Count, LocalTotal = r.Total }).ToList();
+    }
+
+    public async Task<IList<TemplateVO>> GetTemplates(TemplateVO.Kinds kind) =>
+        await Session.Query<TemplateVO>().Where(t => t.Kind == kind).OrderBy(t => t.Number).ToListAsync();
+
+    public async Task<IList<Data.VO.Construction.ProjectVO>> GetProjects() =>
+        await Session.Query<Data.VO.Construction.ProjectVO>().OrderBy(p => p.Number).ToListAsync();
+
+    public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersOfInvoice(Guid invoiceId) =>
+        await Session.Query<InvoiceVoucherVO>().Where(i => i.Invoice.Id == invoiceId && !i.Voucher.IsDeleted).ToListAsync();
+
+    public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersOfVoucher(Guid voucherId) =>
+        await Session.Query<InvoiceVoucherVO>().Where(i => i.Voucher.Id == voucherId).ToListAsync();
+
+    /// <summary>What the other (not deleted) vouchers paid on each invoice.</summary>
+    public async Task<IDictionary<Guid, decimal>> GetPaidByOthers(IList<Guid> invoiceIds, Guid voucherId)
+    {
+        if (invoiceIds.Count == 0)
+            return new Dictionary<Guid, decimal>();
+        var rows = await Session.Query<InvoiceVoucherVO>()
+            .Where(i => invoiceIds.Contains(i.Invoice.Id) && i.Voucher.Id != voucherId && !i.Voucher.IsDeleted)
+            .GroupBy(i => i.Invoice.Id).Select(g => new { Id = g.Key, Paid = g.Sum(i => i.AmountPaid) }).ToListAsync();
+        return rows.ToDictionary(r => r.Id, r => r.Paid);
+    }
+
+    /// <summary>The invoices of the kind (of the customer or supplier, or whose account is the account; of the branch when given) not deleted, oldest first.</summary>
+    public async Task<IList<InvoiceVO>> GetInvoicesToPay(InvoiceVO.Kinds kind, Guid? customerSupplierId, Guid? accountId, Guid? branchId)
+    {
+        var query = Session.Query<InvoiceVO>().Where(i => !i.IsDeleted && i.Kind == kind);
+        if (customerSupplierId != null)
+            query = query.Where(i => i.CustomerSupplier.Id == customerSupplierId.Value);
+        else if (accountId != null)
+            query = query.Where(i => i.CustomerSupplier.Account.Id == accountId.Value);
+        if (branchId != null)
+            query = query.Where(i => i.Branch.Id == branchId.Value);
+        return await query.OrderBy(i => i.InvoiceDate).ToListAsync();
+    }
+
+    /// <summary>The lines of the opening balance vouchers (not deleted) of the customers or suppliers.</summary>
+    public async Task<IList<VoucherItemVO>> GetOpeningBalanceLines(IList<Guid> customerSupplierIds)
+    {
+        if (customerSupplierIds.Count == 0)
+            return new List<VoucherItemVO>();
+        var vouchers = await Session.Query<VoucherVO>().Where(v => v.VoucherKind == VoucherVO.VoucherKinds.OpeningBalance && !v.IsDeleted)
+            .ToListAsync();
+        return vouchers.SelectMany(v => v.VoucherItems)
+            .Where(i => i.CustomerSupplier != null && customerSupplierIds.Contains(i.CustomerSupplier.Id)).ToList();
+    }
+
+    /// <summary>Takes the lines of the customer or supplier out of the opening balance vouchers, with their ledger lines.</summary>
+    public async Task RemoveOpeningBalanceLines(Guid customerSupplierId)
+    {
+        var vouchers = await Session.Query<VoucherVO>().Where(v => v.VoucherKind == VoucherVO.VoucherKinds.OpeningBalance && !v.IsDeleted)
+            .ToListAsync();
+        foreach (var voucher in vouchers)
+        {
+            var lines = voucher.VoucherItems.Where(i => i.CustomerSupplier?.Id == customerSupplierId).ToList();
+            if (lines.Count == 0)
+                continue;
+            var ledger = lines.SelectMany(i => new[] { i.TeacherDebit, i.TeacherCredit }).Where(t => t != null).ToList();
+            foreach (var line in lines)
+            {
+                line.TeacherDebit = null;
+                line.TeacherCredit = null;
+                voucher.VoucherItems.Remove(line);
+            }
+            voucher.LocalTotal = voucher.VoucherItems.Sum(i => i.LocalDebit);
+            await PersistWithLedger(voucher, ledger);
+        }
     }
 }

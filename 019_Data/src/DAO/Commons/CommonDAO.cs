@@ -17,9 +17,35 @@ public class CommonDAO : RepositoryBase
         var metadata = Session.SessionFactory.GetAllClassMetadata().Values
             .FirstOrDefault(o => o.MappedClass?.Name == modelName)
             ?? throw new ArgumentException($"{modelName} is not a stored type");
-        string code = metadata.PropertyNames.Contains("Code") ? "e.Code" : "null";
-        return await Session.CreateQuery($"select e.Id, e.EnglishName, e.LocalName, {code} from {EntityName(metadata.MappedClass)} e")
-            .ListAsync();
+        bool hasCode = metadata.PropertyNames.Contains("Code");
+        var rows = await Session.CreateQuery($"select e.Id, e.EnglishName, e.LocalName{(hasCode ? ", e.Code" : "")} from {EntityName(metadata.MappedClass)} e")
+            .ListAsync<object[]>();
+        return rows.Select(o => hasCode ? o : [o[0], o[1], o[2], null]).ToList();
+    }
+
+    /// <summary>Every stored row of the type.</summary>
+    public async Task<IList<T>> GetRows<T>() where T : AppBaseEntity
+    {
+        return await Session.CreateCriteria(typeof(T)).ListAsync<T>();
+    }
+
+    /// <summary>The row as stored now (the session's copy is dropped first), or null when it is gone.</summary>
+    public async Task<T> Reload<T>(Guid id) where T : AppBaseEntity
+    {
+        var cached = await Session.GetAsync<T>(id);
+        if (cached == null)
+            return null;
+        await Session.EvictAsync(cached);
+        return await Session.GetAsync<T>(id);
+    }
+
+    /// <summary>The stores (or item groups) of the kind whose code starts with the given one, by code.</summary>
+    public async Task<IList<StoreVO>> GetStores(StoreVO.Kinds kind, string code)
+    {
+        var query = Session.Query<StoreVO>().Where(o => o.Kind == kind);
+        if (!string.IsNullOrEmpty(code))
+            query = query.Where(o => o.Code.StartsWith(code));
+        return await query.OrderBy(o => o.Code).ToListAsync();
     }
 
     /// <summary>The item one of whose units has this barcode.</summary>

@@ -1,4 +1,9 @@
+using System.Linq.Expressions;
+using Data.VO.Settings;
+using Data.VO.Store;
+using Data.VO.UserAccess;
 using NHibernate;
+using NHibernate.Linq;
 
 namespace Data.DAO.RealEstate;
 
@@ -46,6 +51,69 @@ public class NumberedRepository : RepositoryBase
         return (!string.IsNullOrEmpty(entity.LocalName) && await IsCodeExist(typeof(T), entity.Id, entity.LocalName, nameof(EntityBase.LocalName)))
             || (!string.IsNullOrEmpty(entity.EnglishName) && await IsCodeExist(typeof(T), entity.Id, entity.EnglishName, nameof(EntityBase.EnglishName)));
     }
+
+    /// <summary>The rows of the type that meet the condition, in the given order.</summary>
+    public async Task<IList<T>> GetListBy<T, TKey>(Expression<Func<T, bool>> where, Expression<Func<T, TKey>> orderBy, bool descending = false)
+    {
+        var query = Session.Query<T>().Where(where);
+        return await (descending ? query.OrderByDescending(orderBy) : query.OrderBy(orderBy)).ToListAsync();
+    }
+
+    public Task<T> GetFirstBy<T>(Expression<Func<T, bool>> where) => Session.Query<T>().Where(where).FirstOrDefaultAsync();
+
+    public Task<bool> Exists<T>(Expression<Func<T, bool>> where) => Session.Query<T>().AnyAsync(where);
+
+    /// <summary>The same check run at once, for the screens that call without awaiting.</summary>
+    public bool Any<T>(Expression<Func<T, bool>> where) => Session.Query<T>().Any(where);
+
+    /// <summary>Saves the entities at once in one transaction (for the screens that call without awaiting).</summary>
+    public void SaveNow(IEnumerable<EntityBase> entities)
+    {
+        using var transaction = Session.BeginTransaction();
+        foreach (var entity in entities)
+            Session.SaveOrUpdate(entity);
+        transaction.Commit();
+    }
+
+    public Task<int> CountBy<T>(Expression<Func<T, bool>> where) => Session.Query<T>().CountAsync(where);
+
+    /// <summary>Deletes the entity's stored row at once (for the screens that do not await the delete).</summary>
+    public string Delete(EntityBase entity)
+    {
+        if (entity == null)
+            return "";
+        if (entity.Id != Guid.Empty)
+        {
+            using var transaction = Session.BeginTransaction();
+            var stored = Session.Get(entity.GetType(), entity.Id);
+            if (stored != null)
+                Session.Delete(stored);
+            transaction.Commit();
+        }
+        return AppBaseEntity.RightToLeft ? $"تم حذف {entity.Name}" : $"{(string.IsNullOrEmpty(entity.Name) ? entity.GetType().Name.Replace("VO", "") : entity.Name)} has been deleted";
+    }
+
+    /// <summary>The tabs of the form the user may not see.</summary>
+    public async Task<List<UserFormTabVO>> GetHiddenFormTabs(string formName, Guid userId) =>
+        await Session.Query<UserFormTabVO>()
+            .Where(o => o.User.Id == userId && o.FormTabItem.FormId == formName && !o.IsShow)
+            .ToListAsync();
+
+    /// <summary>The store marked main, else the first store of kind Store.</summary>
+    public async Task<StoreVO> GetMainStore() =>
+        await Session.Query<StoreVO>().Where(o => o.IsMain).FirstOrDefaultAsync()
+        ?? await Session.Query<StoreVO>().Where(o => o.Kind == StoreVO.Kinds.Store).FirstOrDefaultAsync();
+
+    /// <summary>The stores of the kind whose name or code holds the text.</summary>
+    public async Task<IList<StoreVO>> GetStores(StoreVO.Kinds kind, string text)
+    {
+        var query = Session.Query<StoreVO>().Where(o => o.Kind == kind);
+        if (!string.IsNullOrEmpty(text))
+            query = query.Where(o => o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text));
+        return await query.ToListAsync();
+    }
+
+    public Task<InvoiceSettingsVO> GetInvoiceSettings() => Session.Query<InvoiceSettingsVO>().FirstOrDefaultAsync();
 
     private IQuery Neighbour<T>(string op, int number, bool descending, string where, object parameter)
     {

@@ -86,6 +86,9 @@ public class CostCenterVO : EntityBase
     public virtual string Reference { get; set; }
     public virtual string Note { get; set; }
 
+    /// <summary>Whether a ledger line on this cost center must name a project.</summary>
+    public virtual Commons.CommonVO.ToggleOption ProjectMandatory { get; set; }
+
     /// <summary>Depth in the cost center tree, 1 for a root.</summary>
     public virtual int TreeLevel => Parent == null ? 1 : Parent.TreeLevel + 1;
 

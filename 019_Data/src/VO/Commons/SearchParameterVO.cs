@@ -2,6 +2,9 @@ namespace Data.VO.Commons;
 
 public class SearchParameterVO : EntityBase
 {
+    /// <summary>The parameters of the report being printed, read by the report layouts.</summary>
+    public static new SearchParameterVO Instance { get; set; } = new();
+
     public enum CashedUp
     {
         Cashed,

@@ -145,7 +145,7 @@ public class InvoicePropertiesVO : EntityBase
     public virtual string Note { get; set; }
     public virtual OrderImportTypes? OrderImportType { get; set; }
     public virtual IList<InvoicePropertyPaymentTypeVO> PaymentOptionList { get; set; }
-    public virtual CustomerSupplierVO.PricePolicies? PricePolicy { get; set; }
+    public virtual CustomerSupplierVO.PricePolicies PricePolicy { get; set; }
     public virtual bool PrintAfterSave { get; set; }
     public virtual bool PrintAfterSaveOnly { get; set; }
     public virtual bool PrintOnHold { get; set; }

@@ -28,5 +28,5 @@ public class ItemPriceChangeVO : EntityBase
     public virtual int ItemsCount { get; set; }
     public virtual int Number { get; set; }
     public virtual Statuses Status { get; set; }
-    public virtual string StatusesDescrption { get; set; }
+    public virtual string StatusesDescrption => Status.ToString();
 }

@@ -1,16 +1,18 @@
 using Data;
 using Data.DAO.HR.Salary;
+using Data.DAO.HR.Vacation;
 using Data.VO.Commons;
 using Data.VO.Construction;
 using Data.VO.HR;
 using Data.VO.HR.Salary;
+using Data.VO.HR.Vacation;
 
 namespace FDM.HR.Salaray;
 
 /// <summary>
 /// Monthly salary runs: each employee's basic salary, allowances and deductions from the active
-/// salary element (in proportion to the days in service in the month), plus the once-off
-/// allowances and deductions effective in the month, less what is ignored.
+/// salary element (in proportion to the days paid: in service and not on unpaid vacation), plus
+/// the once-off allowances and deductions effective in the month, less what is ignored.
 /// </summary>
 public class SalaryCalculationFDM : FDMBase
 {
@@ -32,24 +34,18 @@ public class SalaryCalculationFDM : FDMBase
 
     private readonly SalaryCalculationDAO _dao = new();
 
-    public Task<SalaryCalculationVO> GetById(Guid id) => _dao.GetById(id);
+    public Task<SalaryCalculationVO> GetById(Guid id) => _dao.GetBy<SalaryCalculationVO>(id);
 
-    public SalaryCalculationVO GetFirstSalaryCalculation() => Found(_dao.GetFirst());
+    public SalaryCalculationVO GetFirstSalaryCalculation() => Found(_dao.GetFirst<SalaryCalculationVO>());
 
-    public SalaryCalculationVO GetLastSalaryCalculation() => Found(_dao.GetLast());
+    public SalaryCalculationVO GetLastSalaryCalculation() => Found(_dao.GetLast<SalaryCalculationVO>());
 
-    public SalaryCalculationVO GetNextSalaryCalculation(int number) => Found(_dao.GetNext(number));
+    public SalaryCalculationVO GetNextSalaryCalculation(int number) => Found(_dao.GetNext<SalaryCalculationVO>(number));
 
-    public SalaryCalculationVO GetPreviousSalaryCalculation(int number) => Found(_dao.GetPrevious(number));
+    public SalaryCalculationVO GetPreviousSalaryCalculation(int number) => Found(_dao.GetPrevious<SalaryCalculationVO>(number));
 
     /// <summary>The run of the code (or number); a new empty run when there is none.</summary>
-    public async Task<SalaryCalculationVO> GetSalaryCalculationBy(string code)
-    {
-        var found = await _dao.GetByCode(code);
-        if (found == null && int.TryParse(code, out int number))
-            found = await _dao.GetByNumber(number);
-        return Found(found);
-    }
+    public async Task<SalaryCalculationVO> GetSalaryCalculationBy(string code) => Found(await _dao.GetByCodeOrNumber<SalaryCalculationVO>(code));
 
     public Task<IList<SalaryCalculationVO>> GetSalaryCalculationListBy(Search search) =>
         _dao.GetListBy(search.From, search.To, search.FromCode, search.ToCode, search.Employee?.Id ?? Guid.Empty,
@@ -90,31 +86,113 @@ public class SalaryCalculationFDM : FDMBase
     {
         var lines = new List<SalaryMonthlyReportVO>();
         foreach (var (calculation, row) in await CalcRowsBy(search))
-        {
-            var monthEnd = calculation.SalaryMonth.AddMonths(1).AddDays(-1);
-            var element = await _dao.GetActiveSalaryElement(row.Employee.Id, monthEnd);
-            decimal ratio = await PaidRatio(row.Employee, calculation.SalaryMonth);
-            if (element != null)
-                foreach (var item in element.SalaryElementItems)
-                    lines.Add(new SalaryMonthlyReportVO
-                    {
-                        Employee = row.Employee,
-                        SalaryCalculation = calculation,
-                        Element = item.Element,
-                        ElementKind = item.ElementKind,
-                        Amount = Round(item.Amount * ratio),
-                    });
-            foreach (var item in row.SalaryOnceOffItems)
+            lines.AddRange(await ElementLines(calculation, row));
+        return lines;
+    }
+
+    /// <summary>The element lines of a paid row: the salary element's lines in proportion to the days paid, and the once-off lines.</summary>
+    private async Task<IList<SalaryMonthlyReportVO>> ElementLines(SalaryCalculationVO calculation, SalaryCalcEmployeeVO row)
+    {
+        var lines = new List<SalaryMonthlyReportVO>();
+        var monthEnd = calculation.SalaryMonth.AddMonths(1).AddDays(-1);
+        var element = await _dao.GetActiveSalaryElement(row.Employee.Id, monthEnd);
+        decimal ratio = await PaidRatio(row.Employee, calculation.SalaryMonth);
+        if (element != null)
+            foreach (var item in element.SalaryElementItems)
                 lines.Add(new SalaryMonthlyReportVO
                 {
                     Employee = row.Employee,
                     SalaryCalculation = calculation,
                     Element = item.Element,
-                    ElementKind = IsDeduction(item) ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Allowance,
-                    Amount = item.Amount,
+                    ElementKind = item.ElementKind,
+                    Amount = Round(item.Amount * ratio),
                 });
-        }
+        foreach (var item in row.SalaryOnceOffItems)
+            lines.Add(new SalaryMonthlyReportVO
+            {
+                Employee = row.Employee,
+                SalaryCalculation = calculation,
+                Element = item.Element,
+                ElementKind = IsDeduction(item) ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Allowance,
+                Amount = item.Amount,
+            });
         return lines;
+    }
+
+    /// <summary>
+    /// Posts the saved run as an entry voucher: each element's account is debited with the basic
+    /// salary and allowances and credited with the deductions, and each employee's accrued salary
+    /// account is credited with his net. The run keeps the voucher; a run is posted once.
+    /// </summary>
+    public async Task<string> createSalaryEntryVoucher(SalaryCalculationVO calculation)
+    {
+        if (calculation.Id == Guid.Empty)
+            throw new InvalidOperationException(AppBaseEntity.RightToLeft ? "يجب حفظ مسير الرواتب أولا" : "Save the salary calculation first");
+        if (calculation.EntryVoucher != null && calculation.EntryVoucher.Id != Guid.Empty)
+            throw new InvalidOperationException(AppBaseEntity.RightToLeft
+                ? "تم إنشاء سند قيد لهذا المسير من قبل"
+                : "An entry voucher has already been made for this salary calculation");
+        var property = await _dao.GetEntryVoucherProperty(calculation.Branch?.Id ?? Guid.Empty)
+            ?? throw new InvalidOperationException(AppBaseEntity.RightToLeft ? "لا يوجد نوع سند قيد" : "No entry voucher type is set up");
+        var date = calculation.CalcDate == default ? calculation.SalaryMonth.AddMonths(1).AddDays(-1) : calculation.CalcDate;
+        var debits = new Dictionary<Data.VO.Accounts.AccountVO, decimal>();
+        var credits = new Dictionary<Data.VO.Accounts.AccountVO, decimal>();
+        void Add(Dictionary<Data.VO.Accounts.AccountVO, decimal> side, Data.VO.Accounts.AccountVO account, decimal amount)
+        {
+            var key = side.Keys.FirstOrDefault(o => o.Id == account.Id) ?? account;
+            side[key] = (side.TryGetValue(key, out var sum) ? sum : 0) + amount;
+        }
+        foreach (var row in calculation.SalaryCalcEmployees.Where(o => o.Employee != null))
+        {
+            decimal net = 0;
+            foreach (var line in await ElementLines(calculation, row))
+            {
+                if (line.Amount == 0)
+                    continue;
+                var account = line.Element?.Account ?? throw new InvalidOperationException(AppBaseEntity.RightToLeft
+                    ? $"لا يوجد حساب للعنصر {line.Element?.Name}"
+                    : $"The element {line.Element?.Name} has no account");
+                bool deduction = line.ElementKind is SalaryElementItemVO.ElementKinds.Deduction or SalaryElementItemVO.ElementKinds.Deductions;
+                Add(deduction ? credits : debits, account, line.Amount);
+                net += deduction ? -line.Amount : line.Amount;
+            }
+            if (net == 0)
+                continue;
+            var accrued = row.Employee.AccruedSalaryAccount ?? throw new InvalidOperationException(AppBaseEntity.RightToLeft
+                ? $"لا يوجد حساب رواتب مستحقة للموظف {row.Employee.Name}"
+                : $"The employee {row.Employee.Name} has no accrued salary account");
+            if (net > 0)
+                Add(credits, accrued, net);
+            else
+                Add(debits, accrued, -net);
+        }
+        if (debits.Count == 0)
+            throw new InvalidOperationException(AppBaseEntity.RightToLeft ? "لا توجد مبالغ للقيد" : "There are no amounts to post");
+
+        int number = await _dao.GetNextVoucherNumber(property.Id);
+        var note = $"{(AppBaseEntity.RightToLeft ? "مسير رواتب" : "Salary calculation")} {calculation.Code} {calculation.SalaryMonth:yyyy-MM}";
+        var voucher = new Data.VO.Accounts.VoucherVO
+        {
+            Number = number,
+            Code = number,
+            VoucherKind = Data.VO.Accounts.VoucherVO.VoucherKinds.Entry,
+            VoucherProperty = property,
+            VoucherDate = date,
+            Branch = calculation.Branch ?? property.Branch,
+            Currency = property.Currency,
+            FinancialYear = await _dao.GetFinancialYear(date),
+            IsPost = property.IsPost,
+            Note = note,
+        };
+        foreach (var pair in debits)
+            voucher.VoucherItems.Add(new Data.VO.Accounts.VoucherItemVO { Account = pair.Key, InputDebit = pair.Value, LocalDebit = pair.Value, Note = note });
+        foreach (var pair in credits)
+            voucher.VoucherItems.Add(new Data.VO.Accounts.VoucherItemVO { Account = pair.Key, InputCredit = pair.Value, LocalCredit = pair.Value, Note = note });
+        voucher.LocalTotal = debits.Values.Sum();
+        await _dao.PersistAsync(voucher);
+        calculation.EntryVoucher = voucher;
+        await _dao.UpdateAsync(calculation, nameof(SalaryCalculationVO.EntryVoucher), voucher);
+        return AppBaseEntity.RightToLeft ? $"تم إنشاء سند القيد {voucher.Code}" : $"Entry voucher {voucher.Code} has been made";
     }
 
     /// <summary>
@@ -187,18 +265,23 @@ public class SalaryCalculationFDM : FDMBase
         return row;
     }
 
-    /// <summary>The part of the month the employee is in service (1 for the whole month).</summary>
+    /// <summary>
+    /// The part of the month paid: the days in service (the whole month counts 1) less the days of
+    /// unpaid vacations (half of those of half-paid ones).
+    /// </summary>
     private async Task<decimal> PaidRatio(EmployeeVO employee, DateTime month)
     {
         var monthEnd = month.AddMonths(1).AddDays(-1);
         var first = employee.JoiningDate.Date > month ? employee.JoiningDate.Date : month;
         var last = employee.ServiceEndDate.HasValue && employee.ServiceEndDate.Value.Date < monthEnd ? employee.ServiceEndDate.Value.Date : monthEnd;
-        if (first == month && last == monthEnd)
-            return 1;
         if (last < first)
             return 0;
         int monthDays = await _dao.GetMonthDays(month);
-        return Math.Min(1m, ((last - first).Days + 1) / (decimal)monthDays);
+        decimal days = first == month && last == monthEnd ? monthDays : Math.Min(monthDays, (last - first).Days + 1);
+        foreach (var order in await new VacationDAO().GetUnpaidOrders(employee.Id, first, last))
+            days -= order.VacationOrderDetails.Count(o => o.VacationDate.Date >= first && o.VacationDate.Date <= last)
+                * (order.Vacation.SalaryEffect == VacationVO.SalaryEffects.HalfPaid ? 0.5m : 1m);
+        return Math.Max(0, days) / monthDays;
     }
 
     private static bool IsDeduction(SalaryOnceOffItemVO item) =>

@@ -57,9 +57,12 @@ public class SalaryElementFDM : FDMBase
     public async Task<bool> HasAnyActiveSalaryElement(EmployeeVO employee) =>
         employee == null || !await _dao.HasActiveElement(employee.Id, Guid.Empty);
 
-    /// <summary>The element amount as a multiplier (isFormula) or percentage of the basic salary.</summary>
-    public object FormulaCalculation(string amount, decimal basicSalary, bool isFormula = true) =>
-        Math.Round(SalaryFormula.OfBasicSalary(amount, basicSalary, isFormula), AppBaseEntity.Fraction);
+    /// <summary>
+    /// The element amount as a percentage of the basic salary; as a formula (isFormula) it is
+    /// evaluated over the basic salary as the base class does.
+    /// </summary>
+    public object FormulaCalculation(string amount, decimal basicSalary, bool isFormula) =>
+        isFormula ? (object)FormulaCalculation(amount, basicSalary) : Math.Round(SalaryFormula.PercentOf(amount, basicSalary), AppBaseEntity.Fraction);
 
     /// <summary>
     /// Checks and saves the salary element: an employee, at least one line with an element, and no

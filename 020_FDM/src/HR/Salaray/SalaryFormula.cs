@@ -6,24 +6,21 @@ using Data.VO.HR.Salary;
 namespace FDM.HR.Salaray;
 
 /// <summary>
-/// The arithmetic of the salary screens: an element amount taken as a ratio or percentage of the
-/// basic salary, and the equations of the once-off rules, in which "[Element name]" stands for the
+/// The arithmetic of the salary screens: an element amount taken as a percentage of the basic
+/// salary, and the equations of the once-off rules, in which "[Element name]" stands for the
 /// amount of that salary element (the basic salary for "[Basic]" or "[BasicSalary]").
 /// </summary>
 internal static class SalaryFormula
 {
     private static readonly Regex Token = new(@"\[([^\]]+)\]");
 
-    /// <summary>
-    /// The element amount applied to the basic salary: as a multiplier when isFormula, else as a
-    /// percentage. Text that is no number gives 0.
-    /// </summary>
-    public static decimal OfBasicSalary(string amount, decimal basicSalary, bool isFormula)
+    /// <summary>The element amount as a percentage of the basic salary; text that is no number gives 0.</summary>
+    public static decimal PercentOf(string amount, decimal basicSalary)
     {
         if (!decimal.TryParse(amount, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal value)
             && !decimal.TryParse(amount, NumberStyles.Any, CultureInfo.InvariantCulture, out value))
             return 0;
-        return isFormula ? basicSalary * value : basicSalary * value / 100m;
+        return basicSalary * value / 100m;
     }
 
     /// <summary>Evaluates the equation with each [name] replaced by valueOf(name).</summary>

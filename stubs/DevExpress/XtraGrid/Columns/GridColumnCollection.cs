@@ -20,20 +20,13 @@ public class GridColumnCollection : Collection<GridColumn>
 
     public GridColumn? ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
 
-    /// <summary>Adds a visible column bound to a field.</summary>
-    public GridColumn AddField(string fieldName)
+    public GridColumn AddVisible(string fieldName, string caption = "")
     {
         var column = CreateColumn();
         column.FieldName = fieldName;
-        Add(column);
-        return column;
-    }
-
-    public GridColumn AddVisible(string fieldName, string caption = "")
-    {
-        var column = AddField(fieldName);
         column.Caption = caption;
         column.Visible = true;
+        Add(column);
         return column;
     }
 

@@ -14,8 +14,6 @@ public class OptionsColumn
 
     public bool ReadOnly { get => _readOnly; set { _readOnly = value; Changed?.Invoke(this, EventArgs.Empty); } }
 
-    public bool AllowFocus { get => _allowFocus; set { _allowFocus = value; Changed?.Invoke(this, EventArgs.Empty); } }
-
     public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
 
     public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;

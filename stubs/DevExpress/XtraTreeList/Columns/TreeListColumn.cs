@@ -50,8 +50,6 @@ public class TreeListColumn : Component
 
     public int MinWidth { get; set; } = 20;
 
-    public int AbsoluteIndex => TreeList?.Columns.IndexOf(this) ?? -1;
-
     public TreeList? TreeList { get; internal set; }
 
     public FormatInfo Format { get; } = new();

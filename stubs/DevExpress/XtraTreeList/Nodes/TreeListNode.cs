@@ -78,8 +78,6 @@ public class TreeListNode
 
     public object? Tag { get; set; }
 
-    public TreeListNode? FirstNode => Nodes.Count > 0 ? Nodes[0] : null;
-
     public object? GetValue(TreeListColumn column) => TreeList.GetNodeValue(this, column);
 
     public object? GetValue(string fieldName) => TreeList.GetNodeValue(this, fieldName);

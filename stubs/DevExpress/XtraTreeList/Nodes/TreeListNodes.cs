@@ -22,10 +22,6 @@ public class TreeListNodes : IEnumerable<TreeListNode>
 
     public TreeListNode this[int index] => _nodes[index];
 
-    public TreeListNode? FirstNode => _nodes.Count > 0 ? _nodes[0] : null;
-
-    public TreeListNode? LastNode => _nodes.Count > 0 ? _nodes[_nodes.Count - 1] : null;
-
     internal void AddNode(TreeListNode node) => _nodes.Add(node);
 
     public int IndexOf(TreeListNode node) => _nodes.IndexOf(node);

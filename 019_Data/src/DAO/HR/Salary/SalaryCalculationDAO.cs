@@ -6,30 +6,9 @@ using NHibernate.Linq;
 namespace Data.DAO.HR.Salary;
 
 /// <summary>Salary calculations (runs) and the stored rows the salary screens and reports read.</summary>
-public class SalaryCalculationDAO : RepositoryBase
+public class SalaryCalculationDAO : HRRepository
 {
     public Task<int> getLastNumber() => GetMaxNumber<SalaryCalculationVO>();
-
-    public async Task<SalaryCalculationVO> GetById(Guid id) =>
-        await Session.GetAsync<SalaryCalculationVO>(id);
-
-    public async Task<SalaryCalculationVO> GetByNumber(int number) =>
-        await Session.Query<SalaryCalculationVO>().Where(o => o.Number == number).FirstOrDefaultAsync();
-
-    public async Task<SalaryCalculationVO> GetByCode(string code) =>
-        await Session.Query<SalaryCalculationVO>().Where(o => o.Code == code).FirstOrDefaultAsync();
-
-    public SalaryCalculationVO GetFirst() =>
-        Session.Query<SalaryCalculationVO>().OrderBy(o => o.Number).FirstOrDefault();
-
-    public SalaryCalculationVO GetLast() =>
-        Session.Query<SalaryCalculationVO>().OrderByDescending(o => o.Number).FirstOrDefault();
-
-    public SalaryCalculationVO GetNext(int number) =>
-        Session.Query<SalaryCalculationVO>().Where(o => o.Number > number).OrderBy(o => o.Number).FirstOrDefault();
-
-    public SalaryCalculationVO GetPrevious(int number) =>
-        Session.Query<SalaryCalculationVO>().Where(o => o.Number < number).OrderByDescending(o => o.Number).FirstOrDefault();
 
     /// <summary>The runs whose salary month lies in [from, to) and whose number lies in the range (0 = open).</summary>
     public async Task<IList<SalaryCalculationVO>> GetListBy(DateTime from, DateTime to, int fromNumber, int toNumber,
@@ -146,6 +125,27 @@ public class SalaryCalculationDAO : RepositoryBase
         var setting = await Session.Query<Data.VO.Settings.SalaryCalcSettingVO>().FirstOrDefaultAsync();
         return setting == null || setting.MonthType == Data.VO.Settings.SalaryCalcSettingVO.MonthTypes.ThirtyDays
             ? 30 : DateTime.DaysInMonth(month.Year, month.Month);
+    }
+
+    /// <summary>The entry voucher type of the branch (else any entry voucher type); null when none is set up.</summary>
+    public async Task<Data.VO.Accounts.VoucherPropertiesVO> GetEntryVoucherProperty(Guid branchId)
+    {
+        var properties = await Session.Query<Data.VO.Accounts.VoucherPropertiesVO>()
+            .Where(o => o.VoucherKind == Data.VO.Accounts.VoucherVO.VoucherKinds.Entry)
+            .OrderBy(o => o.Number).ToListAsync();
+        return properties.FirstOrDefault(o => o.Branch?.Id == branchId) ?? properties.FirstOrDefault();
+    }
+
+    /// <summary>The next number of the vouchers of the voucher type.</summary>
+    public async Task<int> GetNextVoucherNumber(Guid voucherPropertyId) =>
+        await GetMaxNumber<Data.VO.Accounts.VoucherVO>(where: "e.VoucherProperty.Id = :p", parameter: voucherPropertyId) + 1;
+
+    /// <summary>The financial year holding the date, else the current one; null when none.</summary>
+    public async Task<Data.VO.Settings.FinancialYearVO> GetFinancialYear(DateTime date)
+    {
+        var years = await Session.Query<Data.VO.Settings.FinancialYearVO>().ToListAsync();
+        return years.FirstOrDefault(o => o.FinancialYearStart.Date <= date.Date && o.FinancialYearEnd.Date >= date.Date)
+            ?? years.FirstOrDefault(o => o.IsCurrent);
     }
 
     public async Task<IList<UserVO>> GetUsers() =>

@@ -28,13 +28,8 @@ public class BandedGridColumn : GridColumn
     internal void OnChangedByBand() => OnChanged();
 
     internal override string HeaderText =>
-        _ownerBand != null && _ownerBand.OptionsBand.ShowCaption && _ownerBand.Caption.Length > 0 ? _ownerBand.Caption + " - " + GetCaption() : GetCaption();
+        _ownerBand != null && _ownerBand.Caption.Length > 0 ? _ownerBand.Caption + " - " + GetCaption() : GetCaption();
 
     internal override bool ShownByOwner => _ownerBand == null || _ownerBand.Visible;
 
-    public int RowIndex { get; set; }
-
-    public int ColVIndex { get; set; }
-
-    public bool AutoFillDown { get; set; }
 }

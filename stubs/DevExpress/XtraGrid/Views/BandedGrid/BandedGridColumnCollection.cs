@@ -15,8 +15,6 @@ public class BandedGridColumnCollection : GridColumnCollection
 
     public new BandedGridColumn this[int index] => (BandedGridColumn)base[index];
 
-    public new BandedGridColumn AddField(string fieldName) => (BandedGridColumn)base.AddField(fieldName);
-
     public void AddRange(BandedGridColumn[] columns)
     {
         foreach (var column in columns)

@@ -30,8 +30,6 @@ public class GridBand : Component
 
     public AppearanceObject AppearanceHeader { get; } = new();
 
-    public OptionsBand OptionsBand { get; } = new();
-
     public GridBandImageOptions ImageOptions { get; } = new();
 
     public GridBandColumnCollection Columns { get; }

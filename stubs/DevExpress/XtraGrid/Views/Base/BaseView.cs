@@ -40,6 +40,8 @@ public abstract class BaseView : Component, ISupportInitialize
 
     public event MouseEventHandler? MouseUp;
 
+    public event MouseEventHandler? MouseMove;
+
     public event EventHandler? LostFocus;
 
     public void BeginInit() => _initCount++;
@@ -70,6 +72,8 @@ public abstract class BaseView : Component, ISupportInitialize
     protected internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
 
     protected internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+
+    protected internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
 
     protected internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
 

@@ -364,7 +364,8 @@ public abstract class ColumnView : BaseView
             return;
         WatchList();
         var list = List;
-        if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && list != null && GridControl?.MainView == this)
+        // A view with no columns shows a column per member of the rows, as the vendor's grid does.
+        if (Columns.Count == 0 && list != null && GridControl?.MainView == this)
             PopulateColumns();
         var focusedIndex = GetDataSourceRowIndex(_focusedRowHandle);
         var selectedIndexes = _selected.Select(GetDataSourceRowIndex).Where(i => i >= 0).ToList();
@@ -733,6 +734,7 @@ public abstract class ColumnView : BaseView
         grid.KeyPress += OnGridKeyPress;
         grid.MouseDown += OnGridMouseDown;
         grid.MouseUp += OnGridMouseUp;
+        grid.MouseMove += OnGridMouseMove;
         grid.Click += OnGridClick;
         grid.DoubleClick += OnGridDoubleClick;
         grid.LostFocus += OnGridLostFocus;
@@ -765,6 +767,7 @@ public abstract class ColumnView : BaseView
         grid.KeyPress -= OnGridKeyPress;
         grid.MouseDown -= OnGridMouseDown;
         grid.MouseUp -= OnGridMouseUp;
+        grid.MouseMove -= OnGridMouseMove;
         grid.Click -= OnGridClick;
         grid.DoubleClick -= OnGridDoubleClick;
         grid.LostFocus -= OnGridLostFocus;
@@ -1060,6 +1063,8 @@ public abstract class ColumnView : BaseView
     private void OnGridMouseDown(object? sender, MouseEventArgs e) => RaiseMouseDown(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
 
     private void OnGridMouseUp(object? sender, MouseEventArgs e) => RaiseMouseUp(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
+
+    private void OnGridMouseMove(object? sender, MouseEventArgs e) => RaiseMouseMove(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
 
     private void OnGridClick(object? sender, EventArgs e) => RaiseClick(MouseArgs(e, 1));
 

@@ -17,7 +17,4 @@ public class ColumnViewOptionsBehavior
     public EditorShowMode EditorShowMode { get; set; } = EditorShowMode.Default;
 
     public bool AutoSelectAllInEditor { get; set; } = true;
-
-    /// <summary>True makes a column per member of the rows when a view with no columns gets data.</summary>
-    public bool AutoPopulateColumns { get; set; } = true;
 }

@@ -6,8 +6,9 @@ using DevExpress.XtraGrid.Columns;
 
 public class CustomColumnDisplayTextEventArgs : EventArgs
 {
-    public CustomColumnDisplayTextEventArgs(GridColumn column, object? value, string displayText, int listSourceRowIndex)
+    public CustomColumnDisplayTextEventArgs(GridColumn column, object? value, string displayText, int listSourceRowIndex, bool isForGroupRow = false)
     {
+        IsForGroupRow = isForGroupRow;
         Column = column;
         Value = value;
         DisplayText = displayText;
@@ -22,5 +23,6 @@ public class CustomColumnDisplayTextEventArgs : EventArgs
 
     public int ListSourceRowIndex { get; }
 
-    public bool IsForGroupRow => false;
+    /// <summary>True when the text is for a group row (this grid shows data rows only).</summary>
+    public bool IsForGroupRow { get; }
 }

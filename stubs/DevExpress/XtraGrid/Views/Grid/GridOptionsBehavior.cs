@@ -10,9 +10,5 @@ public class GridOptionsBehavior : ColumnViewOptionsBehavior
 
     public bool AutoExpandAllGroups { get; set; }
 
-    public bool AllowAddRows { get; set; }
-
-    public bool AllowDeleteRows { get; set; }
-
     public DevExpress.Utils.DefaultBoolean AllowPixelScrolling { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 }

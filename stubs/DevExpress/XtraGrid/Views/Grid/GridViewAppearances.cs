@@ -10,7 +10,7 @@ public class GridViewAppearances
 
     public GridViewAppearances()
     {
-        foreach (var appearance in new[] { Row, OddRow, EvenRow, FocusedRow, FocusedCell, SelectedRow, HeaderPanel, FooterPanel, GroupRow, FixedLine })
+        foreach (var appearance in new[] { Row, OddRow, EvenRow, FocusedRow, FocusedCell, SelectedRow, HeaderPanel, FixedLine })
             appearance.Changed += (s, e) => Changed?.Invoke(this, e);
     }
 
@@ -27,10 +27,6 @@ public class GridViewAppearances
     public AppearanceObject SelectedRow { get; } = new();
 
     public AppearanceObject HeaderPanel { get; } = new();
-
-    public AppearanceObject FooterPanel { get; } = new();
-
-    public AppearanceObject GroupRow { get; } = new();
 
     public AppearanceObject FixedLine { get; } = new();
 }

@@ -10,7 +10,4 @@ public class TileViewAppearances
 
     public AppearanceObject ItemHovered { get; } = new();
 
-    public AppearanceObject ItemSelected { get; } = new();
-
-    public AppearanceObject ItemFocused { get; } = new();
 }

@@ -9,5 +9,4 @@ public class TileViewColumnSet
     /// <summary>The column whose values group the tiles (the kanban columns).</summary>
     public GridColumn? GroupColumn { get; set; }
 
-    public GridColumn? CheckedColumn { get; set; }
 }

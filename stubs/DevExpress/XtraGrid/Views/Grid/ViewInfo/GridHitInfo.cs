@@ -20,11 +20,4 @@ public class GridHitInfo
 
     public bool InRow => RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row);
 
-    public bool InRowCell => RowHandle >= 0 && HitTest == GridHitTest.RowCell;
-
-    public bool InColumn => HitTest == GridHitTest.Column;
-
-    public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-
-    public bool IsValid => HitTest != GridHitTest.None;
 }

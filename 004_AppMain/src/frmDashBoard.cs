@@ -1,0 +1,120 @@
+using System.Windows.Forms;
+using AppMain.Commons;
+using AppServer.AppCode;
+using AppServer.BaseForm;
+using AppServer.DashBoard;
+using Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+
+namespace AppMain;
+
+/// <summary>
+/// The main window: an MDI window under the ribbon of the signed-in user's menu (MenuHelper);
+/// a form button opens its screen through frmRunForm, by its FormID.
+/// </summary>
+public class frmDashBoard : AppFormBase
+{
+    // The screens fit between the ribbon and the status bar, found by these names.
+    private readonly RibbonControl ribbonControl = new() { Name = "ribbonControl" };
+    private readonly StatusStrip ribbonStatusBar = new() { Name = "ribbonStatusBar" };
+    private readonly ToolStripStatusLabel sessionLabel = new();
+
+    // The user's own group; MenuHelper puts it on the settings page.
+    private readonly RibbonPageGroup ribbonPageGroup1 = new() { Name = "ribbonPageGroup1" };
+
+    public frmDashBoard()
+    {
+        Name = "frmDashBoard";
+        Text = "Brilliant ERP";
+        IsMdiContainer = true;
+        WindowState = FormWindowState.Maximized;
+        // Named as its FormID, so frmRunForm runs OnDisconnected for it.
+        var disconnect = new BarButtonItem { Name = "OnDisconnected", Caption = AppHelper.RightToLeft ? "قطع الاتصال" : "Disconnect" };
+        disconnect.ItemClick += menuItem_ItemClick;
+        ribbonControl.Items.Add(disconnect);
+        ribbonPageGroup1.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
+        ribbonPageGroup1.ItemLinks.Add(disconnect);
+        ribbonStatusBar.Items.Add(sessionLabel);
+        Controls.Add(ribbonControl);
+        Controls.Add(ribbonStatusBar);
+        Load += async (_, _) => await startSessionAsync();
+    }
+
+    /// <summary>
+    /// Closes the screens and the database and offers the companies again; the window goes on
+    /// with the user signed in there, or closes when the sign-in is given up.
+    /// </summary>
+    public async Task OnDisconnected()
+    {
+        foreach (Form child in MdiChildren)
+            child.Close();
+        ribbonControl.Pages.Clear();
+        await Connection.SessionDiscounect(true);
+        AppBaseEntity.Instance.UserCurrentStatic = null;
+
+        var companies = new ucDashBoardCompany(ClientSize.Width, ClientSize.Height - ribbonControl.Height, true) { Top = ribbonControl.Bottom };
+        companies.ItemClick += async (_, e) =>
+        {
+            try
+            {
+                if (await Program.SignInAsync((Connection)e.Item.Tag, this))
+                    await startSessionAsync();
+                else
+                    Close();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+                await OnDisconnected();
+            }
+        };
+        Controls.Add(companies);
+        companies.BringToFront();
+    }
+
+    private async Task startSessionAsync()
+    {
+        await loadMenuAsync();
+        try
+        {
+            await new BackgroundTasks().RunRecurringTasks();
+        }
+        catch (Exception ex)
+        {
+            AppHelper.ShowException(this, ex);
+        }
+    }
+
+    private async Task loadMenuAsync()
+    {
+        try
+        {
+            sessionLabel.Text = $"{Connection.CurrentConnection?.DataBaseName} - {AppHelper.CurrentUser?.Name}";
+            await MenuHelper.LoadMenuItems(ribbonControl, ribbonPageGroup1);
+            // The buttons of the menu open their screens; the property menus handle their own clicks.
+            foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != ribbonPageGroup1).SelectMany(o => o.ItemLinks))
+            {
+                if (link.Item is BarButtonItem)
+                    link.Item.ItemClick += menuItem_ItemClick;
+            }
+        }
+        catch (Exception ex)
+        {
+            AppHelper.ShowException(this, ex);
+        }
+    }
+
+    private async void menuItem_ItemClick(object sender, ItemClickEventArgs e)
+    {
+        // The language entry switches the names (AppBaseEntity) and the captions (AppHelper) between local and English.
+        if (e.Item.Name == "Language")
+        {
+            AppBaseEntity.RightToLeft = AppHelper.RightToLeft = !AppHelper.RightToLeft;
+            await loadMenuAsync();
+            return;
+        }
+        // A property entry is named by its screen and tagged with the property it opens.
+        new frmRunForm().ShowForm(e.Item.Name, this, e.Item.Tag is Guid propertyId ? propertyId : Guid.Empty);
+    }
+}
