@@ -23,6 +23,8 @@ internal static class Program
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+        // An error no screen caught (such as the SQL Server lookup Mono lacks) is shown, and the program goes on.
+        Application.ThreadException += (_, e) => MessageBox.Show(e.Exception.Message, "Brilliant ERP");
         // ShowException offers the update when the database asks for a newer program.
         AppHelper.Update = async () => await new BackgroundTasks().UpdateApp();
 

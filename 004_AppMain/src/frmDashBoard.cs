@@ -20,8 +20,10 @@ public class frmDashBoard : AppFormBase
     private readonly StatusStrip ribbonStatusBar = new() { Name = "ribbonStatusBar" };
     private readonly ToolStripStatusLabel sessionLabel = new();
 
-    // The user's own group; MenuHelper puts it on the settings page.
+    // The user's own group; MenuHelper puts it on the settings page. The disconnect button is
+    // named as its FormID, so frmRunForm runs OnDisconnected for it.
     private readonly RibbonPageGroup ribbonPageGroup1 = new() { Name = "ribbonPageGroup1" };
+    private readonly BarButtonItem barbtnDisconnect = new() { Name = "OnDisconnected" };
 
     public frmDashBoard()
     {
@@ -29,12 +31,9 @@ public class frmDashBoard : AppFormBase
         Text = "Brilliant ERP";
         IsMdiContainer = true;
         WindowState = FormWindowState.Maximized;
-        // Named as its FormID, so frmRunForm runs OnDisconnected for it.
-        var disconnect = new BarButtonItem { Name = "OnDisconnected", Caption = AppHelper.RightToLeft ? "قطع الاتصال" : "Disconnect" };
-        disconnect.ItemClick += menuItem_ItemClick;
-        ribbonControl.Items.Add(disconnect);
-        ribbonPageGroup1.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
-        ribbonPageGroup1.ItemLinks.Add(disconnect);
+        barbtnDisconnect.ItemClick += menuItem_ItemClick;
+        ribbonControl.Items.Add(barbtnDisconnect);
+        ribbonPageGroup1.ItemLinks.Add(barbtnDisconnect);
         ribbonStatusBar.Items.Add(sessionLabel);
         Controls.Add(ribbonControl);
         Controls.Add(ribbonStatusBar);
@@ -53,7 +52,7 @@ public class frmDashBoard : AppFormBase
         await Connection.SessionDiscounect(true);
         AppBaseEntity.Instance.UserCurrentStatic = null;
 
-        var companies = new ucDashBoardCompany(ClientSize.Width, ClientSize.Height - ribbonControl.Height, true) { Top = ribbonControl.Bottom };
+        var companies = new ucDashBoardCompany(ClientSize.Width, ribbonStatusBar.Top - ribbonControl.Bottom, true) { Top = ribbonControl.Bottom };
         companies.ItemClick += async (_, e) =>
         {
             try
@@ -91,6 +90,8 @@ public class frmDashBoard : AppFormBase
         try
         {
             sessionLabel.Text = $"{Connection.CurrentConnection?.DataBaseName} - {AppHelper.CurrentUser?.Name}";
+            ribbonPageGroup1.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
+            barbtnDisconnect.Caption = AppHelper.RightToLeft ? "قطع الاتصال" : "Disconnect";
             await MenuHelper.LoadMenuItems(ribbonControl, ribbonPageGroup1);
             // The buttons of the menu open their screens; the property menus handle their own clicks.
             foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != ribbonPageGroup1).SelectMany(o => o.ItemLinks))

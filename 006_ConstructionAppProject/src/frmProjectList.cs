@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -8,7 +7,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Data;
 using Data.CommonMethods;
-using Data.Reports;
 using Data.VO.Construction;
 using FDM;
 using FDM.Construction;

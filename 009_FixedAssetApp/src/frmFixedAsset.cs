@@ -17,7 +17,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinControls.WinGridColumn;
 using static Data.VO.FixedAsset.FixedAssetVO;
 
 namespace FixedAssetApp

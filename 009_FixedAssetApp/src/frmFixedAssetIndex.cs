@@ -1,4 +1,3 @@
-using AccountsProj.App_GlobalResources;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using Data;
 
@@ -26,10 +25,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using HRApp.Common;
 using HRApp.Salary;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using Data.VO.RealEstate;
 using Data.VO.Accounts;
-using DevExpress.XtraGrid.Views.Card;
 using AppServer.Commons;
 using WinControls;
 

@@ -4,7 +4,6 @@ using Data.CommonMethods;
 using Data.VO.School;
 using Data.VO.Store;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

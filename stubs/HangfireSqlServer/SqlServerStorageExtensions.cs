@@ -7,6 +7,6 @@ namespace Hangfire;
 public static class SqlServerStorageExtensions
 {
     /// <summary>Uses the in-memory storage in place of the SQL Server database the string names.</summary>
-    public static IGlobalConfiguration<MemoryStorage> UseSqlServerStorage(this IGlobalConfiguration configuration, string nameOrConnectionString) =>
+    public static IGlobalConfiguration UseSqlServerStorage(this IGlobalConfiguration configuration, string nameOrConnectionString) =>
         configuration.UseMemoryStorage();
 }

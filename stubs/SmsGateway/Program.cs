@@ -7,10 +7,10 @@ namespace SmsGateway;
 
 public static class Program
 {
-    /// <summary>Arguments: the URL prefix to listen on (default http://127.0.0.1:8025/) and the file of messages (default sms.log).</summary>
+    /// <summary>Arguments: the URL prefix to listen on (default http://127.0.0.1:5080/) and the file of messages (default sms.log).</summary>
     public static void Main(string[] args)
     {
-        var prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8025/";
+        var prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:5080/";
         var file = args.Length > 1 ? args[1] : "sms.log";
         var listener = new HttpListener();
         listener.Prefixes.Add(prefix);

@@ -2,7 +2,6 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using Data;
 using Data.VO.Accounts;
-using Data.VO.AppCore;
 using FDM.Accounts;
 using System;
 using System.Collections.Generic;
@@ -12,7 +11,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
 using WinControls.ControlMove;
-using static Data.AppSettings;
 using ListView = System.Windows.Forms.ListView;
 
 namespace AccountsProj.Accounts

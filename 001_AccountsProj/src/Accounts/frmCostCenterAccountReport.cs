@@ -7,17 +7,12 @@ using AppServer.Reports.Commons;
 using AppServer.XtraGrid;
 using Data;
 using Data.VO.Accounts;
-using Data.VO.Accounts.AccountReportVOs;
-using Data.VO.Accounts.InvoiceReportVO;
 using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport.Helpers;
-using DevExpress.XtraExport.Xls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -36,7 +31,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Extensions;
 
 namespace AccountsProj.Accounts
 {

@@ -14,15 +14,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using Data.VO.Store;
-using FDM.Persons;
 using FDM.Store;
 using FDM.Accounts;
 using Data.VO.Accounts;
-using Data.VO.Persons;
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
-using ExceptionsManagement;
-using ExceptionsManagement.CodeNames;
 
 namespace AccountsProj.Accounts
 {

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using Data.Commons;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using System;

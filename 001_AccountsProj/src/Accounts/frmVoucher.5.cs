@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
@@ -12,25 +11,10 @@ using AppServer;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using Data.VO.Accounts;
-using Data.VO.Configurations;
 using Data.VO.Store;
 using DevExpress.XtraEditors.Controls;
-using AccountsProj.Sales;
-using AccountsProj.Sales.Printing;
-using AccountsProj.Extras;
-using ValidatorIN;
-using Data.IFDM.HR;
-using Data.IFDM.Sales;
-using Data.IFDM.Store;
-using Data.IFDM.Store.IManager;
-using Data.Helpers;
-using Data.VO.Accounts.VoucherSetting;
-using Data.VO.HR.ReEmployees;
-using DevExpress.XtraGrid.Design.Templates;
 using AppServer.Controls.Forms;
-using Data.VO.Sales;
 using Data.VO.HR;
-using DevExpress.XtraGrid.Columns.Templates;
 
 namespace AccountsProj.Accounts
 {

@@ -1,9 +1,7 @@
 using Data.VO.Store.Manufacturing;
 using Data.VO.Store;
 using DevExpress.XtraGrid.Views.Grid;
-using FDM.Item;
 using FDM.Store;
-using static FDM.Store.frmInvoice;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,11 +10,9 @@ using AccountsProj.Common;
 using AppServer.BaseForm;
 using Data.VO.Accounts;
 using Data.VO.Commons;
-using Data.VO.Store.Pharmacy;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using Data.VO.RealEstate;
-using Data.VO.Identities;
 using Data.VO.Settings;
 namespace AccountsProj.Common
 {

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AppServer.AppCode;
-using Data.VO.InventoryVO;
 using Data.VO.Accounts;
 using Data.DAO.Commons;
-using Data.VO.Salary;
 using FDM.Commons;
 using WinControls;
 

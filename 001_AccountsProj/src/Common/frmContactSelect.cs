@@ -2,7 +2,6 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using Data.DAO;
 using Data.DAO.Accounts;
-using Data.Enums;
 using Data.VO;
 using Data.VO.Accounts;
 using Data.VO.Commons;

@@ -1,10 +1,8 @@
-using AccountsProj.Reports;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using Data.VO.Store;
 using FDM.Store;
 using WinControls;
-using WinControls.EnumHelper;
 
 namespace AccountsProj.Orders;
 

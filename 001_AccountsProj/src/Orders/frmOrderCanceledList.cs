@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.EnumHelper;
 using static Data.VO.Store.OrderVO;
 
 #endregion;

@@ -3,7 +3,6 @@ namespace AccountsProj.Store
     #region Using
 
     using AccountsProj.Common;
-    using AccountsProj.FormPoup;
     using AccountsProj.PointOfSale;
     using AppServer;
     using AppServer.AppCode;
@@ -12,12 +11,10 @@ namespace AccountsProj.Store
     using AppServer.ExcelSheet;
     using AppServer.PrintReport;
     using AppServer.XtraGrid;
-    using Business.CustomMethods.Base;
     using Data;
     using Data.CommonMethods;
     using Data.VO.Accounts;
     using Data.VO.Store;
-    using DevExpress.Printing;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

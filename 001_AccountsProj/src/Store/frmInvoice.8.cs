@@ -7,33 +7,22 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using AppServer.AppCode;
 using Data.CommonMethods;
-using Data.EntityModels;
-using Data.Interfaces.Core;
-using Data.Interfaces.UserInterfaceObjects;
-using Data.Logger;
-using Data.UIModels;
 using Data.VO.Accounts;
-using Data.VO.Attendance;
 using Data.VO.Commons;
-using Data.VO.Core;
 using Data.VO.Store;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using FDM;
 using Data;
 using AccountsProj.Common;
 using AccountsProj;
 using DevExpress.XtraCharts;
-using Data.VO.Cash;
 using AccountsProj.Accounts;
-using static AccountsProj.Accounts.AccountList;
 using AccountsProj.Orders;
 using static Data.VO.Store.InvoiceVO;
-using Data.Services.Base;
 
 namespace AccountsProj.Store
 {

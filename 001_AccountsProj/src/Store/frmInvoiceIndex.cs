@@ -9,8 +9,6 @@ using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.Maintenance;
 using Data.VO.RealEstate;
-using Data.VO.Report;
-using Data.VO.Report.Model;
 using Data.VO.Store;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -1,17 +1,12 @@
 using AppServer.UserControls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraBars;
 using WinControls.Comm;
 using Data.VO.Commons;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.Docking;
 using AppServer;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraBars.Docking2010.Views.NativeMdi;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
-using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Ribbon;
 
 namespace AccountsProj.Store

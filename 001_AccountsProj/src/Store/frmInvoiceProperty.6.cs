@@ -11,7 +11,6 @@ using FDM.Store;
 using System;
 using System.Windows.Forms;
 using WinControls;
-using static Data.CommonMethods.Enums;
 
 namespace AccountsProj.Store
 {

@@ -17,7 +17,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Comm.TextEditMaskHelper;
 using AccountsProj.Common;
 using AppServer;
 using AppServer.AppCode;

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using static AccountsProj.Store.frmJournalStore;
 using static AppServer.BaseForm.frmServerSelect;
 
 namespace AccountsProj.Store

@@ -6,7 +6,6 @@ using AppServer.Commons;
 using Data.VO.Commons;
 using System.Windows.Forms;
 using AppServer.AppCode;
-using Data.VO.SystemTables;
 
 namespace AccountsProj.Store
 {

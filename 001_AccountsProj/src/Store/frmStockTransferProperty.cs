@@ -1,4 +1,3 @@
-using Commons;
 using AppServer.AppCode;
 using AppServer.Attributes;
 using AppServer.BaseForm;
@@ -24,7 +23,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static Data.VO.Store.ItemVO;
 using static Data.VO.Store.StockTransfer.StockTransferPropertyVO;
-using static DevExpress.Charts.Model.ChartElement;
 using Color = System.Drawing.Color;
 
 namespace AccountsProj.Store

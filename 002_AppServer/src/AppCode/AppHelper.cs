@@ -44,7 +44,7 @@ using DevExpress.XtraBars.Ribbon;
 
 namespace AppServer.AppCode
 {
-    public class AppHelper
+    public partial class AppHelper
     {
         private const string XmlFolderName = "XmlLayout";
         private const string XmlFormLayoutFolderName = "XMLFormLayout";

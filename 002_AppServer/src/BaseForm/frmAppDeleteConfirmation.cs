@@ -52,7 +52,7 @@ namespace AppServer.BaseForm
       // One text replaces both the English and the Arabic label.
       if (!string.IsNullOrEmpty(label))
         this.tbDeletedReason.Label = this.tbDeletedReason.LabelArabic = label;
-      this.OpenForm((Form) this, true, false, false, false, null, true, false);
+      this.OpenForm(this, true, false, false, false, null, true, false);
     }
 
     protected override void Dispose(bool disposing)

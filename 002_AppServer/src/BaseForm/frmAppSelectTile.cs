@@ -123,7 +123,7 @@ namespace AppServer.BaseForm
     {
       this._entityKind = entityKind;
       this._item = item;
-      this.OpenForm((Form) this, true, true, false, false, null, true, true);
+      this.OpenForm(this, true, true, false, false, null, true, true);
     }
 
     protected override void Dispose(bool disposing)

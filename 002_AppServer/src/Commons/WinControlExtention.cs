@@ -34,7 +34,6 @@ using System.Threading.Tasks;
 using Data.DAO.RealEstate;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using System.Windows;
 using Data.DAO.Accounts;
 namespace AppServer.Commons
 {

@@ -46,7 +46,7 @@ namespace AppMain.Commons
                 AppHelper.DownloadWinUpdater();
                 // The updater is started only after the download call returns; a failure in either
                 // step goes to the exception handler.
-                Process.Start(AppDomain.CurrentDomain.BaseDirectory + "\\WinUpdateApp.exe");
+                Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinUpdateApp.exe"));
             }
             catch (Exception e)
             {

@@ -1,6 +1,5 @@
 using FluentFTP;
 using Newtonsoft.Json.Linq;
-using Data.API;
 
 namespace Business.Commons
 {

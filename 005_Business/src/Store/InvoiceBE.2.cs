@@ -10,15 +10,12 @@ using Data.DAO.Settings;
 using Data.DAO.Store;
 using Data.VO.Accounts;
 using Data.VO.Construction;
-using Data.VO.Licensing;
 using Data.VO.Reports;
 using Data.VO.Settings;
 using Data.VO.Store;
 using Data.VO.Store.StockTransfer;
 using Business.Accounts;
 using Data;
-using Data.DAO.Confgurations;
-using Data.VO.Store.MaterialRequests;
 using Data.VO.Commons;
 
 namespace Business.Store

@@ -1,5 +1,4 @@
 using Business.Commons;
-using Business.Helpers;
 using Data;
 using Data.DAO.Store;
 using Data.VO.Commons;

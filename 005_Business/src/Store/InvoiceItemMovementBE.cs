@@ -5,30 +5,16 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
-using Data.VO.Accounts.Taxes;
 using Data.VO.Store;
 using Data.VO.Accounts;
 using Data.DAO.Commons;
 using Data.DAO.Store;
-using Data.Constants;
 using Data.VO;
 
 using Data.VO.Construction;
 using Data.VO.Store.StockTransfer;
-using Data.VO.Accounts.Cheques;
-using Data.VO.Taxes;
-using Data.VO.Commons.Buildings;
 using static Data.VO.Store.InvoiceVO;
-using Data.VO.SalesAndPurchases;
-using Data.VO.Store.BillOfMaterials;
-using Data.VO.Accounts.Cheques.frmPaperChequePrintsSetting;
 using System.Transactions;
-using Business.ComboBoxFill.Store;
-using Data.Services.User;
-using Data.VO.Store.SalesAndPurchases;
-using Data.VO.Accounts.CreditCard;
-using Data.VO.Accounts.Checks;
-using Data.VO.Accounts.RetainedDocuments;
 using Data.DAO.Accounts;
 
 namespace Business.Store

@@ -18,13 +18,8 @@ using HRApp.Common;
 using AppServer.Search;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using HRApp.HR;
-using Data.VO.HR.Personnel;
 using DevExpress.XtraPivotGrid;
-using Data.VO.HR.WFS;
-using WinControls.TextBoxControl;
 using System.Windows.Forms;
-using FDM.HR.WFS.Query;
 
 namespace HRApp.Attendance
 {

@@ -18,8 +18,6 @@ using Data.VO.HR.Attendance;
 using AppServer.XtraGrid;
 using WinControls;
 using DevExpress.XtraEditors.Mask;
-using Data.VO.Pos;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace HRApp.Attendance

@@ -3,10 +3,7 @@ using Data;
 using AppServer.AppCode;
 using System.ComponentModel;
 using System.Windows.Forms;
-using FDM.Security;
 using WinControls;
-using WinControls.Controls;
-using WinControls.Commands;
 using AppServer.BaseForm;
 using WinControls.DevExpressControls;
 

@@ -18,9 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using FDM.HR;
 using FDM.HR.Attendance;
 using WinControls;
-using WinControls.Controls;
 using WinControls.DevExpressControls;
-using FDM.Security;
 
 namespace HRApp.Attendance
 {

@@ -1,8 +1,6 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using Data.EntityBaseLookup;
 using Data.VO.HR.Attendance;
-using Data.VO.HR.ControlPanel.Utilities;
 using FDM.HR.Attendance;
 using System;
 using System.Threading.Tasks;

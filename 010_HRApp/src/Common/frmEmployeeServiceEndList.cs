@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Data.VO.GenericEntity;
 using DevExpress.XtraGrid.Columns;
 using AppServer.Commons;
 using Data.VO.HR.HRCommon;

@@ -4,12 +4,10 @@ using AppServer.Commons;
 using AppServer.Printing.HelperClasses;
 using AppServer.Translataion;
 using Data;
-using Data.Commons;
 using Data.VO;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.HR;
-using Data.VO.HR.HROperation;
 using Data.VO.HR.Salary;
 using Data.VO.Store;
 using DevExpress.XtraGrid.Views.Base;
@@ -21,7 +19,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Comm.TextEditMaskHelper;
 
 namespace HRApp.Common
 {

@@ -27,7 +27,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Extensions;
 using static Data.VO.HR.Salary.SalaryOnceOffVO;
 
 namespace HRApp.Salary

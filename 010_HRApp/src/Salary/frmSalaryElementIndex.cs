@@ -22,7 +22,6 @@ using Data;
 using AppServer.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System.Threading.Tasks;
-using Data.BLL.Commons;
 using DevExpress.Utils;
 
 namespace HRApp.Salary;

@@ -3,7 +3,6 @@ using AppServer.BaseForm;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
-using Data.EntityFactoryNames;
 using Data.VO.HR.Vacation;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

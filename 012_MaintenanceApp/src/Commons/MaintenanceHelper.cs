@@ -1,14 +1,11 @@
-using AccountsProj.Invoices;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
 using Data;
-using Data.Cache;
 using Data.CommonMethods;
 using Data.VO.Accounts;
 using Data.VO.Commons;
-using Data.VO.Invoices;
 using Data.VO.Maintenance;
 using Data.VO.Store;
 using DevExpress.Data;

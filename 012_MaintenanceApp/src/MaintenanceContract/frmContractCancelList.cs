@@ -6,35 +6,24 @@ using AppServer.InitData.PaymentMethod;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
-using Data.EncryptionHelper;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.Maintenance;
-using Data.VO.Security;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using FDM;
 using FDM.Accounts;
-using FDM.FamilyDemo;
 using FDM.Maintenance;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ValidationAttributes;
 using WinControls;
-using WinControls.WinForm;
-using static FDM.FDMGlobals;
 using AccountsProj;
 using AppServer.AppCode.AppInit;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Data.VO.Maintenance.VMwithClient;
-using FDM.Maintenance.VMwithClient;
 
 namespace MaintenanceApp.MaintenanceContract
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Data.VO.Maintenance;
-using Data.Account;
 using AppServer.BaseForm;
 using DevExpress.XtraGrid.Columns;
 using AppServer.AppCode;

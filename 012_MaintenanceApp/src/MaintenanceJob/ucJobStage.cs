@@ -8,7 +8,6 @@ using Data.CommonMethods;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
-using Data.VO.Employees;
 using Data.VO.Maintenance;
 using Data.VO.Store;
 using DevExpress.XtraEditors;

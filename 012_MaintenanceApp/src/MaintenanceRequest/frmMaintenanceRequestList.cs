@@ -11,9 +11,7 @@ using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.Maintenance;
-using Data.VO.Maintenance.MaintenanceClose;
 using Data.VO.RealEstate;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
@@ -32,7 +30,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
 using WinControls.Comm;
-using WinControls.Comm.TextEditMaskHelper;
 using WinControls.DevExpressControls;
 using FDM.Maintenance;
 

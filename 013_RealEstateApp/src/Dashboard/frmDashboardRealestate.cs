@@ -8,7 +8,6 @@ using DevExpress.Drawing.Printing;
 using DevExpress.XtraCharts;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using FDM.RealEstate;
 using System;
 using System.Collections;

@@ -10,7 +10,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.ViewInfo;
 namespace RealEstateApp.Leases;
 
 public partial class frmLeaseItem : AppFormBase

@@ -26,7 +26,6 @@ using AccountsProj.Accounts;
 using RealEstateApp.Common;
 using Data.VO.School;
 using Data.CommonMethods;
-using Data.VO.Controls;
 
 namespace RealEstateApp.Leases;
 

@@ -10,7 +10,6 @@ using DevExpress.XtraNavBar;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Comm.TextEditMaskHelper;
 
 namespace RealEstateApp.Leases
 {

@@ -6,7 +6,6 @@ using AppServer.LocalParam;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Data.VO.Commons;
-using Data.VO.Users;
 using FDM;
 using System;
 using System.Windows.Forms;

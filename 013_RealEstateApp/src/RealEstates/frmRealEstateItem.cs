@@ -3,7 +3,6 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using Data;
-using Data.Commons;
 using Data.VO.Accounts;
 using Data.VO.RealEstate;
 using Data.VO.Commons;

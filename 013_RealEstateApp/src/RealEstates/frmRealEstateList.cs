@@ -3,7 +3,6 @@ using AppServer.BaseForm;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
-using Data.VO.Identities;
 using Data.VO.RealEstate;
 using  FDM;
 using FDM.RealEstate;

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace Settings.Reminder
 {

@@ -81,7 +81,7 @@ public class InvoiceFDM : FDMBase
         public InvoiceVO.ReturnInvoiceViews ReturnInvoiceView { get; set; }
         public Data.VO.Commons.ContactVO ShippingAddress { get; set; }
         public bool ShowAll { get; set; }
-        public Guid StageId { get; set; }
+        public Guid? StageId { get; set; }
         public ItemSerialNumberVO.Statuses Status { get; set; }
         public Data.VO.Store.StockTransfer.StockTransferPropertyVO StockTransferProperty { get; set; }
         public Guid? Store { get; set; }
@@ -330,6 +330,77 @@ public class InvoiceFDM : FDMBase
         Price2 = existing.Price2,
         Price3 = existing.Price3,
     });
+
+    /// <summary>
+    /// The payment summary: for each invoice of the search a row with its net total, returns,
+    /// amount paid and status, followed by a row per payment (of the voucher kind when given)
+    /// with the balance left after it.
+    /// </summary>
+    public async Task<IList<InvoiceVoucherReportVO>> GetInvoicePaymentSummary(Search search)
+    {
+        DateTime to = search.To.Date.AddDays(1).AddTicks(-1);
+        var invoices = await _dao.GetInvoicesBy(search.From.Date, to, search.DateSearch == InvoiceVoucherVO.DateSearch.DueDate, search.Kind,
+            null, null, null, null, null, null, 0, 0, search.BookNumber, search.Document, null, search.ClientName,
+            search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency,
+            search.CostCenter == null ? null : [search.CostCenter.Id], null, null, null, null);
+        bool IsReturn(InvoiceVO o) => o.Kind is InvoiceVO.Kinds.SalesReturn or InvoiceVO.Kinds.PurchaseReturn;
+        if (search.ReturnInvoiceView == InvoiceVO.ReturnInvoiceViews.WithoutReturns)
+            invoices = invoices.Where(o => !IsReturn(o)).ToList();
+        else if (search.ReturnInvoiceView == InvoiceVO.ReturnInvoiceViews.ReturnsOnly)
+            invoices = invoices.Where(IsReturn).ToList();
+
+        var rows = new List<InvoiceVoucherReportVO>();
+        foreach (var invoice in invoices)
+        {
+            var payments = (await _dao.GetInvoiceVouchers(invoice.Id)).Where(o => o.Voucher != null && !o.Voucher.IsDeleted).ToList();
+            decimal paid = payments.Sum(o => o.AmountPaid);
+            decimal due = invoice.InvoiceTotalNet - invoice.ReturnTotalNet;
+            var status = paid >= due && due > 0 ? InvoiceVO.PaymentStatusReport.Paid
+                : paid > 0 ? InvoiceVO.PaymentStatusReport.Partial : InvoiceVO.PaymentStatusReport.NotPaid;
+            if (search.PaymentStatus2 != null && search.PaymentStatus2 != status)
+                continue;
+            var movementType = invoice.Kind switch
+            {
+                InvoiceVO.Kinds.SalesReturn => MovementTypes.SaleReturn,
+                InvoiceVO.Kinds.Purchases => MovementTypes.Purchase,
+                InvoiceVO.Kinds.PurchaseReturn => MovementTypes.PurchaseReturn,
+                InvoiceVO.Kinds.POS => MovementTypes.PointOfSale,
+                _ => MovementTypes.Sale,
+            };
+            InvoiceVoucherReportVO Row(VoucherVO voucher, decimal amountPaid, decimal balance) => new()
+            {
+                InvoiceId = invoice.Id,
+                InvoiceCode = invoice.Code,
+                SpecialNumber = invoice.SpecialNumber,
+                Document = invoice.Document,
+                Kind = invoice.Kind,
+                InvoiceDate = voucher?.VoucherDate ?? invoice.InvoiceDate,
+                DueDate = invoice.DueDate,
+                CustomerSupplier = invoice.CustomerSupplier,
+                CustomerName = invoice.CustomerSupplier?.Name ?? invoice.ClientName,
+                CostCenter = invoice.CostCenter,
+                Representative = invoice.Representative,
+                InvoiceTaxTotal = voucher == null ? invoice.InvoiceTaxTotal : 0,
+                InvoiceTotalNet = voucher == null ? invoice.InvoiceTotalNet : 0,
+                ReturnTotalNet = voucher == null ? invoice.ReturnTotalNet : 0,
+                AmountPaid = amountPaid,
+                BalanceByDate = balance,
+                PaymentStatusDescrption = status.ToString(),
+                MovementType = voucher == null ? movementType : voucher.VoucherKind == VoucherVO.VoucherKinds.Payment
+                    ? MovementTypes.Payment : MovementTypes.Receipt,
+                Voucher = voucher,
+            };
+            rows.Add(Row(null, paid, due - paid));
+            decimal balance = due;
+            foreach (var payment in payments.Where(o => search.VoucherKind == null || o.Voucher.VoucherKind == search.VoucherKind)
+                .OrderBy(o => o.Voucher.VoucherDate))
+            {
+                balance -= payment.AmountPaid;
+                rows.Add(Row(payment.Voucher, payment.AmountPaid, balance));
+            }
+        }
+        return rows;
+    }
 
     private static List<Guid> ItemIdsOf(Search search)
     {

@@ -9,7 +9,6 @@ using Data.CommonMethods;
 using Data.DAO.Accounts;
 using Data.DAO.Settings;
 using Data.DAO.Store;
-using Data.DAO.Store.StockTransfer;
 using Data.VO.Accounts;
 using Data.VO.Settings;
 using Data.VO.Store;
@@ -29,7 +28,7 @@ public class OrderFDM : FDMBase
 
     private readonly OrderDAO _dao = new();
     private readonly OrderPropertiesDAO _propertyDAO = new();
-    private readonly StockTransferDAO _storeDAO = new();
+    private readonly StoreDAO _storeDAO = new();
 
     private static UserVO CurrentUser => AppBaseEntity.Instance.UserCurrentStatic;
 
@@ -295,7 +294,7 @@ public class OrderFDM : FDMBase
     /// </summary>
     public async Task<string> ImportFullOrder(DataTable table, OrderVO order, ExcelRecordMessages messages)
     {
-        var stores = await _storeDAO.GetStores();
+        var stores = await Stores();
         int added = 0;
         foreach (DataRow row in table.Rows)
         {
@@ -489,13 +488,13 @@ public class OrderFDM : FDMBase
     /// </summary>
     public async Task<ArrayList> GetOrderObjectLoadList(OrderPropertiesVO orderProperty)
     {
-        var groups = orderProperty?.Groups?.Count > 0 ? orderProperty.Groups.ToList() : (await _storeDAO.GetItemGroups()).ToList();
+        var groups = orderProperty?.Groups?.Count > 0 ? orderProperty.Groups.ToList() : (await _storeDAO.GetBy(StoreVO.Kinds.ItemGroup)).ToList();
         bool taxable = await isCompanyTaxable();
         return
         [
             groups,
             await GetAttributeBy(ItemAttributeVO.Kinds.Unit),
-            await _storeDAO.GetStores(),
+            await Stores(),
             await GetCostCenterAll(),
             taxable,
             taxable ? await GetTaxBy(orderProperty?.OrderType ?? OrderVO.OrderTypes.Sale) : new List<TaxVO>(),
@@ -540,37 +539,40 @@ public class OrderFDM : FDMBase
         return all.Where(c => selectedIds.Contains(c.Id)).ToList();
     }
 
-    public async Task<IList<ItemAttributeVO>> GetItemAttribute(ItemAttributeVO.Kinds kind) =>
-        (await _dao.GetAll<ItemAttributeVO>()).Where(a => a.Kind == kind).OrderBy(a => a.Code).ToList();
+    public Task<IList<ItemAttributeVO>> GetItemAttribute(ItemAttributeVO.Kinds kind) => new ItemAttributeDAO().GetBy(kind);
 
     public Task<IList<ItemAttributeVO>> GetAttributeBy(ItemAttributeVO.Kinds kind) => GetItemAttribute(kind);
 
     public Task<ItemVO> GetItemByCode(string code, ItemVO.Filters filter = ItemVO.Filters.None) => GetItemByCodeSelect(code, filter);
 
+    /// <summary>The stores (of the branch and of no branch, when a branch is given).</summary>
+    private async Task<IList<StoreVO>> Stores(Guid? branchId = null) =>
+        (await _storeDAO.GetBy(StoreVO.Kinds.Store)).Where(s => branchId == null || s.Branch == null || s.Branch.Id == branchId).ToList();
+
     /// <summary>The stores whose code or name contains the text.</summary>
     public async Task<IList<StoreVO>> GetStoreAll(StoreVO.Kinds kind, string text = "")
     {
         text ??= "";
-        return (await _storeDAO.GetStores())
+        return (await Stores())
             .Where(s => (s.Code ?? "").Contains(text) || (s.LocalName ?? "").Contains(text) || (s.EnglishName ?? "").Contains(text))
             .ToList();
     }
 
-    public Task<IList<StoreVO>> GetStoreListBy(StoreVO.Kinds kind) => _storeDAO.GetStores();
+    public Task<IList<StoreVO>> GetStoreListBy(StoreVO.Kinds kind) => Stores();
 
-    public Task<IList<StoreVO>> GetStoreBy(Guid branchId, StoreVO.Kinds kind) => _storeDAO.GetStores(branchId);
+    public Task<IList<StoreVO>> GetStoreBy(Guid branchId, StoreVO.Kinds kind) => Stores(branchId);
 
     /// <summary>The main store of the user's branch, else its first store.</summary>
     public async Task<StoreVO> GetmainStore()
     {
-        var stores = await _storeDAO.GetStores(CurrentUser?.Branch?.Id);
+        var stores = await Stores(CurrentUser?.Branch?.Id);
         return stores.FirstOrDefault(s => s.IsMain) ?? stores.FirstOrDefault();
     }
 
     /// <summary>The item groups (for a group kind) or the stores, with an "All" row first when asked for.</summary>
     public async Task<IList<StoreVO>> getStoreGroupBy(StoreVO.Kinds kind, bool includingAll)
     {
-        var list = (StockTransferDAO.IsGroupKind(kind) ? await _storeDAO.GetItemGroups() : await _storeDAO.GetStores()).ToList();
+        var list = (StoreDAO.StoredKind(kind) == StoreVO.Kinds.ItemGroup ? await _storeDAO.GetBy(StoreVO.Kinds.ItemGroup) : await Stores()).ToList();
         if (includingAll)
             list.Insert(0, new StoreVO { LocalName = "الكل", EnglishName = "All", Code = "" });
         return list;

@@ -4,6 +4,7 @@ using Business;
 using Data;
 using Data.CommonMethods;
 using Data.DAO.Accounts;
+using Data.DAO.Store;
 using Data.DAO.Store.StockTransfer;
 using Data.VO.Accounts;
 using Data.VO.Commons;
@@ -18,6 +19,7 @@ public class StockTransferFDM : FDMBase
 {
     private readonly StockTransferDAO _dao = new();
     private readonly StockTransferPropertyDAO _propertyDAO = new();
+    private readonly StoreDAO _storeDAO = new();
 
     private static UserVO CurrentUser => AppBaseEntity.Instance.UserCurrentStatic;
 
@@ -113,7 +115,7 @@ public class StockTransferFDM : FDMBase
     {
         if (item?.Item == null || item.StoreFrom == null || !item.Item.NoSaleZeroBalance)
             return;
-        decimal quantity = item.Quantity * await _dao.GetConversionRate(item.Item.Id, item.Unit?.Id);
+        decimal quantity = item.Quantity * _dao.GetConversionRate(item.Item.Id, item.Unit?.Id);
         decimal balance = await _dao.GetItemBalance(item.Item.Id, item.StoreFrom.Id, item.StockTransfer?.Id ?? Guid.Empty);
         if (quantity > balance)
             throw new BEException($"{item.Item.Name} ({item.StoreFrom.Name}: {balance:0.##})", BEException.MessageNumber.TheAmountMustBeGreaterThan);
@@ -158,7 +160,7 @@ public class StockTransferFDM : FDMBase
         if (await _dao.IsCodeExist(transfer))
             throw new BEException(transfer.Code, BEException.MessageNumber.CodeIsExisted);
         transfer.UserEdited = CurrentUser;
-        await _dao.PersistAsync(transfer);
+        await _dao.PersistWithMovements(transfer);
         return AppBaseEntity.RightToLeft ? $"تم حفظ المناقلة {transfer.Code}" : $"Stock transfer {transfer.Code} has been saved";
     }
 
@@ -170,7 +172,7 @@ public class StockTransferFDM : FDMBase
         {
             var key = (item.Item.Id, item.StoreFrom.Id);
             outgoing.TryGetValue(key, out decimal quantity);
-            outgoing[key] = quantity + item.Quantity * await _dao.GetConversionRate(item.Item.Id, item.Unit?.Id);
+            outgoing[key] = quantity + item.Quantity * _dao.GetConversionRate(item.Item.Id, item.Unit?.Id);
         }
         foreach (var pair in outgoing)
         {
@@ -188,7 +190,7 @@ public class StockTransferFDM : FDMBase
     {
         if (transfer.IsOnHold && transfer.UserHolding != null && transfer.UserHolding.Id != CurrentUser?.Id)
             throw new BEException(transfer.UserHolding.Name, BEException.MessageNumber.UserHasNoPermission);
-        return await _dao.DeleteAsync(transfer);
+        return await _dao.DeleteWithMovements(transfer);
     }
 
     /// <summary>Posts the transfer: its lines count in the store balances from now on.</summary>
@@ -233,7 +235,7 @@ public class StockTransferFDM : FDMBase
     /// </summary>
     public async Task<string> ImportFromExcel(DataTable table, ExcelRecordMessages messages)
     {
-        var stores = await _dao.GetStores();
+        var stores = await Stores();
         var transfer = await GetNewStockTransfer(stores.FirstOrDefault(s => s.IsMain) ?? stores.FirstOrDefault(), null);
         StoreVO FindStore(string text) => text == null ? null
             : stores.FirstOrDefault(s => s.Code == text || s.Name == text) ?? throw new BEException(text, BEException.MessageNumber.StoreRequired);
@@ -350,37 +352,45 @@ public class StockTransferFDM : FDMBase
                 && (is_include_Not_Enabled || c.Type != CurrencyVO.Types.International))
             .ToList();
 
+    /// <summary>The stores (of the branch and of no branch, when a branch is given).</summary>
+    private async Task<IList<StoreVO>> Stores(Guid? branchId = null) =>
+        (await _storeDAO.GetBy(StoreVO.Kinds.Store)).Where(s => branchId == null || s.Branch == null || s.Branch.Id == branchId).ToList();
+
     /// <summary>The stores whose code or name contains the text.</summary>
     public async Task<IList<StoreVO>> GetStoreAll(StoreVO.Kinds kind, string text = "")
     {
         text ??= "";
-        return (await _dao.GetStores())
+        return (await Stores())
             .Where(s => (s.Code ?? "").Contains(text) || (s.LocalName ?? "").Contains(text) || (s.EnglishName ?? "").Contains(text))
             .ToList();
     }
 
-    public Task<IList<StoreVO>> GetStoreBy(Guid branchId, StoreVO.Kinds kind) => _dao.GetStores(branchId);
+    public Task<IList<StoreVO>> GetStoreBy(Guid branchId, StoreVO.Kinds kind) => Stores(branchId);
 
     /// <summary>The main store of the branch, else its first store.</summary>
     public async Task<StoreVO> GetStoreFirstBy(BranchVO branch, StoreVO.Kinds kind)
     {
-        var stores = await _dao.GetStores(branch?.Id);
+        var stores = await Stores(branch?.Id);
         return stores.FirstOrDefault(s => s.IsMain) ?? stores.FirstOrDefault();
     }
 
     /// <summary>The item groups (for a group kind) or the stores, with an "All" row first when asked for.</summary>
     public async Task<IList<StoreVO>> getStoreGroupBy(StoreVO.Kinds kind, bool isCludingAllStoreGroups)
     {
-        var list = (StockTransferDAO.IsGroupKind(kind) ? await _dao.GetItemGroups() : await _dao.GetStores()).ToList();
+        var list = (StoreDAO.StoredKind(kind) == StoreVO.Kinds.ItemGroup ? await _storeDAO.GetBy(StoreVO.Kinds.ItemGroup) : await Stores()).ToList();
         if (isCludingAllStoreGroups)
             list.Insert(0, new StoreVO { LocalName = "الكل", EnglishName = "All", Code = "" });
         return list;
     }
 
-    public async Task<IList<ItemAttributeVO>> GetItemAttribute(ItemAttributeVO.Kinds kind) =>
-        (await _dao.GetAll<ItemAttributeVO>()).Where(a => a.Kind == kind).OrderBy(a => a.Code).ToList();
+    public Task<IList<ItemAttributeVO>> GetItemAttribute(ItemAttributeVO.Kinds kind) => new ItemAttributeDAO().GetBy(kind);
 
     public Task<ItemVO> GetItemByCode(string code) => GetItemByCodeSelect(code);
+
+    /// <summary>The transfers matching the search (dates, codes, branch, currency, users, posting, stores, property).</summary>
+    public Task<IList<StockTransferVO>> GetBySearch(InvoiceFDM.Search search) => _dao.GetBySearch(search.From, search.To,
+        search.Document, search.BookNumber, search.FromCode, search.ToCode, search.Branch?.Id, search.Currency, search.Note,
+        search.UserIds, search.IsPosted, search.Store, search.StoreTo, search.StockTransferProperty?.Id);
 
     #endregion
 }

@@ -2,7 +2,6 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.ShowList.ProductGroupList;
 using AppServer.XtraGrid;
-using Data.VO.ProductGroupPOSs;
 using DevExpress.XtraGrid.Columns;
 using System;
 using System.Collections.Generic;

@@ -13,7 +13,6 @@ using Data.VO.Commons;
 using AppServer.Commons;
 using AppServer.AppCode;
 using DevExpress.Data;
-using Data.VO.Accounts.Voucher;
 
 
 namespace AccountsProj.Accounts.Allocation

@@ -1,4 +1,3 @@
-using AccountsProj.Accounts.FromToSearch;
 using AppServer.AppCode;
 using AppServer.Commons;
 using DevExpress.XtraEditors;
@@ -13,7 +12,6 @@ using System.Dynamic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.EnumHelper;
 
 namespace AccountsProj.Accounts.Reports
 {

@@ -1,16 +1,12 @@
-using AccountsProj.Direct;
-using AccountsProj.PointOfSale.Reports;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.XtraGrid;
 using Data.CommonMethods;
-using Data.Enums;
 using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using FDM;
 using FDM.Store;
 using System;

@@ -1,17 +1,14 @@
-using AccountsProj.Store.Invoice.SaleInvoice;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Store.Items;
 using AppServer.XtraGrid;
 using Data.VO.Commons;
 using Data.VO.Store;
-using Data.VO.Store.InvoiceItems;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using FDM;
-using FDM.Store.Items;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

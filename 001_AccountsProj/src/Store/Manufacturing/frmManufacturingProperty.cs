@@ -1,5 +1,3 @@
-using AccountsProj.Store.Invoice.SaleInvoice;
-using Accounts.store.Items;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
@@ -7,7 +5,6 @@ using AppServer.Store.Items;
 using Data;
 using Data.VO.Commons;
 using Data.VO.Store;
-using Data.VO.Sys;
 using DevExpress.XtraEditors.Controls;
 using FDM.Commons;
 using System;

@@ -1,4 +1,3 @@
-using AccountsProj.AppCode;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;

@@ -1,4 +1,3 @@
-using AccountsProj.Properties;
 
 using AppServer.BaseForm;
 using AppServer.Commons;
@@ -9,7 +8,6 @@ using FDM.Store;
 
 using System.Windows.Forms;
 using WinControls;
-using AccountsProj.Store.VoucherUI;
 using DevExpress.XtraPivotGrid;
 using Data.VO.Store;
 using Data.VO.Accounts;

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using Data;
-using Data.HelperObjects.CustomObjects;
 using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.Data;

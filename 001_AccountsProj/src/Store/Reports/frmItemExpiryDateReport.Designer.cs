@@ -5,8 +5,6 @@ using PivotGridField = DevExpress.XtraPivotGrid.PivotGridField;
 using XtraScrollableControl = DevExpress.XtraEditors.XtraScrollableControl;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
-using DevExpress.XtraBars.Docking2010.Views;
 using System;
 using System.Collections.Generic;
 using AppServer.BaseForm;

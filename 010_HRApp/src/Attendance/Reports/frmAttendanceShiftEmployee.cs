@@ -18,15 +18,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Data.VO.HR.Attendance;
-using WinControls.WinControls.Enums;
 using FDM.HR.Attendance;
 using FDM.HR;
 using Data.CommonMethods;
 using DevExpress.XtraBars;
-using WinControls.WinControls;
 using WinControls;
 using Data.VO.Commons;
-using DevExpress.XtraCharts.Native;
 
 namespace HRApp.Attendance.Reports
 {

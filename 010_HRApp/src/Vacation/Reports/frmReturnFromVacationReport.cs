@@ -7,7 +7,6 @@ using Data.CommonMethods;
 using Data.VO.Commons;
 using Data.VO.HR;
 using Data.VO.HR.Vacation;
-using DevExpress.Data.Mask.Internal;
 using DevExpress.XtraEditors.Mask;
 using FDM.HR.Vacation;
 using System;

@@ -549,6 +549,45 @@ public class OrderDAO : RepositoryBase
         return rows;
     }
 
+    /// <summary>
+    /// Works out again what the invoices delivered on the lines of the orders (the quantities of
+    /// the undeleted invoice lines made from each order line) and what is left; an order with
+    /// nothing left is completed, a completed one that gets quantities back is opened again.
+    /// For the invoice saving and deleting of lines picked from orders.
+    /// </summary>
+    public async Task UpdateDeliveries(IList<Guid> orderIds)
+    {
+        var ids = orderIds.Where(id => id != Guid.Empty).Distinct().ToList();
+        if (ids.Count == 0)
+            return;
+        await InTransaction(async session =>
+        {
+            var lines = await session.Query<OrderItemVO>().Where(i => ids.Contains(i.OrderParent.Id) && i.Item != null).ToListAsync();
+            var lineIds = lines.Select(l => l.Id).ToList();
+            var delivered = lineIds.Count == 0 ? [] : (await session.Query<InvoiceItemVO>()
+                    .Where(i => lineIds.Contains(i.OrderItemSource.Id) && !i.Invoice.IsDeleted && i.RowStatus != InvoiceItemVO.RowStatuses.Deleted)
+                    .Select(i => new { LineId = i.OrderItemSource.Id, i.Quantity }).ToListAsync())
+                .GroupBy(d => d.LineId).ToDictionary(g => g.Key, g => g.Sum(d => d.Quantity));
+            foreach (var line in lines)
+            {
+                delivered.TryGetValue(line.Id, out decimal quantity);
+                line.QuantityDelivered = quantity;
+                line.QuantityLeft = Math.Max(line.Quantity - quantity, 0);
+                line.TotalNetLeft = line.Quantity == 0 ? 0 : line.Total * line.QuantityLeft / line.Quantity;
+            }
+            foreach (var group in lines.GroupBy(l => l.OrderParent.Id))
+            {
+                var order = await session.GetAsync<OrderVO>(group.Key);
+                if (order == null || order.Status is OrderVO.Statuses.Canceled or OrderVO.Statuses.Closed)
+                    continue;
+                if (group.All(l => l.QuantityLeft <= 0))
+                    order.Status = OrderVO.Statuses.Completed;
+                else if (order.Status == OrderVO.Statuses.Completed)
+                    order.Status = OrderVO.Statuses.Opened;
+            }
+        });
+    }
+
     /// <summary>The newest open order served on the floor plan table.</summary>
     public async Task<OrderVO> GetOpenOrderByFloorPlan(Guid floorPlanId)
     {

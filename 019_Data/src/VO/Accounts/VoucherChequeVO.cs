@@ -20,7 +20,7 @@ public class VoucherChequeVO : EntityBase
     public virtual decimal LocalAmount { get; set; }
     public virtual decimal AmountPaid { get; set; }
     public virtual ChequeStatuses chequeStatus { get; set; }
-    public virtual ClassificationVO Classification { get; set; }
+    public virtual TemplateVO Classification { get; set; }
     public virtual string Note { get; set; }
     public virtual bool IsDeleted { get; set; }
 

@@ -2,40 +2,44 @@ namespace Data.VO.Commons;
 
 public class CommonVO : EntityBase
 {
+    /// <summary>
+    /// A yes/no setting (the screens write and test it under several names, which are therefore
+    /// the same two values) or the look of a toggle control.
+    /// </summary>
     public enum ToggleOption
     {
         No,
         value,
         YES,
         Yes = YES,
-        OFF,
+        True = YES,
+        On = YES,
+        Active = YES,
+        Show = YES,
+        اليمين = YES,
+        OFF = No,
+        Off = No,
+        False = No,
+        اليسار = No,
         CheckBox,
         None,
         Main,
         CharY,
         whoIsLogin,
         none = None,
-        True,
         RowData,
         UI,
         YesNo,
         Edit,
-        Active,
-        On,
-        Off = OFF,
         NONE = None,
         XorBetweenEachOther,
         One_Zero,
         Source,
-        False,
-        Show,
         Toggle,
         FromZEROToggleTOOne,
         NO = No,
         Disable,
         CB,
-        اليمين,
-        اليسار,
         CheckKnob,
     }
 

@@ -109,7 +109,7 @@ public class InvoiceItemVO : EntityBase
     public virtual StoreVO Store { get; set; }
     public virtual TaxVO Tax { get; set; }
     public virtual decimal TaxAmount { get; set; }
-    public virtual decimal TaxValue { get; set; }
+    public virtual decimal? TaxValue { get; set; }
     public virtual decimal TaxedPrice { get; set; }
     public virtual decimal Total { get; set; }
     /// <summary>Line value before discount: quantity times price.</summary>

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Fillter = AppServer.Commons.WinControlExtention;
 using Data.VO.Accounts;
 using FDM.Accounts;
-using static FDM.TaxReports.TaxReturnFdm;
 using DevExpress.XtraGrid.Columns;
 using System.Threading.Tasks;
 using AppServer.Security;

@@ -7,15 +7,6 @@ namespace Data.DAO.Store.StockTransfer;
 
 public class StockTransferDAO : RepositoryBase
 {
-    /// <summary>Store rows that are item groups, classifications or shelves rather than stores.</summary>
-    private static readonly StoreVO.Kinds[] GroupKinds =
-    [
-        StoreVO.Kinds.ItemGroup, StoreVO.Kinds.Item, StoreVO.Kinds.Group, StoreVO.Kinds.MainGroup,
-        StoreVO.Kinds.StoreGroup, StoreVO.Kinds.Classification, StoreVO.Kinds.Shelf,
-    ];
-
-    public static bool IsGroupKind(StoreVO.Kinds kind) => GroupKinds.Contains(kind);
-
     private static IQueryable<StockTransferVO> OfProperty(Guid propertyId) =>
         Session.Query<StockTransferVO>().Where(o => o.StockTransferProperty.Id == propertyId);
 
@@ -98,17 +89,103 @@ public class StockTransferDAO : RepositoryBase
             && (toCode == 0 || number <= toCode)).ToList();
     }
 
-    /// <summary>Marks the stored transfer posted or not (its lines then count, or stop counting, in the store balances).</summary>
+    /// <summary>Saves the transfer and puts it on stock as it now stands, in one transaction.</summary>
+    public async Task<string> PersistWithMovements(StockTransferVO transfer)
+    {
+        string message = null;
+        await InTransaction(async session =>
+        {
+            message = await PersistAsync(transfer);
+            await session.FlushAsync();
+            ReplaceMovements(transfer);
+        });
+        return message;
+    }
+
+    /// <summary>Deletes the transfer with its stock movements.</summary>
+    public async Task<string> DeleteWithMovements(StockTransferVO transfer)
+    {
+        string message = null;
+        await InTransaction(async session =>
+        {
+            RemoveMovements(transfer.Id);
+            await session.FlushAsync();
+            message = await DeleteAsync(transfer);
+        });
+        return message;
+    }
+
+    /// <summary>Marks the stored transfer posted or not and puts it on stock, or takes it off, accordingly.</summary>
     public void SetPosted(StockTransferVO transfer, bool posted)
     {
         var session = Session;
         using var transaction = session.BeginTransaction();
-        session.CreateQuery($"update {EntityName(typeof(StockTransferVO))} set IsPost = :posted where Id = :id")
-            .SetParameter("posted", posted)
-            .SetParameter("id", transfer.Id)
-            .ExecuteUpdate();
-        transaction.Commit();
-        transfer.IsPost = posted;
+        try
+        {
+            session.CreateQuery($"update {EntityName(typeof(StockTransferVO))} set IsPost = :posted where Id = :id")
+                .SetParameter("posted", posted)
+                .SetParameter("id", transfer.Id)
+                .ExecuteUpdate();
+            transfer.IsPost = posted;
+            ReplaceMovements(transfer);
+            transaction.Commit();
+        }
+        catch
+        {
+            if (transaction.IsActive)
+                transaction.Rollback();
+            throw;
+        }
+    }
+
+    private void RemoveMovements(Guid transferId)
+    {
+        var old = Session.Query<InvoiceItemMovementVO>().Where(m => m.StockTransferItem.StockTransfer.Id == transferId).ToList();
+        foreach (var movement in old)
+            Session.Delete(movement);
+        Session.Flush();
+    }
+
+    /// <summary>
+    /// Replaces the stock movements of the transfer's lines: a posted transfer takes each line's
+    /// quantity (in the item's main unit) out of its from-store and into its to-store; an unposted
+    /// one has none. Runs in the open transaction.
+    /// </summary>
+    private void ReplaceMovements(StockTransferVO transfer)
+    {
+        RemoveMovements(transfer.Id);
+        if (!transfer.IsPost)
+            return;
+        int sequence = 0;
+        foreach (var line in transfer.TransferItems.Where(o => o.Item != null && o.Id != Guid.Empty && o.StoreFrom != null && o.StoreTo != null))
+        {
+            decimal rate = GetConversionRate(line.Item.Id, line.Unit?.Id);
+            decimal main = line.Quantity * rate;
+            foreach (bool into in new[] { false, true })
+            {
+                Session.Save(new InvoiceItemMovementVO
+                {
+                    StockTransferItem = line,
+                    Item = line.Item,
+                    Store = into ? line.StoreTo : line.StoreFrom,
+                    Unit = line.Item.Unit ?? line.Unit,
+                    SecondaryUnit = line.Unit,
+                    ItemColor = line.ItemColor,
+                    ConversionRate = rate,
+                    MainQuantityIn = into ? main : 0,
+                    MainQuantityOut = into ? 0 : main,
+                    SecondaryQuantityIn = into ? line.Quantity : 0,
+                    SecondaryQuantityOut = into ? 0 : line.Quantity,
+                    MainQuantityBalance = into ? main : -main,
+                    MovementDate = transfer.TransferDate,
+                    MovementProperty = transfer.StockTransferProperty?.Name,
+                    PurchasePrice = line.ItemPrice / rate,
+                    SalePrice = line.Item.SalePrice,
+                    SequenceNo = ++sequence,
+                });
+            }
+        }
+        Session.Flush();
     }
 
     /// <summary>Holds the stored transfer for the user (null releases it).</summary>
@@ -127,58 +204,24 @@ public class StockTransferDAO : RepositoryBase
     }
 
     /// <summary>How many of the item's main unit one of the unit holds (1 when the item does not list the unit).</summary>
-    public async Task<decimal> GetConversionRate(Guid itemId, Guid? unitId)
+    public decimal GetConversionRate(Guid itemId, Guid? unitId)
     {
         if (unitId == null)
             return 1;
-        var rate = await Session.Query<ItemUnitVO>().Where(u => u.Item.Id == itemId && u.Unit.Id == unitId)
-            .Select(u => u.ConversionRate).FirstOrDefaultAsync();
+        var rate = Session.Query<ItemUnitVO>().Where(u => u.Item.Id == itemId && u.Unit.Id == unitId)
+            .Select(u => u.ConversionRate).FirstOrDefault();
         return rate > 0 ? rate : 1;
     }
 
-    /// <summary>
-    /// The balance of the item in the store in its main unit: the invoice movements of the store plus
-    /// the posted transfer lines into it less those out of it (the given transfer left out).
-    /// </summary>
+    /// <summary>The balance of the item in the store in its main unit, leaving out the movements of the given transfer.</summary>
     public async Task<decimal> GetItemBalance(Guid itemId, Guid storeId, Guid exceptTransferId)
     {
-        var movements = await Session.Query<InvoiceItemMovementVO>()
-            .Where(m => m.Item.Id == itemId && m.Store.Id == storeId && m.StockTransferItem == null)
+        var movements = Session.Query<InvoiceItemMovementVO>().Where(m => m.Item.Id == itemId && m.Store.Id == storeId);
+        decimal all = await movements.SumAsync(m => (decimal?)(m.MainQuantityIn - m.MainQuantityOut)) ?? 0;
+        if (exceptTransferId == Guid.Empty)
+            return all;
+        decimal own = await movements.Where(m => m.StockTransferItem.StockTransfer.Id == exceptTransferId)
             .SumAsync(m => (decimal?)(m.MainQuantityIn - m.MainQuantityOut)) ?? 0;
-        var lines = await Session.Query<StockTransferItemVO>()
-            .Where(i => i.Item.Id == itemId && i.StockTransfer.IsPost && i.StockTransfer.Id != exceptTransferId
-                && (i.StoreFrom.Id == storeId || i.StoreTo.Id == storeId))
-            .Select(i => new { FromId = (Guid?)i.StoreFrom.Id, UnitId = (Guid?)i.Unit.Id, i.Quantity })
-            .ToListAsync();
-        decimal balance = movements;
-        var rates = new Dictionary<Guid, decimal>();
-        foreach (var line in lines)
-        {
-            Guid unitKey = line.UnitId ?? Guid.Empty;
-            if (!rates.TryGetValue(unitKey, out decimal rate))
-                rates[unitKey] = rate = await GetConversionRate(itemId, line.UnitId);
-            decimal quantity = line.Quantity * rate;
-            balance += line.FromId == storeId ? -quantity : quantity;
-        }
-        return balance;
-    }
-
-    /// <summary>The stores (not item groups) of the branch when given, by code.</summary>
-    public async Task<IList<StoreVO>> GetStores(Guid? branchId = null)
-    {
-        var groupKinds = GroupKinds;
-        var query = Session.Query<StoreVO>().Where(s => !groupKinds.Contains(s.Kind));
-        if (branchId is Guid branch && branch != Guid.Empty)
-            query = query.Where(s => s.Branch.Id == branch || s.Branch == null);
-        return await query.OrderBy(s => s.Code).ToListAsync();
-    }
-
-    /// <summary>The item groups (store rows of the group kinds), by code.</summary>
-    public async Task<IList<StoreVO>> GetItemGroups()
-    {
-        var groupKinds = GroupKinds;
-        return await Session.Query<StoreVO>()
-            .Where(s => groupKinds.Contains(s.Kind) && s.Kind != StoreVO.Kinds.Shelf && s.Kind != StoreVO.Kinds.Classification)
-            .OrderBy(s => s.Code).ToListAsync();
+        return all - own;
     }
 }

@@ -10,6 +10,7 @@ public class TimeSheetEmployeeLogVO : EntityBase
         Manually,
     }
 
+    public virtual TimeSheetEmployeeVO TimeSheetEmployee { get; set; }
     public virtual TimeSpan? TimeLogIn { get; set; }
     public virtual EntryTypes EntryType { get; set; }
     public virtual SalaryOnceOffVO SalaryOnceOff { get; set; }
@@ -30,4 +31,9 @@ public class TimeSheetEmployeeLogVO : EntityBase
             return Math.Round((decimal)span.TotalHours, 2);
         }
     }
+
+    // The names the attendance report's pivot reads.
+    public virtual TimeSpan? LogIn => TimeLogIn;
+    public virtual TimeSpan? LogOut => TimeLogOut;
+    public virtual TimeSpan HoursNumber => TimeSpan.FromHours((double)Hours);
 }

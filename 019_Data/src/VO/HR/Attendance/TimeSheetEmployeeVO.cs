@@ -15,4 +15,5 @@ public class TimeSheetEmployeeVO : EntityBase
     public virtual IList<TimeSheetEmployeeLogVO> TimeSheetEmployeeLogs { get; set; } = new List<TimeSheetEmployeeLogVO>();
     public virtual decimal Hours => TimeSheetEmployeeLogs.Sum(o => o.Hours);
     public virtual int RowsCount => TimeSheetEmployeeLogs.Count;
+    public virtual bool IsSaved => Id != Guid.Empty;
 }
