@@ -23,8 +23,6 @@ internal static class Program
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        // An error no screen caught (such as the SQL Server lookup Mono lacks) is shown, and the program goes on.
-        Application.ThreadException += (_, e) => MessageBox.Show(e.Exception.Message, "Brilliant ERP");
         // ShowException offers the update when the database asks for a newer program.
         AppHelper.Update = async () => await new BackgroundTasks().UpdateApp();
 
@@ -73,7 +71,7 @@ internal static class Program
         {
             await Connection.DataBaseUpdate(connection);
             var admin = new UserVO { LocalName = "a", UserName = "a", Password = "a", Code = "a", Number = 1 };
-            // The administrator saves itself, as the connection dialog does it.
+            // As the connection dialog makes it: the current user while it is saved.
             AppBaseEntity.Instance.UserCurrentStatic = admin;
             await new SetupFDM().AdminPersist(admin);
             MessageBox.Show(owner, "The administrator \"a\" (password \"a\") has been made.", owner.Text);

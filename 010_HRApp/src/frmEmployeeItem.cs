@@ -2,7 +2,6 @@ using AppServer;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.AppCode;
-using AppServer.Report;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
@@ -43,7 +42,6 @@ namespace HRApp
         public static HRDictionaryVO Department;
         Guid _employeeId;
 
-        private System.ComponentModel.IContainer components;
         private WinTextBox tbEmployeeID;
         private WinTextBox tbNumber;
         private WinTextBox tbCode;

@@ -24,7 +24,6 @@ using AppServer.Commons.Messages;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using AppServer.Commons.Components;
 using Data.VO.RealEstate;
 using static Data.VO.HR.EmployeeVO;
 using AppServer.Commons;

@@ -136,6 +136,20 @@ public class FDMBase
     /// The trace of a record: the record, and below it the stored records it refers to and the
     /// records of its lists; double-clicking a box opens its record.
     /// </summary>
+    /// <summary>
+    /// The rows of the kind's entity whose code or names contain the text (every row when it is
+    /// empty), for the screens' pickers.
+    /// </summary>
+    public async Task<IList<T>> Search<T>(Data.VO.Commons.SearchKinds kind, string text) where T : AppBaseEntity
+    {
+        var rows = await _commonDAO.GetRows<T>();
+        if (string.IsNullOrEmpty(text))
+            return rows;
+        var code = typeof(T).GetProperty("Code");
+        return rows.Where(o => (o.LocalName ?? "").Contains(text) || (o.EnglishName ?? "").Contains(text)
+            || (code != null && Convert.ToString(code.GetValue(o)).Contains(text))).ToList();
+    }
+
     public Task<MindMapNodeVO> GetTrace<T>(T entity) where T : AppBaseEntity
     {
         var root = TraceNode(entity);

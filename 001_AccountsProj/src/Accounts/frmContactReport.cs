@@ -10,7 +10,6 @@ using WinControls;
 using Data.VO.Commons;
 using AppServer.AppCode;
 using Data.VO.Accounts;
-using AppServer.VOHandler;
 
 namespace AccountsProj.Accounts
 {

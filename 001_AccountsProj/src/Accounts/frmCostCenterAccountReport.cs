@@ -3,7 +3,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Reports.Commons;
 using AppServer.XtraGrid;
 using Data;
 using Data.VO.Accounts;

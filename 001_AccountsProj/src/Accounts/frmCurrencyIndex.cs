@@ -5,7 +5,6 @@ using Data;
 using Data.VO.Accounts;
 using DevExpress.XtraGrid.Columns;
 using FDM.Accounts;
-using FDM.Global;
 using WinControls;
 
 namespace AccountsProj.Accounts;

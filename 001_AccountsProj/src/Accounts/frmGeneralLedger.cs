@@ -29,11 +29,8 @@ using DevExpress.XtraGrid.Views.Base;
 using static Data.VO.Accounts.VoucherVO;
 using static Data.VO.Accounts.CurrencyVO;
 using AccountsProj.PointOfSale;
-using static Data.Constant;
 using FDM;
 using System.Collections;
-using DevExpress.XtraPrinting.Native;
-using static Data.CalculationFuntions;
 using AccountsProj.Accounts;
 using DevExpress.XtraEditors;
 

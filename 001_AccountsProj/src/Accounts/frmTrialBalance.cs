@@ -2,7 +2,6 @@ using AppServer.BaseForm;
 using AppServer.Commons;
 using Data;
 using Data.CommonMethods;
-using Data.Properties;
 using Data.VO.Commons;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;

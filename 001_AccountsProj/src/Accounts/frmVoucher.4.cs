@@ -1,18 +1,12 @@
 using AppServer.Accounting;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.BaseGridForm;
 using AppServer.Commons;
-using AppServer.DevelopmentTools.UserDefinedMessage;
-using Data.Models.Member;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
-using Data.VO.COV;
 using Data.VO.Commons;
-using Data.VO.Configuration;
 using Data.VO.RealEstate;
 using Data.VO.School;
-using Data.VO.ServiceCommon;
 using Data.VO.Store;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -23,8 +17,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using FDM.Accounts;
 using FDM.Commons;
-using FDM.Configurations;
-using FDM.Member;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +25,6 @@ using System.Windows.Forms;
 using WinControls;
 using AccountsProj.Common;
 using DevExpress.XtraGrid.Columns;
-using static FDM.Configurations.ConfigurationHelper;
 using DevExpress.XtraGrid;
 
 namespace AccountsProj.Accounts

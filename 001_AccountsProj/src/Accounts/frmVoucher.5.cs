@@ -13,7 +13,6 @@ using AppServer.Commons;
 using Data.VO.Accounts;
 using Data.VO.Store;
 using DevExpress.XtraEditors.Controls;
-using AppServer.Controls.Forms;
 using Data.VO.HR;
 
 namespace AccountsProj.Accounts

@@ -7,7 +7,6 @@ using AppServer.Commons;
 using Data.VO.Accounts;
 using AppServer.BaseForm;
 using AppServer.AppCode;
-using AppServer.FormUtilities;
 using FDM;
 using DevExpress.XtraCharts;
 using Data.VO.Store;

@@ -1,9 +1,7 @@
 using AccountsProj.PointOfSale;
 using AppServer.AppCode;
-using Data.UserVO;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Cashup;
-using Data.VO.PointOfSaleVO;
 using System;
 using System.Threading.Tasks;
 

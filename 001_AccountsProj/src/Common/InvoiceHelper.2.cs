@@ -1,12 +1,9 @@
 using AccountsProj.Accounts;
-using AccountsProj.Maintenance;
 using AccountsProj.PointOfSale;
-using AccountsProj.Sales;
 using AccountsProj.Store;
 using AccountsProj.Store.Manufacturing;
 using AppServer.AppCode;
 using Data.DAO.Store.Manufacturing;
-using Data.Utils;
 using Data.VO.Accounts;
 using Data.VO.Maintenance;
 using Data.VO.Settings;

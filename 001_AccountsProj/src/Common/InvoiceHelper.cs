@@ -24,7 +24,7 @@ using WinControls;
 namespace AccountsProj.Common
 {
 
-    public class InvoiceHelper
+    public partial class InvoiceHelper
     {
         public static void CustomerInsert(ref GridView gridViewInvoice)
         {

@@ -167,7 +167,7 @@ namespace AppServer.AppCode
                 {
                     // Item2 from each InsertItem call is fed into the next one, so the flag
                     // carries across the whole loop.
-                    isItemSettingChanged = (await InsertItem(gvEnrollmentFee, invoice, isItemSettingChanged, index++, gradeFeeItem.ItemPrice, gradeFeeItem.Quantity, secondaryUnit, mainStore, taxDefualt, isTaxable, invoiceSettings, FDMInvoice, item: gradeFeeItem.Item, rowRefKind: InvoiceItemVO.RowRefKinds.FromGradeFee)).Item2;
+                    isItemSettingChanged = (await InsertItem(gvEnrollmentFee, invoice, isItemSettingChanged, index++, gradeFeeItem.ItemPrice, gradeFeeItem.Quantity, secondaryUnit, mainStore, taxDefualt, isTaxable, invoiceSettings, FDMInvoice, itemParam: gradeFeeItem.Item, rowRefKind: InvoiceItemVO.RowRefKinds.FromGradeFee)).Item2;
                 }
             }
         }

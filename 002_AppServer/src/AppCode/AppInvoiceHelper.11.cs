@@ -292,7 +292,7 @@ namespace AppServer.AppCode
 				// inserted for earlier rows stay in the grid.
 				itemPrice = Convert.ToDecimal(dr["ItemPrice"]);
 				itemQuantity = Convert.ToDecimal(dr["Quantity"]);
-				(insertItemSerialNumber, _) = await InsertItem(gridViewInvoice, invoice, insertItemSerialNumber, rowIdex++, itemPrice, itemQuantity, secondaryUnit, mainStore, taxDefualt, isTaxable
+				(_, insertItemSerialNumber) = await InsertItem(gridViewInvoice, invoice, insertItemSerialNumber, rowIdex++, itemPrice, itemQuantity, secondaryUnit, mainStore, taxDefualt, isTaxable
 				, invoiceSettings, fdm, false, true);
 			}
 			// This is the flag as left by the last row.

@@ -153,7 +153,7 @@ namespace AppServer.AppCode
                 itemPrice = orderItem.ItemPrice;
             }
             
-            (_, insertItemSerail) = await InsertItem(gridViewInvoice, invoice, insertItemSerail, index, itemPrice, quantityLeft, orderItem.Unit, orderItem.Store, orderItem.Tax, isTaxable, null, fdm,true, true, AddOnsTypes: AppInvoiceHelper.AddOnsTypes.Import);
+            (_, insertItemSerail) = await InsertItem(gridViewInvoice, invoice, insertItemSerail, index, itemPrice, quantityLeft, orderItem.Unit, orderItem.Store, orderItem.Tax, isTaxable, null, fdm,true, true, addOnsType: AppInvoiceHelper.AddOnsTypes.Import);
 
             ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[index].InputCode = orderItem?.InputCode;
             ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[index].itemSpecialOfferParent = orderItem.itemSpecialOfferParent;

@@ -131,7 +131,7 @@ namespace AppServer.AppCode
                 if (item == null)
                 {
                     var lstItemGroupId = invoice.InvoiceProperty.InvoiceItemGroups.Select(o => o.ItemGroup.Id).ToList();
-                    frmServerSelect frm = new frmServerSelect(SearchKinds.ItemSelect, filter: filter, itemGroups: invoice.InvoiceProperty.InvoiceItemGroups);
+                    frmServerSelect frm = new frmServerSelect(SearchKinds.ItemSelect, filter: filter, invoiceItemGroups: invoice.InvoiceProperty.InvoiceItemGroups);
                     frmServerSelect.MultiSelect = true;
                     frm.ShowDialog();
                     // Discards the typed code from the cell editor before rows are filled from the

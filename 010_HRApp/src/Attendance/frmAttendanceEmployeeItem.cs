@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;
 using FDM.HR.Attendance;
 using HRApp.Common;
-using AppServer.Search;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;

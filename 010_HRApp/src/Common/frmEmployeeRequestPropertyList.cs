@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.Setting;
 using Data;
 using Data.CommonMethods;
 using Data.VO.HR.HRCommon;

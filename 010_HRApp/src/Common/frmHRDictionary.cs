@@ -1,7 +1,6 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Printing.HelperClasses;
 using AppServer.Translataion;
 using Data;
 using Data.VO;

@@ -1,7 +1,6 @@
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.Messages;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;

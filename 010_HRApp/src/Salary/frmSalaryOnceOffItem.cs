@@ -6,9 +6,7 @@ using Data;
 using Data.CommonMethods;
 using Data.VO.Accounts;
 using Data.VO.Commons;
-using Data.VO.Crm;
 using Data.VO.HR;
-using Data.VO.HR.FromDetailsRows;
 using Data.VO.HR.HRCommon;
 using Data.VO.HR.Salary;
 using Data.VO.Store;
@@ -23,6 +21,7 @@ using FDM.HR;
 using FDM.HR.Salaray;
 using System.Collections;
 using System.ComponentModel;
+using System.Windows.Forms;
 using WinControls;
 using WinControls.DevExpressControls;
 

@@ -13,7 +13,6 @@ using WinControls;
 using WinControls.DevExpressControls;
 using static AppServer.AppCode.AppHelper;
 using static AppServer.BaseForm.AppFormBase;
-using static AppServer.Commons.AppUIHelper;
 using static AppServer.Commons.WinControlExtention;
 
 
@@ -189,7 +188,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
 
     private void stbEmployee_SelectClick(object sender, EventArgs e)
     {
-        _ReturnVacation.Employee = ShowEntitySelect(sender as WinButtonEdit, SearchKinds.ReturnVacationEmployee, default(Guid)) as EmployeeVO;
+        _ReturnVacation.Employee = WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.ReturnVacationEmployee, default(Guid)) as EmployeeVO;
         // A new employee invalidates the chosen order, so the order picker is cleared and unlocked
         // for that employee.
         if (_ReturnVacation.Employee != null)
@@ -203,7 +202,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
     {
         // This is only reachable once an employee is set, because the picker stays disabled until
         // then.
-        _ReturnVacation.VacationOrder = ShowEntitySelect(sender as WinButtonEdit, SearchKinds.EmployeeVacationOrderByEmployee, _ReturnVacation.Employee.Id) as VacationOrderVO;
+        _ReturnVacation.VacationOrder = WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.EmployeeVacationOrderByEmployee, _ReturnVacation.Employee.Id) as VacationOrderVO;
         if (_ReturnVacation.VacationOrder != null)
         {
             // The expected date always follows the selected order's end date and cannot be edited.

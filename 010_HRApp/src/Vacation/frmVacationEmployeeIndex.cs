@@ -1,7 +1,6 @@
 using AppServer.Commons;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.Interface;
 using AppServer.XtraGrid;
 using FDM.HR.Vacation;
 using DevExpress.XtraGrid.Columns;

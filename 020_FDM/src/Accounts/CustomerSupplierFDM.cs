@@ -266,4 +266,38 @@ public class CustomerSupplierFDM : FDMBase
         }
         return skipped == 0 ? $"{added} prices imported" : $"{added} prices imported, {skipped} rows without a known item";
     }
+
+    /// <summary>
+    /// Fills the customer or supplier from the identity card in the card reader (stand-in project
+    /// IdCardReader): names, ID number and expiry, birth date, sex, nationality (by code), mobile,
+    /// address and photo.
+    /// </summary>
+    public async Task<CustomerSupplierVO> GetDataFromIdReader(CustomerSupplierVO customerSupplier)
+    {
+        var card = IdCardReader.CardReader.ReadCard();
+        customerSupplier ??= new CustomerSupplierVO();
+        if (!string.IsNullOrEmpty(card.LocalName))
+            customerSupplier.LocalName = card.LocalName;
+        if (!string.IsNullOrEmpty(card.EnglishName))
+            customerSupplier.EnglishName = card.EnglishName;
+        if (!string.IsNullOrEmpty(card.IdNumber))
+            customerSupplier.IdNumber = card.IdNumber;
+        if (card.ExpiryDate != default)
+            customerSupplier.IDExpiry = card.ExpiryDate;
+        if (card.DateOfBirth != default)
+            customerSupplier.DateOfBirth = card.DateOfBirth;
+        if (!string.IsNullOrEmpty(card.Sex))
+            customerSupplier.Gender = card.Sex.StartsWith("F", StringComparison.OrdinalIgnoreCase)
+                ? Data.VO.HR.EmployeeVO.Genders.Female : Data.VO.HR.EmployeeVO.Genders.Male;
+        if (!string.IsNullOrEmpty(card.NationalityCode))
+            customerSupplier.Nationality = (await _dao.GetAll<NationalityVO>()).FirstOrDefault(o => o.Code == card.NationalityCode)
+                ?? customerSupplier.Nationality;
+        if (!string.IsNullOrEmpty(card.MobilePhone))
+            customerSupplier.CellPhone = card.MobilePhone;
+        if (!string.IsNullOrEmpty(card.Address))
+            customerSupplier.HomeAdrees = card.Address;
+        if (card.Photo != null)
+            customerSupplier.Photo = card.Photo;
+        return customerSupplier;
+    }
 }

@@ -1,5 +1,9 @@
+using Data;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
+using Data.VO.Maintenance;
+using Data.VO.RealEstate;
+using Data.VO.Store;
 
 namespace FDM.Accounts;
 
@@ -14,5 +18,13 @@ public class UserTrackerFDM : FDMBase
         public List<Guid> UserIds { get; set; } = new();
     }
 
+    private readonly UserTrackerDAO _dao = new();
+
+    public Task<IList<UserTrackerVO>> GetBy(Search search) =>
+        _dao.GetBy(search.Code, search.EntityId, search.From, search.To, search.UserIds);
+
     public Task<VoucherVO> GetVoucherBy(Guid id) => new VoucherDAO().getById(id);
+
+    public Task<InvoiceVO> GetInvoiceById(Guid id, MaintenanceContractVO maintenanceContract = null, LeaseVO lease = null) =>
+        new FDM.Store.InvoiceFDM().GetInvoiceById(id, maintenanceContract, lease);
 }

@@ -185,4 +185,36 @@ public class EmployeeFDM : FDMBase
             employee.Contact = new ContactVO();
         return employee;
     }
+
+    /// <summary>
+    /// Fills the employee from the identity card in the card reader (stand-in project IdCardReader):
+    /// names, ID number and expiry, birth date, sex, nationality (by code), mobile and address.
+    /// </summary>
+    public async Task<EmployeeVO> GetDataFromIdReader(EmployeeVO employee)
+    {
+        var card = IdCardReader.CardReader.ReadCard();
+        employee ??= await GetNewEmployee(null);
+        employee.Contact ??= new ContactVO();
+        if (!string.IsNullOrEmpty(card.LocalName))
+            employee.LocalName = card.LocalName;
+        if (!string.IsNullOrEmpty(card.EnglishName))
+            employee.EnglishName = card.EnglishName;
+        if (!string.IsNullOrEmpty(card.IdNumber))
+            employee.EmployeeID = card.IdNumber;
+        if (card.ExpiryDate != default)
+            employee.IDExpiry = card.ExpiryDate;
+        if (card.DateOfBirth != default)
+            employee.DateOfBirth = card.DateOfBirth;
+        if (!string.IsNullOrEmpty(card.Sex))
+            employee.Gender = card.Sex.StartsWith("F", StringComparison.OrdinalIgnoreCase) ? EmployeeVO.Genders.Female : EmployeeVO.Genders.Male;
+        if (!string.IsNullOrEmpty(card.NationalityCode))
+            employee.Nationality = (await _dao.GetAll<NationalityVO>()).FirstOrDefault(o => o.Code == card.NationalityCode) ?? employee.Nationality;
+        if (!string.IsNullOrEmpty(card.MobilePhone))
+            employee.Contact.CellPhone = card.MobilePhone;
+        if (!string.IsNullOrEmpty(card.Address))
+            employee.Contact.HomeAdrees = card.Address;
+        if (card.Photo != null)
+            employee.Contact.Photo = card.Photo;
+        return employee;
+    }
 }

@@ -18,20 +18,20 @@ public class FloorPlanFDM : FDMBase
 
     private static UserVO CurrentUser => AppBaseEntity.Instance.UserCurrentStatic;
 
-    /// <summary>The floors (tab pages) of the user's branch.</summary>
-    public Task<List<TemplateVO>> GetFloorPlanTable_ByBranch() => _dao.GetFloors(CurrentUser?.Branch?.Id);
+    /// <summary>The floors (tab pages of the board); floors and tables are not kept per branch.</summary>
+    public Task<List<TemplateVO>> GetFloorPlanTable_ByBranch() => _dao.GetFloors();
 
     /// <summary>Every floor, for placing a table.</summary>
-    public async Task<IList<TemplateVO>> GetFloors() => await _dao.GetFloors(null);
+    public async Task<IList<TemplateVO>> GetFloors() => await _dao.GetFloors();
 
-    /// <summary>The tables of the user's branch (a list the board adds the cost-center tables to).</summary>
-    public async Task<IList<FloorPlanVO>> GetFloorPlan_Tables() => (await _dao.GetTables(CurrentUser?.Branch?.Id)).ToList();
+    /// <summary>The tables (a list the board adds the cost-center tables to).</summary>
+    public async Task<IList<FloorPlanVO>> GetFloorPlan_Tables() => (await _dao.GetTables()).ToList();
 
     /// <summary>
-    /// The tables of the user's branch read again from the database, for the board's refresh every
-    /// interval (milliseconds): their status may have been changed at another terminal since.
+    /// The tables read again from the database, for the board's refresh every interval
+    /// (milliseconds): their status may have been changed at another terminal since.
     /// </summary>
-    public Task<IList<FloorPlanVO>> GetFloorPlans(double refreshInterval) => _dao.GetTables(CurrentUser?.Branch?.Id);
+    public Task<IList<FloorPlanVO>> GetFloorPlans(double refreshInterval) => _dao.GetTables();
 
     /// <summary>The cost centers that stand for tables (those the dine-in order properties list).</summary>
     public Task<IList<CostCenterVO>> GetCostCenters() => _dao.GetTableCostCenters();
@@ -75,7 +75,7 @@ public class FloorPlanFDM : FDMBase
     }
 
     /// <summary>
-    /// Saves the table: it needs a name; a new table belongs to the user's branch. With quiet set no
+    /// Saves the table: it needs a name. With quiet set no
     /// message is returned (the board saves a table it just placed).
     /// </summary>
     public async Task<string> Persist(FloorPlanVO floorPlan, bool quiet)
@@ -98,8 +98,6 @@ public class FloorPlanFDM : FDMBase
     {
         if (string.IsNullOrWhiteSpace(floorPlan.LocalName) && string.IsNullOrWhiteSpace(floorPlan.EnglishName))
             throw new BEException(floorPlan.PropertyName ?? "Table", BEException.MessageNumber.NameIsEmpty);
-        if (floorPlan.Id == Guid.Empty)
-            floorPlan.Company ??= CurrentUser?.Branch;
     }
 
     /// <summary>Deletes a table that has no open order on it.</summary>

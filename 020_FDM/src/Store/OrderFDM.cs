@@ -48,11 +48,11 @@ public class OrderFDM : FDMBase
 
     /// <summary>The next order of the same property, or the order itself at the end.</summary>
     public async Task<OrderVO> GetNextOrder(OrderVO order) =>
-        await _dao.GetNext(order.OrderProperty.Id, order.Code) ?? (order.Id == Guid.Empty ? null : order);
+        await _dao.GetNext(order.OrderProperty.Id, order.Code) ?? order;
 
     /// <summary>The previous order of the same property, or the order itself at the start.</summary>
     public async Task<OrderVO> GetPreviousOrder(OrderVO order) =>
-        await _dao.GetPrevious(order.OrderProperty.Id, order.Code) ?? (order.Id == Guid.Empty ? null : order);
+        await _dao.GetPrevious(order.OrderProperty.Id, order.Code) ?? order;
 
     /// <summary>
     /// A new order of the property: its kind, type, branch, currency and defaults, the next code of
@@ -102,31 +102,23 @@ public class OrderFDM : FDMBase
     }
 
     /// <summary>
-    /// Works out the lines and the totals of the order: each line's gross (quantity by price), its
-    /// tax on the amount after discount (taken out of the amount when the price includes tax), its
-    /// total and what is left to deliver; the order sums its lines.
+    /// Works out the lines and the totals of the order: each line's gross (quantity by price), the
+    /// discount taken off its amount before tax (the gross less its tax when the price includes
+    /// tax), the tax on what remains, its total and what is left to deliver; the order sums its lines.
     /// </summary>
     private static void Compute(OrderVO order)
     {
         foreach (var line in order.OrderItems.Where(o => o.Item != null))
         {
-            decimal rate = (line.Tax?.PercentageTax ?? line.PercentageTax) / 100m;
-            if (line.Tax != null)
+            // The line's own percentage (the screen may have set it from a typed tax amount), else its tax's.
+            if (line.PercentageTax == 0 && line.Tax != null)
                 line.PercentageTax = line.Tax.PercentageTax;
+            decimal rate = line.PercentageTax / 100m;
             line.TotalGross = line.Quantity * line.ItemPrice;
-            decimal net = line.TotalGross - line.DiscountedMoney;
-            if (line.ItemPriceIncludingTax)
-            {
-                line.TaxAmount = net - net / (1 + rate);
-                line.TotalNetExcludingTax = net - line.TaxAmount;
-                line.Total = net;
-            }
-            else
-            {
-                line.TotalNetExcludingTax = net;
-                line.TaxAmount = net * rate;
-                line.Total = net + line.TaxAmount;
-            }
+            decimal excludingTax = line.ItemPriceIncludingTax ? line.TotalGross / (1 + rate) : line.TotalGross;
+            line.TotalNetExcludingTax = excludingTax - line.DiscountedMoney;
+            line.TaxAmount = line.TotalNetExcludingTax * rate;
+            line.Total = line.TotalNetExcludingTax + line.TaxAmount;
             line.QuantityLeft = Math.Max(line.Quantity - line.QuantityDelivered, 0);
             line.TotalNetLeft = line.Quantity == 0 ? 0 : line.Total * line.QuantityLeft / line.Quantity;
         }

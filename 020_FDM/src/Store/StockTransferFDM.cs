@@ -160,8 +160,54 @@ public class StockTransferFDM : FDMBase
         if (await _dao.IsCodeExist(transfer))
             throw new BEException(transfer.Code, BEException.MessageNumber.CodeIsExisted);
         transfer.UserEdited = CurrentUser;
+        await SetVoucher(transfer);
         await _dao.PersistWithMovements(transfer);
         return AppBaseEntity.RightToLeft ? $"تم حفظ المناقلة {transfer.Code}" : $"Stock transfer {transfer.Code} has been saved";
+    }
+
+    /// <summary>
+    /// Keeps the transfer's journal voucher in step with it: a transfer made with a voucher and both
+    /// accounts gets an entry voucher (of the default entry property) debiting its debit account and
+    /// crediting its credit account with its total, posted when the transfer is; a transfer without
+    /// one has its old voucher deleted.
+    /// </summary>
+    private async Task SetVoucher(StockTransferVO transfer)
+    {
+        var voucherFDM = new VoucherFDM();
+        var voucher = transfer.Voucher;
+        if (!transfer.IsWithVoucher || transfer.AccountDebit == null || transfer.AccountCredit == null || transfer.Total <= 0)
+        {
+            if (voucher != null && voucher.Id != Guid.Empty && !voucher.IsDeleted)
+                await voucherFDM.RemoveToRecycle(voucher);
+            transfer.Voucher = null;
+            return;
+        }
+        if (voucher == null || voucher.IsDeleted)
+        {
+            var property = await GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry)
+                ?? throw new BEException("Voucher Property", BEException.MessageNumber.FieldIsRequired);
+            voucher = await voucherFDM.GetNew(VoucherVO.VoucherKinds.Entry, property);
+        }
+        voucher.VoucherDate = transfer.TransferDate;
+        voucher.Branch = transfer.Branch;
+        voucher.Currency = transfer.Currency;
+        voucher.CurrencyEquivalent = transfer.CurrencyEquivalent;
+        voucher.Document = transfer.Document;
+        voucher.BookNumber = transfer.BookNumber;
+        voucher.Note = AppBaseEntity.RightToLeft ? $"مناقلة مخزنية {transfer.Code}" : $"Stock transfer {transfer.Code}";
+        var items = voucher.VoucherItems.Take(2).ToList();
+        while (items.Count < 2)
+            items.Add(new VoucherItemVO());
+        items[0].Account = transfer.AccountDebit;
+        items[0].InputDebit = transfer.Total;
+        items[0].InputCredit = 0;
+        items[1].Account = transfer.AccountCredit;
+        items[1].InputDebit = 0;
+        items[1].InputCredit = transfer.Total;
+        voucher.VoucherItems = items;
+        voucher.IsPost = transfer.IsPost;
+        await voucherFDM.Persist(voucher);
+        transfer.Voucher = voucher;
     }
 
     /// <summary>Checks the quantities of each item leaving each store against the store's balance.</summary>
@@ -190,7 +236,11 @@ public class StockTransferFDM : FDMBase
     {
         if (transfer.IsOnHold && transfer.UserHolding != null && transfer.UserHolding.Id != CurrentUser?.Id)
             throw new BEException(transfer.UserHolding.Name, BEException.MessageNumber.UserHasNoPermission);
-        return await _dao.DeleteWithMovements(transfer);
+        var voucher = transfer.Voucher;
+        string message = await _dao.DeleteWithMovements(transfer);
+        if (voucher != null && voucher.Id != Guid.Empty && !voucher.IsDeleted)
+            await new VoucherFDM().RemoveToRecycle(voucher);
+        return message;
     }
 
     /// <summary>Posts the transfer: its lines count in the store balances from now on.</summary>

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.ShowList.ProductGroupList;
 using AppServer.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System;

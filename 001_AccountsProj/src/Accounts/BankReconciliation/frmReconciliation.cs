@@ -1,5 +1,3 @@
-using AccountsProj.Accounts.BankReconciliation.Setup;
-using AccountsProj.Accounts.Movements.Journal.Reports;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
@@ -18,7 +16,6 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Data.VO.Movements.Journal.Procedure;
 using FDM;
 
 namespace AccountsProj.Accounts.BankReconciliation

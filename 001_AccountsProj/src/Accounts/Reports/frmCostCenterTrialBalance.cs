@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountsProj.Accounts.Main;
-using AccountsProj.AppCode.AppMenu;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;

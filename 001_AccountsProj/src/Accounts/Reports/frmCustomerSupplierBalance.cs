@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using AppServer.BaseForm;
 using AppServer.AppCode;
 using AppServer.XtraGrid;
-using Data.EnumExtension;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using AppServer.Commons;

@@ -3,6 +3,7 @@ using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.XtraGrid;
 using Data;
+using CommonMethods = Data.CommonMethods;
 using Data.VO;
 using Data.VO.Commons;
 using Data.VO.HR;

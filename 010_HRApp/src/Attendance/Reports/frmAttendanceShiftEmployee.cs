@@ -1,4 +1,3 @@
-using AppServer.AppBase;
 using Data;
 using Data.VO.HR;
 using AppServer.AppCode;

@@ -6,6 +6,7 @@ using Data.VO.HR.Vacation;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using FDM.HR.Vacation;
+using System.Windows.Forms;
 using static AppServer.AppCode.AppHelper;
 using static AppServer.AppCode.ExtensionMethods;
 using static AppServer.XtraGrid.FilteredDataSourceHelper;
@@ -126,7 +127,7 @@ public partial class frmVacationSummaryBalance : AppFormBase
 
         gvVacationSummaryList.Columns.Add(col);
 
-        ReportSetting(gvVacationSummaryList, false, false);
+        gvVacationSummaryList.ReportSetting(false, false);
         // The saved layout is keyed by form name and is applied after the columns are added so it
         // can find them by Name; OnFormClosing saves under the same key.
         gvVacationSummaryList.RestoreLayoutFromXml(this.Name);

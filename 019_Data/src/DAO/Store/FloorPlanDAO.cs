@@ -7,22 +7,14 @@ namespace Data.DAO.Store;
 
 public class FloorPlanDAO : RepositoryBase
 {
-    /// <summary>The floors (floor plan templates) of the branch and those of no branch, by number.</summary>
-    public async Task<List<TemplateVO>> GetFloors(Guid? branchId)
-    {
-        var query = Session.Query<TemplateVO>().Where(t => t.Kind == TemplateVO.Kinds.FloorPlan);
-        if (branchId is Guid branch && branch != Guid.Empty)
-            query = query.Where(t => t.Company == null || t.Company.Id == branch);
-        return await query.OrderBy(t => t.Number).ToListAsync();
-    }
+    /// <summary>The floors (floor plan templates), by number.</summary>
+    public async Task<List<TemplateVO>> GetFloors() =>
+        await Session.Query<TemplateVO>().Where(t => t.Kind == TemplateVO.Kinds.FloorPlan).OrderBy(t => t.Number).ToListAsync();
 
-    /// <summary>The tables of the branch and those of no branch, freshly read (other terminals change their status).</summary>
-    public async Task<IList<FloorPlanVO>> GetTables(Guid? branchId)
+    /// <summary>The tables, freshly read (other terminals change their status).</summary>
+    public async Task<IList<FloorPlanVO>> GetTables()
     {
-        var query = Session.Query<FloorPlanVO>();
-        if (branchId is Guid branch && branch != Guid.Empty)
-            query = query.Where(t => t.Company == null || t.Company.Id == branch);
-        var tables = await query.OrderBy(t => t.PointY).ThenBy(t => t.PointX).ToListAsync();
+        var tables = await Session.Query<FloorPlanVO>().OrderBy(t => t.PointY).ThenBy(t => t.PointX).ToListAsync();
         foreach (var table in tables)
             await Session.RefreshAsync(table);
         return tables;

@@ -82,7 +82,7 @@ public class CustomerSupplierVO : EntityBase
     public virtual bool IsLead { get; set; }
     public virtual int CreditDays { get; set; }
     public virtual decimal CreditLimit { get; set; }
-    public virtual decimal Discount { get; set; }
+    public virtual DiscountVO Discount { get; set; }
     public virtual string DiscountCardNumber { get; set; }
     public virtual DateTime DiscountCardExpiryDate { get; set; }
     public virtual DateTime DateOfBirth { get; set; }

@@ -42,7 +42,18 @@ public class TeacherVO : EntityBase
     [NotMapped]
     public virtual decimal Balance { get; set; }
 
+    /// <summary>The ledger's totals, set on every line for the printed report.</summary>
+    [NotMapped]
+    public virtual Totals TeacherTotal { get; set; } = new();
+
     public virtual string MovementTypeDescrption => MovementType.ToString();
     public virtual string TeacherTypeDescription => LocalDebit != 0 ? "Debit" : LocalCredit != 0 ? "Credit" : "";
     public virtual string BalanceTypeDescrption => Balance > 0 ? "Debit" : Balance < 0 ? "Credit" : "";
+
+    public class Totals
+    {
+        public decimal TotalDebit { get; set; }
+        public decimal TotalCredit { get; set; }
+        public decimal TotalBalance { get; set; }
+    }
 }

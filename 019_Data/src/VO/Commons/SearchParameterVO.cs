@@ -52,4 +52,11 @@ public class SearchParameterVO : EntityBase
 
     public virtual DateTime FromDate { get; set; }
     public virtual DateTime ToDate { get; set; }
+    public virtual BranchVO Branch { get; set; }
+
+    /// <summary>The report's kind or title as chosen on the screen.</summary>
+    public virtual string Type { get; set; }
+
+    /// <summary>The grid filter the printed rows were taken with.</summary>
+    public virtual string FilterExpression { get; set; }
 }

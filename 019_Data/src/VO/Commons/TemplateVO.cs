@@ -1,4 +1,5 @@
 using Data.VO.Accounts;
+using Data.VO.Store;
 
 namespace Data.VO.Commons;
 
@@ -29,4 +30,7 @@ public class TemplateVO : EntityBase
     public virtual TemplateVO Parent { get; set; }
     public virtual Kinds Kind { get; set; }
     public virtual AccountVO.NodeTypes NodeType { get; set; }
+
+    /// <summary>The order property of the tables of a floor level.</summary>
+    public virtual OrderPropertiesVO OrderProperty { get; set; }
 }

@@ -39,6 +39,10 @@ public class HRDictionaryVO : EntityBase
         OnceOff,
         AllowanceElement,
         DeductionElement,
+        RealEstateAdditionalFees,
+        TaskTypes,
+        KinDocument = DocumentType,
+        SkillsList = Skill,
     }
 
     public enum SalaryElementKinds

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.Settings;
@@ -77,6 +78,11 @@ public class LeaseVO : EntityBase
     public virtual decimal EarnedRevenueAmount { get; set; }
     public virtual DateTime EndDate { get; set; }
     public virtual string EntryVoucherNote { get; set; }
+    public virtual string CheckOutNote { get; set; }
+
+    /// <summary>Ticked in the lease list to be renewed automatically.</summary>
+    [NotMapped]
+    public virtual bool AutoRenew { get; set; }
     public virtual IList<FileVO> Files { get; set; } = new List<FileVO>();
     /// <summary>Rent after discount plus insurance, management revenue and other fees.</summary>
     public virtual decimal FinalTotal => ActualRentalValue + Insurance + ManagementRevenueValue + OtherFee;

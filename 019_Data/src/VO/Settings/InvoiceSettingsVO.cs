@@ -29,6 +29,9 @@ public class InvoiceSettingsVO : EntityBase
     }
 
     public virtual InventorySystems InventorySystem { get; set; }
+
+    /// <summary>Invoices carry tax.</summary>
+    public virtual bool Taxable { get; set; } = true;
     public virtual StockPolicies StockPolicy { get; set; }
     public virtual ProfitCalculationPolicies ProfitCalculationPolicy { get; set; }
     public virtual byte BarcodeFormatLength { get; set; }

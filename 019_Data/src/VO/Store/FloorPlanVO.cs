@@ -20,6 +20,7 @@ public class FloorPlanVO : EntityBase
         Received,
     }
 
+    public virtual int Number { get; set; }
     public virtual Guid CostCenterId { get; set; }
     public virtual TemplateVO FloorLevel { get; set; }
     public virtual int Height { get; set; }

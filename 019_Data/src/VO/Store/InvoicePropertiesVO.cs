@@ -53,6 +53,15 @@ public class InvoicePropertiesVO : EntityBase
         SerialNumberCheck,
     }
 
+    /// <summary>The ways of payment a point-of-sale invoice of the property may take.</summary>
+    public enum PaymentTypes
+    {
+        Cash,
+        CreditCard,
+        Credit,
+        MultiPayment,
+    }
+
     public virtual AccountVO AccountAdvance { get; set; }
     public virtual AccountVO AccountCost { get; set; }
     public virtual AccountVO AccountCredit { get; set; }

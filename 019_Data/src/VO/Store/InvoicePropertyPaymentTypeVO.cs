@@ -4,5 +4,5 @@ namespace Data.VO.Store;
 public class InvoicePropertyPaymentTypeVO : EntityBase
 {
     public virtual InvoicePropertiesVO InvoiceProperty { get; set; }
-    public virtual InvoiceVO.InvoiceTypes PaymentType { get; set; }
+    public virtual InvoicePropertiesVO.PaymentTypes PaymentType { get; set; }
 }

@@ -71,4 +71,36 @@ public class RepresentativeFDM : FDMBase
 
     public Task<IList<Data.VO.Commons.ClassificationVO>> GetClassificationBy(string text, Data.VO.Commons.ClassificationVO.ClassificationTypes type) =>
         new Data.DAO.HR.EmployeeDAO().GetClassificationBy(text, type, null);
+
+    /// <summary>
+    /// Fills the representative from the identity card in the card reader (stand-in project
+    /// IdCardReader): names, ID number, birth date, sex, nationality (by code), mobile, address and photo.
+    /// </summary>
+    public async Task<RepresentativeVO> GetDataFromIdReader(RepresentativeVO representative)
+    {
+        var card = IdCardReader.CardReader.ReadCard();
+        representative ??= new RepresentativeVO();
+        representative.Contact ??= new Data.VO.Commons.ContactVO();
+        if (!string.IsNullOrEmpty(card.LocalName))
+            representative.LocalName = card.LocalName;
+        if (!string.IsNullOrEmpty(card.EnglishName))
+            representative.EnglishName = card.EnglishName;
+        if (!string.IsNullOrEmpty(card.IdNumber))
+            representative.IdNumber = card.IdNumber;
+        if (card.DateOfBirth != default)
+            representative.DateOfBirth = card.DateOfBirth;
+        if (!string.IsNullOrEmpty(card.Sex))
+            representative.Gender = card.Sex.StartsWith("F", StringComparison.OrdinalIgnoreCase)
+                ? Data.VO.HR.EmployeeVO.Genders.Female : Data.VO.HR.EmployeeVO.Genders.Male;
+        if (!string.IsNullOrEmpty(card.NationalityCode))
+            representative.Nationality = (await _dao.GetAll<Data.VO.Commons.NationalityVO>()).FirstOrDefault(o => o.Code == card.NationalityCode)
+                ?? representative.Nationality;
+        if (!string.IsNullOrEmpty(card.MobilePhone))
+            representative.Contact.CellPhone = card.MobilePhone;
+        if (!string.IsNullOrEmpty(card.Address))
+            representative.Contact.HomeAdrees = card.Address;
+        if (card.Photo != null)
+            representative.Photo = card.Photo;
+        return representative;
+    }
 }

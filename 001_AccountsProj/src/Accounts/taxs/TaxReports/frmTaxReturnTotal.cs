@@ -12,7 +12,6 @@ using Data.VO.Accounts;
 using FDM.Accounts;
 using DevExpress.XtraGrid.Columns;
 using System.Threading.Tasks;
-using AppServer.Security;
 using Data.VO;
 using WinControls;
 

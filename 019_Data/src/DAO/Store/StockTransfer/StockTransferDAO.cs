@@ -1,6 +1,5 @@
 using Data.VO.Store;
 using Data.VO.Store.StockTransfer;
-using Data.VO.UserAccess;
 using NHibernate.Linq;
 
 namespace Data.DAO.Store.StockTransfer;

@@ -1,0 +1,57 @@
+// Stand-in for the Windows Media Player library (WMPLib), which is not served.
+using System.Media;
+
+namespace WMPLib;
+
+/// <summary>
+/// Play and stop of the player's URL: a .wav file is played through SoundPlayer (looping when the
+/// "loop" mode is set); other media only change the play state.
+/// </summary>
+public class IWMPControls
+{
+    private readonly Func<string> _url;
+    private readonly IWMPSettings _settings;
+    private SoundPlayer _sound;
+
+    public IWMPControls(Func<string> url, IWMPSettings settings)
+    {
+        _url = url;
+        _settings = settings;
+    }
+
+    public WMPPlayState playState { get; private set; } = WMPPlayState.wmppsUndefined;
+
+    public void play()
+    {
+        stop();
+        string url = _url();
+        if (string.IsNullOrEmpty(url))
+            return;
+        if (url.EndsWith(".wav", StringComparison.OrdinalIgnoreCase) && File.Exists(url))
+        {
+            _sound = new SoundPlayer(url);
+            if (_settings.getMode("loop"))
+                _sound.PlayLooping();
+            else
+                _sound.Play();
+        }
+        playState = WMPPlayState.wmppsPlaying;
+    }
+
+    public void pause()
+    {
+        if (playState == WMPPlayState.wmppsPlaying)
+        {
+            _sound?.Stop();
+            playState = WMPPlayState.wmppsPaused;
+        }
+    }
+
+    public void stop()
+    {
+        _sound?.Stop();
+        _sound?.Dispose();
+        _sound = null;
+        playState = WMPPlayState.wmppsStopped;
+    }
+}
