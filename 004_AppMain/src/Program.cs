@@ -25,6 +25,7 @@ internal static class Program
         Application.SetCompatibleTextRenderingDefault(false);
         // ShowException offers the update when the database asks for a newer program.
         AppHelper.Update = async () => await new BackgroundTasks().UpdateApp();
+        FormServerHelper.HandleFormOpen = new FormHelper().HandleFormOpenAction;
 
         // The first start keeps no connection yet: the connection dialog writes one to config.xml.
         if (Config.GetConnections().Count == 0)

@@ -485,12 +485,12 @@ namespace HRApp
 
         private void stbProfession_SelectClick(object sender, EventArgs e)
         {
-            _employee.Profession = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Profession, HRDictionaryVO.EntityKinds.Profession) as HRDictionaryVO;
+            _employee.Profession = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Profession, AccountVO.NodeTypes.None) as HRDictionaryVO;
         }
 
         private void stbDepartment_SelectClick(object sender, EventArgs e)
         {
-            _employee.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Profession, HRDictionaryVO.EntityKinds.Department) as HRDictionaryVO;
+            _employee.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Department, AccountVO.NodeTypes.None) as HRDictionaryVO;
         }
 
         private void stbNationality_SelectClick(object sender, EventArgs e)

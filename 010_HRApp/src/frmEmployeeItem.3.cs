@@ -32,7 +32,7 @@ public partial class frmEmployeeItem : AppFormBase
 {
     private void btnAddSkills_Click(object sender, EventArgs e)
     {
-        var form = new frmServerSelect(SearchKinds.FetchHRDictionary, HRDictionaryVO.EntityKinds.Skill);
+        var form = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Skill, AccountVO.NodeTypes.None);
         // MultiSelect is a static flag, so setting it affects the next frmServerSelect that is
         // shown. It is set after construction but before ShowDialog.
         frmServerSelect.MultiSelect = true;
@@ -159,12 +159,12 @@ public partial class frmEmployeeItem : AppFormBase
 
     private void stbBank_SelectClick(object sender, EventArgs e)
     {
-        _employee.Bank = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.FetchBank) as BankVO;
+        _employee.Bank = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Bank) as BankVO;
     }
 
     private void stbAccruedSalaryAccount_SelectClick(object sender, EventArgs e)
     {
-        _employee.AccruedSalaryAccount = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.FetchAccount) as AccountVO;
+        _employee.AccruedSalaryAccount = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Account) as AccountVO;
     }
 
     private async void tabControl_Employee_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -216,7 +216,7 @@ public partial class frmEmployeeItem : AppFormBase
 
     private void stbBranch_SelectClick(object sender, EventArgs e)
     {
-        _employee.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.FetchHR_CommonBranch) as BranchVO;
+        _employee.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
     }
 
     private void frmEmployeeItem_Shown(object sender, EventArgs e)
@@ -231,7 +231,7 @@ public partial class frmEmployeeItem : AppFormBase
 
     private void stbDefaultProject_SelectClick(object sender, EventArgs e)
     {
-        _employee.DefaultProject = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.FetchProject);
+        _employee.DefaultProject = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.ParentProject);
     }
 
     private void cbEnableOnlineUser_CheckedChanged(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace WinControls
     /// Builds display lists from enum members for binding drop-downs and grids. An optional "All"
     /// entry carries the string "All" as its value, not an enum member.
     /// </summary>
-    public class EnumHelper
+    public static class EnumHelper
     {
         /// <summary>
         /// Returns the DescriptionAttribute text, else the member name. A value with no single
@@ -233,7 +233,7 @@ namespace WinControls
         /// DescriptionResourceClassAttribute, then the field name. A null value gives an empty
         /// string.
         /// </summary>
-        public static string GetDescriptionResource(Enum en)
+        public static string GetDescriptionResource(this Enum en)
         {
             if (en == null)
             {

@@ -48,7 +48,7 @@ public class WinCheckedComboBoxEdit : CheckedComboBoxEdit
     {
         Properties.ValueMember = "ValueMember";
         Properties.DisplayMember = "DisplayMember";
-        Properties.DataSource = EnumHelper.ToBindingList(enumType, new ArrayList());
+        Properties.DataSource = EnumHelper.ToBindingList(enumType, false);
         EditValue = null;
     }
 

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
+using Data.VO.Resources;
 using Data.Validation;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
@@ -11,21 +12,33 @@ namespace Data;
 /// <summary>A user of the program: sign-in name and password, rights, defaults and menus.</summary>
 public class UserVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum UserTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Normal))]
         Normal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Employee))]
         Employee,
+        [DescriptionResourceKey(nameof(EnumCaptions.Admin))]
         Admin,
+        [DescriptionResourceKey(nameof(EnumCaptions.Administrator))]
         Administrator,
+        [DescriptionResourceKey(nameof(EnumCaptions.SuperAdmin))]
         SuperAdmin,
+        [DescriptionResourceKey(nameof(EnumCaptions.Developer))]
         Developer,
+        [AliasCaption(nameof(EnumCaptions.Admin))]
         ADMIN = Admin,
+        [AliasCaption(nameof(EnumCaptions.SuperAdmin))]
         SupperAdmin = SuperAdmin
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CashUpTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Classic))]
         Classic,
+        [DescriptionResourceKey(nameof(EnumCaptions.Modern))]
         modern
     }
 

@@ -5,7 +5,7 @@ namespace WMPLib;
 
 /// <summary>
 /// Play and stop of the player's URL: a .wav file is played through SoundPlayer (looping when the
-/// "loop" mode is set); other media only change the play state.
+/// "loop" mode is set); other media files only change the play state.
 /// </summary>
 public class IWMPControls
 {
@@ -25,9 +25,10 @@ public class IWMPControls
     {
         stop();
         string url = _url();
-        if (string.IsNullOrEmpty(url))
+        // A missing file (or a web address, which can't be reached here) leaves the player stopped.
+        if (string.IsNullOrEmpty(url) || !File.Exists(url))
             return;
-        if (url.EndsWith(".wav", StringComparison.OrdinalIgnoreCase) && File.Exists(url))
+        if (url.EndsWith(".wav", StringComparison.OrdinalIgnoreCase))
         {
             _sound = new SoundPlayer(url);
             if (_settings.getMode("loop"))
@@ -36,15 +37,6 @@ public class IWMPControls
                 _sound.Play();
         }
         playState = WMPPlayState.wmppsPlaying;
-    }
-
-    public void pause()
-    {
-        if (playState == WMPPlayState.wmppsPlaying)
-        {
-            _sound?.Stop();
-            playState = WMPPlayState.wmppsPaused;
-        }
     }
 
     public void stop()

@@ -61,7 +61,7 @@ namespace AccountsProj.Accounts
                         tsAccountDefault.Enabled = false;
                         // The overlay appears only if the save runs longer than 150 ms, which
                         // keeps fast saves from flashing it.
-                        await EndEdit().TaskOverlay(this, delay: 150);
+                        await EndEdit().TaskOverlay(this, deferralMilliseconds: 150);
                         AppHelper.ShowMessage(this, "The transaction has been Saved");
                     }
                     catch (Exception ex)
@@ -174,7 +174,7 @@ namespace AccountsProj.Accounts
         /// </summary>
         private async void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            await EndEdit().TaskOverlay(this, delay: 150);
+            await EndEdit().TaskOverlay(this, deferralMilliseconds: 150);
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)

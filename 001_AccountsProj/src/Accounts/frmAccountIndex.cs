@@ -431,6 +431,12 @@ namespace AccountsProj.Accounts
 
         }
 
+        // The right-click opens the radial menu (treeListAccounts_MouseClick), so the tree's own menu stays shut.
+        private void treeListAccounts_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        {
+            e.Allow = false;
+        }
+
         private void setRadialMenuVisibility()
         {
             var account = (Data.VO.Accounts.AccountVO)treeListAccounts.GetDataRecordByNode(treeListAccounts.FocusedNode);

@@ -277,7 +277,7 @@ namespace AccountsProj.Accounts
                 {
                     _account.Parent = null;
                 }
-                _account.Branch = cbBranch.GetSelectedEntity;
+                _account.Branch = (BranchVO)cbBranch.GetSelectedEntity;
 
             }
             catch (Exception ex)

@@ -303,7 +303,7 @@ namespace AccountsProj.Accounts
                 _search.From = dtFromDate.DateTime;
                 _search.To = dtToDate.DateTime;
                 _search.PreviousBalance = cbPreviousBalance.Checked;
-                _search.Currency = cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
          
                 _search.RangeKind = (CostCenterVO.RangeKinds)cbBalance.EditValue;
                 // AccountId is cleared only when the account box is empty and no trial balance row

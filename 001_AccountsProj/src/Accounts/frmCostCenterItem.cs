@@ -1,5 +1,5 @@
-using AccountsProj.Data.VO.Accounts;
-using AccountsProj.Data.VO.Commons;
+using Data.VO.Accounts;
+using Data.VO.Commons;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
@@ -268,7 +268,7 @@ namespace AccountsProj.Accounts
 
         private void stbSupplier_SelectClick(object sender, EventArgs e)
         {
-            _costCenter.Supplier = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Supplier) as AccountsProj.Data.VO.Accounts.CustomerSupplierVO;
+            _costCenter.Supplier = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Supplier) as CustomerSupplierVO;
             // The supplier fields are refreshed only when a supplier was actually picked.
             if(_costCenter.Supplier != null)
                 populateCustomerInfo();
@@ -287,7 +287,7 @@ namespace AccountsProj.Accounts
         {
             _costCenterId = costCenterId;
             _parent = parent;
-            OpenForm(this, isModel: true, isClosed: false, isHidden: false);
+            OpenForm(this, isDialog: true);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
@@ -6,6 +7,7 @@ using Data.VO.Accounts;
 using DevExpress.XtraGrid.Columns;
 using FDM.Accounts;
 using WinControls;
+using CommonMethods = Data.CommonMethods;
 
 namespace AccountsProj.Accounts;
 

@@ -37,7 +37,6 @@ namespace AccountsProj.Accounts
 
 		ucLinks _links = new ucLinks();
 
-		System.ComponentModel.IContainer components = null;
 		WinToolStripItm tsCustSupp;
 		WinTextBox tbCode;
 		WinTextBox tbAccount;
@@ -146,6 +145,17 @@ namespace AccountsProj.Accounts
 			{
 				AppHelper.ShowException(this, ex);
 			}
+		}
+		// Adds the Excel import button that tsCustSupp_ItemClicked handles as "btnImport".
+		void tsItems()
+		{
+			ToolStripButton toolStripButton = new ToolStripButton();
+			toolStripButton.Text = RightToLeft == RightToLeft.Yes ? "استيراد" : "Import";
+			toolStripButton.Name = "btnImport";
+			toolStripButton.TextImageRelation = TextImageRelation.ImageAboveText;
+			toolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			toolStripButton.Image = AppServer.Properties.Resources.Copy32;
+			tsCustSupp.Items.Insert(3, toolStripButton);
 		}
 		async void tabsLoading()
 		{
@@ -427,7 +437,7 @@ namespace AccountsProj.Accounts
 					_custSupp.Classification.Id = classificationID;
 				}
 			}
-			_custSupp.Branch = cbBranch.GetSelectedEntity;
+			_custSupp.Branch = (BranchVO)cbBranch.GetSelectedEntity;
 
 			if (string.IsNullOrEmpty(stbParent.Text))
 			{

@@ -1,5 +1,6 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
+using AppServer.Commons;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using System;

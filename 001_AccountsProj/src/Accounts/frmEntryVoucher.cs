@@ -399,7 +399,7 @@ namespace AccountsProj.Accounts
                 _voucher.VoucherItems = (IList<VoucherItemVO>)gvVoucher.DataSource;
                 _voucher.BookNumber = tbBookNumber.Text;
                 _voucher.Code = Convert.ToInt32(tbCode.Text);
-                _voucher.Currency = cbCurrency.GetSelectedEntity;
+                _voucher.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _voucher.CurrencyEquivalent = Convert.ToDecimal(tbCurrencyEquivalent.Text);
                 _voucher.Document = tbDocument.Text;
                 _voucher.Note = tbNote.Text;
@@ -752,7 +752,7 @@ namespace AccountsProj.Accounts
             // The rate field is disabled first, and only a foreign currency re-enables it. The
             // base currency always gets a rate of 1.
             tbCurrencyEquivalent.Enabled = false;
-            CurrencyVO curr = cbCurrency.GetSelectedEntity;
+            CurrencyVO curr = (CurrencyVO)cbCurrency.GetSelectedEntity;
             if (curr.Type != Data.VO.Accounts.CurrencyVO.Types.bazcCurrency)
             {
                 tbCurrencyEquivalent.Text = AppHelper.ConvertCurrencyRateToString(curr.Price, curr.Fraction);

@@ -84,7 +84,7 @@ namespace AccountsProj.Accounts
         {
             try
             {
-                _search.Currency = this.cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)this.cbCurrency.GetSelectedEntity;
                 _search.From = this.dtFrom.DateTime;
                 // The upper bound is the chosen To value plus one hour, not the end of that day.
                 // For example, a To value of 10:00 searches up to 11:00.

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AccountsProj.Accounts.OpeningBalance;
 using Data.VO.Commons;
+using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using DevExpress.Utils;
@@ -78,7 +79,7 @@ namespace AccountsProj.Accounts
             // The voucher is looked up by financial year and branch together, so changing either
             // combo box reloads a different voucher. A null result means none has been saved yet
             // for that pair.
-            _voucher = await _fdm.GetOpeningBalance(_financialYear.Id, cbBranch.GetSelectedEntity);
+            _voucher = await _fdm.GetOpeningBalance(_financialYear.Id, (BranchVO)cbBranch.GetSelectedEntity);
             // The accounts are fetched again on every reload. The tree is bound to this new list,
             // and the totals above are written into its objects.
             _list = await _fdm.GetAllAccounts();
@@ -404,7 +405,7 @@ namespace AccountsProj.Accounts
 
                 // The stored voucher is fetched again so the saved customer and supplier lines can
                 // be carried over for accounts that were not split in this session.
-                VoucherVO currentVoucher = await _fdm.GetOpeningBalance(_financialYear.Id, cbBranch.GetSelectedEntity); //Get current;
+                VoucherVO currentVoucher = await _fdm.GetOpeningBalance(_financialYear.Id, (BranchVO)cbBranch.GetSelectedEntity); //Get current;
 
                 foreach (var acc in listAccount)
                 {
@@ -464,7 +465,7 @@ namespace AccountsProj.Accounts
                 // The year and branch are set from the current selection when saving, so the
                 // voucher goes to whichever pair is selected at that moment.
                 _voucher.FinancialYear = _financialYear;
-                _voucher.Branch = cbBranch.GetSelectedEntity;
+                _voucher.Branch = (BranchVO)cbBranch.GetSelectedEntity;
 
 
                 msg = await _fdm.Persist(_voucher);

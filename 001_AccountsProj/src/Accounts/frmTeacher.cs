@@ -18,7 +18,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
-using WinControls.Comm.TextEditMaskHelper;
+using static WinControls.Comm.TextEditMaskHelper;
+using CommonMethods = Data.CommonMethods;
 using WinControls.DevExpressControls;
 
 namespace AccountsProj.Accounts
@@ -161,7 +162,7 @@ namespace AccountsProj.Accounts
                 createSelectedCustomerGrid();
                 createSelectedCostCenterGrid();
                 createGrid();
-                AppInvoiceHelper.CreateInvoiceItemGrid(ref gvInvoiceItems, readOnly: true);
+                AppInvoiceHelper.CreateInvoiceItemGrid(ref gvInvoiceItems, isColumnsReadOnly: true);
                 AppInvoiceHelper.CreateAgingReportGrid(ref gvAgingReport);
                 await beginEdit();
                 // This is set when TeacherShow was given a representative. That representative's
@@ -697,7 +698,7 @@ namespace AccountsProj.Accounts
                 _search.From = dtFromDate.DateTime;
                 _search.To = dtToDate.DateTime;
                 _search.PreviousBalance = cbPreviousBalance.Checked;
-                _search.Currency = cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 // AccountId is cleared only when the account box is empty and no print object is
                 // pending.
                 if (stbAccount.Text == "" && currentObj == null)
@@ -837,7 +838,7 @@ namespace AccountsProj.Accounts
                     form.ShowForm(teacher.Invoice.InvoiceProperty, teacher.Invoice.Id, true);
                 }
                 else
-                    new Store.frmInvoice().InvoiceShow((InvoiceVO.Kinds)invoiceKind, null, teacher.Invoice.Id, false, fillInvoice: false);
+                    new Store.frmInvoice().InvoiceShow((InvoiceVO.Kinds)invoiceKind, null, teacher.Invoice.Id, false);
             }
         }
 

@@ -817,7 +817,7 @@ namespace AccountsProj.Accounts
             {
                 // The currency is read on every search from the combo; the other filters are read
                 // below.
-                _search.Currency = cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 // On the first load beginEdit has already built the grid, so the layout is rebuilt
                 // only on later searches, when the chosen type may have changed.
                 if (_isLoaded)
@@ -1309,7 +1309,7 @@ namespace AccountsProj.Accounts
             // Only Account rows open a ledger; Node rows, which are parent levels, are ignored.
             // The ledger uses the dates on screen and the branch of _search.
             if (rec.NodeType == AccountVO.NodeTypes.Account)
-                new frmTeacher().TeacherShow(dtFrom.DateTime, dtToDate.DateTime, teacher: rec, branch: _search.Branch);
+                new frmTeacher().TeacherShow(dtFrom.DateTime, dtToDate.DateTime, trialBalance: rec, branch: _search.Branch);
 
         }
 

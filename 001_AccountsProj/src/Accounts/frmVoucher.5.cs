@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using DevExpress.XtraSplashScreen;
@@ -46,6 +47,33 @@ namespace AccountsProj.Accounts
                 // this form.
                 AppHelper.ShowException(this, ex);
             }
+        }
+
+        // Runs once loading has finished: the print mode follows the voucher kind and the lines grid takes the focus.
+        private void frmVoucher_Shown(object sender, EventArgs e)
+        {
+            if (this._voucher == null)
+                return;
+            ReportMode = this._voucher.VoucherKind.ToString();
+            this.gvVoucher.FocusedRowHandle = 0;
+            this.gvVoucher.Focus();
+        }
+
+        /// <summary>Shows how the payment of the focused (else the first) invoice row is spread over the invoice's lines.</summary>
+        private async Task gvPaymentDetailsRefresh()
+        {
+            var rows = (IList<InvoiceVoucherVO>)this.gcInvoiceVoucher.DataSource ?? this._voucher?.InvoiceVouchers;
+            var row = rows == null || rows.Count == 0 ? null : rows[Math.Max(0, Math.Min(this.gvInvoiceVoucher.FocusedRowHandle, rows.Count - 1))];
+            if (row?.Invoice == null)
+            {
+                this.gcPaymentDetails.DataSource = null;
+                return;
+            }
+            if (this.gvPaymentDetails.Columns.Count == 0)
+                AppInvoiceHelper.createPaymentDetailsGrid(ref this.gvPaymentDetails, this.components);
+            row.InvoiceItemVouchers = await this._fdm.GetInvoiceItemVouchers(row.Invoice, row);
+            this.gcPaymentDetails.DataSource = row.InvoiceItemVouchers;
+            this.gvPaymentDetails.RefreshData();
         }
 
         private async Task gvInvoiceVoucher_RowClick(object sender, RowClickEventArgs e)

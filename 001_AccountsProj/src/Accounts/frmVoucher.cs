@@ -263,7 +263,7 @@ namespace AccountsProj.Accounts
 
                 _voucher.BookNumber = tbBookNumber.Text;
                 _voucher.Code = Convert.ToInt32(tbCode.Text);
-                _voucher.Currency = cbCurrency.GetSelectedEntity;
+                _voucher.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _voucher.CurrencyEquivalent = Convert.ToDecimal(tbCurrencyEquivalent.Text);
                 _voucher.Document = tbDocument.Text;
                 _voucher.Note = tbNote.Text;

@@ -3,6 +3,7 @@ using AppServer.BaseForm;
 using AppServer.XtraGrid;
 using Data;
 using Data.VO.Accounts;
+using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -310,7 +311,7 @@ namespace AccountsProj.Accounts
             }
             else if (it.Invoice != null)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(it.Invoice.Kind, id: it.Invoice.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(it.Invoice.Kind, invoiceId: it.Invoice.Id);
             }
         }
 

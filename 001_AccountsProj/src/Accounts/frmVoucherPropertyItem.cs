@@ -444,7 +444,7 @@ namespace AccountsProj.Accounts
                 _property.CostCenterKind = (VoucherPropertiesVO.CostCenterKinds)cbCostCenterKind.EditValue;
                 // The kind comes from cbType. For saved properties cbType is disabled, so it
                 // cannot change.
-                _property.Currency = cbCurrency.GetSelectedEntity;
+                _property.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _property.VoucherKind = (VoucherVO.VoucherKinds)cbType.EditValue;
                 _property.PrintAfterSave = cbPrintAfterSave.Checked;
                 _property.PrintAfterSaveOnly = cbPrintAfterSaveOnly.Checked;

@@ -1,5 +1,6 @@
 using AccountsProj.PointOfSale;
 using AppServer.AppCode;
+using static Data.UserVO;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Cashup;
 using System;

@@ -268,14 +268,14 @@ namespace AccountsProj.Common
                                 , Guid.Empty
                                 , invoice.InvoiceProperty.VoucherProperty
                                 , true
-                                ,showDialog: true
+                                ,closeAfterSaving: true
                                 ,
                                    invoice
                                 , invoice.CustomerSupplier
                                 , isNewVoucher
-                                , account: account
-                                , transactionText: transactionText
-                                , amount: amount
+                                , accountCustomer: account
+                                , voucherNote: transactionText
+                                , amountLeft: amount
                                 ,representative: invoice.Representative
                                 );
             }
@@ -287,13 +287,13 @@ namespace AccountsProj.Common
                                 , Guid.Empty
                                 , invoice.InvoiceProperty.VoucherProperty
                                 , true
-                                ,showDialog: true
+                                ,closeAfterSaving: true
                                 , invoice
                                 , invoice.CustomerSupplier
                                 , isNewVoucher
-                                , account: account
-                                , transactionText: transactionText
-                                , amount: amount
+                                , accountCustomer: account
+                                , voucherNote: transactionText
+                                , amountLeft: amount
                                 ,representative: invoice.Representative
                                 );
 

@@ -336,9 +336,9 @@ public partial class InvoiceHelper
                 // A missing type is checked as Cash. Otherwise the type's IsCash number is cast
                 // directly to an InvoiceTypes value.
                 if (_invoice.Type == null)
-                    AccountsProj.Store.InvoiceHelper.CheckInvoiceTypesByProperty(ref cbType, InvoiceVO.InvoiceTypes.Cash);
+                    CheckInvoiceTypesByProperty(ref cbType, InvoiceVO.InvoiceTypes.Cash);
                 else
-                    AccountsProj.Store.InvoiceHelper.CheckInvoiceTypesByProperty(ref cbType, (InvoiceVO.InvoiceTypes)_invoice.Type.IsCash);
+                    CheckInvoiceTypesByProperty(ref cbType, (InvoiceVO.InvoiceTypes)_invoice.Type.IsCash);
             }
 
             if (_invoice.Store != null)

@@ -30,7 +30,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Navigation;
 using WinControls.XtraGrid;
@@ -122,7 +121,7 @@ namespace AccountsProj.Common
             {
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).Parent;
+                    var gridView = view;
                     if (((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).EditValue is not null)
                     {
                         string unitId = ((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).EditValue.ToString();
@@ -189,7 +188,7 @@ namespace AccountsProj.Common
 
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).Parent;
+                    var gridView = viewStage;
                     if (((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).EditValue is not null)
                     {
                         if (gridView.FocusedRowHandle >= 0)
@@ -223,7 +222,7 @@ namespace AccountsProj.Common
             {
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).Parent;
+                    var gridView = viewStage;
                     if (((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).EditValue is null)
                     {
                         return;
@@ -296,7 +295,7 @@ namespace AccountsProj.Common
             {
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).Parent;
+                    var gridView = view;
                     if (((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).EditValue is not null)
                     {
                         if (gridView.FocusedRowHandle >= 0)
@@ -337,7 +336,7 @@ namespace AccountsProj.Common
 
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).Parent;
+                    var gridView = view;
                     if (((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).EditValue is not null)
                     {
                         if (gridView.FocusedRowHandle >= 0)
@@ -379,7 +378,7 @@ namespace AccountsProj.Common
 
                 try
                 {
-                    var gridView = (GridView)((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).Parent;
+                    var gridView = view;
                     if (((DevExpress.XtraEditors.BaseEdit)view.ActiveEditor).EditValue is not null)
                     {
                         if (gridView.FocusedRowHandle >= 0)

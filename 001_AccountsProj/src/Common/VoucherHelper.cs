@@ -229,7 +229,7 @@ namespace AccountsProj.Common
             foreach (var vt in VoucherType)
             {
                 var item = new DevExpress.XtraEditors.Controls.CheckedListBoxItem();
-                item.Description = DataHelper.GetDescriptionResource(vt.VoucherType);
+                item.Description = WinControls.EnumHelper.GetDescriptionResource(vt.VoucherType);
                 item.Tag = vt.VoucherType;
                 item.CheckState = System.Windows.Forms.CheckState.Checked;
                 checkedComboBoxEdit.Properties.Items.Add(item);
@@ -242,7 +242,7 @@ namespace AccountsProj.Common
                 if (!checkedComboBoxEdit.Properties.Items.Any(o => o.Tag.Equals(value)))
                 {
                     var item = new DevExpress.XtraEditors.Controls.CheckedListBoxItem();
-                    item.Description = DataHelper.GetDescriptionResource(value);
+                    item.Description = WinControls.EnumHelper.GetDescriptionResource(value);
                     item.Tag = value;
                     checkedComboBoxEdit.Properties.Items.Add(item);
                 }

@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace AccountsProj.Common
 {
     partial class frmVoucherRecurringTask

@@ -5,12 +5,10 @@ using AppServer.XtraGrid;
 using AccountsProj.PointOfSale;
 using AccountsProj.Store;
 using Data;
-using Data.Commons;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
 using Data.VO.Store;
 using DevExpress.Data;
-using DevExpress.XtraReports.Parameters;
 using FDM.Store;
 using System;
 using System.Collections.Generic;
@@ -28,39 +26,21 @@ using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Data.CommonMethods;
-using Data.VO.System;
 using System.Threading.Tasks;
 using DevExpress.XtraNavBar;
 using System.Runtime.ConstrainedExecution;
-using Data.VO.ERP;
-using FDM.ERP;
 using Control = System.Windows.Forms.Control;
-using AccountsProj.ERP;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
-using Data.LocalizationResources;
-using AppServer.Helpers;
 using System.Transactions;
 using DevExpress.XtraBars;
-using Data.VO.Installation;
-using Data.VO.PropertyManagement;
-using FDM.PropertyManagement;
 using DevExpress.Utils;
-using AccountsProj.PropertyManagement;
 using System.Net.Http.Headers;
-using AccountsProj.Maintenance;
-using Data.VO.Generic;
-using FDM.Generic;
-using Data.VO.Ecommerce;
-using Data.VO.ErpService;
 using DevExpress.XtraPivotGrid;
 using FDM.Accounts;
 using FDM;
-using Data.VO.Workshop;
-using FDM.Workshop;
 using DevExpress.XtraEditors.Controls;
 using Data.VO.Reports;
-using FDM.Reports;
 using AccountsProj.Accounts;
 
 namespace AccountsProj.Orders
@@ -1588,7 +1568,7 @@ namespace AccountsProj.Orders
             {
                 // OrderShow returns only after the user closes the form. `form._order` is read
                 // after that.
-                form.OrderShow(Guid.Empty, orderProperty, true, saleFromEmptyOrder: true, representative: maintenanceContract.Representative, branch: maintenanceContract.Branch);
+                form.OrderShow(Guid.Empty, orderProperty, true, importRequest: true, representative: maintenanceContract.Representative, branch: maintenanceContract.Branch);
 
                 MaintenanceContractOrderVO maintenanceContractOrder = new MaintenanceContractOrderVO();
                 // The saved order is fetched again by code, so the link points to the stored
@@ -1650,7 +1630,7 @@ namespace AccountsProj.Orders
             AppHelper.Orders.Add(lease.OrderRequest);
             using (frmOrder form = new frmOrder())
             {
-                form.OrderShow(Guid.Empty, orderProperty, true, saleFromEmptyOrder: true);
+                form.OrderShow(Guid.Empty, orderProperty, true, importRequest: true);
 
                 LeaseOrderVO leaseOrder = new LeaseOrderVO();
                 OrderVO newOrder = await fdm.getOrderByCode(form._order.Code, form._order.OrderProperty);

@@ -1,6 +1,5 @@
 using AppServer;
 using AppServer.AppCode;
-using AppServer.AppCode.EntitySelect;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.XtraGrid;
@@ -14,10 +13,8 @@ using Data.VO.HR.HRCommon;
 using Data.VO.Settings;
 using Data.VO.Store;
 using Data.VO.Store.Reports;
-using Data.VO.Store.Reports.ItemMovement;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

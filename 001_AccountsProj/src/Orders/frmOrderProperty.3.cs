@@ -1,9 +1,9 @@
-using AccountsProj.AppServer.AppCode;
-using AccountsProj.AppServer.BaseForm;
-using AccountsProj.Data.CommonMethods;
-using AccountsProj.Data.VO.Commons;
-using AccountsProj.Data.VO.Store;
-using AccountsProj.FDM.Store;
+using AppServer.AppCode;
+using AppServer.BaseForm;
+using Data.CommonMethods;
+using Data.VO.Commons;
+using Data.VO.Store;
+using FDM.Store;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,4 @@
 using AppServer.BaseForm;
-using Data.Comm;
-using Data.DTO;
 using Data.VO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,115 +11,11 @@ using DevExpress.XtraTreeList.Nodes;
 using FDM;
 using WinControls;
 using Data;
-using Data.BO;
-using Data.Types;
-using Data.BO.Report;
-using System.Runtime.InteropServices;
 
 namespace AccountsProj.Orders
 {
     public partial class frmOrderProperty : AppFormBase
     {      
-        #region Constructor And Variable Section
-        /// <summary>
-        /// Win32 call that releases mouse capture held by a window of this thread.
-        /// </summary>
-        [DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
-
-        private void frmOrderProperty_Load(object sender, System.EventArgs e)
-        {
-            // New-record state is set first, before any editor is bound.
-            setStatusNew(true);
-
-            // objBase must be built before the code box binds, because that call receives it as
-            // the table description. The key is OrderID on the order table, typed as an integer.
-            objBase = new FMTable()
-            {
-                strTableName = Syscolumns.TN_Order,
-                strPKColName = Syscolumns.OrderID,
-                strPKDBType = DBTypes.IntType.GetName()
-            };
-
-            // Defaults and combo sources load before any editor binds, so the bindings below find
-            // their lists already filled.
-            LoadDefaults(this);
-            LoadCombo();
-
-            // Only the code box gets the table object, the toolbar and the follow-up,
-            // completion-type and picture controls. Every other editor below gets just TableVO, so
-            // keep this call first and keep its argument order.
-            tbCode.LoadWinInfoAndStructure(TableVO, objBase, this, tsOrderProperty, cbAutoFollowup, stbUserFollowup, luCompleteType, pictureEdit);
-            tbLocalName.LoadWinInfoAndStructure(TableVO);
-            tbEnglishName.LoadWinInfoAndStructure(TableVO);
-            tbSpecialNumber.LoadWinInfoAndStructure(TableVO);
-            tbBookNumber.LoadWinInfoAndStructure(TableVO);
-            cbKind.LoadWinInfoAndStructure(TableVO);
-            stbAccountClient.LoadWinInfoAndStructure(TableVO);
-            // Only the invoice, branch, user and cost center pickers also get the form, the one
-            // extra these bindings take.
-            stbInvoiceProperty.LoadWinInfoAndStructure(TableVO, this);
-            cbType.LoadWinInfoAndStructure(TableVO);
-            cbCurrency.LoadWinInfoAndStructure(TableVO);
-            stbBranch.LoadWinInfoAndStructure(TableVO, this);
-            stbUser.LoadWinInfoAndStructure(TableVO, this);
-            stbCostCenter.LoadWinInfoAndStructure(TableVO, this);
-            cbCostCenterCompulsory.LoadWinInfoAndStructure(TableVO);
-            cbNotAllowedExceedingQuantity.LoadWinInfoAndStructure(TableVO);
-            cbStoreFrom.LoadWinInfoAndStructure(TableVO);
-            cbCostCenterReadKind.LoadWinInfoAndStructure(TableVO);
-            cbPricePolicy.LoadWinInfoAndStructure(TableVO);
-            cbRequestType.LoadWinInfoAndStructure(TableVO);
-            tbNote.LoadWinInfoAndStructure(TableVO);
-            tbFormWidth.LoadWinInfoAndStructure(TableVO);
-            tbFormHeight.LoadWinInfoAndStructure(TableVO);
-            tbItemPriceFraction.LoadWinInfoAndStructure(TableVO);
-            tbQuantityFraction.LoadWinInfoAndStructure(TableVO);
-            tbApprovalAmount.LoadWinInfoAndStructure(TableVO);
-            cbPrintAfterSaveOnly.LoadWinInfoAndStructure(TableVO);
-            cbPrintAfterSave.LoadWinInfoAndStructure(TableVO);
-            cbCloseAfterSaving.LoadWinInfoAndStructure(TableVO);
-            cbRepPasswordRequest.LoadWinInfoAndStructure(TableVO);
-            cbRemoveRowKind.LoadWinInfoAndStructure(TableVO);
-            cbQuantityRound.LoadWinInfoAndStructure(TableVO);
-            cbItemPriceRound.LoadWinInfoAndStructure(TableVO);
-            cbIsBranchMandatory.LoadWinInfoAndStructure(TableVO);
-            cbIsForceCloseForm.LoadWinInfoAndStructure(TableVO);
-            cbIsForceCloseDrop.LoadWinInfoAndStructure(TableVO);
-            cbIsDiscountInclusiveTax.LoadWinInfoAndStructure(TableVO);
-            cbIsProfitCalculationAmount.LoadWinInfoAndStructure(TableVO);
-            cbIsRepresentativeMandatory.LoadWinInfoAndStructure(TableVO);
-            cbIsApprovalMandatory.LoadWinInfoAndStructure(TableVO);
-            cbShowCostCenterInHeader.LoadWinInfoAndStructure(TableVO);
-            cbIsTouchScreen.LoadWinInfoAndStructure(TableVO);
-            cbIsFullScreen.LoadWinInfoAndStructure(TableVO);
-            cbIsPlayingSound.LoadWinInfoAndStructure(TableVO);
-            cbIsLayoutLocked.LoadWinInfoAndStructure(TableVO);
-            tbItemTileWidth.LoadWinInfoAndStructure(TableVO);
-            tbItemTileHeight.LoadWinInfoAndStructure(TableVO);
-            tbGroupTileWidth.LoadWinInfoAndStructure(TableVO);
-            tbGroupTileHeight.LoadWinInfoAndStructure(TableVO);
-
-            // Set after binding so the dialog always opens on General, whatever tab the designer
-            // saved.
-            tabOrderProperty.SelectedTabPage = tabGeneral;
-
-            // Toolbar icons are looked up by this form's Name, so renaming the form changes which
-            // icons load.
-            SystemProperty.objMainMenu.loadMenuIcon(tsOrderProperty, this.Name);
-        }
-
-        private object objWinInfoDefaultValue;
-        public frmOrderProperty(object[] choosedPK, string resultFormID, bool IsFasteningProperty, FormInfoType formInfoType, FormTypes type)
-            : base(choosedPK, resultFormID, IsFasteningProperty, formInfoType, type)
-        {
-            InitializeComponent();
-         
-            // Runs in the constructor, before Load, and is keyed by the Order table name. The
-            // result is stored untyped, so anything reading it must cast it.
-            objWinInfoDefaultValue = SysWinInfoBL.LoadInfoDefaultValues(SystemTables.Order.ToString());
-        }
-        #endregion
 
 
 private void InitializeComponent()

@@ -1,5 +1,4 @@
 #region Includes
-using AccountsProj.ProjClasses;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
@@ -7,27 +6,21 @@ using Data;
 using Data.CommonMethods;
 using Data.VO;
 using Data.VO.Accounts;
-using Data.VO.Finance;
 using Data.VO.HR;
-using Data.VO.Item;
 using Data.VO.Store;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using FDM;
-using FDM.Projects.Uniforms.Store;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
-using Button = DevExpress.XtraBars.Docking2010.Views.WindowsUI.Button;
 
 #endregion
 
@@ -41,7 +34,7 @@ public partial class frmOrderTouch : AppFormBase
         #region Loading Lookups
         // The lookup lists are fetched only while the cache is null, so later calls reuse the
         // first result instead of querying again.
-        if (orderObjectList == null)
+        if (orderObjectList == null || orderObjectList.Count == 0)
             orderObjectList = await _fdm.GetOrderObjectLoadList(_order.OrderProperty);
 
 
@@ -362,7 +355,7 @@ public partial class frmOrderTouch : AppFormBase
         }
 
         // Colours come from the item attribute store, not from the preloaded list.
-        colorLookUp.DataSource = _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemColor);
+        colorLookUp.DataSource = await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemColor);
 
         gvOrder.OptionsView.ShowGroupPanel = false;
         // A single tap or click opens the cell editor.

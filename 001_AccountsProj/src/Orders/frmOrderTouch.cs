@@ -8,19 +8,15 @@ using System.Windows.Forms;
 using AppServer.AppCode;
 using Data.VO.Settings;
 using Data.VO.Store;
-using Data.Adapter;
 using FDM;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System.Threading.Tasks;
-using Data.AppCode;
 using System.Drawing.Printing;
 using AppServer.BaseForm;
 using Data.VO.Accounts;
-using NumericKeyPad;
 using System.Windows.Forms.VisualStyles;
-using DevExpress.XtraGrid.Views.WinErrorProvider;
 using DevExpress.Utils;
 
 namespace AccountsProj.Orders
@@ -84,82 +80,6 @@ namespace AccountsProj.Orders
 
         #region Controls
         private System.ComponentModel.IContainer components;
-        private DevExpress.Utils.Behaviors.BehaviorManager behaviorManager1;
-        private DevExpress.XtraGrid.GridControl gcOrder;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvOrder;
-        private DevExpress.XtraGrid.GridControl gcGroup;
-        private DevExpress.XtraGrid.GridControl gcItems;
-        private DevExpress.XtraEditors.PanelControl panelHeader;
-        private DevExpress.XtraLayout.LayoutControl layoutControlHeader;
-        private DevExpress.XtraEditors.TextEdit tbOrderTotalNet;
-        private DevExpress.XtraEditors.TextEdit tbDiscount;
-        private DevExpress.XtraEditors.TextEdit tbOrderTaxTotal;
-        private DevExpress.XtraEditors.TextEdit tbTotalGross;
-        private DevExpress.XtraEditors.TextEdit tbClientPhone;
-        private DevExpress.XtraEditors.TextEdit stbCustomer;
-        private DevExpress.XtraEditors.TextEdit tbCode;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupHeader;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCode;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCustomer;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemClientPhone;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemOrderTotal;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemTaxTotal;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemDiscount;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemOrderNet;
-        private DevExpress.XtraEditors.PanelControl panelControl2;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutFooter;
-        private DevExpress.XtraEditors.SimpleButton btnPrint;
-        private DevExpress.XtraEditors.SimpleButton btnSave;
-        private DevExpress.XtraEditors.PanelControl panelControl3;
-        private NumericKeyPad.ucTouchScreen ucTouchScreen1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupBody;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemGridOrder;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemGridGroup;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemGridItems;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemHeader;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemFooter;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemKeyBoard;
-        private DevExpress.XtraLayout.LayoutControl layoutControlBody;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutTotal;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemTotal;
-        private WinControls.WinMemoEdit tbTotalNet;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutCustomer;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraEditors.SimpleButton btnCustomer;
-        private DevExpress.XtraGrid.Views.Tile.TileView tileViewGroup;
-        private DevExpress.XtraGrid.Views.Tile.TileView tileViewItem;
-        private DevExpress.XtraLayout.LayoutControl layoutControl_Keypad;
-        private DevExpress.XtraEditors.SimpleButton btnDiscount;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraEditors.SimpleButton btnVoidSelectedItem;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraEditors.SimpleButton btnRowUp;
-        private DevExpress.XtraEditors.SimpleButton btnRowDown;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraEditors.SimpleButton btnPriceSelection;
-        private DevExpress.XtraEditors.SimpleButton btnQuantity;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
-        private DevExpress.XtraLayout.SplitterItem splitterItem2;
-        private DevExpress.XtraLayout.SplitterItem splitterItem3;
-        private DevExpress.XtraLayout.SplitterItem splitterItem4;
-        private DevExpress.XtraLayout.SplitterItem splitterItem5;
-        private DevExpress.XtraEditors.SimpleButton btnOrderType;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraEditors.SimpleButton btnConvertToInvoice;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraEditors.SearchControl searchControl;
-        private System.Windows.Forms.Timer timer1;
-        private DevExpress.XtraEditors.SimpleButton btnRepresentative;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private WinControls.DevExpressControls.DevDateEdit dtOrderDate;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private WinControls.WinSimpleButton btnNoteDialog;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         #endregion
 
         public frmOrderTouch()
@@ -183,8 +103,8 @@ namespace AccountsProj.Orders
 
                 await OrderProperty();
 
-                await CreateOrderGrid();
-                await beginEdit();
+                await loadAsync();
+                await beginEditAsync();
 
 
                 await loadFormProperty();
@@ -204,7 +124,7 @@ namespace AccountsProj.Orders
         {
             if (_order.OrderProperty.IsFullScreen)
             {
-                new AppServer.BaseForm.FormState().Maximize(this);
+                WindowState = FormWindowState.Maximized;
             };
 
             setGridProperty();
@@ -649,113 +569,6 @@ namespace AccountsProj.Orders
 
 
         }
-        private async Task CreateOrderGrid()
-        {
-            gvOrder.OptionsSelection.CheckBoxSelectorColumnWidth = 40;
-            gvOrder.Columns["OrderItem"].Width = 75;
-            gvOrder.Columns["ID"].Width = 50;
-
-            gvOrder.Columns["Code"].Width = 80;
-            gvOrder.Columns["Code"].Caption = AppAppearance.Manager.GetString("Code");
-            gvOrder.Columns["Name"].Width = 200;
-
-            gvOrder.Columns["ItemPrice"].Width = 50;
-            gvOrder.Columns["Quantity"].Width = 50;
-            gvOrder.Columns["Unit"].Width = 100;
-            gvOrder.Columns["Total"].Width = 80;
-            gvOrder.Columns["Discount"].Width = 80;
-            gvOrder.Columns["TotalNet"].Width = 80;
-
-            gvOrder.Columns["TotalNet"].SummaryItem.DisplayFormat = "{0:n2}";
-            gvOrder.Columns["TotalTax"].Width = 80;
-            gvOrder.Columns["Sn"].Width = 150;
-            gvOrder.Columns["ItemColor"].Width=100;
-            gvOrder.Columns["QuantityActual"].Width = 50;
-
-            gvOrder.Columns["ItemPrice"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            gvOrder.Columns["ItemPrice"].DisplayFormat.FormatString = "n" + AppHelper.DefaultDecimalPoints;
-            // Price and quantity edit as Double so the text typed on the keypad is stored as a
-            // number and not a string.
-            gvOrder.Columns["ItemPrice"].ColumnEdit.EditValueType = DevExpress.XtraEditors.Repository.EditValueTypeCollection.Double;
-
-
-            gvOrder.Columns["Quantity"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            gvOrder.Columns["Quantity"].DisplayFormat.FormatString = "n" + AppHelper.DefaultDecimalPoints;
-            gvOrder.Columns["Quantity"].ColumnEdit.EditValueType = DevExpress.XtraEditors.Repository.EditValueTypeCollection.Double;
-
-
-            gvOrder.Columns["Quantity"].SummaryItem.DisplayFormat = "{0:n2}";
-
-
-            // create look and feel tables
-            unitLookUp.DataSource = _order.BranchItemUnits;
-            unitLookUp.DisplayMember = "UnitName";
-            unitLookUp.ValueMember = "UnitQuantity";
-
-            storeLookUp.DataSource = _order.Branch.BranchStores;
-            storeLookUp.DisplayMember = "Name";
-            storeLookUp.ValueMember = "Id";
-
-            CostCenterLookUp.DataSource = _order.CostCenters;
-            CostCenterLookUp.DisplayMember = "Name";
-            CostCenterLookUp.ValueMember = "Id";
-
-            gvOrder.Columns["Unit"].ColumnEdit = unitLookUp;
-
-
-            // The default tax is rebuilt from the property's JSON rather than referenced directly.
-            _taxDefualt = AppHelper.ByJson<TaxVO>(_orderProperty.Tax.SaveToJson());
-
-
-
-            // The tax lookup offers only the default tax and a blank TaxVO as the second choice.
-            TaxLookUp.DataSource = new[] { _taxDefualt, new TaxVO() };
-            TaxLookUp.DisplayMember = "Name";
-            TaxLookUp.ValueMember = "Id";
-            gvOrder.Columns["Tax"].ColumnEdit = TaxLookUp;
-
-
-
-            //end create look and feel tables
-            gvOrder.Columns["TotalNetCalculationMethod"].OptionsColumn.ReadOnly = _order.OrderProperty.DiscountingFrom1Calculation == Data.VO.Accounts.PaymentTermVCalculation.PaymentTermCalculationMthodTable.وحيدة;
-            gvOrder.Columns["Discount"].OptionsColumn.ReadOnly = _order.OrderProperty.DiscountingFrom1Calculation == Data.VO.Accounts.PaymentTermVCalculation.PaymentTermCalculationMthodTable.وحيدة;
-            gvOrder.Columns["DiscountPercentage"].OptionsColumn.ReadOnly = _order.OrderProperty.DiscountingFrom1Calculation == Data.VO.Accounts.PaymentTermVCalculation.PaymentTermCalculationMthodTable.وحيدة;
-
-            gvOrder.Columns["ItemPrice"].OptionsColumn.ReadOnly = _order.OrderProperty.ItemPriceCalculation == Data.VO.Accounts.PaymentTermVCalculation.PaymentTermCalculationMthodTable.وحيدة;
-
-            gvOrder.Columns["Total"].OptionsColumn.ReadOnly = _order.OrderProperty.TotalCalculation == Data.VO.Accounts.PaymentTermVCalculation.PaymentTermCalculationMthodTable.وحيدة;
-
-            gvOrder.Columns["Photo"].ColumnEdit = photoEditor;
-
-
-
-            if (_order.OrderProperty.ShowPictureInGrid == true)
-            {
-                gvOrder.Columns["Photo"].ColumnEdit = photoEditor;
-
-                photoEditor.SizeMode = DevExpress.XtraEditors.Repository.PictureSizeMode.Squeeze;
-                photoEditor.PictureAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            }
-
-           
-            DisplayScreen_Header.SetItemText(null);
-
-
-            // Saving is enabled only when the current user may edit this order.
-            btnSave.Enabled = _order.UserIdHasPrivileges_To_Edit();
-
-          
-            // Totals are calculated once the columns and lookups are set up.
-            await CalculateOrderTotal();
-
-            gvOrder.Columns["Barcode"].Visible = _order.OrderProperty.ShowBarcode;
-            gvOrder.Columns["Barcode"].Width = _order.OrderProperty.BarcodeWidth;
-
-            gvOrder.Columns["Sn"].Visible = _order.OrderProperty.ShowSN;
-            gvOrder.Columns["Sn"].Width = 150;
-            gvOrder.Columns["MiddlemanSp"].Visible = _order.OrderProperty.ShowMiddlemanSp;
-        }
-
         private void translateControlsToArabic()
         {
             btnSave.Text = "حفظ";

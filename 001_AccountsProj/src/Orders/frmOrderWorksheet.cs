@@ -11,6 +11,7 @@ using WinControls;
 using System.Runtime.CompilerServices;
 using Data.VO.Commons;
 using Data.VO.Store.Reports;
+using AppCode = AppServer.AppCode;
  
 namespace AccountsProj.Orders
 {
@@ -287,7 +288,7 @@ namespace AccountsProj.Orders
                     frmOrder form1 = new frmOrder();
                     // The order form gets a default order, the default purchase properties and the
                     // filtered single-supplier rows.
-                    form1.OrderShow(default, _props1, false, false, orderWorksheets: data);
+                    form1.OrderShow(default, _props1, false, false, orderWorksheetList: data);
                 }
             }
             catch (Exception ex)

@@ -18,7 +18,6 @@ using System.ComponentModel;
 using System.Data;
 using static Data.VO.Store.InvoiceVO;
 using static Data.VO.Store.OrderVO;
-using AppServer.Store.TransactionsFpms;
 
 namespace AccountsProj.PointOfSale
 {

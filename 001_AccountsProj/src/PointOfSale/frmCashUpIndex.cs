@@ -1,12 +1,7 @@
 using AppServer;
 using AppServer.AppCode;
 using AppServer.Commons;
-using AppServer.DevExtensions;
-using AppServer.ReportViewer;
-using AppServer.TrailBalanceBookReports;
-using AppServer.TransMove;
 using AppServer.XtraGrid;
-using AppServer.XtraLayout;
 using Data;
 using Data.CommonMethods;
 using Data.VO;

@@ -1,15 +1,10 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Data.CommonMethods;
 using Data.VO.Accounts;
-using Data.VO.Company;
-using Data.VO.Logins;
-using Data.VO.Patient;
-using Data.VO.Provider;
 using Data.VO.Store;
 using AccountsProj.Accounts;
 using System;
@@ -20,7 +15,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.XtraGrid;
-using Data.VO.Patients;
 namespace AccountsProj.PointOfSale
 {
     public partial class frmPointOfSale : AppServer.BaseForm.AppFormBase

@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace AccountsProj.PointOfSale
 {
     partial class frmSecondScreen

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.CommonMethods;
 using AppServer.Configs;
 using AppServer.XtraGrid;
 using Data.VO.Store;

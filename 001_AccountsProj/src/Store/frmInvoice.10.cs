@@ -1,3 +1,4 @@
+using CommonMethods = Data.CommonMethods;
 namespace AccountsProj.Store;
 
 using System;
@@ -19,7 +20,6 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.Diagram;
-using AppServer.Revision;
 
 using FDM;
 

@@ -18,19 +18,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using AppServer.AppCode;
 using WinControls;
-using Data.Entity.Store;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraLayout;
 using Data.VO.Construction;
-using FDM.Dal.ConstructionSQL;
 using DevExpress.XtraGrid.Views.Grid;
 using AppServer.Commons;
-using Data.AppHelpers;
 using System.Drawing.Imaging;
 using DevExpress.XtraSplashScreen;
 using Data.VO.Commons;
 using AppServer.Commons.CommForms;
-using Data.Enums;
 using Data;
 
 namespace AccountsProj.Store

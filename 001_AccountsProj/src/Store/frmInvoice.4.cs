@@ -7,9 +7,7 @@ namespace AccountsProj.Store
     using AppServer;
     using AppServer.AppCode;
     using AppServer.BaseForm;
-    using AppServer.Dev;
     using AppServer.ExcelSheet;
-    using AppServer.PrintReport;
     using AppServer.XtraGrid;
     using Data;
     using Data.CommonMethods;
@@ -324,7 +322,6 @@ namespace AccountsProj.Store
            
         }
 
-        private ItemVO itemSubscription;
 
 
         /// <summary>

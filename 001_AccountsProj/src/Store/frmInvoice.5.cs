@@ -1,7 +1,5 @@
 using AccountsProj.Common;
 using AccountsProj.Properties;
-using AccountsProj.R_Report;
-using AccountsProj.Store.Operations;
 using AccountsProj.Store.Reports;
 using AppServer.Commons;
 using Data.CommonMethods;

@@ -8,23 +8,14 @@ using System.Windows.Forms;
 using WinControls.Comm;
 using WinControls;
 using Data;
-using Data.Module;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using static Data.VO.Commons.CommonVO;
-using Data.VO.Accounting;
-using Data.VO.Hr;
 using Data.VO.Store;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Layout;
 using Data.VO.FixedAsset;
 using Data.VO.Commons;
-using Data.VO.Payment.PaymentSetting;
 using DevExpress.XtraEditors;
-using Data.VO.WF;
 using AppServer.Commons.Controls;
-using Data.ExceptionHandling;
-using Data.VO.Payment;
 
 namespace AccountsProj.Store
 {

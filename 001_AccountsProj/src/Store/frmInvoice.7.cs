@@ -40,6 +40,7 @@ namespace AccountsProj.Store
 
                 AppInvoiceHelper.gridViewInvoiceAddNewRow(ref this.gridViewInvoice);
 
+                await beginEdit_ReturnItems();
                 await beginEdit_Contracting();
                 await checkInvoiceOnHold();
 
@@ -128,7 +129,8 @@ namespace AccountsProj.Store
             }
         }
 
-        async Task beginEdit_Contracting()
+        // Preset items (a return from another invoice) go into the grid before contracting loads.
+        async Task beginEdit_ReturnItems()
         {
             if (this._invoiceItems != null)
             {

@@ -13,8 +13,6 @@ using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.Commons.CommForms;
 using AppServer.Commons.Controls;
-using AppServer.Reports.DLL;
-using AppServer.Utilities;
 using AppServer.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraBars;

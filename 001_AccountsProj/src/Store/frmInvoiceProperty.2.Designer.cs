@@ -1,4 +1,3 @@
-using AppServer.UserControls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraBars;

@@ -1,6 +1,4 @@
 using AppServer.BaseForm;
-using AppServer.Database;
-using AppServer.Utilities.AppHelper;
 using Data;
 using Data.VO.Store;
 using System.ComponentModel;

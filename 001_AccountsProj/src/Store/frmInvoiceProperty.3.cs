@@ -1,7 +1,6 @@
 using AccountsProj.Common;
 using AppServer;
 using AppServer.AppCode;
-using AppServer.Attributes;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using Data;

@@ -22,7 +22,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using FDM.Store;
 using WinControls;
-using AccountsProj.CommonMethods;
 
 namespace AccountsProj.Store
 {
@@ -243,6 +242,8 @@ namespace AccountsProj.Store
                 InvoicePropertiesVO[] res = await _fdm.InvoicePropertyList();
                 // The column definitions are added once here, before any data source is attached,
                 // so a second Load would add duplicate columns.
+                PropertyHelper.CreateUserProperty(ref gvUsers);
+                await PropertyHelper.CreateInvoiceDefaultValueGrid(gvInvoiceDefaultValueList);
                 createGridFields();
                 createCurrencyNoteGrid();
                 tabsLoading();

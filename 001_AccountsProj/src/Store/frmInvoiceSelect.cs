@@ -22,7 +22,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Commons.Enums;
 using DevExpress.XtraGrid;
 using Data.CommonMethods;
 using Data.VO.Accounts;

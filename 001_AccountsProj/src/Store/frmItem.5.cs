@@ -19,12 +19,7 @@ using Data.VO.Commons;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using AppServer.Dialogs;
-using DevExpress.XtraReports.Design;
-using AppServer.CommonControl;
-using Data.VO.Classes;
 using System.ComponentModel.Design;
-using Data.VO.Hr;
 using DevExpress.XtraPrinting;
 
 
@@ -33,16 +28,10 @@ using Data.CommonMethods;
 using Data.VO.Accounts;
 using AccountsProj.Common;
 using DevExpress.XtraGrid.Views.Base;
-using Data.CommonMethods.Enums.Store;
 using System.Drawing.Printing;
 using FDM.Store;
-using AppServer.Printer;
-using Data.Structuring;
-using AppServer.Hr_Staff;
-using DevExpress.XtraCharts.Native;
 using DevExpress.Utils.Drawing;
 using FDM;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 
 

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Data.CommonMethods;
 using DevExpress.Utils;
 using Data.VO.Commons;
-using Data.VO.Setting.Users;
 using System.Threading.Tasks;
 using Data.VO.Accounts;
 using AppServer.Commons;

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using CommonMethods = Data.CommonMethods;
 
 namespace AccountsProj.Store
 {

@@ -20,7 +20,6 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
 using AccountsProj.Common;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;

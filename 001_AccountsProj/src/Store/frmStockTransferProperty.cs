@@ -1,5 +1,4 @@
 using AppServer.AppCode;
-using AppServer.Attributes;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.XtraGrid;

@@ -1438,7 +1438,7 @@ namespace AppServer.AppCode
             }
         }
 
-        public static bool GetResultDialogResultDelete(string entityName)
+        public static bool GetResultDialogResultDelete(string entityName = "")
         {
             var chooseButton = $"Are you sure to DELETE THIS item {entityName}?";
             if (RightToLeft)

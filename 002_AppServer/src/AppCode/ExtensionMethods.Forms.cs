@@ -21,6 +21,11 @@ public static partial class ExtensionMethods
     /// </summary>
     public static Task ShowException(this Exception ex) => AppHelper.ShowException(ex);
 
+    /// <summary>
+    /// Shows the exception on the form of the control.
+    /// </summary>
+    public static void ShowException(this Exception ex, Control owner) => AppHelper.ShowException(owner as Form ?? owner?.FindForm(), ex);
+
     public static void ShowMessage(this Form form, string message) => AppHelper.ShowMessage(form, message);
 
     public static string ConvertToString(this decimal number) => AppHelper.ConvertToString(number);

@@ -444,7 +444,7 @@ namespace AppServer.BaseForm
 		/// currentObj and _isNew are set before construction, so the new form's constructor sees
 		/// them.
 		/// </summary>
-		public void ShowFormDialog<T>(object obj, bool isNew) where T : Form, new()
+		public void ShowFormDialog<T>(object obj, bool isNew = false) where T : Form, new()
 		{
 			currentObj = obj;
 			_isNew = isNew;

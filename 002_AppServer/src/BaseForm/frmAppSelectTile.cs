@@ -145,6 +145,10 @@ namespace AppServer.BaseForm
       PurchaseItems,
       InvoiceItemList,
       OrderItemList,
+      // Names other screens use for the kinds above.
+      Discount = DiscountList,
+      Units = ItemUnit,
+      PurchasedItemToImportMirotorPurchase = PurchaseItems,
     }
   }
 }

@@ -97,7 +97,7 @@ namespace AppServer.Commons
             GridColumn column = new GridColumn();
             FDM.Maintenance.MaintenanceJobFDM _fdm = new FDM.Maintenance.MaintenanceJobFDM();
             IList<MaintenanceStageVO> stages = await _fdm.GetMaintenanceStages();
-            gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceStage, stages, "MaintenanceJobStage.MaintenanceStage", colVisibleIndex: column.VisibleIndex + 1);
+            gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceStage, stages, "MaintenanceJobStage.MaintenanceStage", visibleIndex: column.VisibleIndex + 1);
             // This key relies on AddSearchLookUpEdit creating its column with FieldName
             // "<path>.Id". If that changes, the indexer returns null and this line throws. The
             // stage column is shown only in stage-checking mode.
@@ -107,18 +107,18 @@ namespace AppServer.Commons
             // The same list variable is reused for parts and defects. Each lookup receives the
             // list it was given at the time of its call.
             IList<MaintenanceModuleVO> maintenances = await _fdm.GetMaintenanceModule("");
-            gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceKind, maintenances, "MaintenanceKind", colVisibleIndex: column.VisibleIndex + 1, colCaption: HelperName.MaintenanceKind);
+            gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceKind, maintenances, "MaintenanceKind", visibleIndex: column.VisibleIndex + 1, caption: HelperName.MaintenanceKind);
 
             if (maintenanceJobProperty != null && !maintenanceJobProperty.HideMaintenancePart)
             {
                 maintenances = await _fdm.GetMaintenanceModule("", MaintenanceModuleVO.ModuleTypes.StorePart);
-                gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenancePart, maintenances, "MaintenancePart", colVisibleIndex: column.VisibleIndex + 1, colCaption: HelperName.MaintenancePart);
+                gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenancePart, maintenances, "MaintenancePart", visibleIndex: column.VisibleIndex + 1, caption: HelperName.MaintenancePart);
             }
 
             if (maintenanceJobProperty != null && !maintenanceJobProperty.HideMaintenanceDefective)
             {
                 maintenances = await _fdm.GetMaintenanceModule("", MaintenanceModuleVO.ModuleTypes.MaintenanceDefective);
-                gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceDefective, maintenances, "MaintenanceDefective", colVisibleIndex: column.VisibleIndex + 1, colCaption: HelperName.MaintenanceDefective);
+                gvJobItems.AddSearchLookUpEdit(GridViewKinds.MaintenanceDefective, maintenances, "MaintenanceDefective", visibleIndex: column.VisibleIndex + 1, caption: HelperName.MaintenanceDefective);
             }
 
             column = new GridColumn { VisibleIndex = index++ };
@@ -323,11 +323,11 @@ namespace AppServer.Commons
                     branches.Insert(0, new BranchVO());
                 }
 
-                gvBase.AddSearchLookUpEdit(GridViewKinds.Branch, branches, "Branch", colVisibleIndex: column.VisibleIndex + 1);
+                gvBase.AddSearchLookUpEdit(GridViewKinds.Branch, branches, "Branch", visibleIndex: column.VisibleIndex + 1);
                 OrderPropertiesDAO proDao = new OrderPropertiesDAO();
                 IList<OrderPropertiesVO> property = await proDao.GetProbertiesBy(OrderVO.Kinds.Purchased, OrderVO.OrderTypes.Order);
                 if (property != null) property.Insert(0, new OrderPropertiesVO());
-                gvBase.AddSearchLookUpEdit(GridViewKinds.OrderProperty, property, "OrderProperty", colVisibleIndex: column.VisibleIndex + 1);
+                gvBase.AddSearchLookUpEdit(GridViewKinds.OrderProperty, property, "OrderProperty", visibleIndex: column.VisibleIndex + 1);
             }
 
             gvBase.OptionsView.ShowGroupPanel = false;
@@ -411,7 +411,7 @@ namespace AppServer.Commons
             gvVoucherDefaultValueList.Columns.Add(column);
 
             // The setter lambda writes the picked cost center onto the row object.
-            gvVoucherDefaultValueList.AddSearchLookUpEdit<VoucherDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value, maxLength: "");
+            gvVoucherDefaultValueList.AddSearchLookUpEdit<VoucherDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value);
 
             gvVoucherDefaultValueList.AddOrRemoveRowConditionally(
                 [],
@@ -446,7 +446,7 @@ namespace AppServer.Commons
             column.Caption = HelperName.Description;
             gvOrderDefaultValue.Columns.Add(column);
 
-            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, ItemAttributeVO>(await _fdm.GetAttributeBy(ItemAttributeVO.Kinds.Unit), "Unit", HelperName.Units, index++, (item, value) => item.Unit = value, maxLength: "");
+            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, ItemAttributeVO>(await _fdm.GetAttributeBy(ItemAttributeVO.Kinds.Unit), "Unit", HelperName.Units, index++, (item, value) => item.Unit = value);
 
             column = new GridColumn { VisibleIndex = index++ };
             column.Name = "Quantity";
@@ -461,8 +461,8 @@ namespace AppServer.Commons
             column.Caption = HelperName.ItemPrice;
             column.AddDisplayFormat_HideZeroShowNegative();
             gvOrderDefaultValue.Columns.Add(column);
-            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value, maxLength: "");
-            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, StoreVO>(await _fdm.GetStoreListBy(StoreVO.Kinds.Normal), "Store", HelperName.Store, index++, (item, value) => item.Store = value, maxLength: "");
+            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value);
+            gvOrderDefaultValue.AddSearchLookUpEdit<OrderDefaultValueVO, StoreVO>(await _fdm.GetStoreListBy(StoreVO.Kinds.Normal), "Store", HelperName.Store, index++, (item, value) => item.Store = value);
 
             gvOrderDefaultValue.AddOrRemoveRowConditionally([], (x, list) =>
                x.Quantity > 0 || x.ItemPrice > 0 || x.Item != null || x.Store != null || x.CostCenter != null,
@@ -504,7 +504,7 @@ namespace AppServer.Commons
             gvInvoiceDefaultValueList.Columns.Add(column);
 
             // Here Unit comes after Quantity, while the order grid places it before Quantity.
-            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, ItemAttributeVO>(await _fdm.GetAttributeBy(ItemAttributeVO.Kinds.Unit), "Unit", HelperName.Units, index++, (item, value) => item.Unit = value, maxLength: "");
+            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, ItemAttributeVO>(await _fdm.GetAttributeBy(ItemAttributeVO.Kinds.Unit), "Unit", HelperName.Units, index++, (item, value) => item.Unit = value);
 
             column = new GridColumn { VisibleIndex = index++ };
             column.Name = "ItemPrice";
@@ -518,8 +518,8 @@ namespace AppServer.Commons
             column.FieldName = "Discount";
             column.Caption = HelperName.Discount;
             gvInvoiceDefaultValueList.Columns.Add(column);
-            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value, maxLength: "");
-            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, StoreVO>(await _fdm.GetStoreListBy(StoreVO.Kinds.Normal), "Store", HelperName.Store, index++, (item, value) => item.Store = value, maxLength: "");
+            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, CostCenterVO>(await _fdm.GetCostCenterAll(), "CostCenter", HelperName.CostCenter, index++, (item, value) => item.CostCenter = value);
+            gvInvoiceDefaultValueList.AddSearchLookUpEdit<InvoiceDefaultValueVO, StoreVO>(await _fdm.GetStoreListBy(StoreVO.Kinds.Normal), "Store", HelperName.Store, index++, (item, value) => item.Store = value);
 
             column = new GridColumn { VisibleIndex = index++ };
             column.Name = "ItemAccount.Name";

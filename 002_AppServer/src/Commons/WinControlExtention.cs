@@ -173,7 +173,7 @@ namespace AppServer.Commons
 
 
         public static AppBaseEntity ShowEntitySelect(this WinButtonEdit winButtonEdit, SearchKinds hRDictionary,
-            HRDictionaryVO.EntityKinds _entityKind, AccountVO.NodeTypes nodeType, Guid objectId = default(Guid))
+            HRDictionaryVO.EntityKinds _entityKind, AccountVO.NodeTypes nodeType = AccountVO.NodeTypes.List, Guid objectId = default(Guid))
         {
             AppBaseEntity _entity = null;
             AppHelper.Code = winButtonEdit.Text;

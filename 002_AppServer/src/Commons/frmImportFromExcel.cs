@@ -48,7 +48,15 @@ namespace AppServer.Commons
             ItemPricesImport = 15,
             SalaryOnceOff_Allowance = 16,
             SalaryOnceOff_Deduction = 17,
-            StockTransfer = 18
+            StockTransfer = 18,
+            // Names other screens use for the kinds above.
+            Invoices = EntryVoucher,
+            OrderItemsInImportFromExcel = Order,
+            Units = ItemUnit,
+            RawItem = RawItemsImport,
+            ItemUnitPrice = UnitsPrice,
+            ItemPrices = ItemPricesImport,
+            ImportItemTransferNote = StockTransfer
         }
 
         private VoucherVO _voucher;

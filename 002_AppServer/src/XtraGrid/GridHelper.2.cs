@@ -67,12 +67,6 @@ public static partial class GridHelper
     static void RepositoryItemSearchLookUpEdit_AttendanceMachine(object sender, EventArgs e, RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit) => SetFocusedRowEntity(sender, repositoryItemSearchLookUpEdit);
 
     /// <summary>
-    /// The lookup column of the kind at the given position, with the given caption; sorting stays off.
-    /// </summary>
-    public static void AddSearchLookUpEdit(this GridView gridView, GridViewKinds gridViewKind, object objectList, string entityName, int colVisibleIndex, string colCaption = "") =>
-        gridView.AddSearchLookUpEdit(gridViewKind, objectList, entityName, colVisibleIndex, DevExpress.Utils.DefaultBoolean.False, colCaption);
-
-    /// <summary>
     /// Hands the picked entity and the focused row to the column's action.
     /// </summary>
     static void AddSearchLookUpEdit_EditValueChanged<TList, TValue>(object sender, EventArgs e, Action<TList, TValue> editValue, GridView gridView, RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit)

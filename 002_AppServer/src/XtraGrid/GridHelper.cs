@@ -1412,6 +1412,12 @@ namespace AppServer.XtraGrid
             SalaryOnceOffItem_CostCenter = 15,
             SalaryOnceOffItem_Project = 16,
             AttendanceMachine = 17,
+            // Names other screens use for the kinds above.
+            Cost = Invoice,
+            CostCenter = Voucher,
+            Project = ProjectVoucher,
+            CostCenters = SalaryOnceOffItem_CostCenter,
+            Projects = SalaryOnceOffItem_Project,
         }
     }
 }

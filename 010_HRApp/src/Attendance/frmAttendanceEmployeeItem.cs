@@ -255,7 +255,7 @@ namespace HRApp.Attendance
         private async void stbAttendanceYear_SelectClick(object sender, EventArgs e) {
             try {
             var o = sender as WinControls.WinButtonEdit;
-            _attendanceEmployeeYear.AttendanceYear = o.ShowEntitySelect(SearchKinds.WFS11) as AttendanceYearVO;
+            _attendanceEmployeeYear.AttendanceYear = o.ShowEntitySelect(SearchKinds.AttendanceYear) as AttendanceYearVO;
             if (_attendanceEmployeeYear.AttendanceYear != null) {
                 // Days are created only when a year is actually chosen. If the selection is
                 // cancelled, the year reference becomes null but the existing days are left as
@@ -270,7 +270,7 @@ namespace HRApp.Attendance
 
         private async void stbDepartment_SelectClick(object sender, EventArgs e) {
             var o = sender as WinControls.WinButtonEdit;
-            _attendanceEmployeeYear.Department = o.ShowEntitySelect(SearchKinds.WFS5) as HRDictionaryVO;
+            _attendanceEmployeeYear.Department = o.ShowEntitySelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Department, Data.VO.Accounts.AccountVO.NodeTypes.None) as HRDictionaryVO;
             // As with the year, a cancelled selection clears Department and adds no employees.
             if (_attendanceEmployeeYear.Department != null) {
                var employees = await _fdm.GetEmployeeByDepartment(_attendanceEmployeeYear.Department.Id);
@@ -286,7 +286,7 @@ namespace HRApp.Attendance
             refreshEmployeeGrid();
         }
         private void btnAddEmployee_Click(object sender, EventArgs e) {
-            var frm = new frmServerSelect(SearchKinds.WFS3);
+            var frm = new frmServerSelect(SearchKinds.Employee);
             // MultiSelect is set on the class rather than on frm, so it also applies to other
             // frmServerSelect instances. It must be set before ShowDialog.
             frmServerSelect.MultiSelect = true;

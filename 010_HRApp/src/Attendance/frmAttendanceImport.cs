@@ -19,6 +19,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static FDM.HR.Attendance.AttendanceMachineFDM;
+using AttendanceMachine = AppServer.AttendanceMachine;
+using ExcelSheet = AppServer.ExcelSheet;
 
 namespace HRApp.Attendance
 {

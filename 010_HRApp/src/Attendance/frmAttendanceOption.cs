@@ -268,7 +268,7 @@ namespace HRApp.Attendance
 
         private void btnAddEmployee_Click(object sender, EventArgs e)
         {
-            frmServerSelect frm = new frmServerSelect(SearchKinds.SearchEmployee);
+            frmServerSelect frm = new frmServerSelect(SearchKinds.Employee);
             // MultiSelect is set on the type, not on this instance, so it still applies after this
             // dialog closes.
             frmServerSelect.MultiSelect = true;

@@ -147,7 +147,7 @@ namespace HRApp.Attendance
         {
             // A cancelled selection gives null, which overwrites the previously chosen employee,
             // so a later save would attach a null employee.
-            _employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HR_Employee) as EmployeeVO;
+            _employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             if (_employee != null) beginEdit();
         }
 

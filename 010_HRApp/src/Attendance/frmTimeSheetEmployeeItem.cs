@@ -303,7 +303,7 @@ namespace HRApp.Attendance
         {
             // The selected employee is assigned before the check, so cancelling the picker leaves
             // Employee as null.
-            _timeSheetEmployee.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.SearchHrAndPayrollEmployee, default(Guid)) as EmployeeVO;
+            _timeSheetEmployee.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee, default(Guid)) as EmployeeVO;
 
             if (_timeSheetEmployee.Employee != null)
             {
@@ -388,6 +388,15 @@ namespace HRApp.Attendance
             }
         }
 
+        private void gvTimeSheetEmployeeLog_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
+        {
+            // The Hours footer adds up the hours of the logs as a time span.
+            if (e.SummaryProcess == CustomSummaryProcess.Start)
+                e.TotalValue = TimeSpan.Zero;
+            else if (e.SummaryProcess == CustomSummaryProcess.Calculate && gvTimeSheetEmployeeLog.GetRow(e.RowHandle) is TimeSheetEmployeeLogVO log)
+                e.TotalValue = (TimeSpan)e.TotalValue + log.HoursNumber;
+        }
+
         private void gvTimeSheetEmployeeLog_ShowingEditor(object sender, CancelEventArgs e)
         {
             TimeSheetEmployeeLogVO row;
@@ -402,7 +411,7 @@ namespace HRApp.Attendance
 
         private void stbProject_SelectClick(object sender, EventArgs e)
         {
-            _timeSheetEmployee.Project = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.SearchProject, default(Guid));
+            _timeSheetEmployee.Project = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.ParentProject, default(Guid));
         }
     }
 }

@@ -183,7 +183,7 @@ namespace HRApp.Attendance
                     try { this.ShowFormDialog<frmAttendanceImport>(); } catch (Exception ex) { AppHelper.ShowException(this, ex); }
                     break;
                 case "btnImport":
-                    new frmImportFromExcel().ShowImportForm(frmImportFromExcel.ImportKinds.Attendance);
+                    new frmImportFromExcel().ShowImportForm(frmImportFromExcel.ImportKinds.TimeSheet);
                     break;
                 case "AddMultipleAttendancy":
                     new frmMultipleAttendancy().Show();
@@ -236,7 +236,7 @@ namespace HRApp.Attendance
 
         private void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            EmployeeVO employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.EmployeeList) as EmployeeVO;
+            EmployeeVO employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             if (employee != null)
                 _search.EmployeeIds.Add(employee.Id);
         }
@@ -244,7 +244,7 @@ namespace HRApp.Attendance
         private void stbBranch_SelectClick(object sender, EventArgs e)
         {
             // A cancelled pick returns null, which clears the branch filter.
-            _search.Branch = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.BranchList) as BranchVO;
+            _search.Branch = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
         }
 
         private async void gvTimeSheetEmployeeList_DoubleClick(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace HRApp.Common
       if (sender is GridView gridView)
       {
        
-        frmServerSelect frm = new frmServerSelect(SearchKinds.Once_Off_Calculation_Setting);
+        frmServerSelect frm = new frmServerSelect(SearchKinds.OnceOff_CalSub);
         // Settings already assigned to a row are passed to the picker as Ids.
         frm.Ids.AddRange(GetAllOnceOffCalculationSettingIds(gridView));
         frm.ShowDialog();

@@ -188,7 +188,7 @@ namespace HRApp.Common
         /// <param name="e"></param>
         private void stbParent_SelectClick(object sender, EventArgs e)
         {
-            _search.Parent = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Document, Guid.Empty) as DocumentVO;
+            _search.Parent = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.EmployeeDocumentType, Guid.Empty) as DocumentVO;
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace HRApp.Common
 
         private void stbDocumentType_SelectClick(object sender, EventArgs e)
         {
-            (new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.LookUpEntity)).ShowDialog();
+            (new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.LookUpEntity, AccountVO.NodeTypes.None)).ShowDialog();
             // The selection is read from the shared AppHelper.Obj after the dialog closes; a null
             // result leaves the current filter unchanged.
             HRDictionaryVO obj = AppHelper.Obj as HRDictionaryVO;

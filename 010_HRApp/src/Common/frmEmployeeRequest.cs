@@ -280,9 +280,9 @@ public class frmEmployeeRequest : AppFormBase
             _employeeRequest.RequestDate = dtRequestDate.DateTime;
             // The cast throws when no status is selected, since EditValue is then null.
             _employeeRequest.Status = (EmployeeRequestVO.Statuses)cbStatus.EditValue;
-            _employeeRequest.Branch = cbBranch.GetSelectedEntity;
-            _employeeRequest.Department = cbDepartment.GetSelectedEntity;
-            _employeeRequest.Employee = cbEmployee.GetSelectedEntity;
+            _employeeRequest.Branch = cbBranch.GetSelectedEntity as BranchVO;
+            _employeeRequest.Department = cbDepartment.GetSelectedEntity as HRDictionaryVO;
+            _employeeRequest.Employee = cbEmployee.GetSelectedEntity as EmployeeVO;
 
             // Custom control values are packed into JsonData, the same shape PutDataInControls
             // reads.

@@ -389,12 +389,12 @@ namespace HRApp.Common
         {
             // These handlers are attached to SelectClick, despite their names. Each stores the
             // picked entity, or null if the cast fails, in the search criteria.
-            _search.Branch = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinControls.WinButtonEdit, Data.VO.Commons.SearchKinds.BranchForStore) as Data.VO.Commons.BranchVO;
+            _search.Branch = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinControls.WinButtonEdit, Data.VO.Commons.SearchKinds.Branch) as Data.VO.Commons.BranchVO;
         }
 
         private void stbDepartment_TextChanged(object sender, EventArgs e)
         {
-            _search.Department = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinControls.WinButtonEdit,Data.VO.Commons.SearchKinds.FinancialInvesterTypeForDiscount) as Data.VO.HR.HRDictionaryVO;
+            _search.Department = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinControls.WinButtonEdit,Data.VO.Commons.SearchKinds.HRDictionary, Data.VO.HR.HRDictionaryVO.EntityKinds.Department, Data.VO.Accounts.AccountVO.NodeTypes.None) as Data.VO.HR.HRDictionaryVO;
         }
 
         private void stbEmployee_TextChanged(object sender, EventArgs e)

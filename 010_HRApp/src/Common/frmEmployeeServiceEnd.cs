@@ -280,7 +280,7 @@ namespace HRApp.Common
         {
             // A cancelled selection yields null, which clears the current employee and skips the
             // recalculation below.
-            _employeeServiceEnd.Employee = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.Employees) as Data.VO.HR.EmployeeVO ?? null;
+            _employeeServiceEnd.Employee = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.Employee) as Data.VO.HR.EmployeeVO ?? null;
 
             if (_employeeServiceEnd.Employee != null)
             {
@@ -319,7 +319,7 @@ namespace HRApp.Common
 
         private async void stbStatus_SelectClick(object sender, EventArgs e)
         {
-            _employeeServiceEnd.StatusOnceOffCalculation = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.EmployeeStatusOnceOffCalculation) as Data.VO.HR.HRCommon.OnceOffCalculationSettingVO ?? null;
+            _employeeServiceEnd.StatusOnceOffCalculation = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.OnceOff_CalSub) as Data.VO.HR.HRCommon.OnceOffCalculationSettingVO ?? null;
             await AmountCalaculate();
         }
 

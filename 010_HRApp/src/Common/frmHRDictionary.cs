@@ -317,7 +317,7 @@ namespace HRApp.Common
         }
         private void stbAccount_SelectClick(object sender, EventArgs e)
         {
-            _hRDictionary.Account = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Accounts) as AccountVO;
+            _hRDictionary.Account = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Account) as AccountVO;
         }
 
         private void tbLocalName_Leave(object sender, EventArgs e)

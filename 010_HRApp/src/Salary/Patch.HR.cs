@@ -485,7 +485,7 @@ namespace HRApp.Salary {
         }
         private void stbProject_SelectClick(object sender, EventArgs e) {
             // The helper's return value becomes the project filter directly.
-            _search.Project = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.Project, Guid.Empty);
+            _search.Project = (sender as WinButtonEdit).ShowEntitySelect<ProjectVO>(SearchKinds.ParentProject, Guid.Empty);
         }
 
         /// <summary>

@@ -201,10 +201,10 @@ namespace HRApp.Salary
             // The first array entry feeds the cost center lookup and the second feeds the project
             // lookup. Both lookups are placed after the Note column.
             var arr_ = await _fdm.GetSalaryOnceOffObjects();
-            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.CostCenters, arr_[0],
+            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.SalaryOnceOffItem_CostCenter, arr_[0],
                 "CostCenter", col_.VisibleIndex + 1, DevExpress.Utils.DefaultBoolean.True,
                 Data.CommonMethods.HelperName.CostCenter);
-            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.Projects, arr_[1],
+            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.SalaryOnceOffItem_Project, arr_[1],
                 "Project", col_.VisibleIndex + 1, DevExpress.Utils.DefaultBoolean.True,
                 Data.CommonMethods.HelperName.Project);
 
@@ -390,11 +390,11 @@ namespace HRApp.Salary
             // The form's kind decides whether the picker lists allowance or deduction elements.
             if (Kind == Kinds.Advantage)
             {
-                frm = new frmServerSelect(SearchKinds.OnceOffElements, HRDictionaryVO.EntityKinds.Advantage);
+                frm = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Advantage, AccountVO.NodeTypes.None);
             }
             else
             {
-                frm = new frmServerSelect(SearchKinds.OnceOffElements, HRDictionaryVO.EntityKinds.Deduction);
+                frm = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Deduction, AccountVO.NodeTypes.None);
             }
             frm.ShowDialog();
             var hrDictionaryObject = AppHelper.Obj as HRDictionaryVO;
@@ -423,11 +423,11 @@ namespace HRApp.Salary
             if ((gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)[gvSalaryOnceOff.FocusedRowHandle].Element.EntityKind ==
             HRDictionaryVO.EntityKinds.Advantage)
             {
-                frm = new frmServerSelect(SearchKinds.OnceOffCalculationSettings);
+                frm = new frmServerSelect(SearchKinds.OnceOff_CalSub);
             }
             else
             {
-                frm = new frmServerSelect(SearchKinds.OnceOffCalculationSettingsByType);
+                frm = new frmServerSelect(SearchKinds.OnceOff_CalDeduction);
             }
             frm.ShowDialog();
             var onceOffCalculationSettingObject = AppHelper.Obj as OnceOffCalculationSettingVO;

@@ -351,7 +351,7 @@ namespace HRApp.Salary
                         SalaryCalculationVO _entity = await _fdm.GetById(((SalaryCalculationVO)gvSalaryCalculationIndex.GetRow(gvSalaryCalculationIndex.FocusedRowHandle)).Id);
                         // The returned message is shown to the user, then the list is searched
                         // again to drop the removed row.
-                        msg = await _fdm.Delete(_entity).TaskOverlay(parentControl: this);
+                        msg = await _fdm.Delete(_entity).TaskOverlay(this);
                         AppHelper.ShowMessage(this, msg);
                         await dgSearch();
                     }

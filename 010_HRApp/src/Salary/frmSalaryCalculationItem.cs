@@ -469,7 +469,7 @@ namespace HRApp.Salary
 
 		private void stbDepartment_SelectClick(object sender, EventArgs e)
 		{
-			_salaryCalculation.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds_HR.HRDictionary, HRDictionaryVO.EntityKinds.Department) as HRDictionaryVO;
+			_salaryCalculation.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds_HR.HRDictionary, HRDictionaryVO.EntityKinds.Department, AccountVO.NodeTypes.None) as HRDictionaryVO;
 			_salaryCalculation.Employee = null;
             cbAllEmployee.Checked = _salaryCalculation.CalcAllEmployees = false;
             stbEmployee.Text = "";

@@ -200,7 +200,7 @@ namespace HRApp.Salary
 
         private async void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            _salaryElement.Employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.EmployeesSelect) as EmployeeVO;
+            _salaryElement.Employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
 
             if (!await _fdm.HasAnyActiveSalaryElement(_salaryElement.Employee))
             {

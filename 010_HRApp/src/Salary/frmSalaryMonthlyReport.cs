@@ -279,7 +279,7 @@ namespace HRApp.Salary
         {
             // The selected project is stored directly. It is cleared only when the box is found
             // empty at search time.
-            this._search.Project = (sender as WinControls.WinButtonEdit).ShowEntitySelect<Data.VO.Construction.ProjectVO>(Data.VO.Commons.SearchKinds.Project);
+            this._search.Project = (sender as WinControls.WinButtonEdit).ShowEntitySelect<Data.VO.Construction.ProjectVO>(Data.VO.Commons.SearchKinds.ParentProject);
         }
 
         protected override void Dispose(bool disposing)

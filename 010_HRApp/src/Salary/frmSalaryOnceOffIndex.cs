@@ -398,12 +398,12 @@ namespace HRApp.Salary
         {
             // The picked entity stays in _search until this is called again or the box text is
             // emptied.
-            _search.Employee = (sender as WinButtonEdit).ShowEntitySelect(Data.VO.Commons.SearchKinds.HREmployee) as EmployeeVO;
+            _search.Employee = (sender as WinButtonEdit).ShowEntitySelect(Data.VO.Commons.SearchKinds.Employee) as EmployeeVO;
         }
 
         private void stbBranch_SelectClick(object sender, EventArgs e)
         {
-            _search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branches) as BranchVO;
+            _search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
         }
 
         private void stbProperty_SelectClick(object sender, EventArgs e)

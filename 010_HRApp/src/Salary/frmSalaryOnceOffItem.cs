@@ -156,8 +156,8 @@ namespace HRApp.Salary
             ArrayList arrayList = await _fdm.GetSalaryOnceOffObjects();
             // Both lookups go after the Note column. arrayList[0] feeds the cost center lookup and
             // arrayList[1] the project lookup, so GetSalaryOnceOffObjects must keep that order.
-            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.CostCenter, arrayList[0], "CostCenter", column.VisibleIndex + 1, DefaultBoolean.True, HelperName.CostCenter);
-            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.Project, arrayList[1], "Project", column.VisibleIndex + 1, DefaultBoolean.True, HelperName.Project);
+            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.SalaryOnceOffItem_CostCenter, arrayList[0], "CostCenter", column.VisibleIndex + 1, DefaultBoolean.True, HelperName.CostCenter);
+            GridHelper.AddSearchLookUpEdit(gvSalaryOnceOff, GridHelper.GridViewKinds.SalaryOnceOffItem_Project, arrayList[1], "Project", column.VisibleIndex + 1, DefaultBoolean.True, HelperName.Project);
 
 
             // Only these four columns get captions here. The remaining columns keep the HelperName
@@ -392,15 +392,10 @@ namespace HRApp.Salary
 
         private void ImportFromExcel()
         {
-            // A benefit batch imports employee amounts; any other kind imports quantities.
-            if (Kind == SalaryOnceOffVO.Kinds.SalaryOnceOff)
-            {
-                new frmImportFromExcel().ShowImportForm(frmImportFromExcel.ImportKinds.SalaryOnceOffEmployee);
-            }
-            else
-            {
-                new frmImportFromExcel().ShowImportForm(frmImportFromExcel.ImportKinds.SalaryOnceOffQuantity);
-            }
+            // The import form makes a batch of deductions or of allowances, after the kind of this list.
+            new frmImportFromExcel().ShowImportForm(Kind is SalaryOnceOffVO.Kinds.Deduct or SalaryOnceOffVO.Kinds.Deduction
+                ? frmImportFromExcel.ImportKinds.SalaryOnceOff_Deduction
+                : frmImportFromExcel.ImportKinds.SalaryOnceOff_Allowance);
 
         }
 
@@ -440,11 +435,11 @@ namespace HRApp.Salary
             // SalaryOnceOff, deductions otherwise.
             if (((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].SalaryOnceOff.Kind == SalaryOnceOffVO.Kinds.SalaryOnceOff)
             {
-                frmServerSelect = new frmServerSelect(SearchKinds.DictionaryFilteredByBalanceBox, HRDictionaryVO.EntityKinds.Benefit);
+                frmServerSelect = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Benefit, AccountVO.NodeTypes.None);
             }
             else
             {
-                frmServerSelect = new frmServerSelect(SearchKinds.DictionaryFilteredByBalanceBox, HRDictionaryVO.EntityKinds.Deduction);
+                frmServerSelect = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Deduction, AccountVO.NodeTypes.None);
             }
             frmServerSelect.ShowDialog();
             // The dialog returns its choice through AppHelper.Obj. Anything other than an
@@ -483,7 +478,7 @@ namespace HRApp.Salary
                             // as its starting value.
                             AppHelper.Code = gvSalaryOnceOff.EditingValue.ToString();
                         }
-                        new frmServerSelect(SearchKinds.EmployeeByReferenceNumber).ShowDialog();
+                        new frmServerSelect(SearchKinds.Employee).ShowDialog();
                         if (AppHelper.Obj == null) return;
 
                         ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].Employee = AppHelper.Obj as EmployeeVO;
@@ -513,11 +508,11 @@ namespace HRApp.Salary
 
             if (((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].Element.EntityKind == HRDictionaryVO.EntityKinds.Benefit)
             {
-                frmServerSelect = new frmServerSelect(SearchKinds.OnceOffCalculationSettingBenefit);
+                frmServerSelect = new frmServerSelect(SearchKinds.OnceOff_CalAllowance);
             }
             else
             {
-                frmServerSelect = new frmServerSelect(SearchKinds.OnceOffCalculationSettingDeduction);
+                frmServerSelect = new frmServerSelect(SearchKinds.OnceOff_CalDeduction);
             }
 
             frmServerSelect.ShowDialog();

@@ -188,7 +188,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
 
     private void stbEmployee_SelectClick(object sender, EventArgs e)
     {
-        _ReturnVacation.Employee = WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.ReturnVacationEmployee, default(Guid)) as EmployeeVO;
+        _ReturnVacation.Employee = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.Employee, default(Guid)) as EmployeeVO;
         // A new employee invalidates the chosen order, so the order picker is cleared and unlocked
         // for that employee.
         if (_ReturnVacation.Employee != null)
@@ -202,7 +202,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
     {
         // This is only reachable once an employee is set, because the picker stays disabled until
         // then.
-        _ReturnVacation.VacationOrder = WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.EmployeeVacationOrderByEmployee, _ReturnVacation.Employee.Id) as VacationOrderVO;
+        _ReturnVacation.VacationOrder = AppServer.Commons.WinControlExtention.ShowEntitySelect(sender as WinButtonEdit, SearchKinds.VacationOrder, _ReturnVacation.Employee.Id) as VacationOrderVO;
         if (_ReturnVacation.VacationOrder != null)
         {
             // The expected date always follows the selected order's end date and cannot be edited.

@@ -210,13 +210,13 @@ public class frmVacation : AppFormBase
     {
         // The picked setting is stored on the object at once, even if the form is later closed
         // without saving.
-        _vacation.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOffCalculationSetting) as OnceOffCalculationSettingVO;
+        _vacation.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOff_CalSub) as OnceOffCalculationSettingVO;
     }
 
     private void stbOnceOffElement_SelectClick(object sender, EventArgs e)
     {
         // Only Allowance entries are offered as the once-off element.
-        _vacation.OnceOffElement = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HRDictionary, Data.VO.HR.HRDictionaryVO.EntityKinds.Allowance) as HRDictionaryVO;
+        _vacation.OnceOffElement = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HRDictionary, Data.VO.HR.HRDictionaryVO.EntityKinds.Allowance, Data.VO.Accounts.AccountVO.NodeTypes.None) as HRDictionaryVO;
     }
 
     private System.ComponentModel.IContainer components;

@@ -344,19 +344,19 @@ namespace HRApp.Vacation {
 
         private void stbBranch_SelectClick(object sender, EventArgs e) {
             // A cancelled or non-branch selection sets the filter to null.
-            this._search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.BranchSelect) as BranchVO;
+            this._search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
         }
 
         private void stbEmployee_SelectClick(object sender, EventArgs e) {
             // The previous choice is cleared first, so at most one employee is ever filtered.
             // Cancelling the picker leaves no employee filter.
             this._search.EmployeeIds.Clear();
-            var employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.EmployeeSelect) as EmployeeVO;
+            var employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             if (employee != null) this._search.EmployeeIds.Add(employee.Id);
         }
 
         private void stbVacation_SelectClick(object sender, EventArgs e) {
-            this._search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationSelect) as VacationVO;
+            this._search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
         }
 
         protected override void Dispose(bool disposing) {

@@ -343,7 +343,7 @@ namespace HRApp.Vacation
         {
             // Picking one employee narrows the scope to that person, so the department and the
             // all-employees flag are cleared together.
-            _vacationEmployee.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.SearchEmployee) as EmployeeVO;
+            _vacationEmployee.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             _vacationEmployee.Department = null;
             // Setting Checked to false raises cbAllEmployee_CheckedChanged, which reads the flag
             // already set to false and therefore clears nothing.
@@ -356,7 +356,7 @@ namespace HRApp.Vacation
             // Picking a department turns off all-employees and clears the employee box; the
             // Employee reference itself is dropped only when beginCalculataion finds that box
             // empty.
-            _vacationEmployee.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.SearchHRDictionary, HRDictionaryVO.EntityKinds.Department) as HRDictionaryVO;
+            _vacationEmployee.Department = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Department, Data.VO.Accounts.AccountVO.NodeTypes.None) as HRDictionaryVO;
             cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees = false;
             stbEmployee.Text = "";
         }
@@ -376,7 +376,7 @@ namespace HRApp.Vacation
 
         private void stbVacation_SelectClick(object sender, EventArgs e)
         {
-            _vacationEmployee.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.SearchVacation) as VacationVO;
+            _vacationEmployee.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
         }
 
         #endregion

@@ -307,7 +307,7 @@ namespace HRApp.Vacation
 
         private void stbBranch_SelectClick(object sender, EventArgs e)
             {
-            _search.Branch = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.FDMBRANCH)) as BranchVO;
+            _search.Branch = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branch)) as BranchVO;
             if (_search.Branch == null) _search.Branch = null;
             }
 
@@ -316,7 +316,7 @@ namespace HRApp.Vacation
             // The id list is cleared before selecting, so it holds at most the one chosen
             // employee, or none if the picker returns nothing.
             _search.EmployeeIds.Clear();
-            _search.Employee = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.EMPLOYEESEARCH)) as EmployeeVO;
+            _search.Employee = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee)) as EmployeeVO;
             if (_search.Employee == null) _search.Employee = null;
             if (_search.Employee != null)
                 {
@@ -326,7 +326,7 @@ namespace HRApp.Vacation
 
         private void stbVacation_SelectClick(object sender, EventArgs e)
             {
-            _search.Vacation = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.FDMVACATION)) as VacationVO;
+            _search.Vacation = ((sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail)) as VacationVO;
             if (_search.Vacation == null)
                 _search.Vacation = null;
             }

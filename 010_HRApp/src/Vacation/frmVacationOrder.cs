@@ -333,7 +333,7 @@ namespace HRApp.Vacation {
         }
 
         private async void stbEmployee_SelectClick(object sender, EventArgs e) {
-            _vacationOrder.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employees) as EmployeeVO;
+            _vacationOrder.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             if (_vacationOrder.Employee != null) {
                 if (_vacationOrder.Id == Guid.Empty) {
                     // Only a new order takes its start date from the employee's last order, with
@@ -355,11 +355,11 @@ namespace HRApp.Vacation {
         }
 
         private void ShowVacationList() {
-            _vacationOrder.Vacation = stbVacation.ShowEntitySelect(SearchKinds.Vacations) as VacationVO;
+            _vacationOrder.Vacation = stbVacation.ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
         }
 
         private void stbFromRequest_SelectClick(object sender, EventArgs e) {
-            var obj = stbFromRequest.ShowEntitySelect(SearchKinds.AcceptVacationRequestUnRestricted,
+            var obj = stbFromRequest.ShowEntitySelect(SearchKinds.VacationRequest,
                 _vacationOrder.Employee != null ? _vacationOrder.Employee.Id : Guid.Empty);
             if (obj != null) {
                 var value = obj as VacationRequestVO;
@@ -442,7 +442,7 @@ namespace HRApp.Vacation {
         }
 
         private async void stbOnceOffCalculation_SelectClick(object sender, EventArgs e) {
-            _vacationOrder.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOffCalculationSettings) as OnceOffCalculationSettingVO;
+            _vacationOrder.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOff_CalSub) as OnceOffCalculationSettingVO;
             await AmountCalaculate();
         }
 

@@ -23,6 +23,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using WinControls;
 using VacationOrderFDM = FDM.HR.Vacation.VacationOrderFDM;
 
 namespace HRApp.Vacation
@@ -267,7 +268,7 @@ namespace HRApp.Vacation
       }
       private void stbVacation_SelectClick(object sender, EventArgs e)
       {
-         _search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Vacation) as VacationVO;
+         _search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
       }
       protected override void OnFormClosing(FormClosingEventArgs e)
       {

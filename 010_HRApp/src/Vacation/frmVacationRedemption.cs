@@ -238,7 +238,7 @@ namespace HRApp.Vacation
 
         private async void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            _vacationRedemption.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employees) as EmployeeVO;
+            _vacationRedemption.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             // The balance is fetched before the amount, and each step only acts when its own
             // inputs are all present, so picking the employee first and the vacation later still
             // works.
@@ -248,7 +248,7 @@ namespace HRApp.Vacation
 
         private async void stbVacation_SelectClick(object sender, EventArgs e)
         {
-            _vacationRedemption.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Vacations) as VacationVO;
+            _vacationRedemption.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
             if (_vacationRedemption.Vacation != null)
             {
                 // Picking a vacation copies its default calculation and element, replacing any
@@ -287,7 +287,7 @@ namespace HRApp.Vacation
 
         private async void stbOnceOffCalculation_SelectClick(object sender, EventArgs e)
         {
-            _vacationRedemption.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOffCalculationSetting) as OnceOffCalculationSettingVO;
+            _vacationRedemption.OnceOffCalculation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.OnceOff_CalSub) as OnceOffCalculationSettingVO;
             await AmountCalaculate();
         }
 

@@ -253,7 +253,7 @@ namespace HRApp.Vacation
         }
         private async void stbVacation_SelectClick(object sender, EventArgs e)
         {
-            _VacationRequest.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Vacation) as VacationVO;
+            _VacationRequest.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
             if (_VacationRequest.Vacation != null)
             {
                 tbVacationBalance.Text = AppHelper.ConvertToString(await _fdm.GetVacationBalance(_VacationRequest));

@@ -209,11 +209,11 @@ namespace HRApp.Vacation
         {
             // The selection is stored straight into the search filter and takes effect on the next
             // search.
-            _search.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationRequest) as EmployeeVO;
+            _search.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
         }
         private void stbVacation_SelectClick(object sender, EventArgs e)
         {
-            _search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Vacation) as VacationVO;
+            _search.Vacation = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
         }
         protected override void OnFormClosing(FormClosingEventArgs e)
         {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Data.VO.Accounts;
 using AppServer.AppCode;
 using Data;
+using CommonMethods = Data.CommonMethods;
 using System.Drawing;
 using Data.VO.Maintenance;
 using FDM.Accounts;

@@ -63,7 +63,7 @@ namespace MaintenanceApp.MaintenanceContract
                 _contractCancel = await _fdm.GetContractCancelById(contractCancelId);
             }
             await BeginEdit();
-            OpenForm(this, formView: true, false, false, false, null, true, false);
+            OpenForm(this, true, false, false, false, null, true, false);
         }
         private async void tsContractCancel_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {

@@ -2,7 +2,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.InitData.PaymentMethod;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
@@ -21,7 +20,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
 using AccountsProj;
-using AppServer.AppCode.AppInit;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 

@@ -191,7 +191,7 @@ namespace MaintenanceApp.MaintenanceContract
             stbInsuranceCompany.Visible = tbInsuranceCompanyPercentage.Visible = !_maintenanceContract.MaintenanceContractProperty.HideInsuranceCompany;
             stbMaintenanceCompany.Visible = tbMaintenancePercentage.Visible = !_maintenanceContract.MaintenanceContractProperty.HideMaintenanceCompany;
             
-            OrderHelper.SetOrderGridProperty(_maintenanceContract.OrderRequest, ref gvRequest);
+            AppOrderHelper.SetOrderGridProperty(_maintenanceContract.OrderRequest, ref gvRequest);
         }
         private async Task createRequestGrid()
         {
@@ -902,7 +902,7 @@ namespace MaintenanceApp.MaintenanceContract
                             // Handled stops the grid's own Enter handling.
                             if(gvRequest.FocusedColumn.Name.Equals("Quantity") || gvRequest.FocusedColumn.Name.Equals("ItemPrice"))
                             {
-                                OrderHelper.movetoNextColumn(ref gvRequest);
+                                AppOrderHelper.movetoNextColumn(ref gvRequest);
                                 e.Handled = true;
                             }
                             else if (gvRequest.FocusedColumn.Name == "Code" || gvRequest.FocusedColumn.Name == "Name")
@@ -924,30 +924,30 @@ namespace MaintenanceApp.MaintenanceContract
                                 // The helpers work on a local reference to the order, and the
                                 // result is written back so the contract holds the updated order.
                                 OrderVO order = _maintenanceContract.OrderRequest;
-                                await OrderHelper.InsertItem(gvRequest, order, gvRequest.FocusedRowHandle, 0,1, null, _mainStore, _taxDefualt, _isTaxable, _invoiceSettings,_fdm,this);
+                                await AppOrderHelper.InsertItem(gvRequest, order, gvRequest.FocusedRowHandle, 0,1, null, _mainStore, _taxDefualt, _isTaxable, _invoiceSettings,_fdm,this);
                                 _maintenanceContract.OrderRequest = order;
                             }
                             else if (gvRequest.FocusedColumn.Name == "ItemSize")
                             {
-                                OrderHelper.InsertSize(ref gvRequest);
+                                AppOrderHelper.InsertSize(ref gvRequest);
                             }
                             else if (gvRequest.FocusedColumn.Name == "Note"&& string.IsNullOrEmpty(gvRequest.EditingValue?.ToString()))
                             {
-                                OrderHelper.AddNote(ref gvRequest);
+                                AppOrderHelper.AddNote(ref gvRequest);
                             }
                             break;
                         }
                     case Keys.Control | Keys.Insert:// Add Item Group
                         {
                             OrderVO order = _maintenanceContract.OrderRequest;
-                            OrderHelper.OrderItemInsert(ref order, ref gvRequest);
+                            AppOrderHelper.OrderItemInsert(ref order, ref gvRequest);
                             _maintenanceContract.OrderRequest = order;
                             break;
                         }
                     case Keys.Control | Keys.Delete:// Delete Item Group
                         {
                             OrderVO order = _maintenanceContract.OrderRequest;
-                            OrderHelper.OrderItemDelete(ref order, ref gvRequest);
+                            AppOrderHelper.OrderItemDelete(ref order, ref gvRequest);
                             _maintenanceContract.OrderRequest = order;
                             break;
                         }

@@ -14,6 +14,7 @@ using Data.VO.RealEstate;
 using FDM.Commons;
 using FDM.Maintenance;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WinControls;

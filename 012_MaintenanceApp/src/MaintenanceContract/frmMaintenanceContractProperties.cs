@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.Common;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;

@@ -2,7 +2,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.DataAccess;
 using Data;
 using Data.CommonMethods;
 using Data.VO.Maintenance;

@@ -1,8 +1,8 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.BaseForm.ListBase;
 using AppServer.XtraGrid;
 using Data;
+using CommonMethods = Data.CommonMethods;
 using Data.VO.Maintenance;
 using DevExpress.XtraGrid.Columns;
 using System;

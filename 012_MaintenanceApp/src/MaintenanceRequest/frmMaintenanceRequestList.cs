@@ -1,9 +1,6 @@
 using AppServer.AppCode;
-using AppServer.Attributes;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Comon;
-using AppServer.Common;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;

@@ -2,6 +2,7 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
 using Data;
+using CommonMethods = Data.CommonMethods;
 using Data.VO.Maintenance;
 
 using System;

@@ -19,6 +19,7 @@ using Data.VO.Store;
 using FDM;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using WinControls;
 using DevExpress.XtraBars.Navigation;
 using Data.VO.HR;

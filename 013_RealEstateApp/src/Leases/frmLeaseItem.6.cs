@@ -3,8 +3,6 @@ using AccountsProj.Common;
 using AccountsProj.Orders;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.DevExpressCommon;
-using AppServer.DevExpressCommon.PropertiesType;
 using Data;
 using Data.VO.Accounts;
 using Data.VO.Commons;

@@ -2,7 +2,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.LocalParam;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Data.VO.Commons;
@@ -27,10 +26,7 @@ using Data.VO.Accounts;
 using FDM.RealEstate;
 using Data.VO.Store;
 using System.ComponentModel;
-using AppServer.Commons.Links;
 using System.Drawing.Imaging;
-using AppServer.Notifications;
-using static AppServer.AppCode.Security;
 using System.Threading.Tasks;
 using Guid = System.Guid;
 

@@ -1,8 +1,6 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Customers;
-using AppServer.DataMember;
 using AppServer.Translataion;
 using Data;
 using Data.VO.Commons;

@@ -17,6 +17,6 @@ public class WinRepositoryItemLookUpEdit : RepositoryItemLookUpEdit
         if (Columns.Count == 0)
             Columns.Add(new LookUpColumnInfo("DisplayMember", "Name"));
         ShowHeader = false;
-        DataSource = EnumHelper.ToBindingList(enumType, new ArrayList());
+        DataSource = EnumHelper.ToBindingList(enumType, false);
     }
 }

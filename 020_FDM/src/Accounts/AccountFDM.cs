@@ -337,4 +337,101 @@ public class AccountFDM : FDMBase
         (await new Data.DAO.Store.ItemAttributeDAO().GetBy(kind)).Where(a => (string.IsNullOrEmpty(text)
             || (a.LocalName ?? "").Contains(text) || (a.EnglishName ?? "").Contains(text))
             && (ids == null || ids.Count == 0 || ids.Contains(a.Id))).ToList();
+
+    /// <summary>
+    /// The items of the item group (of every group when none) whose code or name contains the text,
+    /// within the filter, the property's item groups and the group service option, in item order.
+    /// </summary>
+    public async Task<IList<Data.VO.Store.ItemVO>> GetItemsByCode(string text, Guid groupId,
+        Data.VO.Store.ItemVO.Filters filter = Data.VO.Store.ItemVO.Filters.None,
+        IList<Data.VO.Store.InvoiceItemGroupVO> invoiceItemGroups = null, IList<Data.VO.Store.OrderItemGroupVO> orderItemGroups = null,
+        Data.VO.Store.StoreVO.ServiceOptions? serviceOption = null)
+    {
+        var dao = new Data.DAO.Store.ItemDAO();
+        var ids = (await dao.GetBy(groupId, text, false, filter, invoiceItemGroups, orderItemGroups, serviceOption))
+            .Cast<object[]>().Select(row => (Guid)row[0]).ToList();
+        var items = (await dao.GetItemsBy(ids)).ToDictionary(i => i.Id);
+        return ids.Where(items.ContainsKey).Select(id => items[id]).ToList();
+    }
+
+    /// <summary>
+    /// The HR dictionary entries of the select dialog: of the kind (of the listed kinds when given) whose code or name
+    /// holds the text, of the node type unless it is None. The formula and once-off type arguments do not narrow the list.
+    /// </summary>
+    public Task<IList<Data.VO.HR.HRDictionaryVO>> GetHRDictionary(string text, Data.VO.HR.HRDictionaryVO.EntityKinds entityKind, AccountVO.NodeTypes nodeType,
+        bool addFormulaQuantity = false, Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.Types? type = null, List<Data.VO.HR.HRDictionaryVO.EntityKinds> entityKinds = null)
+    {
+        var kinds = entityKinds is { Count: > 0 } ? entityKinds : [entityKind];
+        return _dao.FindByName<Data.VO.HR.HRDictionaryVO>(text,
+            o => kinds.Contains(o.EntityKind) && (nodeType == AccountVO.NodeTypes.None || o.NodeType == nodeType), o => o.Code == text);
+    }
+
+    /// <summary>
+    /// The employees whose code, ID or names hold the text: those whose service ended when inActive, all of them when
+    /// anyNode, else those in service; only those of the ids when any are given.
+    /// </summary>
+    public async Task<IList<Data.VO.HR.EmployeeVO>> GetEmployee(string text, List<Guid> ids, bool inActive, bool anyNode)
+    {
+        var status = inActive ? Data.VO.HR.EmployeeVO.EmployeeStatuses.ServiceEnded
+            : anyNode ? Data.VO.HR.EmployeeVO.EmployeeStatuses.All : Data.VO.HR.EmployeeVO.EmployeeStatuses.Active;
+        var list = await new Data.DAO.HR.EmployeeDAO().GetListBy(text, null, status);
+        return ids is { Count: > 0 } ? list.Where(o => ids.Contains(o.Id)).ToList() : list;
+    }
+
+    public Task<IList<Data.VO.HR.Vacation.VacationVO>> GetVacationBy(string text) =>
+        _dao.FindByName<Data.VO.HR.Vacation.VacationVO>(text, orText: v => v.Code == text);
+
+    /// <summary>The vacation orders of the employee (of everyone for an empty id), by number.</summary>
+    public async Task<IList<Data.VO.HR.Vacation.VacationOrderVO>> GetVacationOrderBy(Guid employeeId) =>
+        (await _dao.FindByName<Data.VO.HR.Vacation.VacationOrderVO>("", o => employeeId == Guid.Empty || o.Employee.Id == employeeId)).OrderBy(o => o.Number).ToList();
+
+    /// <summary>The vacation requests of the employee (of everyone for an empty id), by number.</summary>
+    public async Task<IList<Data.VO.HR.Vacation.VacationRequestVO>> GetVacationRequestBy(Guid employeeId) =>
+        (await _dao.FindByName<Data.VO.HR.Vacation.VacationRequestVO>("", o => employeeId == Guid.Empty || o.Employee.Id == employeeId)).OrderBy(o => o.Number).ToList();
+
+    public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculation_AllowanceBy(string text) =>
+        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text,
+            o => o.EntityKind == Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.EntityKinds.Earning, o => o.Code == text);
+
+    public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculation_DeductionBy(string text) =>
+        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text,
+            o => o.EntityKind == Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.EntityKinds.Deduction, o => o.Code == text);
+
+    public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculationBy(Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.Types type) =>
+        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>("", o => o.Type == type);
+
+    /// <summary>The once-off calculation settings whose code or name holds the text, except those of the ids (already chosen).</summary>
+    public async Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculation(string text, List<Guid> ids) =>
+        (await _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text, orText: o => o.Code == text))
+            .Where(o => ids == null || !ids.Contains(o.Id)).ToList();
+
+    /// <summary>The maintenance modules of the type and node type whose code or name holds the text, by code.</summary>
+    public async Task<IList<Data.VO.Maintenance.MaintenanceModuleVO>> GetMaintenanceModule(string text,
+        Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes moduleType, AccountVO.NodeTypes nodeType) =>
+        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceModuleVO>(text, m => m.ModuleType == moduleType && m.NodeType == nodeType,
+            m => m.Code == text)).OrderBy(m => m.Code).ToList();
+
+    public Task<Data.VO.Maintenance.MaintenanceModuleVO> GetMaintenanceModuleById(Guid id) => _dao.GetBy<Data.VO.Maintenance.MaintenanceModuleVO>(id);
+
+    /// <summary>The maintenance contracts whose code, number, note or name holds the text, by number.</summary>
+    public async Task<IList<Data.VO.Maintenance.MaintenanceContractVO>> GetMaintenanceContract(string text) =>
+        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceContractVO>(text, orText: c => (c.Code ?? "").Contains(text)
+            || (c.Note ?? "").Contains(text) || c.Number.ToString() == text)).OrderBy(c => c.Number).ToList();
+
+    public Task<Data.VO.Maintenance.MaintenanceContractVO> GetMaintenanceContractById(Guid id) =>
+        new Maintenance.MaintenanceContractFDM().GetMaintenanceContractById(id);
+
+    public async Task<IList<Data.VO.Maintenance.MaintenanceContractPropertyVO>> GetMaintenanceContractProperty(string text) =>
+        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceContractPropertyVO>(text, orText: p => p.Code == text)).OrderBy(p => p.Number).ToList();
+
+    public async Task<IList<Data.VO.Maintenance.MaintenanceRequestPropertyVO>> GetMaintenanceRequestProperty(string text) =>
+        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceRequestPropertyVO>(text, orText: p => p.Code == text)).OrderBy(p => p.Number).ToList();
+
+    public Task<IList<Data.VO.Maintenance.MaintenanceStageVO>> GetMaintenanceStages(string text) =>
+        new Data.DAO.Maintenance.MaintenanceStageDAO().GetStagesBy(text);
+
+    /// <summary>The maintenance requests whose code, number, serial numbers, note or name holds the text, by number.</summary>
+    public async Task<IList<Data.VO.Maintenance.MaintenanceRequestVO>> GetMaintenanceRequests(string text) =>
+        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceRequestVO>(text, orText: r => (r.Code ?? "").Contains(text) || (r.Note ?? "").Contains(text)
+            || (r.SerialNumber ?? "").Contains(text) || (r.SpecialNumber ?? "").Contains(text) || r.Number.ToString() == text)).OrderBy(r => r.Number).ToList();
 }

@@ -19,7 +19,7 @@ public class CustomerSupplierFDM : FDMBase
         public bool IncludeLeads { get; set; }
         public Guid ParentId { get; set; }
         public Guid CustomerId { get; set; }
-        public List<Guid> RepIds { get; set; } = new();
+        public IList<Guid> RepIds { get; set; } = new List<Guid>();
     }
 
     private readonly CustomerSupplierDAO _dao = new();
@@ -173,6 +173,21 @@ public class CustomerSupplierFDM : FDMBase
         account.EnglishName = customerSupplier.EnglishName;
         account.Branch = customerSupplier.Branch ?? parent.Branch;
         return account;
+    }
+
+    /// <summary>Moves the customers or suppliers under another group; a group cannot go under itself or one below it.</summary>
+    public async Task<string> Transfer(IList<CustomerSupplierVO> list, CustomerSupplierVO toParent)
+    {
+        if (toParent == null)
+            throw new BEException("Group", BEException.MessageNumber.FieldIsRequired);
+        foreach (var customerSupplier in list)
+        {
+            for (var parent = toParent; parent != null; parent = parent.Parent)
+                if (parent.Id == customerSupplier.Id)
+                    throw new InvalidOperationException($"{customerSupplier.Name} cannot be moved under itself");
+            customerSupplier.Parent = toParent;
+        }
+        return await _dao.PersistList(list);
     }
 
     /// <summary>Deletes a customer or supplier that has none under it and no ledger lines, with the account made for it.</summary>

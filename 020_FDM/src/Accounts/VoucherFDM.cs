@@ -328,6 +328,9 @@ public class VoucherFDM : FDMBase
 
     public Task<VoucherChequeVO> GetChequeById(Guid id) => _dao.GetBy<VoucherChequeVO>(id);
 
+    public Task<IList<VoucherChequeVO>> GetChequeListBy(DateTime from, DateTime to, VoucherChequeVO.ChequeStatuses? status, string text) =>
+        new VoucherChequeDAO().GetChequeListBy(from, to, status, text);
+
     public Task<FollowupVO> GetFollowupById(Guid id) => _dao.GetBy<FollowupVO>(id);
 
     /// <summary>A new follow-up from the current user to the user, sent now.</summary>
@@ -365,6 +368,10 @@ public class VoucherFDM : FDMBase
             await _dao.GetProjects(),
         };
     }
+
+    /// <summary>The maintenance job the voucher was made for (null for a new voucher or one made for none), for its print.</summary>
+    public async Task<Data.VO.Maintenance.MaintenanceJobVO> GetMaintenanceJob(VoucherVO voucher) =>
+        voucher.Id == Guid.Empty ? null : await _dao.GetMaintenanceJobOfVoucher(voucher.Id);
 
     public Task<IList<Data.VO.Store.InvoiceVoucherVO>> GetInvoiceVouchersBy(Guid invoiceId) => _dao.GetInvoiceVouchersOfInvoice(invoiceId);
 

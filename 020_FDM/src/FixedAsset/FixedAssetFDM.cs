@@ -37,8 +37,15 @@ public class FixedAssetFDM : FDMBase
         bool anyGroup = ids.Count == 0;
         Guid parentId = search.ParentId;
         string text = search.Code ?? "";
-        return _dao.GetListBy<FixedAssetVO, int>(o => (anyGroup ? parentId == Guid.Empty || o.Parent.Id == parentId : ids.Contains(o.Parent.Id) || ids.Contains(o.Id))
-            && (text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text)), o => o.Number);
+        var conditions = new List<System.Linq.Expressions.Expression<Func<FixedAssetVO, bool>>>
+        {
+            o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text),
+        };
+        if (!anyGroup)
+            conditions.Add(o => ids.Contains(o.Parent.Id) || ids.Contains(o.Id));
+        else if (parentId != Guid.Empty)
+            conditions.Add(o => o.Parent.Id == parentId);
+        return _dao.GetListBy(conditions, o => o.Number);
     }
 
     public Task<IList<FixedAssetVO>> GetFixedAssetSubBy(Guid parentId) => _dao.GetListBy<FixedAssetVO, int>(o => o.Parent.Id == parentId, o => o.Number);

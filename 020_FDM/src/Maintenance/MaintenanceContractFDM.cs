@@ -49,11 +49,12 @@ public class MaintenanceContractFDM : FDMBase
             unit = s.RealEstateUnit?.Id ?? Guid.Empty, property = s.maintenanceContractProperty?.Id ?? Guid.Empty;
         bool anyKind = s.RentalKind == null;
         var kind = s.RentalKind ?? default;
-        return _dao.GetListBy<MaintenanceContractVO, int>(o =>
+        System.Linq.Expressions.Expression<Func<MaintenanceContractVO, bool>> dates =
+            dateSearch == LeaseVO.DateSearch.Started ? o => o.StartDate >= from && o.StartDate < to
+            : dateSearch == LeaseVO.DateSearch.Ended ? o => o.EndDate >= from && o.EndDate < to
+            : o => o.ContractDate >= from && o.ContractDate < to;
+        return _dao.GetListBy(new List<System.Linq.Expressions.Expression<Func<MaintenanceContractVO, bool>>> { dates, o =>
             (code == "" || o.Code.Contains(code) || o.Note.Contains(code))
-            && (dateSearch == LeaseVO.DateSearch.Started ? o.StartDate >= from && o.StartDate < to
-                : dateSearch == LeaseVO.DateSearch.Ended ? o.EndDate >= from && o.EndDate < to
-                : o.ContractDate >= from && o.ContractDate < to)
             && (fromCode == 0 || o.Number >= fromCode) && (toCode == 0 || o.Number <= toCode)
             && (customer == Guid.Empty || o.Customer.Id == customer)
             && (representative == Guid.Empty || o.Representative.Id == representative)
@@ -63,7 +64,7 @@ public class MaintenanceContractFDM : FDMBase
             && (model == Guid.Empty || o.MaintenanceModel.Id == model)
             && (unit == Guid.Empty || o.RealEstateUnit.Id == unit)
             && (property == Guid.Empty || o.MaintenanceContractProperty.Id == property)
-            && (anyKind || o.RentalKind == kind), o => o.Number);
+            && (anyKind || o.RentalKind == kind) }, o => o.Number);
     }
 
     public Task<MaintenanceContractPropertyVO> GetMaintenanceContractPropertyBy(Guid propertyId) => _dao.GetBy<MaintenanceContractPropertyVO>(propertyId);
@@ -93,7 +94,7 @@ public class MaintenanceContractFDM : FDMBase
 
     public Task<List<UserFormTabVO>> GetUserFormTab(string formName, Guid userId) => _dao.GetHiddenFormTabs(formName, userId);
 
-    public async Task<MaintenanceContractVO> GetMaintenanceContractById(Guid id, OrderPropertiesVO requestProperty) =>
+    public async Task<MaintenanceContractVO> GetMaintenanceContractById(Guid id, OrderPropertiesVO requestProperty = null) =>
         await WithRequest(await _dao.GetBy<MaintenanceContractVO>(id), requestProperty);
 
     public Task<MaintenanceContractVO> GetMaintenanceContractByNumber(int number, MaintenanceContractPropertyVO property) =>

@@ -9,18 +9,14 @@ namespace FDM.Maintenance;
 
 public class MaintenanceContractPropertyFDM : FDMBase
 {
+    /// <summary>The list screens' filter; they list every row.</summary>
     public class Search
     {
-        public string Text { get; set; } = "";
     }
 
     private readonly MaintenanceDAO _dao = new();
 
-    public Task<IList<MaintenanceContractPropertyVO>> GetMaintenanceContractsBy(Search search)
-    {
-        string text = search?.Text ?? "";
-        return _dao.GetListBy<MaintenanceContractPropertyVO, int>(o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text), o => o.Number);
-    }
+    public async Task<IList<MaintenanceContractPropertyVO>> GetMaintenanceContractsBy(Search search) => (await _dao.GetAll<MaintenanceContractPropertyVO>()).OrderBy(o => o.Number).ToList();
 
     public Task<MaintenanceContractPropertyVO> GetMaintenanceContractPropertyBy(Guid id) => _dao.GetBy<MaintenanceContractPropertyVO>(id);
 

@@ -9,18 +9,14 @@ namespace FDM.Maintenance;
 
 public class MaintenanceJobPropertyFDM : FDMBase
 {
+    /// <summary>The list screens' filter; they list every row.</summary>
     public class Search
     {
-        public string Text { get; set; } = "";
     }
 
     private readonly MaintenanceDAO _dao = new();
 
-    public Task<IList<MaintenanceJobPropertyVO>> GetMaintenanceJobsBy(Search search)
-    {
-        string text = search?.Text ?? "";
-        return _dao.GetListBy<MaintenanceJobPropertyVO, int>(o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text), o => o.Number);
-    }
+    public async Task<IList<MaintenanceJobPropertyVO>> GetMaintenanceJobsBy(Search search) => (await _dao.GetAll<MaintenanceJobPropertyVO>()).OrderBy(o => o.Number).ToList();
 
     public Task<MaintenanceJobPropertyVO> GetMaintenanceJobPropertyBy(Guid id) => _dao.GetBy<MaintenanceJobPropertyVO>(id);
 

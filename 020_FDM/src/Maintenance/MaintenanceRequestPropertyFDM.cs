@@ -9,18 +9,14 @@ namespace FDM.Maintenance;
 
 public class MaintenanceRequestPropertyFDM : FDMBase
 {
+    /// <summary>The list screens' filter; they list every row.</summary>
     public class Search
     {
-        public string Text { get; set; } = "";
     }
 
     private readonly MaintenanceDAO _dao = new();
 
-    public Task<IList<MaintenanceRequestPropertyVO>> GetMaintenanceRequestsBy(Search search)
-    {
-        string text = search?.Text ?? "";
-        return _dao.GetListBy<MaintenanceRequestPropertyVO, int>(o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text), o => o.Number);
-    }
+    public async Task<IList<MaintenanceRequestPropertyVO>> GetMaintenanceRequestsBy(Search search) => (await _dao.GetAll<MaintenanceRequestPropertyVO>()).OrderBy(o => o.Number).ToList();
 
     public Task<MaintenanceRequestPropertyVO> GetMaintenanceRequestPropertyBy(Guid id) => _dao.GetBy<MaintenanceRequestPropertyVO>(id);
 

@@ -9,15 +9,15 @@ namespace FDM.Maintenance;
 
 public class MaintenanceStageFDM : FDMBase
 {
+    /// <summary>The list screens' filter; they list every row.</summary>
     public class Search
     {
-        public string Text { get; set; } = "";
     }
 
     private readonly MaintenanceStageBE _be = new();
     private readonly MaintenanceStageDAO _dao = new();
 
-    public Task<IList<MaintenanceStageVO>> GetMaintenanceStagesBy(Search search) => _dao.GetStagesBy(search?.Text);
+    public Task<IList<MaintenanceStageVO>> GetMaintenanceStagesBy(Search search) => _dao.GetStagesBy("");
 
     public Task<MaintenanceStageVO> GetMaintenanceStageBy(Guid id) => _dao.GetBy<MaintenanceStageVO>(id);
 

@@ -22,6 +22,7 @@ public class MaintenancekindFDM : FDMBase
         return new MaintenanceModuleVO
         {
             Parent = parent,
+            ModuleType = moduleType,
             Code = await _dao.GetNextModuleCode(parent),
             NodeType = AccountVO.NodeTypes.Detail,
             StartDate = DateTime.Today,
@@ -84,6 +85,7 @@ public class MaintenancekindFDM : FDMBase
             added.Add(new MaintenanceModuleVO
             {
                 Parent = module.Id == Guid.Empty ? null : module,
+                ModuleType = module.ModuleType,
                 Code = code ?? (module.Code ?? "") + (added.Count + 1),
                 LocalName = local ?? english,
                 EnglishName = english ?? local,

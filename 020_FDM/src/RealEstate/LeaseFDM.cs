@@ -88,10 +88,17 @@ public class LeaseFDM : FDMBase
         bool anyBuilding = ids.Count == 0;
         Guid parentId = search.ParentId, typeId = search.UnitTypeId;
         string text = search.Code ?? "";
-        return _dao.GetListBy<RealEstateUnitVO, int>(o => o.Status == RealEstateUnitVO.Statuses.Ready
-            && (anyBuilding ? parentId == Guid.Empty || o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId : ids.Contains(o.RealEstate.Id))
-            && (typeId == Guid.Empty || o.UnitType.Id == typeId)
-            && (text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text)), o => o.Number);
+        var conditions = new List<System.Linq.Expressions.Expression<Func<RealEstateUnitVO, bool>>>
+        {
+            o => o.Status == RealEstateUnitVO.Statuses.Ready,
+            o => typeId == Guid.Empty || o.UnitType.Id == typeId,
+            o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text),
+        };
+        if (!anyBuilding)
+            conditions.Add(o => ids.Contains(o.RealEstate.Id));
+        else if (parentId != Guid.Empty)
+            conditions.Add(o => o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId);
+        return _dao.GetListBy(conditions, o => o.Number);
     }
 
     public Task<IList<TemplateVO>> GetTemplateBy(TemplateVO.Kinds kind) => _dao.GetListBy<TemplateVO, int>(o => o.Kind == kind, o => o.Number);
@@ -102,13 +109,13 @@ public class LeaseFDM : FDMBase
     public Task<IList<object[]>> getLeasePayment(List<Guid> ids) => _dao.GetLeasePayments(ids);
 
     /// <summary>The leases of the list's filter.</summary>
-    public Task<IList<LeaseVO>> GetMainLeaseReportBy(Search search) => _dao.GetListBy<LeaseVO, int>(Filter(search, Guid.Empty), o => o.Number);
+    public Task<IList<LeaseVO>> GetMainLeaseReportBy(Search search) => _dao.GetListBy(Filter(search, Guid.Empty), o => o.Number);
 
     /// <summary>The lease again as the list's filter shows it (null when it no longer meets it).</summary>
     public async Task<LeaseVO> GetLeaseReportBy(Search search, Guid leaseId) =>
-        (await _dao.GetListBy<LeaseVO, int>(Filter(search, leaseId), o => o.Number)).FirstOrDefault();
+        (await _dao.GetListBy(Filter(search, leaseId), o => o.Number)).FirstOrDefault();
 
-    private static System.Linq.Expressions.Expression<Func<LeaseVO, bool>> Filter(Search s, Guid leaseId)
+    private static List<System.Linq.Expressions.Expression<Func<LeaseVO, bool>>> Filter(Search s, Guid leaseId)
     {
         string code = s.Code ?? "";
         DateTime from = s.From.Date, to = s.To.Date.AddDays(1);
@@ -121,18 +128,30 @@ public class LeaseFDM : FDMBase
         bool anyBuilding = ids.Count == 0;
         Guid parentId = s.ParentId, unitId = s.RealEstateUnit?.Id ?? Guid.Empty, typeId = s.UnitTypeId,
             costCenter = s.CostCenter?.Id ?? Guid.Empty;
-        return o => (leaseId == Guid.Empty || o.Id == leaseId)
-            && (code == "" || o.Code.Contains(code) || o.Tenant.LocalName.Contains(code) || o.Tenant.EnglishName.Contains(code) || o.Note.Contains(code))
-            && (dateSearch == LeaseVO.DateSearch.Started ? o.StartDate >= from && o.StartDate < to
-                : dateSearch == LeaseVO.DateSearch.Ended ? o.EndDate >= from && o.EndDate < to
-                : o.ContractDate >= from && o.ContractDate < to)
-            && (fromCode == 0 || o.Number >= fromCode) && (toCode == 0 || o.Number <= toCode)
-            && (anyKind || o.Kind == kind) && (anyStatus || o.Status == status)
-            && (anyBuilding ? parentId == Guid.Empty || o.RealEstateUnit.RealEstate.Id == parentId || o.RealEstateUnit.RealEstate.Parent.Id == parentId
-                : ids.Contains(o.RealEstateUnit.RealEstate.Id))
-            && (unitId == Guid.Empty || o.RealEstateUnit.Id == unitId)
-            && (typeId == Guid.Empty || o.RealEstateUnit.UnitType.Id == typeId)
-            && (costCenter == Guid.Empty || o.RealEstateUnit.CostCenter.Id == costCenter);
+        // A condition on a reference's columns joins its table, so each one is added only when it filters.
+        var conditions = new List<System.Linq.Expressions.Expression<Func<LeaseVO, bool>>>
+        {
+            dateSearch == LeaseVO.DateSearch.Started ? o => o.StartDate >= from && o.StartDate < to
+                : dateSearch == LeaseVO.DateSearch.Ended ? o => o.EndDate >= from && o.EndDate < to
+                : o => o.ContractDate >= from && o.ContractDate < to,
+            o => (fromCode == 0 || o.Number >= fromCode) && (toCode == 0 || o.Number <= toCode),
+            o => (anyKind || o.Kind == kind) && (anyStatus || o.Status == status),
+        };
+        if (leaseId != Guid.Empty)
+            conditions.Add(o => o.Id == leaseId);
+        if (code != "")
+            conditions.Add(o => o.Code.Contains(code) || o.Tenant.LocalName.Contains(code) || o.Tenant.EnglishName.Contains(code) || o.Note.Contains(code));
+        if (!anyBuilding)
+            conditions.Add(o => ids.Contains(o.RealEstateUnit.RealEstate.Id));
+        else if (parentId != Guid.Empty)
+            conditions.Add(o => o.RealEstateUnit.RealEstate.Id == parentId || o.RealEstateUnit.RealEstate.Parent.Id == parentId);
+        if (unitId != Guid.Empty)
+            conditions.Add(o => o.RealEstateUnit.Id == unitId);
+        if (typeId != Guid.Empty)
+            conditions.Add(o => o.RealEstateUnit.UnitType.Id == typeId);
+        if (costCenter != Guid.Empty)
+            conditions.Add(o => o.RealEstateUnit.CostCenter.Id == costCenter);
+        return conditions;
     }
 
     #endregion
@@ -183,9 +202,12 @@ public class LeaseFDM : FDMBase
         var ids = search.RealEstateIds?.Where(o => o != Guid.Empty).ToList() ?? new List<Guid>();
         bool anyBuilding = ids.Count == 0;
         Guid parentId = search.ParentId;
-        var units = await _dao.GetListBy<RealEstateUnitVO, int>(o => anyBuilding
-            ? parentId == Guid.Empty || o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId
-            : ids.Contains(o.RealEstate.Id), o => o.Number);
+        var conditions = new List<System.Linq.Expressions.Expression<Func<RealEstateUnitVO, bool>>>();
+        if (!anyBuilding)
+            conditions.Add(o => ids.Contains(o.RealEstate.Id));
+        else if (parentId != Guid.Empty)
+            conditions.Add(o => o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId);
+        var units = await _dao.GetListBy(conditions, o => o.Number);
         return where == null ? units : units.Where(where).ToList();
     }
 
@@ -358,7 +380,8 @@ public class LeaseFDM : FDMBase
         decimal unearned = await GetUnearnedRevenueAmount(lease);
         lease.UnearnedRevenueAmount = unearned;
         lease.EarnedRevenueAmount = lease.ActualRentalValue - unearned;
-        var voucher = await new VoucherFDM().GetNew(VoucherVO.VoucherKinds.Entry, setting?.EntryVoucherProperty);
+        var voucher = await new VoucherFDM().GetNew(VoucherVO.VoucherKinds.Entry,
+            setting?.EntryVoucherProperty ?? await GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry));
         voucher.VoucherDate = lease.ContractDate;
         voucher.Lease = lease;
         voucher.Note = lease.EntryVoucherNote ?? $"Lease {lease.Code}";
@@ -396,7 +419,8 @@ public class LeaseFDM : FDMBase
             throw Refusal.Because("يجب اعتماد العقد قبل الإخلاء", "Only an approved lease can be checked out");
         lease.CheckOutDate ??= DateTime.Today;
         var setting = lease.RealEstateSetting ?? await GetRealEstateSetting();
-        var voucher = await new VoucherFDM().GetNew(VoucherVO.VoucherKinds.Entry, setting?.EntryVoucherPropertyCheckOut ?? setting?.EntryVoucherProperty);
+        var voucher = await new VoucherFDM().GetNew(VoucherVO.VoucherKinds.Entry, setting?.EntryVoucherPropertyCheckOut ?? setting?.EntryVoucherProperty
+            ?? await GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry));
         voucher.VoucherDate = lease.CheckOutDate.Value;
         voucher.Lease = lease;
         voucher.Note = $"Check out lease {lease.Code}";

@@ -39,13 +39,13 @@ public class RealEstateUnitFDM : FDMBase
     /// The units of the filter: in the selected buildings (or under the chosen one), by number,
     /// type, status, classification, cost center, building kind, note and free text.
     /// </summary>
-    public Task<IList<RealEstateUnitVO>> GetRealEstateUnitListBy(Search s) => _dao.GetListBy<RealEstateUnitVO, int>(Filter(s, Guid.Empty), o => o.Number);
+    public Task<IList<RealEstateUnitVO>> GetRealEstateUnitListBy(Search s) => _dao.GetListBy(Filter(s, Guid.Empty), o => o.Number);
 
     /// <summary>The unit again, as the filter shows it (null when it no longer meets it).</summary>
     public async Task<RealEstateUnitVO> GetBy(Search search, Guid unitId) =>
-        (await _dao.GetListBy<RealEstateUnitVO, int>(Filter(search, unitId), o => o.Number)).FirstOrDefault();
+        (await _dao.GetListBy(Filter(search, unitId), o => o.Number)).FirstOrDefault();
 
-    private static System.Linq.Expressions.Expression<Func<RealEstateUnitVO, bool>> Filter(Search s, Guid unitId)
+    private static List<System.Linq.Expressions.Expression<Func<RealEstateUnitVO, bool>>> Filter(Search s, Guid unitId)
     {
         var ids = s.RealEstateIds?.Where(o => o != Guid.Empty).ToList() ?? new List<Guid>();
         bool anyBuilding = ids.Count == 0;
@@ -56,17 +56,27 @@ public class RealEstateUnitFDM : FDMBase
         var status = s.Status ?? default;
         var kind = s.RealEstateKind ?? default;
         string note = s.Note ?? "", text = s.Flexi ?? "";
-        return o => (unitId == Guid.Empty || o.Id == unitId)
-            && (anyBuilding ? parentId == Guid.Empty || o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId : ids.Contains(o.RealEstate.Id))
-            && (typeId == Guid.Empty || o.UnitType.Id == typeId)
-            && (costCenter == Guid.Empty || o.CostCenter.Id == costCenter)
-            && (classification == Guid.Empty || o.Classification.Id == classification)
-            && (fromCode == 0 || o.Number >= fromCode) && (toCode == 0 || o.Number <= toCode)
-            && (anyStatus || o.Status == status)
-            && (anyKind || o.RealEstate.Kind == kind)
-            && (note == "" || o.Note.Contains(note))
-            && (text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text)
-                || o.ElectricityMeterCode.Contains(text) || o.WaterMeterCode.Contains(text));
+        // A condition on a reference's columns joins its table, so each one is added only when it filters.
+        var conditions = new List<System.Linq.Expressions.Expression<Func<RealEstateUnitVO, bool>>>
+        {
+            o => typeId == Guid.Empty || o.UnitType.Id == typeId,
+            o => costCenter == Guid.Empty || o.CostCenter.Id == costCenter,
+            o => classification == Guid.Empty || o.Classification.Id == classification,
+            o => (fromCode == 0 || o.Number >= fromCode) && (toCode == 0 || o.Number <= toCode),
+            o => anyStatus || o.Status == status,
+            o => note == "" || o.Note.Contains(note),
+            o => text == "" || o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text)
+                || o.ElectricityMeterCode.Contains(text) || o.WaterMeterCode.Contains(text),
+        };
+        if (unitId != Guid.Empty)
+            conditions.Add(o => o.Id == unitId);
+        if (!anyBuilding)
+            conditions.Add(o => ids.Contains(o.RealEstate.Id));
+        else if (parentId != Guid.Empty)
+            conditions.Add(o => o.RealEstate.Id == parentId || o.RealEstate.Parent.Id == parentId);
+        if (!anyKind)
+            conditions.Add(o => o.RealEstate.Kind == kind);
+        return conditions;
     }
 
     /// <summary>Rows of lease id, cash count, cash total, cheque count, cheque total for the leases.</summary>

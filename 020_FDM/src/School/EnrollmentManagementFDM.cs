@@ -56,6 +56,9 @@ public class EnrollmentManagementFDM : FDMBase
 
     public byte[] ConvertImageToArray(Image image) => ImageBytes.From(image);
 
+    /// <summary>Sends a payment voucher of the enrollment to the recycle bin.</summary>
+    public Task<string> RemoveToRecycle(Data.VO.Accounts.VoucherVO voucher) => new VoucherFDM().RemoveToRecycle(voucher);
+
     /// <summary>
     /// Saves the enrollment: it needs a student, and its fee invoice (with the student as its
     /// customer) is saved posted first.

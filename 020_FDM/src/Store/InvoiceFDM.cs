@@ -1,4 +1,6 @@
 using System.Collections;
+using System.IO.Compression;
+using System.Xml.Linq;
 using Business;
 using Business.Store;
 using Data;
@@ -388,7 +390,7 @@ public class InvoiceFDM : FDMBase
                 PaymentStatusDescrption = status.ToString(),
                 MovementType = voucher == null ? movementType : voucher.VoucherKind == VoucherVO.VoucherKinds.Payment
                     ? MovementTypes.Payment : MovementTypes.Receipt,
-                Voucher = voucher,
+                Voucher = voucher ?? new VoucherVO(),
             };
             rows.Add(Row(null, paid, due - paid));
             decimal balance = due;
@@ -1024,6 +1026,671 @@ public class InvoiceFDM : FDMBase
     }
 
     public byte[] ConvertImageIcoToArray(System.Drawing.Image image) => FDM.Accounts.ImageBytes.From(image);
+
+    #endregion
+
+    #region Payment reports
+
+    /// <summary>The payment status the paid amount gives the invoice's net total less its returns.</summary>
+    private static InvoiceVO.PaymentStatuses PaymentStatusOf(InvoiceVO invoice, decimal paid)
+    {
+        decimal due = invoice.InvoiceTotalNet - invoice.ReturnTotalNet;
+        return paid <= 0 ? InvoiceVO.PaymentStatuses.None : paid >= due ? InvoiceVO.PaymentStatuses.Paid : InvoiceVO.PaymentStatuses.Partial;
+    }
+
+    /// <summary>
+    /// The payments of the invoices of the search (by invoice date, by due date, or invoices dated
+    /// in the period together with those paid in it), one row per payment and a row of no amount
+    /// for an invoice not paid yet; the payment status filter compares what each invoice has paid.
+    /// </summary>
+    public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersReportBy(Search search)
+    {
+        DateTime from = search.From.Date, to = search.To.Date.AddDays(1).AddTicks(-1);
+        var costCenters = search.CostCenter == null ? null : new List<Guid> { search.CostCenter.Id };
+        var invoices = (await _dao.GetInvoicesBy(from, to, search.DateSearch == InvoiceVoucherVO.DateSearch.DueDate, search.Kind, null, null,
+            null, null, null, null, search.FromCode, search.ToCode, search.BookNumber, search.Document, search.Note, search.ClientName,
+            search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, costCenters, null, null, null, null)).ToList();
+        if (search.DateSearch == InvoiceVoucherVO.DateSearch.InvoiceAndVoucher)
+        {
+            var listed = new HashSet<Guid>(invoices.Select(o => o.Id));
+            invoices.AddRange((await _dao.GetInvoicesPaidBetween(from, to)).Where(o => !listed.Contains(o.Id)
+                && (search.Kind == null || o.Kind == search.Kind)
+                && (search.CustomerSupplier == null || o.CustomerSupplier?.Id == search.CustomerSupplier.Id)
+                && (search.Branch == null || o.Branch?.Id == search.Branch.Id)
+                && (search.Currency == null || o.Currency?.Id == search.Currency)
+                && (search.CostCenter == null || o.CostCenter?.Id == search.CostCenter.Id)));
+        }
+        var payments = (await _dao.GetInvoiceVouchers(invoices.Select(o => o.Id).ToList()))
+            .Where(o => o.Voucher != null && !o.Voucher.IsDeleted).ToLookup(o => o.Invoice.Id);
+        var rows = new List<InvoiceVoucherVO>();
+        foreach (var invoice in invoices.OrderBy(o => o.InvoiceDate))
+        {
+            var paidBy = payments[invoice.Id].ToList();
+            var status = PaymentStatusOf(invoice, paidBy.Sum(o => o.AmountPaid));
+            bool keep = search.PaymentStatus switch
+            {
+                null => true,
+                InvoiceVO.PaymentStatuses.None or InvoiceVO.PaymentStatuses.Partial => status == search.PaymentStatus,
+                _ => status == InvoiceVO.PaymentStatuses.Paid,
+            };
+            if (!keep)
+                continue;
+            invoice.KindDescrption = invoice.Kind.ToString();
+            invoice.PaymentStatusDescrption = status.ToString();
+            if (paidBy.Count == 0)
+                rows.Add(new InvoiceVoucherVO { Invoice = invoice, AmountLeft = invoice.InvoiceTotalNet - invoice.ReturnTotalNet });
+            else
+                rows.AddRange(paidBy.OrderBy(o => o.Voucher.VoucherDate));
+        }
+        return rows;
+    }
+
+    /// <summary>Stores on each invoice of the payment summary the payment status the summary found (paid, partial or none).</summary>
+    public async Task invoicesAdjustment(IList<InvoiceVoucherReportVO> list)
+    {
+        foreach (var row in list.Where(o => o.InvoiceId != Guid.Empty && (o.Voucher == null || o.Voucher.Id == Guid.Empty)))
+        {
+            var invoice = await _dao.GetBy(row.InvoiceId);
+            if (invoice == null)
+                continue;
+            var status = PaymentStatusOf(invoice, row.AmountPaid);
+            if (invoice.PaymentStatus == status && invoice.PaymentStatusDescrption == status.ToString())
+                continue;
+            invoice.PaymentStatus = status;
+            invoice.PaymentStatusDescrption = status.ToString();
+            await _dao.UpdateAsync(invoice, nameof(InvoiceVO.PaymentStatus), status);
+            await _dao.UpdateAsync(invoice, nameof(InvoiceVO.PaymentStatusDescrption), status.ToString());
+        }
+    }
+
+    /// <summary>
+    /// After the invoice's customer changed, moves the customer lines of its payment vouchers (and
+    /// their ledger lines) to the new customer and its account.
+    /// </summary>
+    public async Task<string> InvoiceVouchers_SetCustomerAccount(InvoiceVO invoice)
+    {
+        var customer = invoice.CustomerSupplier ?? throw new BEException("Customer / Supplier", BEException.MessageNumber.FieldIsRequired);
+        var account = await GetCustomerSupplierAccount(customer) ?? throw new BEException(customer.Name, BEException.MessageNumber.SelectAccount);
+        var voucherDao = new VoucherDAO();
+        var vouchers = (await _dao.GetInvoiceVouchers(invoice.Id)).Select(o => o.Voucher).Where(o => o != null && !o.IsDeleted)
+            .GroupBy(o => o.Id).Select(g => g.First()).ToList();
+        foreach (var voucher in vouchers)
+        {
+            foreach (var item in voucher.VoucherItems.Where(o => o.CustomerSupplier != null && o.CustomerSupplier.Id != customer.Id))
+            {
+                item.CustomerSupplier = customer;
+                item.Account = account;
+                foreach (var line in new[] { item.TeacherDebit, item.TeacherCredit }.Where(o => o != null))
+                {
+                    line.Account = account;
+                    line.Customer = customer.Kind == CustomerSupplierVO.Kinds.Supplier ? null : customer;
+                    line.Supplier = customer.Kind == CustomerSupplierVO.Kinds.Supplier ? customer : null;
+                }
+            }
+            voucher.Beneficiary = customer;
+            await voucherDao.PersistAsync(voucher);
+        }
+        return Text($"{vouchers.Count} payment voucher(s) moved to {customer.Name}", $"تم نقل {vouchers.Count} سند إلى {customer.Name}");
+    }
+
+    #endregion
+
+    #region Item reports
+
+    private static List<Guid> GroupIdsOf(Search search)
+    {
+        var ids = search.GroupIds?.ToList() ?? new List<Guid>();
+        if (search.ItemGroup != null)
+            ids.Add(search.ItemGroup.Value);
+        return ids;
+    }
+
+    private static readonly InvoiceVO.Kinds[] StockInKinds =
+        [.. InvoiceDAO.PurchaseKinds, InvoiceVO.Kinds.ItemOpeningBalance, InvoiceVO.Kinds.OpeningBalance];
+
+    /// <summary>
+    /// The sales of each item over the search's period (sales and point of sale less returns):
+    /// Price1 the sales before tax, Price2 their cost at the chosen cost (the item's average cost,
+    /// its last purchase price, or first in first out over its purchases), Price3 the profit.
+    /// BalanceAfter is the quantity sold (most profitable first), or for Average the quantity sold
+    /// per day of the period.
+    /// </summary>
+    public async Task<IList<InvoiceItemMovementVO>> GetItemAnalysis(Search search)
+    {
+        var groupIds = GroupIdsOf(search);
+        var sales = await _movementDao.GetInvoiceMovements(search.From, search.To, InvoiceDAO.SaleKinds, ItemIdsOf(search), search.Store,
+            groupIds, search.ItemClass, search.Branch?.Id, search.CostCenter?.Id);
+        var itemIds = sales.Select(o => o.Item.Id).Distinct().ToList();
+        bool fifo = search.ItemCostPriceKind == InvoiceItemVO.ItemCostPriceKinds.Fifo;
+        var start = DateTime.MinValue.AddYears(1900);
+        var bought = search.ItemCostPriceKind == InvoiceItemVO.ItemCostPriceKinds.AverageCost || itemIds.Count == 0
+            ? new List<InvoiceItemMovementVO>()
+            : await _movementDao.GetInvoiceMovements(start, search.To, StockInKinds, itemIds, null, null, null, null, null);
+        var soldBefore = fifo && itemIds.Count > 0
+            ? await _movementDao.GetInvoiceMovements(start, search.From.AddTicks(-1), InvoiceDAO.SaleKinds, itemIds, null, null, null, null, null)
+            : new List<InvoiceItemMovementVO>();
+        decimal days = Math.Max(1, (search.To.Date - search.From.Date).Days + 1);
+        var rows = new List<InvoiceItemMovementVO>();
+        foreach (var group in sales.GroupBy(o => o.Item.Id))
+        {
+            var item = group.First().Item;
+            decimal quantity = group.Sum(o => o.MainQuantityOut - o.MainQuantityIn);
+            decimal amount = group.Sum(o => (o.InvoiceItem.Invoice.Kind == InvoiceVO.Kinds.SalesReturn ? -1 : 1) * o.InvoiceItem.TotalNetExcludingTax);
+            var layers = bought.Where(o => o.Item.Id == item.Id).Where(o => o.MainQuantityIn > 0).ToList();
+            decimal lastPrice = layers.LastOrDefault()?.PurchasePrice ?? item.PurchasePrice;
+            decimal cost = search.ItemCostPriceKind switch
+            {
+                InvoiceItemVO.ItemCostPriceKinds.LastPurchasePrice => quantity * lastPrice,
+                InvoiceItemVO.ItemCostPriceKinds.Fifo => FifoCost(layers,
+                    soldBefore.Where(o => o.Item.Id == item.Id).Sum(o => o.MainQuantityOut - o.MainQuantityIn), quantity, lastPrice),
+                _ => quantity * item.CostPrice,
+            };
+            rows.Add(new InvoiceItemMovementVO
+            {
+                Item = item,
+                Unit = item.Unit,
+                ConversionRate = 1,
+                MainQuantityOut = quantity,
+                BalanceAfter = search.ItemAnalysisKind == InvoiceItemVO.ItemAnalysisKinds.Average ? Math.Round(quantity / days, 4) : quantity,
+                Price1 = Math.Round(amount, AppBaseEntity.Fraction),
+                Price2 = Math.Round(cost, AppBaseEntity.Fraction),
+                Price3 = Math.Round(amount - cost, AppBaseEntity.Fraction),
+                MovementDate = search.To,
+            });
+        }
+        return rows.OrderByDescending(o => o.Price3).ToList();
+    }
+
+    /// <summary>The cost of the quantity taken from the purchase layers in date order after the earlier sales; beyond them at the last price.</summary>
+    private static decimal FifoCost(IList<InvoiceItemMovementVO> layers, decimal soldBefore, decimal quantity, decimal lastPrice)
+    {
+        decimal skip = Math.Max(0, soldBefore), left = quantity, cost = 0;
+        foreach (var layer in layers)
+        {
+            decimal available = layer.MainQuantityIn;
+            decimal skipped = Math.Min(skip, available);
+            skip -= skipped;
+            decimal taken = Math.Min(left, available - skipped);
+            cost += taken * layer.PurchasePrice;
+            left -= taken;
+            if (left <= 0)
+                break;
+        }
+        return cost + left * lastPrice;
+    }
+
+    /// <summary>The stock movements of the subscription lines matching the report's filters.</summary>
+    public Task<IList<InvoiceItemMovementVO>> GetInvoiceItemSubscriptionBy(Search search) =>
+        _movementDao.GetSubscriptionMovements(search.From, search.To, search.Code, search.BookNumber, search.Item?.Id, search.FromCode,
+            search.ToCode, search.InvoiceType, search.ItemColor?.Id, search.ItemSize?.Id, search.Store, search.CustomerSupplier?.Id,
+            search.Kind, search.InvoiceProperty?.Id);
+
+    #endregion
+
+    #region Excel
+
+    /// <summary>
+    /// Reads the sheet's rows as invoice lines for the invoice screen to add (columns ItemCode or
+    /// Code - an item code or a unit barcode -, Quantity and, when present, Unit, ItemPrice,
+    /// Discount, Store, Note); a row whose item is not found or whose quantity is not above zero
+    /// goes to UnProcessRecords. The lines are handed back in messages.List, not saved.
+    /// </summary>
+    public async Task<string> ImportFullInvoice(System.Data.DataTable table, InvoiceVO invoice, Data.CommonMethods.ExcelRecordMessages messages)
+    {
+        var itemDao = new ItemDAO();
+        var stores = await new StoreDAO().GetBy(StoreVO.Kinds.Store);
+        var store = invoice.Store ?? invoice.InvoiceProperty?.Store ?? await new StoreDAO().GetmainStore();
+        int sequence = invoice.InvoiceItems.Count(o => o.Item != null);
+        var lines = new List<InvoiceItemVO>();
+        foreach (System.Data.DataRow row in table.Rows)
+        {
+            messages.CurrentRow++;
+            try
+            {
+                string code = FDM.HR.EmployeeFDM.Cell(row, "ItemCode") ?? FDM.HR.EmployeeFDM.Cell(row, "Code")
+                    ?? throw new BEException("ItemCode", BEException.MessageNumber.FieldIsRequired);
+                var item = await itemDao.GetItemByCode(code);
+                ItemAttributeVO unit = null;
+                if (item == null)
+                {
+                    item = await new ItemUnitDAO().GetByItemUnitBarCode(code) ?? throw new BEException(code, BEException.MessageNumber.InvalidNumber);
+                    unit = item.Units?.FirstOrDefault(o => o.BarCode == code)?.Unit;
+                }
+                string unitName = FDM.HR.EmployeeFDM.Cell(row, "Unit");
+                unit ??= item.Units?.Select(o => o.Unit).FirstOrDefault(o => o != null && unitName != null && (o.Name == unitName || o.Code.ToString() == unitName))
+                    ?? item.Units?.FirstOrDefault(o => o.ConversionRate == 1)?.Unit ?? item.Unit;
+                decimal quantity = Number(row, "Quantity") ?? 0;
+                if (quantity <= 0)
+                    throw new BEException("Quantity", BEException.MessageNumber.MustBeGreaterThanZero);
+                string storeCode = FDM.HR.EmployeeFDM.Cell(row, "Store");
+                var line = new InvoiceItemVO
+                {
+                    Invoice = invoice,
+                    Item = item,
+                    Unit = unit,
+                    MainUnit = item.Unit,
+                    Store = storeCode == null ? store : stores.FirstOrDefault(o => o.Code == storeCode || o.Name == storeCode) ?? store,
+                    Quantity = quantity,
+                    Note = FDM.HR.EmployeeFDM.Cell(row, "Note"),
+                    ItemSequence = ++sequence,
+                    CostPrice = item.CostPrice,
+                };
+                line.ItemPrice = Number(row, "ItemPrice") ?? await GetItemPrice(invoice, item, unit, false);
+                line.TotalGross = line.Quantity * line.ItemPrice;
+                if (FDM.HR.EmployeeFDM.Cell(row, "Discount") is string discount)
+                {
+                    line.Discount = discount;
+                    line.DiscountedMoney = (decimal)FormulaCalculation(discount, line.TotalGross);
+                }
+                line.Total = line.TotalNet = line.TotalNetExcludingTax = line.TotalGross - line.DiscountedMoney;
+                lines.Add(line);
+            }
+            catch (Exception ex)
+            {
+                FDM.HR.EmployeeFDM.AddUnProcessed(messages, row, ex.Message);
+            }
+        }
+        messages.List = lines;
+        messages.ExcelObj = invoice;
+        return Text($"{lines.Count} of {table.Rows.Count} lines", $"{lines.Count} من {table.Rows.Count} صنف");
+    }
+
+    /// <summary>The cell as a number (invariant or current culture), null when empty.</summary>
+    private static decimal? Number(System.Data.DataRow row, string column)
+    {
+        string text = FDM.HR.EmployeeFDM.Cell(row, column);
+        if (text == null)
+            return null;
+        if (decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal value)
+            || decimal.TryParse(text, out value))
+            return value;
+        throw new BEException(column, BEException.MessageNumber.InvalidNumber);
+    }
+
+    private static readonly string[] StockCountColumns = ["ItemCode", "ItemName", "StoreCode", "Unit", "Balance", "ActualBalance", "ToDate", "BranchCode"];
+
+    /// <summary>
+    /// Writes the stock count sheet to the workbook at the path, one row per item and store with
+    /// its balance and the counted balance, each row carrying the date, store and branch the
+    /// count was made for (ImportStockAdjustmentFromExcel reads it back).
+    /// </summary>
+    public Task ExportToExcel(string path, IList<InvoiceItemMovementVO> list, DateTime toDate, string storeCode, string branchCode)
+    {
+        string date = toDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+        WriteWorkbook(path, StockCountColumns, list.Where(o => o.Item != null).Select(o => new object[]
+        {
+            o.Item.Code, o.Item.Name, o.Store?.Code ?? storeCode, o.Unit?.Name, o.MainQuantityBalance, o.ActualItemBalance, date, branchCode,
+        }));
+        return Task.CompletedTask;
+    }
+
+    /// <summary>
+    /// Reads a stock count sheet written by ExportToExcel: each row becomes a count line of its
+    /// item and store with the balance and the counted balance; the date, store and branch come
+    /// from the first row. Rows of unknown items or stores go to UnProcessRecords.
+    /// </summary>
+    public async Task<string> ImportStockAdjustmentFromExcel(System.Data.DataTable table, Data.VO.Commons.Excel.StockAdjustment stockAdjustment,
+        Data.CommonMethods.ExcelRecordMessages messages)
+    {
+        var itemDao = new ItemDAO();
+        var stores = await new StoreDAO().GetBy(StoreVO.Kinds.Store);
+        var list = new List<InvoiceItemMovementVO>();
+        foreach (System.Data.DataRow row in table.Rows)
+        {
+            messages.CurrentRow++;
+            try
+            {
+                string code = FDM.HR.EmployeeFDM.Cell(row, "ItemCode") ?? throw new BEException("ItemCode", BEException.MessageNumber.FieldIsRequired);
+                var item = await itemDao.GetItemByCode(code) ?? throw new BEException(code, BEException.MessageNumber.InvalidNumber);
+                string storeCode = FDM.HR.EmployeeFDM.Cell(row, "StoreCode");
+                var store = storeCode == null ? await new StoreDAO().GetmainStore()
+                    : stores.FirstOrDefault(o => o.Code == storeCode) ?? throw new BEException(storeCode, BEException.MessageNumber.StoreRequired);
+                DateTime date = FDM.HR.EmployeeFDM.Cell(row, "ToDate") is string text
+                    && DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var parsed)
+                    ? parsed : DateTime.Today;
+                if (list.Count == 0)
+                {
+                    stockAdjustment.ToDate = date;
+                    stockAdjustment.StoreCode = storeCode;
+                    stockAdjustment.BranchCode = FDM.HR.EmployeeFDM.Cell(row, "BranchCode");
+                }
+                decimal balance = Number(row, "Balance") ?? 0;
+                list.Add(new InvoiceItemMovementVO
+                {
+                    Item = item,
+                    Store = store,
+                    Unit = item.Unit,
+                    ConversionRate = 1,
+                    MainQuantityBalance = balance,
+                    BalanceAfter = balance,
+                    ActualItemBalance = Number(row, "ActualBalance"),
+                    MovementDate = date,
+                    PurchasePrice = item.PurchasePrice,
+                    SalePrice = item.SalePrice,
+                });
+            }
+            catch (Exception ex)
+            {
+                FDM.HR.EmployeeFDM.AddUnProcessed(messages, row, ex.Message);
+            }
+        }
+        stockAdjustment.InvoiceItemMovementList = list;
+        messages.List = list;
+        messages.ExcelObj = stockAdjustment;
+        return Text($"{list.Count} of {table.Rows.Count} count lines", $"{list.Count} من {table.Rows.Count} سطر جرد");
+    }
+
+    /// <summary>Writes the invoice's lines to a workbook in the folder, with the columns ImportFullInvoice reads.</summary>
+    public string ExportInvoiceItemsToExcel(string folder, InvoiceVO invoice)
+    {
+        string file = Path.Combine(folder, $"Invoice_{invoice.Code}_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
+        WriteWorkbook(file, ["ItemCode", "ItemName", "Unit", "Quantity", "ItemPrice", "Discount", "Total", "Store", "Note"],
+            invoice.InvoiceItems.Where(o => o.Item != null).Select(o => new object[]
+            {
+                o.Item.Code, o.Item.Name, o.Unit?.Name, o.Quantity, o.ItemPrice, o.Discount, o.TotalNet, o.Store?.Code, o.Note,
+            }));
+        return Text($"The invoice items have been exported to {file}", $"تم تصدير أصناف الفاتورة إلى {file}");
+    }
+
+    /// <summary>Writes a one-sheet .xlsx workbook: the header row, then the rows (numbers as number cells).</summary>
+    private static void WriteWorkbook(string path, IList<string> headers, IEnumerable<object[]> rows)
+    {
+        XNamespace main = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
+        XNamespace relations = "http://schemas.openxmlformats.org/package/2006/relationships";
+        const string officeRelations = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+        XElement Cell(object value, int column, int row)
+        {
+            string reference = (column < 26 ? "" : ((char)('A' + column / 26 - 1)).ToString()) + (char)('A' + column % 26) + row;
+            return value is decimal or int or double or long
+                ? new XElement(main + "c", new XAttribute("r", reference),
+                    new XElement(main + "v", Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)))
+                : new XElement(main + "c", new XAttribute("r", reference), new XAttribute("t", "inlineStr"),
+                    new XElement(main + "is", new XElement(main + "t", Convert.ToString(value) ?? "")));
+        }
+        var data = new XElement(main + "sheetData",
+            new XElement(main + "row", new XAttribute("r", 1), headers.Select((h, c) => Cell(h, c, 1))));
+        int r = 1;
+        foreach (var values in rows)
+        {
+            r++;
+            data.Add(new XElement(main + "row", new XAttribute("r", r),
+                values.Select((v, c) => (v, c)).Where(o => o.v != null).Select(o => Cell(o.v, o.c, r))));
+        }
+        var parts = new Dictionary<string, XElement>
+        {
+            ["[Content_Types].xml"] = new(XName.Get("Types", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                new XElement(XName.Get("Default", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                    new XAttribute("Extension", "rels"), new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
+                new XElement(XName.Get("Default", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                    new XAttribute("Extension", "xml"), new XAttribute("ContentType", "application/xml")),
+                new XElement(XName.Get("Override", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                    new XAttribute("PartName", "/xl/workbook.xml"),
+                    new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml")),
+                new XElement(XName.Get("Override", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                    new XAttribute("PartName", "/xl/worksheets/sheet1.xml"),
+                    new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml"))),
+            ["_rels/.rels"] = new(relations + "Relationships", new XElement(relations + "Relationship",
+                new XAttribute("Id", "rId1"), new XAttribute("Type", officeRelations + "/officeDocument"),
+                new XAttribute("Target", "xl/workbook.xml"))),
+            ["xl/workbook.xml"] = new(main + "workbook", new XAttribute(XNamespace.Xmlns + "r", officeRelations),
+                new XElement(main + "sheets", new XElement(main + "sheet", new XAttribute("name", "Sheet1"),
+                    new XAttribute("sheetId", 1), new XAttribute(XName.Get("id", officeRelations), "rId1")))),
+            ["xl/_rels/workbook.xml.rels"] = new(relations + "Relationships", new XElement(relations + "Relationship",
+                new XAttribute("Id", "rId1"), new XAttribute("Type", officeRelations + "/worksheet"),
+                new XAttribute("Target", "worksheets/sheet1.xml"))),
+            ["xl/worksheets/sheet1.xml"] = new(main + "worksheet", data),
+        };
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+        File.Delete(path);
+        using var archive = ZipFile.Open(path, ZipArchiveMode.Create);
+        foreach (var part in parts)
+        {
+            using var stream = archive.CreateEntry(part.Key).Open();
+            new XDocument(part.Value).Save(stream);
+        }
+    }
+
+    #endregion
+
+    #region Grid look-ups
+
+    /// <summary>The range of hanger numbers a typed hanger number falls in (null bounds when none holds it).</summary>
+    public class HangerRange
+    {
+        public int? Key { get; set; }
+        public int? Value { get; set; }
+    }
+
+    /// <summary>The hanger range (first and last number) of the received line whose range holds the number; null for no number.</summary>
+    public async Task<HangerRange> InvoiceItemGetMinMaxHanger(int? number)
+    {
+        if (number == null)
+            return null;
+        var (start, end) = await _dao.GetHangerRange(number.Value);
+        return new HangerRange { Key = start, Value = end };
+    }
+
+    /// <summary>
+    /// The chosen serial numbers the line sells that it does not list yet, each marked as sold on
+    /// the line at its price.
+    /// </summary>
+    public IEnumerable<ItemSerialNumberVO> ConvertSerialNumbersForSale(InvoiceItemVO line, List<ItemSerialNumberVO> serialList,
+        IList<ItemSerialNumberVO> itemSerialNumbersOut)
+    {
+        var added = new List<ItemSerialNumberVO>();
+        foreach (var serial in serialList.Where(o => o != null))
+        {
+            if (itemSerialNumbersOut.Concat(added).Any(o => (serial.Id != Guid.Empty && o.Id == serial.Id) || o.SerialNumber == serial.SerialNumber))
+                continue;
+            serial.InvoiceItemOut = line;
+            serial.Item ??= line.Item;
+            serial.ItemSalePrice = line.ItemPrice;
+            added.Add(serial);
+        }
+        return added;
+    }
+
+    /// <summary>The approval statuses the stored records of the type have been given (one per name).</summary>
+    public Task<IList<TStatus>> GetApprovalStatusesObjectId<T, TStatus>(T entity) where T : EntityBase where TStatus : EntityBase =>
+        _dao.GetApprovalStatusesOf<TStatus>(typeof(T));
+
+    /// <summary>A new (not yet active) approval status of the invoice for each of the statuses given.</summary>
+    public List<ApprovalStatusVO> GetApprovalStatusByApprovalStatusItems(InvoiceVO invoice, IList<ApprovalStatusVO> statuses) =>
+        statuses.Select(o => new ApprovalStatusVO { LocalName = o.LocalName, EnglishName = o.EnglishName, IsActive = false, IsRejected = false })
+            .ToList();
+
+    /// <summary>The colours (or sizes) the item's serial numbers came into the store with, for the serial number grid.</summary>
+    public IList<ItemAttributeVO> GetItemSerialNumberInAttribute(ItemAttributeVO.Kinds kind, Guid itemId, Guid storeId, string serialNumber) =>
+        _dao.GetSerialNumberAttributes(kind, itemId, storeId, serialNumber);
+
+    /// <summary>The item's expiry dates with stock left (and the line's own), the quantity left counted in the line's unit.</summary>
+    public async Task<IList<ItemExpiryDateInVO>> GetItemExpiryDate(Guid itemId, DateTime current, decimal conversionRate)
+    {
+        decimal rate = conversionRate > 0 ? conversionRate : 1;
+        return (await _dao.GetExpiryDatesOfItem(itemId, current))
+            .Select(o => new ItemExpiryDateInVO { Id = o.Id, ExpiryDate = o.ExpiryDate, QuantityLeft = o.QuantityLeft / rate }).ToList();
+    }
+
+    /// <summary>How many cost centres (sub cost centres only when asked) the account's ledger lines use.</summary>
+    public Task<int> HasCostCenterByAccountId(Guid accountId, bool subOnly) =>
+        accountId == Guid.Empty ? Task.FromResult(0) : _dao.CountAccountCostCenters(accountId, subOnly);
+
+    /// <summary>What the manufacturing invoice screen loads for its grids, as the invoice screen's load list of the kind.</summary>
+    public Task<ArrayList> SelectInvoiceObject(InvoiceVO.Kinds kind) =>
+        _be.GetInvoiceObjectLoadList(kind, false, ItemAttributeVO.Kinds.Unit, StoreVO.Kinds.Store, new InvoiceVO { Kind = kind }, Guid.Empty, null);
+
+    /// <summary>The price plan price of the item and cost centre for the customer (or its grade), 0 when it has none.</summary>
+    public async Task<decimal> getItemPriceFromPricePlan(CustomerSupplierVO customerSupplier, ItemVO item, CostCenterVO costCenter) =>
+        await _dao.GetPricePlanPrice(customerSupplier.Id, customerSupplier.Parent?.Id, item.Id, costCenter.Id) ?? 0;
+
+    #endregion
+
+    #region Point of sale payments
+
+    /// <summary>
+    /// Checks the amount paid with tips on: it may not be below the invoice's net total (without an
+    /// earlier tip); what it pays over the total is the tip, a line of the property's tip item
+    /// (replacing an earlier tip line) added to the totals.
+    /// </summary>
+    public void CheckPaymentAmount(ref InvoiceVO invoice, decimal amount)
+    {
+        var tipItem = invoice.InvoiceProperty?.TipItem;
+        var oldTip = tipItem == null ? null : invoice.InvoiceItems.FirstOrDefault(o => o.Item?.Id == tipItem.Id);
+        decimal oldAmount = oldTip?.TotalNet ?? 0;
+        decimal total = invoice.InvoiceTotalNet - oldAmount;
+        if (amount < total)
+            throw new InvalidOperationException(Text($"The amount paid {amount} is less than the invoice total {total}",
+                $"المبلغ المدفوع {amount} أقل من إجمالي الفاتورة {total}"));
+        decimal tip = amount - total;
+        if (tip == oldAmount)
+            return;
+        if (tipItem == null)
+            throw new InvalidOperationException(Text("No tip item is set in the invoice property", "لم يتم تحديد مادة البقشيش في خصائص الفاتورة"));
+        if (oldTip != null)
+            invoice.InvoiceItems.Remove(oldTip);
+        if (tip > 0)
+        {
+            var line = new InvoiceItemVO
+            {
+                Invoice = invoice,
+                Item = tipItem,
+                Unit = tipItem.Unit,
+                MainUnit = tipItem.Unit,
+                Store = invoice.Store ?? invoice.InvoiceProperty.Store,
+                Quantity = 1,
+                ItemPrice = tip,
+                TotalGross = tip,
+                Total = tip,
+                TotalNet = tip,
+                TotalNetExcludingTax = tip,
+                ItemSequence = invoice.InvoiceItems.Count(o => o.Item != null) + 1,
+            };
+            int blank = invoice.InvoiceItems.ToList().FindIndex(o => o.Item == null);
+            if (blank >= 0)
+                invoice.InvoiceItems.Insert(blank, line);
+            else
+                invoice.InvoiceItems.Add(line);
+        }
+        invoice.InvoiceTotal += tip - oldAmount;
+        invoice.InvoiceTotalNet += tip - oldAmount;
+        invoice.TotalNetExcludingTax += tip - oldAmount;
+    }
+
+    /// <summary>The customer's loyalty points (those not expired, less those spent), their value and the redeem rate.</summary>
+    public async Task<Tuple<int, decimal, decimal>> GetCustomerLoyaltyPoint_Value(Guid customerId)
+    {
+        var settings = await _dao.GetFirst<Data.VO.Settings.InvoiceSettingsVO>() ?? new Data.VO.Settings.InvoiceSettingsVO();
+        DateTime? since = settings.LoyaltyPointsExpiryDays > 0 ? DateTime.Now.AddDays(-settings.LoyaltyPointsExpiryDays) : null;
+        int balance = customerId == Guid.Empty ? 0 : await _dao.GetLoyaltyBalance(customerId, since);
+        return Tuple.Create(balance, balance * settings.RedeemRate, settings.RedeemRate);
+    }
+
+    /// <summary>Takes the invoice's net total from a card on the Verifone terminal (its serial port): [paid, message].</summary>
+    public ArrayList CardPaymentVerifone(ref InvoiceVO invoice, Data.CommonMethods.PaymentMachine paymentMachine) =>
+        CardPayment(ref invoice, paymentMachine);
+
+    /// <summary>Takes the invoice's net total from a card on the N-Genius terminal (its server): [paid, message].</summary>
+    public ArrayList CardPayment_NgeniusTerminal(ref InvoiceVO invoice, Data.CommonMethods.PaymentMachine paymentMachine) =>
+        CardPayment(ref invoice, paymentMachine);
+
+    /// <summary>
+    /// Sends the net total to the terminal (stand-in project PaymentMachines) and answers [paid,
+    /// message]; an approval fills the card number, approval code and card amount, and with card
+    /// tips an approved amount over the total becomes the tip.
+    /// </summary>
+    private ArrayList CardPayment(ref InvoiceVO invoice, Data.CommonMethods.PaymentMachine machine)
+    {
+        if (machine == null)
+            return new ArrayList { false, Text($"No payment machine is set up for terminal {invoice.InvoiceProperty?.TerminalId}",
+                $"لا يوجد جهاز دفع للجهاز الطرفي {invoice.InvoiceProperty?.TerminalId}") };
+        var terminal = new global::PaymentMachines.PaymentTerminal(machine.TerminalId, machine.server, machine.PortName,
+            machine.TxnTimeout > 0 ? machine.TxnTimeout : machine.Timeout);
+        var result = terminal.Sale(invoice.InvoiceTotalNet, invoice.Code);
+        if (!result.Approved)
+            return new ArrayList { false, result.Message };
+        if (result.Amount > invoice.InvoiceTotalNet && invoice.InvoiceProperty?.ActivateTips == InvoicePropertiesVO.FeeTypes.CreditCardTip)
+            CheckPaymentAmount(ref invoice, result.Amount);
+        invoice.CreditCardNumber = result.CardNumber;
+        invoice.ApprovalCode = result.ApprovalCode;
+        invoice.AmountCardPaid = result.Amount;
+        return new ArrayList { true, result.Message };
+    }
+
+    #endregion
+
+    #region Government services
+
+    /// <summary>Pharmacy integration (RSD) is on for the current user's branch (for any branch when the user has none).</summary>
+    public Task<bool> IsPharmacyIntegrationEnable() =>
+        _dao.IsPharmacyIntegrationEnabled(AppBaseEntity.Instance?.UserCurrentStatic?.Branch?.Id);
+
+    /// <summary>
+    /// Notifies the RSD service (stand-in project GovernmentServices) of each invoice's packs: the
+    /// notification id, or the service's refusal, is stored on the invoice, which is no longer
+    /// marked to be posted.
+    /// </summary>
+    public async Task RSDPost(IList<InvoiceVO> invoices)
+    {
+        var client = new global::GovernmentServices.RsdClient();
+        foreach (var invoice in invoices.Where(o => o.Id != Guid.Empty && string.IsNullOrEmpty(o.RSDNotificationId)))
+        {
+            var packs = new List<(string gtin, string serialNumber, decimal quantity)>();
+            foreach (var line in invoice.InvoiceItems.Where(o => o.Item != null))
+            {
+                string gtin = line.Item.Units?.FirstOrDefault(o => o.Unit?.Id == line.Unit?.Id)?.BarCode ?? line.Item.Code;
+                var serials = line.ItemSerialNumbersOut ?? line.ItemSerialNumbersIn ?? new List<ItemSerialNumberVO>();
+                if (serials.Count == 0)
+                    packs.Add((gtin, null, line.Quantity));
+                else
+                    packs.AddRange(serials.Select(o => (gtin, o.SerialNumber, 1m)));
+            }
+            try
+            {
+                invoice.RSDNotificationId = client.Notify(invoice.Code, invoice.InvoiceDate, packs);
+                invoice.RSDResponseMessage = Text("Posted", "تم الترحيل");
+            }
+            catch (global::GovernmentServices.ServiceRefusedException ex)
+            {
+                invoice.RSDResponseMessage = ex.Message;
+            }
+            invoice.RSDToBePosted = false;
+            await _dao.UpdateAsync(invoice, nameof(InvoiceVO.RSDNotificationId), invoice.RSDNotificationId);
+            await _dao.UpdateAsync(invoice, nameof(InvoiceVO.RSDResponseMessage), invoice.RSDResponseMessage);
+            await _dao.UpdateAsync(invoice, nameof(InvoiceVO.RSDToBePosted), false);
+        }
+    }
+
+    /// <summary>
+    /// Reports the invoice to the tax authority at its branch's address (stand-in project
+    /// GovernmentServices) and answers the authority's status or refusal.
+    /// </summary>
+    public async Task<string> TaxSubmission(Guid invoiceId)
+    {
+        var invoice = await _dao.GetBy(invoiceId) ?? throw new BEException("Invoice", BEException.MessageNumber.FieldIsRequired);
+        var branch = invoice.Branch ?? AppBaseEntity.Instance?.UserCurrentStatic?.Branch;
+        if (branch == null || !branch.ZatcaEnable)
+            return Text($"E-invoicing is not enabled for the branch of invoice {invoice.Code}", $"الفوترة الإلكترونية غير مفعلة لفرع الفاتورة {invoice.Code}");
+        var xml = new XElement("Invoice",
+            new XElement("Code", invoice.Code),
+            new XElement("IssueDate", invoice.InvoiceDate.ToString("s")),
+            new XElement("Kind", invoice.Kind),
+            new XElement("SellerTaxNumber", branch.TaxNumber),
+            new XElement("BuyerTaxNumber", invoice.CustomerSupplier?.TaxNumber),
+            new XElement("TotalExcludingTax", invoice.TotalNetExcludingTax),
+            new XElement("TaxTotal", invoice.InvoiceTaxTotal),
+            new XElement("Total", invoice.InvoiceTotalNet),
+            invoice.InvoiceItems.Where(o => o.Item != null).Select(o => new XElement("Line",
+                new XElement("Item", o.Item.Code), new XElement("Quantity", o.Quantity), new XElement("Price", o.ItemPrice),
+                new XElement("TaxPercentage", o.PercentageTax), new XElement("TaxAmount", o.TaxAmount), new XElement("Total", o.TotalNet))));
+        try
+        {
+            return new global::GovernmentServices.TaxAuthorityClient(branch.ZatcaLink).Report(invoice.Code, xml.ToString());
+        }
+        catch (global::GovernmentServices.ServiceRefusedException ex)
+        {
+            return ex.Message;
+        }
+    }
 
     #endregion
 

@@ -101,6 +101,9 @@ public class OrderFDM : FDMBase
         return order;
     }
 
+    /// <summary>Works out the totals of the order on screen, as saving will.</summary>
+    public void CalculateOrderTotal(OrderVO order) => Compute(order);
+
     /// <summary>
     /// Works out the lines and the totals of the order: each line's gross (quantity by price), the
     /// discount taken off its amount before tax (the gross less its tax when the price includes
@@ -536,6 +539,24 @@ public class OrderFDM : FDMBase
     public Task<IList<ItemAttributeVO>> GetAttributeBy(ItemAttributeVO.Kinds kind) => GetItemAttribute(kind);
 
     public Task<ItemVO> GetItemByCode(string code, ItemVO.Filters filter = ItemVO.Filters.None) => GetItemByCodeSelect(code, filter);
+
+    /// <summary>
+    /// The active items of the group (of every group for Guid.Empty) for the item tiles of the touch
+    /// screen: code, names, sale price, photo and the group's colour.
+    /// </summary>
+    public async Task<IList<ItemVO>> GetItemsByGroup(Guid groupId) =>
+        (await new ItemDAO().GetBy(groupId, null, groupId == Guid.Empty, ItemVO.Filters.Active)).Cast<object[]>()
+            .Select(r => new ItemVO
+            {
+                Id = (Guid)r[0],
+                Code = (string)r[1],
+                LocalName = (string)r[2],
+                EnglishName = (string)r[3],
+                SalePrice = Convert.ToDecimal(r[7] ?? 0m),
+                Photo = r[18] as byte[],
+                ItemGroupArgbColor = Convert.ToInt32(r[19] ?? 0),
+            })
+            .ToList();
 
     /// <summary>The stores (of the branch and of no branch, when a branch is given).</summary>
     private async Task<IList<StoreVO>> Stores(Guid? branchId = null) =>

@@ -31,8 +31,6 @@ public class AxWindowsMediaPlayer : Control, ISupportInitialize
 
     public string uiMode { get; set; } = "full";
 
-    public WMPPlayState playState => Ctlcontrols.playState;
-
     public string URL
     {
         get => _url;

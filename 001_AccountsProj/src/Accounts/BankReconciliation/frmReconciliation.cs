@@ -515,14 +515,14 @@ namespace AccountsProj.Accounts.BankReconciliation
         async void stbAccount_SelectClick(object sender, EventArgs e)
         {
             // Choosing an account runs beginEdit so the account name and balance are refreshed.
-            _reconciliation.Account = (sender as WinControls.WinButtonEdit).ShowEntitySelect((SearchKinds)SelectForms.Account_Select) as AccountVO;
+            _reconciliation.Account = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Account) as AccountVO;
 
             await beginEdit().TaskOverlay(this);
         }
 
         void stbBranch_SelectClick(object sender, EventArgs e)
         {
-            _reconciliation.Branch = (sender as WinControls.WinButtonEdit).ShowEntitySelect((SearchKinds)SelectForms.Branch_Select) as BranchVO;
+            _reconciliation.Branch = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace AccountsProj.Accounts.OpeningBalance
             // 
             // tbTotalAmount
             // 
-            this.tbTotalAmount.DecmailRound = ((uint)(2u));
+            this.tbTotalAmount.DecmailRound = 2;
             this.tbTotalAmount.Label = "Total Amount";
             this.tbTotalAmount.LabelArabic = "إجمالي المبلغ";
             this.tbTotalAmount.Location = new System.Drawing.Point(183, 7);

@@ -185,7 +185,7 @@ namespace AccountsProj.Accounts.Reports
 
             cbCurrency.DataSourceIList<CurrencyVO>(_currencies);
             cbKind.DataSourceEnumerationValue(
-                    WinControls.EnumHelper.EnumHelper.ToBindingList<AccountVO.AccountTypes>
+                    WinControls.EnumHelper.ToBindingList<AccountVO.AccountTypes>
                     (
                         AccountVO.AccountTypes.CUSTOMER,
                         AccountVO.AccountTypes.SUPPLIER

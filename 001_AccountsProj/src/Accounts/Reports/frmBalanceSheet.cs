@@ -188,7 +188,7 @@ namespace AccountsProj.Accounts.Reports
         private async Task dgSearch()
         {
             _search.Code = "";
-            _search.Currency = cbCurrency.GetSelectedEntity;
+            _search.Currency = (Data.VO.Accounts.CurrencyVO)cbCurrency.GetSelectedEntity;
             _search.From = dtFrom.DateTime;
             _search.To = dtToDate.DateTime;
             // An empty level selection means every level, sent as 100.

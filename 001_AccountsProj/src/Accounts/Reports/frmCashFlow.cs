@@ -151,7 +151,7 @@ namespace AccountsProj.Accounts.Reports
             {
                 // Code is cleared on every search, so this report never filters by account code.
                 _search.Code = "";
-                _search.Currency = cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _search.From = dtFrom.DateTime;
                 _search.To = dtToDate.DateTime;
                 // Branch is only cleared here. A chosen branch is stored directly into _search by

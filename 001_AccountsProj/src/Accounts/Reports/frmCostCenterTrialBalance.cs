@@ -674,7 +674,7 @@ namespace AccountsProj.Accounts.Reports
 
 		private async Task dgSearch()
 		{
-			_search.Currency = cbCurrency.GetSelectedEntity;
+			_search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
 			// EditValue holds a boxed int, so it is unboxed to int before the cast to the enum. A
 			// null value would throw here.
 			_search.Type = (TrialBalanceVO.Types)(int)cbTypes.EditValue;

@@ -385,7 +385,7 @@ namespace AccountsProj.Accounts.Reports
         {
             try
             {
-                _search.Currency = cbCurrency.GetSelectedEntity;
+                _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _search.ClientKind = (CustomerSupplierVO.Kinds)(cbTypes.EditValue);
                 // Rebuilding the date from year, month and day drops the time of day. On load
                 // dtFrom is set from DateTime.Now, so without this the period would start at the

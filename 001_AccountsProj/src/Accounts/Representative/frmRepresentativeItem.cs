@@ -277,10 +277,10 @@ namespace AccountsProj.Accounts.Representative
         {
             switch (e.ClickedItem.Name)
             {
-                case Controls.btnSave:
+                case "btnSave":
                     await endEdit();
                     break;
-                case Controls.btnDelete:
+                case "btnDelete":
                     try
                     {
                         if (_representative != null)
@@ -295,17 +295,17 @@ namespace AccountsProj.Accounts.Representative
                         AppHelper.ShowException(this, ex);
                     }
                     break;
-                case Controls.btnPrint:
+                case "btnPrint":
                     currentObj = _representative;
                     break;
-                case Controls.btnWhatsapp:
+                case "btnWhatsapp":
                     frmWhatsAppMessage frm = new frmWhatsAppMessage();
                     frm.ShowWhatsAppForm(_representative.Contact?.CellPhone);
                     break;
-                case Controls.btnCardReader:
+                case "btnCardReader":
                     await importDataFromCard();
                     break;
-                case Controls.btnExit:
+                case "btnExit":
                     this.Close();
                     break;
             }

@@ -289,7 +289,7 @@ namespace AccountsProj.Accounts.Representative
             if (gvRepresentative.FocusedRowHandle < 0)
                 return;
             RepresentativeVO objVO = (RepresentativeVO)gvRepresentative.GetRow(gvRepresentative.FocusedRowHandle);
-            new frmTeacher().TeacherShow(rpt: objVO);
+            new frmTeacher().TeacherShow(representative: objVO);
         }
         async Task RepresentativeAdd()
         {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using Data.CommonMethods;
-using DevExpress.Charts.Native;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;

@@ -1,7 +1,6 @@
 using AppServer.AppCode;
 using AppServer.Commons;
 using Data;
-using Data.DataBase_Sql.DataAccessLayer;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;

@@ -1,6 +1,5 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.Store.Items;
 using AppServer.XtraGrid;
 using Data.VO.Commons;
 using Data.VO.Store;
@@ -16,7 +15,6 @@ using System.Windows.Forms;
 using WinControls;
 using FDM.Store.Manufacturing;
 using Data.VO.Store.Manufacturing;
-using AppServer.Html;
 
 namespace AccountsProj.Store.Manufacturing
 {

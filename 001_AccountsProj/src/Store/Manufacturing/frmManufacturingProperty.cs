@@ -1,7 +1,6 @@
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.Store.Items;
 using Data;
 using Data.VO.Commons;
 using Data.VO.Store;
@@ -15,7 +14,6 @@ using WinControls;
 using FDM.Store.Manufacturing;
 using Data.VO.Store.Manufacturing;
 using System.Threading.Tasks;
-using AppServer.Html;
 
 namespace AccountsProj.Store.Manufacturing
 {

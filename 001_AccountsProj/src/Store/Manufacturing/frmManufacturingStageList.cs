@@ -15,6 +15,7 @@ using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
+using CommonMethods = Data.CommonMethods;
 
 namespace AccountsProj.Store.Manufacturing
 {

@@ -12,7 +12,7 @@ using AppServer.AppCode;
 using AppServer.XtraGrid;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Views.Base;
-using FDM.Store.InvoiceFDM;
+using static FDM.Store.InvoiceFDM;
 using FDM.Store;
 
 namespace AccountsProj.Store.Manufacturing

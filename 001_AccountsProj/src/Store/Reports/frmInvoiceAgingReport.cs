@@ -1,8 +1,6 @@
 
 using AppServer.BaseForm;
 using AppServer.Commons;
-using AppServer.DataService;
-using AppServer.XMessageService;
 using DevExpress.XtraEditors.Controls;
 using FDM.Store;
 

@@ -1,9 +1,7 @@
-using AccountsProj.AppCode;
 using AccountsProj.Common;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.FastPrint;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
@@ -11,13 +9,11 @@ using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.Store;
 using FDM;
-using FDM.Common;
-using FDM.SubSystems;
 using DevExpress.XtraPivotGrid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WinControls.EnumHelper;
+using static WinControls.EnumHelper;
 using FDM.Store;
 using System.Collections.Generic;
 

@@ -20,7 +20,6 @@ using AppServer.Commons;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Base;
 using AppServer.XtraGrid;
-using AppServer.BaseForm.FileMenu.Admin;
 using DevExpress.XtraGrid.Views.Grid;
 using AppServer;
 using WinControls;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using AppServer.AppCode;
-using AppServer.Services;
 using AppServer.XtraGrid;
 using AppServer.Commons;
 using DevExpress.XtraGrid.Columns;

@@ -14,7 +14,6 @@ using AppServer.Commons;
 using AppServer.AppCode;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
-using AppServer.XtraPivotGrid;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.Commons.Excel;

@@ -184,10 +184,10 @@ public class ucInstallment : UserControl
         // RemoveCondion are removed. The factory reads the current data source, so it must be
         // bound before editing starts.
         gvInstallmentList.AddOrRemoveRowConditionally<InstallmentVO>(
-            conditionalValidationFields: new[] { nameof(InstallmentVO.Amount) },
-            rowAddCondition: (t, list) => t.Amount > 0,
-            rowRemoveCondition: (t, list) => RemoveCondion(t),
-            newRowFactoryFunction: () => _fdm.GetNewInstallment(gvInstallmentList.DataSource as IList<InstallmentVO>, appBaseEntity),
+            columnName: new[] { nameof(InstallmentVO.Amount) },
+            addCondition: (t, list) => t.Amount > 0,
+            RemoveCondition: (t, list) => RemoveCondion(t),
+            defaultRowFactory: () => _fdm.GetNewInstallment(gvInstallmentList.DataSource as IList<InstallmentVO>, appBaseEntity),
             true);
 
         // Dragging a row rewrites ItemSequence, so the stored order follows the order on screen.

@@ -64,7 +64,7 @@ namespace AppServer.Commons.Controls {
                     this.Conditions = new List<ConditionVO>();
                 // Picked items are appended without a duplicate check, so the same template can be
                 // listed twice.
-                foreach (var item in frm.ObjectList)
+                foreach (TemplateVO item in frm.ObjectList)
                 {
                     ConditionVO _conditionVO = new ConditionVO();
                     _conditionVO.Note = item.Name;

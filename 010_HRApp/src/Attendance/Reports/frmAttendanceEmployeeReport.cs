@@ -238,7 +238,7 @@ namespace HRApp.Attendance.Reports
             // at most one id.
             _search.EmployeeIds.Clear();
 
-            var tsv = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employees) as EmployeeVO;
+            var tsv = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
             if (tsv is not null)
                 _search.EmployeeIds.Add(tsv.Id);
         }
@@ -247,7 +247,7 @@ namespace HRApp.Attendance.Reports
         {
             // A cancelled or non-branch selection sets Branch to null, which removes the branch
             // filter.
-            _search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branches) as BranchVO;
+            _search.Branch = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Branch) as BranchVO;
         }
 
         private void pivotGridControl1_FieldValueDisplayText(object sender, PivotFieldDisplayTextEventArgs e)

@@ -428,7 +428,7 @@ namespace HRApp.Attendance.Reports
 
         private void stbShift_SelectClick(object sender, EventArgs e)
         {
-            _search.shift = (sender as WinButtonEdit).ShowEntitySelect<ShiftVO>(SearchKinds.Shift);
+            _search.shift = (sender as WinButtonEdit).ShowEntitySelect<ShiftVO>(SearchKinds.ShiftDetail);
             // Picking a shift searches right away. The other filters wait for Refresh.
             if(_search.shift!=null)
             {

@@ -182,7 +182,7 @@ namespace HRApp.Vacation.Reports
             };
             gvReturnVacationList.Columns.Add(gcNote);
 
-            GridHelper.ReportSetting(gvReturnVacationList, isPreview: false, authorRow: false);
+            GridHelper.ReportSetting(gvReturnVacationList, false, false);
             // Restoring the saved layout must come after all columns are added, so saved settings
             // have columns to apply to.
             AppHelper.RestoreLayoutFromXml(gvReturnVacationList, this.Name);
@@ -243,12 +243,12 @@ namespace HRApp.Vacation.Reports
         private void stbEmployee_SelectClick(object sender, EventArgs e)
         {
             // Keeps the chosen employee as a search filter; it takes effect on the next search.
-            _search.Employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.EmployeeList) as EmployeeVO;
+            _search.Employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
         }
 
         private void stbVacation_SelectClick(object sender, EventArgs e)
         {
-            _search.Vacation = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.VacationList) as VacationVO;
+            _search.Vacation = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.VacationKindDetail) as VacationVO;
         }
         #endregion
     }

@@ -292,7 +292,7 @@ public partial class frmVacationSummaryBalance : AppFormBase
     private void stbVacation_SelectClick(object? sender, EventArgs e)
     {
         _search.Vacation =
-        (sender as WinControls.WinButtonEdit).ShowEntitySelect(Data.VO.Commons.SearchKinds.Vacation) as VacationVO;
+        (sender as WinControls.WinButtonEdit).ShowEntitySelect(Data.VO.Commons.SearchKinds.VacationKindDetail) as VacationVO;
     }
 
     protected override void OnFormClosing(FormClosingEventArgs e)

@@ -51,4 +51,25 @@ public class VoucherChequeDAO : RepositoryBase
             _ => true,
         })).ToList();
     }
+
+    /// <summary>
+    /// The cheques (not deleted) dated within the range, of the status when given, whose number,
+    /// bank, beneficiary, note or voucher code holds the search text; oldest first.
+    /// </summary>
+    public async Task<IList<VoucherChequeVO>> GetChequeListBy(DateTime from, DateTime to, VoucherChequeVO.ChequeStatuses? status, string text)
+    {
+        var query = Session.Query<VoucherChequeVO>().Where(c => !c.IsDeleted && c.VoucherMain != null
+            && c.ChequeDate >= from.Date && c.ChequeDate < to.Date.AddDays(1));
+        if (status != null)
+            query = query.Where(c => c.chequeStatus == status.Value);
+        var list = await query.OrderBy(c => c.ChequeDate).Fetch(c => c.VoucherMain).Fetch(c => c.Bank).ToListAsync();
+        if (string.IsNullOrWhiteSpace(text))
+            return list;
+        text = text.Trim();
+        return list.Where(c => c.ChequeNumber.ToString().Contains(text)
+            || c.Bank?.Name?.Contains(text) == true
+            || c.VoucherMain.BeneficiaryName?.Contains(text) == true
+            || c.Note?.Contains(text) == true
+            || c.VoucherMain.Code.ToString() == text).ToList();
+    }
 }

@@ -144,6 +144,11 @@ public class VoucherDAO : RepositoryBase
     public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersOfInvoice(Guid invoiceId) =>
         await Session.Query<InvoiceVoucherVO>().Where(i => i.Invoice.Id == invoiceId && !i.Voucher.IsDeleted).ToListAsync();
 
+    /// <summary>The maintenance job the voucher was made for, if any.</summary>
+    public async Task<Data.VO.Maintenance.MaintenanceJobVO> GetMaintenanceJobOfVoucher(Guid voucherId) =>
+        (await Session.Query<Data.VO.Maintenance.MaintenanceJobVoucherVO>().Where(j => j.Voucher.Id == voucherId)
+            .Select(j => j.MaintenanceJob).ToListAsync()).FirstOrDefault();
+
     public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersOfVoucher(Guid voucherId) =>
         await Session.Query<InvoiceVoucherVO>().Where(i => i.Voucher.Id == voucherId).ToListAsync();
 

@@ -14,14 +14,12 @@ public class TaskDAO : NumberedRepository
         var types = search.TaskTypeIdList?.ToList() ?? new List<Guid>();
         var representatives = search.RepresentativeIdList?.ToList() ?? new List<Guid>();
         Guid taskId = search.Task?.Id ?? Guid.Empty;
-        bool anyType = types.Count == 0, anyRepresentative = representatives.Count == 0;
-        return await Session.Query<TaskVO>()
-            .Where(o => o.CreatedDate >= from && o.CreatedDate < to
-                && (anyType || types.Contains(o.TaskType.Id))
-                && (anyRepresentative || representatives.Contains(o.Representative.Id))
-                && (taskId == Guid.Empty || o.Id == taskId))
-            .OrderBy(o => o.Number)
-            .ToListAsync();
+        var query = Session.Query<TaskVO>().Where(o => o.CreatedDate >= from && o.CreatedDate < to && (taskId == Guid.Empty || o.Id == taskId));
+        if (types.Count > 0)
+            query = query.Where(o => types.Contains(o.TaskType.Id));
+        if (representatives.Count > 0)
+            query = query.Where(o => representatives.Contains(o.Representative.Id));
+        return await query.OrderBy(o => o.Number).ToListAsync();
     }
 
     /// <summary>The events due (or created, when they have no due date) in the range, of the chosen tasks, task types and representatives.</summary>
@@ -31,14 +29,14 @@ public class TaskDAO : NumberedRepository
         var tasks = search.TaskIdList?.ToList() ?? new List<Guid>();
         var types = search.TaskTypeIdList?.ToList() ?? new List<Guid>();
         var representatives = search.RepresentativeIdList?.ToList() ?? new List<Guid>();
-        bool anyTask = tasks.Count == 0, anyType = types.Count == 0, anyRepresentative = representatives.Count == 0;
-        return await Session.Query<TaskEventVO>()
-            .Where(o => ((o.DueDate ?? o.CreatedDate) >= from && (o.DueDate ?? o.CreatedDate) < to)
-                && (anyTask || tasks.Contains(o.TaskParent.Id))
-                && (anyType || types.Contains(o.TaskParent.TaskType.Id))
-                && (anyRepresentative || representatives.Contains(o.Representative.Id)))
-            .OrderBy(o => o.DueDate ?? o.CreatedDate)
-            .ToListAsync();
+        var query = Session.Query<TaskEventVO>().Where(o => (o.DueDate ?? o.CreatedDate) >= from && (o.DueDate ?? o.CreatedDate) < to);
+        if (tasks.Count > 0)
+            query = query.Where(o => tasks.Contains(o.TaskParent.Id));
+        if (types.Count > 0)
+            query = query.Where(o => types.Contains(o.TaskParent.TaskType.Id));
+        if (representatives.Count > 0)
+            query = query.Where(o => representatives.Contains(o.Representative.Id));
+        return await query.OrderBy(o => o.DueDate ?? o.CreatedDate).ToListAsync();
     }
 
     public async Task<IList<TaskEventVO>> GetEventsOfTask(Guid taskId) =>

@@ -11,7 +11,7 @@ public class ProjectDAO : NumberedRepository
 {
     /// <summary>Rows of Id, LocalName, EnglishName, Code of the projects of the node type whose code or name holds the text.</summary>
     public async Task<IList> GetProjectRows(ProjectVO.NodeTypes nodeType, string text) =>
-        await Session.CreateQuery("select e.Id, e.LocalName, e.EnglishName, e.Code from ProjectVO e where e.NodeType = :type"
+        await Session.CreateQuery($"select e.Id, e.LocalName, e.EnglishName, e.Code from {EntityName(typeof(ProjectVO))} e where e.NodeType = :type"
                 + " and (:text = '' or e.Code like :like or e.LocalName like :like or e.EnglishName like :like) order by e.Number")
             .SetParameter("type", nodeType)
             .SetParameter("text", text ?? "")

@@ -8,19 +8,19 @@ namespace Data.DAO.FixedAsset;
 public class FixedAssetDAO : NumberedRepository
 {
     /// <summary>The depreciations dated in the range, of the assets or of the amortizations.</summary>
-    public async Task<IList<DepreciationVO>> GetDepreciations(DateTime from, DateTime to, ObjectKinds kind) =>
-        await Session.Query<DepreciationVO>()
-            .Where(o => o.DepreciationDate >= from && o.DepreciationDate < to
-                && (kind == ObjectKinds.FixedAsset ? o.FixedAsset != null : o.Amortization != null))
-            .OrderBy(o => o.DepreciationDate)
-            .ToListAsync();
+    public async Task<IList<DepreciationVO>> GetDepreciations(DateTime from, DateTime to, ObjectKinds kind)
+    {
+        var query = Session.Query<DepreciationVO>().Where(o => o.DepreciationDate >= from && o.DepreciationDate < to);
+        query = kind == ObjectKinds.FixedAsset ? query.Where(o => o.FixedAsset != null) : query.Where(o => o.Amortization != null);
+        return await query.OrderBy(o => o.DepreciationDate).ToListAsync();
+    }
 
     /// <summary>The latest depreciation date of the asset or amortization left after one is taken off (default when none is).</summary>
     public async Task<DateTime> GetLastDepreciationDate(Guid? fixedAssetId, Guid? amortizationId, Guid exceptId)
     {
-        var dates = await Session.Query<DepreciationVO>()
-            .Where(o => o.Id != exceptId && (fixedAssetId != null ? o.FixedAsset.Id == fixedAssetId : o.Amortization.Id == amortizationId))
-            .Select(o => o.DepreciationDate).ToListAsync();
+        var query = Session.Query<DepreciationVO>().Where(o => o.Id != exceptId);
+        query = fixedAssetId is Guid assetId ? query.Where(o => o.FixedAsset.Id == assetId) : query.Where(o => o.Amortization.Id == amortizationId);
+        var dates = await query.Select(o => o.DepreciationDate).ToListAsync();
         return dates.Count == 0 ? default : dates.Max();
     }
 }

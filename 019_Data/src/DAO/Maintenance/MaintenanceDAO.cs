@@ -20,9 +20,15 @@ public class MaintenanceDAO : NumberedRepository
     /// <summary>The stored code of a new module under the parent: the parent's code and the next sequence.</summary>
     public async Task<string> GetNextModuleCode(MaintenanceModuleVO parent)
     {
-        var codes = await Session.Query<MaintenanceModuleVO>()
-            .Where(o => parent == null ? o.Parent == null : o.Parent.Id == parent.Id)
-            .Select(o => o.Code).ToListAsync();
+        var query = Session.Query<MaintenanceModuleVO>();
+        if (parent == null)
+            query = query.Where(o => o.Parent == null);
+        else
+        {
+            Guid parentId = parent.Id;
+            query = query.Where(o => o.Parent.Id == parentId);
+        }
+        var codes = await query.Select(o => o.Code).ToListAsync();
         string prefix = parent?.Code ?? "";
         long max = 0;
         foreach (var code in codes)

@@ -59,6 +59,15 @@ public class NumberedRepository : RepositoryBase
         return await (descending ? query.OrderByDescending(orderBy) : query.OrderBy(orderBy)).ToListAsync();
     }
 
+    /// <summary>The rows of the type that meet every condition, in the given order.</summary>
+    public async Task<IList<T>> GetListBy<T, TKey>(IEnumerable<Expression<Func<T, bool>>> conditions, Expression<Func<T, TKey>> orderBy)
+    {
+        var query = Session.Query<T>();
+        foreach (var condition in conditions)
+            query = query.Where(condition);
+        return await query.OrderBy(orderBy).ToListAsync();
+    }
+
     public Task<T> GetFirstBy<T>(Expression<Func<T, bool>> where) => Session.Query<T>().Where(where).FirstOrDefaultAsync();
 
     public Task<bool> Exists<T>(Expression<Func<T, bool>> where) => Session.Query<T>().AnyAsync(where);

@@ -9,12 +9,15 @@ namespace Data.DAO.School;
 
 public class EnrollmentManagementDAO : NumberedRepository
 {
-    /// <summary>The enrollments whose invoice is dated in the range, newest first.</summary>
-    public async Task<IList<EnrollmentManagementVO>> GetEnrollmentsBy(DateTime from, DateTime to) =>
-        await Session.Query<EnrollmentManagementVO>()
-            .Where(o => o.Invoice == null || (o.Invoice.InvoiceDate >= from.Date && o.Invoice.InvoiceDate < to.Date.AddDays(1)))
-            .OrderByDescending(o => o.Number)
-            .ToListAsync();
+    /// <summary>The enrollments whose invoice is dated in the range, and those without an invoice, newest first.</summary>
+    public async Task<IList<EnrollmentManagementVO>> GetEnrollmentsBy(DateTime from, DateTime to)
+    {
+        DateTime start = from.Date, end = to.Date.AddDays(1);
+        var invoiced = await Session.Query<EnrollmentManagementVO>()
+            .Where(o => o.Invoice.InvoiceDate >= start && o.Invoice.InvoiceDate < end).ToListAsync();
+        var other = await Session.Query<EnrollmentManagementVO>().Where(o => o.Invoice == null).ToListAsync();
+        return invoiced.Concat(other).OrderByDescending(o => o.Number).ToList();
+    }
 
     /// <summary>The sales invoice property of the school settings, else the default sales property.</summary>
     public async Task<InvoicePropertiesVO> GetSchoolInvoiceProperty()

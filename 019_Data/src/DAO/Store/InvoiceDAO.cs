@@ -418,4 +418,93 @@ public class InvoiceDAO : RepositoryBase
     /// <summary>The user's permissions on the menu entry of the form, null when the user has none listed.</summary>
     public async Task<Data.VO.UserAccess.UserMenuVO> GetUserMenu(Guid userId, string formId) =>
         await Session.Query<Data.VO.UserAccess.UserMenuVO>().Where(o => o.User.Id == userId && o.Menu.FormID == formId).FirstOrDefaultAsync();
+
+    /// <summary>The payments made on the invoices.</summary>
+    public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchers(IList<Guid> invoiceIds)
+    {
+        if (invoiceIds == null || invoiceIds.Count == 0)
+            return new List<InvoiceVoucherVO>();
+        return await Session.Query<InvoiceVoucherVO>().Where(o => invoiceIds.Contains(o.Invoice.Id)).ToListAsync();
+    }
+
+    /// <summary>The (undeleted) invoices paid by a voucher dated in the period.</summary>
+    public async Task<IList<InvoiceVO>> GetInvoicesPaidBetween(DateTime from, DateTime to) =>
+        (await Session.Query<InvoiceVoucherVO>().Where(o => o.Voucher.VoucherDate >= from && o.Voucher.VoucherDate <= to
+                && !o.Voucher.IsDeleted && !o.Invoice.IsDeleted)
+            .Select(o => o.Invoice).ToListAsync()).GroupBy(o => o.Id).Select(g => g.First()).ToList();
+
+    /// <summary>The approval statuses held by the stored records of the type (its ApprovalStatuses), one per name.</summary>
+    public async Task<IList<T>> GetApprovalStatusesOf<T>(Type ownerType) where T : EntityBase =>
+        (await Session.CreateQuery($"select s from {ownerType.Name} e join e.ApprovalStatuses s").ListAsync<T>())
+            .GroupBy(o => (o.LocalName, o.EnglishName)).Select(g => g.First()).ToList();
+
+    /// <summary>
+    /// The colours (or for other kinds the sizes) the item's serial numbers came into the store
+    /// with; the serial number's own first.
+    /// </summary>
+    public IList<ItemAttributeVO> GetSerialNumberAttributes(ItemAttributeVO.Kinds kind, Guid itemId, Guid storeId, string serialNumber)
+    {
+        var serials = Session.Query<ItemSerialNumberVO>().Where(o => o.Item.Id == itemId && o.InvoiceItemIn.Store.Id == storeId).ToList();
+        bool color = kind is ItemAttributeVO.Kinds.Color or ItemAttributeVO.Kinds.ItemColor;
+        return serials.OrderByDescending(o => o.SerialNumber == serialNumber)
+            .Select(o => color ? o.ItemColorIn : o.ItemSizeIn).Where(o => o != null)
+            .GroupBy(o => o.Id).Select(g => g.First()).ToList();
+    }
+
+    /// <summary>The expiry dates of the item still holding quantity (or the one given), soonest first.</summary>
+    public async Task<IList<ItemExpiryDateInVO>> GetExpiryDatesOfItem(Guid itemId, DateTime current) =>
+        (await Session.Query<InvoiceItemVO>().Where(o => o.Item.Id == itemId && o.ItemExpiryDateIn != null && !o.Invoice.IsDeleted
+                && (o.ItemExpiryDateIn.QuantityLeft > 0 || o.ItemExpiryDateIn.ExpiryDate == current))
+            .Select(o => o.ItemExpiryDateIn).ToListAsync())
+        .GroupBy(o => o.Id).Select(g => g.First()).OrderBy(o => o.ExpiryDate).ToList();
+
+    /// <summary>The hanger number range (start, end) of the received line whose range holds the number; nulls when none does.</summary>
+    public async Task<(int? start, int? end)> GetHangerRange(int number)
+    {
+        var line = await Session.Query<InvoiceItemVO>().Where(o => o.HangerNumberStart <= number && o.HangerNumberEnd >= number
+                && !o.Invoice.IsDeleted && (PurchaseKinds.Contains(o.Invoice.Kind) || o.Invoice.Kind == InvoiceVO.Kinds.ItemOpeningBalance))
+            .OrderByDescending(o => o.Invoice.InvoiceDate).FirstOrDefaultAsync();
+        return (line?.HangerNumberStart, line?.HangerNumberEnd);
+    }
+
+    /// <summary>How many cost centres (sub ones only when asked) the account's ledger lines are bound to.</summary>
+    public async Task<int> CountAccountCostCenters(Guid accountId, bool subOnly)
+    {
+        var lines = Session.Query<TeacherVO>().Where(o => o.Account.Id == accountId && o.CostCenter != null);
+        if (subOnly)
+            lines = lines.Where(o => o.CostCenter.IsSub);
+        return (await lines.Select(o => o.CostCenter.Id).ToListAsync()).Distinct().Count();
+    }
+
+    /// <summary>The price plan (grade fee) price of the item and cost centre for the customer or its parent (grade).</summary>
+    public async Task<decimal?> GetPricePlanPrice(Guid customerId, Guid? parentId, Guid itemId, Guid costCenterId)
+    {
+        Guid grade = parentId ?? customerId;
+        var plans = await Session.Query<Data.VO.School.GradeFeeItemVO>().Where(o => o.Item.Id == itemId && o.CostCenter.Id == costCenterId
+                && (o.GradeFee.Grade.Id == customerId || o.GradeFee.Grade.Id == grade))
+            .Select(o => new { o.GradeFee.Grade.Id, o.ItemPrice }).ToListAsync();
+        return (plans.FirstOrDefault(o => o.Id == customerId) ?? plans.FirstOrDefault())?.ItemPrice;
+    }
+
+    /// <summary>The (undeleted) maintenance job the invoice was made for.</summary>
+    public async Task<Data.VO.Maintenance.MaintenanceJobVO> GetMaintenanceJob(InvoiceVO invoice) =>
+        invoice == null || invoice.Id == Guid.Empty ? null
+            : await Session.Query<Data.VO.Maintenance.MaintenanceJobVO>()
+                .Where(o => !o.IsDeleted && o.MaintenanceJobInvoices.Any(i => i.Invoice.Id == invoice.Id)).FirstOrDefaultAsync();
+
+    /// <summary>The customer's loyalty points: those earned since the date (all when none) less all spent, not below zero.</summary>
+    public async Task<int> GetLoyaltyBalance(Guid customerId, DateTime? earnedSince)
+    {
+        var movements = Session.Query<LoyaltyPointVO>().Where(o => o.CustomerSupplier.Id == customerId);
+        var earnedMovements = earnedSince == null ? movements : movements.Where(o => o.MovementDate >= earnedSince.Value);
+        int earned = await earnedMovements.SumAsync(o => (int?)o.PointsIn) ?? 0;
+        int spent = await movements.SumAsync(o => (int?)o.PointsOut) ?? 0;
+        return Math.Max(0, earned - spent);
+    }
+
+    /// <summary>True when pharmacy integration is on for the branch (for any branch when none is given).</summary>
+    public async Task<bool> IsPharmacyIntegrationEnabled(Guid? branchId) =>
+        branchId == null
+            ? await Session.Query<BranchVO>().AnyAsync(o => o.PharmacyIntegrationEnable)
+            : await Session.Query<BranchVO>().AnyAsync(o => o.PharmacyIntegrationEnable && o.Id == branchId.Value);
 }

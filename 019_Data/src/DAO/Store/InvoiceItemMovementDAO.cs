@@ -438,4 +438,66 @@ public class InvoiceItemMovementDAO : RepositoryBase
         }
         return result.OrderBy(o => o.Item.Code).ToList();
     }
+
+    /// <summary>
+    /// The stock movements of the invoice lines of the kinds (undeleted invoices) dated in the
+    /// period, limited to the items, store, groups, item class, branch and cost centre given.
+    /// </summary>
+    public async Task<IList<InvoiceItemMovementVO>> GetInvoiceMovements(DateTime from, DateTime to, IList<InvoiceVO.Kinds> kinds,
+        IList<Guid> itemIds, Guid? store, IList<Guid> groupIds, Guid? itemClass, Guid? branchId, Guid? costCenterId)
+    {
+        var query = Session.Query<InvoiceItemMovementVO>().Where(o => o.MovementDate >= from && o.MovementDate <= to
+            && o.InvoiceItem != null && !o.InvoiceItem.Invoice.IsDeleted && kinds.Contains(o.InvoiceItem.Invoice.Kind));
+        if (itemIds?.Count > 0)
+            query = query.Where(o => itemIds.Contains(o.Item.Id));
+        if (store != null && store != Guid.Empty)
+            query = query.Where(o => o.Store.Id == store.Value);
+        if (groupIds?.Count > 0)
+            query = query.Where(o => groupIds.Contains(o.Item.ItemGroup.Id));
+        if (itemClass != null && itemClass != Guid.Empty)
+            query = query.Where(o => o.Item.ItemClass.Id == itemClass.Value);
+        if (branchId != null && branchId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.Invoice.Branch.Id == branchId.Value);
+        if (costCenterId != null && costCenterId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.CostCenter.Id == costCenterId.Value || o.InvoiceItem.Invoice.CostCenter.Id == costCenterId.Value);
+        return await query.OrderBy(o => o.MovementDate).ThenBy(o => o.SequenceNo).ToListAsync();
+    }
+
+    /// <summary>
+    /// The stock movements of the subscription lines (lines with a subscriber) of the period,
+    /// matching the filters that are set; the code range compares invoice codes as numbers.
+    /// </summary>
+    public async Task<IList<InvoiceItemMovementVO>> GetSubscriptionMovements(DateTime from, DateTime to, string code, string bookNumber,
+        Guid? itemId, int fromCode, int toCode, InvoiceVO.InvoiceTypes? type, Guid? colorId, Guid? sizeId, Guid? store,
+        Guid? customerId, InvoiceVO.Kinds? kind, Guid? propertyId)
+    {
+        var query = Session.Query<InvoiceItemMovementVO>().Where(o => o.MovementDate >= from && o.MovementDate <= to
+            && o.InvoiceItem.InvoiceItemSubscription != null && !o.InvoiceItem.Invoice.IsDeleted);
+        if (!string.IsNullOrEmpty(code))
+            query = query.Where(o => o.InvoiceItem.Invoice.Code == code);
+        if (!string.IsNullOrEmpty(bookNumber))
+            query = query.Where(o => o.InvoiceItem.Invoice.BookNumber == bookNumber);
+        if (itemId != null && itemId != Guid.Empty)
+            query = query.Where(o => o.Item.Id == itemId.Value);
+        if (type != null)
+            query = query.Where(o => o.InvoiceItem.Invoice.Type == type.Value);
+        if (colorId != null && colorId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.ItemColor.Id == colorId.Value);
+        if (sizeId != null && sizeId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.ItemSize.Id == sizeId.Value);
+        if (store != null && store != Guid.Empty)
+            query = query.Where(o => o.Store.Id == store.Value);
+        if (customerId != null && customerId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.InvoiceItemSubscription.Subscriber.Id == customerId.Value
+                || o.InvoiceItem.Invoice.CustomerSupplier.Id == customerId.Value);
+        if (kind != null)
+            query = query.Where(o => o.InvoiceItem.Invoice.Kind == kind.Value);
+        if (propertyId != null && propertyId != Guid.Empty)
+            query = query.Where(o => o.InvoiceItem.Invoice.InvoiceProperty.Id == propertyId.Value);
+        var list = await query.OrderBy(o => o.MovementDate).ToListAsync();
+        if (fromCode > 0 || toCode > 0)
+            list = list.Where(o => long.TryParse(o.InvoiceItem.Invoice.Code, out long n) && (fromCode <= 0 || n >= fromCode)
+                && (toCode <= 0 || n <= toCode)).ToList();
+        return list;
+    }
 }

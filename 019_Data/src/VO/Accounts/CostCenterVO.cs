@@ -1,23 +1,41 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Accounts;
 
 public class CostCenterVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Parent))]
         Parent,
+        [DescriptionResourceKey(nameof(EnumCaptions.Leaf))]
         Leaf,
+        [DescriptionResourceKey(nameof(EnumCaptions.Account))]
         Account,
+        [DescriptionResourceKey(nameof(EnumCaptions.Category))]
         Category,
+        [DescriptionResourceKey(nameof(EnumCaptions.Posted))]
         Posted,
+        [DescriptionResourceKey(nameof(EnumCaptions.Integral))]
         Integral,
+        [DescriptionResourceKey(nameof(EnumCaptions.Main))]
         Main,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sub))]
         Sub,
+        [AliasCaption(nameof(EnumCaptions.Parent))]
         Group = Parent,
+        [AliasCaption(nameof(EnumCaptions.Parent))]
         Node = Parent,
+        [AliasCaption(nameof(EnumCaptions.Parent))]
         Master = Parent,
+        [AliasCaption(nameof(EnumCaptions.Parent))]
         ParentNode = Parent,
+        [AliasCaption(nameof(EnumCaptions.Leaf))]
         Detail = Leaf,
+        [AliasCaption(nameof(EnumCaptions.Leaf))]
         Child = Leaf,
+        [AliasCaption(nameof(EnumCaptions.Leaf))]
         DetailNode = Leaf
     }
 
@@ -36,29 +54,48 @@ public class CostCenterVO : EntityBase
     }
 
     /// <summary>How the cost center account report splits its dates.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DateRanges
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.ChildDate))]
         ChildDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.ChildMonth))]
         ChildMonth,
+        [DescriptionResourceKey(nameof(EnumCaptions.ChildYear))]
         ChildYear,
+        [DescriptionResourceKey(nameof(EnumCaptions.ChildDualYear))]
         ChildDualYear,
+        [DescriptionResourceKey(nameof(EnumCaptions.Days))]
         Days,
+        [DescriptionResourceKey(nameof(EnumCaptions.Day))]
         Day,
+        [DescriptionResourceKey(nameof(EnumCaptions.DayOfWeek))]
         DayOfWeek,
+        [DescriptionResourceKey(nameof(EnumCaptions.Months))]
         Months,
+        [DescriptionResourceKey(nameof(EnumCaptions.MonthYear))]
         MonthYear,
+        [DescriptionResourceKey(nameof(EnumCaptions.Quarter))]
         Quarter,
+        [DescriptionResourceKey(nameof(EnumCaptions.QuarterYear))]
         QuarterYear,
+        [DescriptionResourceKey(nameof(EnumCaptions.WeekOfMonth))]
         WeekofMonth,
+        [DescriptionResourceKey(nameof(EnumCaptions.WeekOfYear))]
         WeekofYear,
+        [DescriptionResourceKey(nameof(EnumCaptions.Years))]
         Years
     }
 
     /// <summary>Which rows the cost center report keeps by balance.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum RangeKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithBalance))]
         WithBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithoutBalance))]
         WithoutBalance
     }
 

@@ -1,18 +1,27 @@
 using System.Globalization;
 using Data.CommonMethods;
+using Data.VO.Resources;
 
 namespace Data.VO.Accounts;
 
 public class CurrencyVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Types
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Local))]
         Local,
+        [DescriptionResourceKey(nameof(EnumCaptions.Main))]
         Main,
+        [DescriptionResourceKey(nameof(EnumCaptions.Foreign))]
         Foreign,
+        [DescriptionResourceKey(nameof(EnumCaptions.International))]
         International,
+        [AliasCaption(nameof(EnumCaptions.Local))]
         Default = Local,
+        [AliasCaption(nameof(EnumCaptions.Main))]
         BasicCurrency = Main,
+        [AliasCaption(nameof(EnumCaptions.Main))]
         bazcCurrency = Main
     }
 

@@ -4,59 +4,98 @@ using Data.VO.Commons;
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
 using Data.VO.Online;
+using Data.VO.Resources;
 
 namespace Data.VO.Accounts;
 
 public class CustomerSupplierVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Customer))]
         Customer,
+        [DescriptionResourceKey(nameof(EnumCaptions.Supplier))]
         Supplier,
+        [DescriptionResourceKey(nameof(EnumCaptions.Teacher))]
         Teacher,
+        [DescriptionResourceKey(nameof(EnumCaptions.CustomerIndex))]
         CustomerIndex,
+        [DescriptionResourceKey(nameof(EnumCaptions.SupplierIndex))]
         SupplierIndex,
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         Null,
+        [AliasCaption(nameof(EnumCaptions.Customer))]
         CUSTOMER = Customer,
+        [AliasCaption(nameof(EnumCaptions.Supplier))]
         SUPPLIER = Supplier
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Group))]
         Group,
+        [DescriptionResourceKey(nameof(EnumCaptions.Detail))]
         Detail,
+        [DescriptionResourceKey(nameof(EnumCaptions.Main))]
         Main,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sub))]
         Sub,
+        [DescriptionResourceKey(nameof(EnumCaptions.SubTotal))]
         SubTotal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Tree))]
         Tree,
+        [AliasCaption(nameof(EnumCaptions.Group))]
         ParentNode = Group,
+        [AliasCaption(nameof(EnumCaptions.Group))]
         Node = Group,
+        [AliasCaption(nameof(EnumCaptions.Group))]
         NODE = Group
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PricePolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Automatic))]
         Automatic,
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemCard))]
         ItemCard,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastEntryPrice))]
         LastEntryPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.CostPrice))]
         CostPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalePrice))]
         SalePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchasePrice))]
         PurchasePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.WholesalePrice))]
         WholesalePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.WholesalePriceHalf))]
         WholesalePriceHalf,
+        [DescriptionResourceKey(nameof(EnumCaptions.SpecialPrice))]
         SpecialPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.AveragePrice))]
         AveragePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastSalePrices))]
         LastSalePrices,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastEntry))]
         LastEntry,
+        [AliasCaption(nameof(EnumCaptions.ItemCard))]
         DefaultPricePolicy = ItemCard,
+        [AliasCaption(nameof(EnumCaptions.SpecialPrice))]
         SpecificPricePolicy = SpecialPrice
     }
 
     /// <summary>What is charged for an item that has no special price for this customer.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SpecialPriceNotDefinedPolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemPrice))]
         ItemPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastSalePrice))]
         LastSalePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.NotAllowed))]
         NotAllowed
     }
 

@@ -1,3 +1,4 @@
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Accounts;
@@ -5,12 +6,18 @@ namespace Data.VO.Accounts;
 /// <summary>A follow-up note sent from one user to another about a voucher, invoice or order.</summary>
 public class FollowupVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.New))]
         New,
+        [DescriptionResourceKey(nameof(EnumCaptions.NeedReply))]
         NeedReply,
+        [DescriptionResourceKey(nameof(EnumCaptions.Seen))]
         Seen,
+        [DescriptionResourceKey(nameof(EnumCaptions.Replied))]
         Replied,
+        [DescriptionResourceKey(nameof(EnumCaptions.Closed))]
         Closed
     }
 

@@ -1,16 +1,23 @@
 using Data.CommonMethods;
+using Data.VO.Resources;
 
 namespace Data.VO.Accounts;
 
 /// <summary>One row of the trial balance, cost center trial balance or customer balance report, filled by their queries.</summary>
 public class TrialBalanceVO
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Types
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.General))]
         General,
+        [DescriptionResourceKey(nameof(EnumCaptions.Compare))]
         Compare,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
         Monthly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Yearly))]
         Yearly,
+        [DescriptionResourceKey(nameof(EnumCaptions.MonthlyComparison))]
         MonthlyComparison
     }
 

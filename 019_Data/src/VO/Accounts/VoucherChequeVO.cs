@@ -1,15 +1,22 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Accounts;
 
 public class VoucherChequeVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ChequeStatuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Pending))]
         Pending,
+        [DescriptionResourceKey(nameof(EnumCaptions.Issued))]
         Issued,
+        [DescriptionResourceKey(nameof(EnumCaptions.Collected))]
         Collected,
+        [DescriptionResourceKey(nameof(EnumCaptions.ForTransfer))]
         ForTransfer,
+        [DescriptionResourceKey(nameof(EnumCaptions.Rejected))]
         Rejected
     }
 

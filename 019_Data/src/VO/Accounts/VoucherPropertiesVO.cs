@@ -1,4 +1,5 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 using Data.VO.UserAccess;
 
 namespace Data.VO.Accounts;
@@ -6,10 +7,14 @@ namespace Data.VO.Accounts;
 public class VoucherPropertiesVO : EntityBase
 {
     /// <summary>Where the voucher takes its cost center from.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CostCenterKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Header))]
         Header,
+        [DescriptionResourceKey(nameof(EnumCaptions.Row))]
         Row
     }
 

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.School;
 using Data.VO.Settings;
 using Data.VO.Store;
@@ -10,58 +11,107 @@ namespace Data.VO.Accounts;
 
 public class VoucherVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum VoucherKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Entry))]
         Entry,
+        [DescriptionResourceKey(nameof(EnumCaptions.Receipt))]
         Receipt,
+        [DescriptionResourceKey(nameof(EnumCaptions.Payment))]
         Payment,
+        [DescriptionResourceKey(nameof(EnumCaptions.OpeningBalance))]
         OpeningBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.YearClosingVoucher))]
         YearClosingVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.Debit))]
         Debit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Credit))]
         Credit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Auto))]
         Auto,
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         Null,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unlimited))]
         Unlimited,
+        [DescriptionResourceKey(nameof(EnumCaptions.CustomerVoucher))]
         CustomerVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.POSPayments))]
         POSPayments,
+        [DescriptionResourceKey(nameof(EnumCaptions.BasicEntry))]
         BasicEntry,
+        [DescriptionResourceKey(nameof(EnumCaptions.Output))]
         Output,
+        [DescriptionResourceKey(nameof(EnumCaptions.Input))]
         Input,
+        [DescriptionResourceKey(nameof(EnumCaptions.ChequeVoucher))]
         ChequeVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cash))]
         Cash,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cheque))]
         Cheque,
+        [DescriptionResourceKey(nameof(EnumCaptions.ConversionVoucher))]
         ConversionVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.ChequeCollection))]
         ChequeCollection,
+        [AliasCaption(nameof(EnumCaptions.Entry))]
         Voucher = Entry,
+        [AliasCaption(nameof(EnumCaptions.Entry))]
         Journal = Entry,
+        [AliasCaption(nameof(EnumCaptions.Entry))]
         EntryVoucher = Entry,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         ReceiptVoucher = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         RecieptVoucher = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         ReceiveVoucher = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         Receive = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         Receipts = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         receipt = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         CashReceiptVoucher = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
         قبض = Receipt,
+        [AliasCaption(nameof(EnumCaptions.Payment))]
         PaymentVoucher = Payment,
+        [AliasCaption(nameof(EnumCaptions.Payment))]
         Payments = Payment,
+        [AliasCaption(nameof(EnumCaptions.Payment))]
         payment = Payment,
+        [AliasCaption(nameof(EnumCaptions.Payment))]
         صرف = Payment,
+        [AliasCaption(nameof(EnumCaptions.OpeningBalance))]
         OpeningVoucher = OpeningBalance,
+        [AliasCaption(nameof(EnumCaptions.YearClosingVoucher))]
         Closing = YearClosingVoucher
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum VoucherTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Cash))]
         Cash,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cheque))]
         Cheque,
+        [DescriptionResourceKey(nameof(EnumCaptions.Credit))]
         Credit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Debit))]
         Debit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deferred))]
         Deffered,
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.CreditCard))]
         CreditCard,
+        [DescriptionResourceKey(nameof(EnumCaptions.Lease))]
         Lease,
+        [DescriptionResourceKey(nameof(EnumCaptions.Banks))]
         Banks,
+        [AliasCaption(nameof(EnumCaptions.CreditCard))]
         CreditCards = CreditCard
     }
 

@@ -1,47 +1,73 @@
 using Data.VO.Accounts.Representative;
+using Data.VO.Resources;
 
 namespace Data.VO.CRM;
 
 /// <summary>One step of a task: a call, meeting, visit or email, linked to the event that follows it.</summary>
 public class TaskEventVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EventTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Call))]
         Call,
+        [DescriptionResourceKey(nameof(EnumCaptions.Meeting))]
         Meeting,
+        [DescriptionResourceKey(nameof(EnumCaptions.Visit))]
         Visit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Email))]
         Email
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EventStatus
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Open))]
         Open,
+        [DescriptionResourceKey(nameof(EnumCaptions.InProgress))]
         InProgress,
+        [DescriptionResourceKey(nameof(EnumCaptions.Completed))]
         Completed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cancelled))]
         Cancelled
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CallResult
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Answered))]
         Answered,
+        [DescriptionResourceKey(nameof(EnumCaptions.NoAnswer))]
         NoAnswer,
+        [DescriptionResourceKey(nameof(EnumCaptions.Busy))]
         Busy,
+        [DescriptionResourceKey(nameof(EnumCaptions.WrongNumber))]
         WrongNumber,
+        [DescriptionResourceKey(nameof(EnumCaptions.CallBackLater))]
         CallBackLater
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum MeetingMode
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.InPerson))]
         InPerson,
+        [DescriptionResourceKey(nameof(EnumCaptions.Online))]
         Online,
+        [DescriptionResourceKey(nameof(EnumCaptions.Phone))]
         Phone
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EmailStatus
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Draft))]
         Draft,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sent))]
         Sent,
+        [DescriptionResourceKey(nameof(EnumCaptions.Replied))]
         Replied,
+        [DescriptionResourceKey(nameof(EnumCaptions.Failed))]
         Failed
     }
 

@@ -1,13 +1,18 @@
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Commons;
 
 public class BranchVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Types
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Main))]
         Main,
+        [DescriptionResourceKey(nameof(EnumCaptions.CostCenter))]
         Cost_Center,
+        [DescriptionResourceKey(nameof(EnumCaptions.Company))]
         Company,
     }
 

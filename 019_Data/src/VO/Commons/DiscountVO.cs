@@ -1,10 +1,15 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Commons;
 
 public class DiscountVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DiscountTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Amount))]
         Amount,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ratio))]
         Ratio,
     }
 

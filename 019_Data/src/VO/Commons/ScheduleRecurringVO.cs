@@ -1,21 +1,30 @@
 using Data.VO.Accounts;
 using Data.VO.FixedAsset;
+using Data.VO.Resources;
 
 namespace Data.VO.Commons;
 
 public class ScheduleRecurringVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.OneTime))]
         OneTime,
+        [DescriptionResourceKey(nameof(EnumCaptions.Weekly))]
         Weekly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
         Monthly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Yearly))]
         Yarly,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum MonthlyStartTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.DayOfMonth))]
         DayOfMonth,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastDayOfMonth))]
         LastDayOfMonth,
     }
 

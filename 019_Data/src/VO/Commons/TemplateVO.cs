@@ -1,27 +1,45 @@
 using Data.VO.Accounts;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Commons;
 
 public class TemplateVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.SubTransactionType))]
         SubTransactionType,
+        [DescriptionResourceKey(nameof(EnumCaptions.ReceiptVoucher))]
         ReceiptVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.PaymentVoucher))]
         PaymentVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.EntryVoucher))]
         EntryVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.FloorPlan))]
         FloorPlan,
+        [DescriptionResourceKey(nameof(EnumCaptions.SMS))]
         SMS,
+        [DescriptionResourceKey(nameof(EnumCaptions.TermsConditions))]
         TermsConditions,
+        [DescriptionResourceKey(nameof(EnumCaptions.FinancialPlan))]
         FinancialPlan,
+        [DescriptionResourceKey(nameof(EnumCaptions.QRTemplate))]
         QRTemplate,
+        [DescriptionResourceKey(nameof(EnumCaptions.CampaignMailService))]
         CampaignMailService,
+        [DescriptionResourceKey(nameof(EnumCaptions.Document))]
         Document,
+        [DescriptionResourceKey(nameof(EnumCaptions.Email))]
         Email,
+        [DescriptionResourceKey(nameof(EnumCaptions.Note))]
         Note,
+        [DescriptionResourceKey(nameof(EnumCaptions.Task))]
         Task,
+        [DescriptionResourceKey(nameof(EnumCaptions.Letters))]
         Letters,
+        [DescriptionResourceKey(nameof(EnumCaptions.Classification))]
         Classification,
     }
 

@@ -1,18 +1,26 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Construction;
 
 /// <summary>A construction project (or a folder of projects) with its accounts, customer and plot.</summary>
 public class ProjectVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Folder))]
         Folder,
+        [DescriptionResourceKey(nameof(EnumCaptions.Project))]
         Project,
+        [AliasCaption(nameof(EnumCaptions.Folder))]
         Master = Folder,
+        [AliasCaption(nameof(EnumCaptions.Project))]
         Detail = Project,
+        [AliasCaption(nameof(EnumCaptions.Project))]
         File = Project,
+        [AliasCaption(nameof(EnumCaptions.Project))]
         Posted = Project
     }
 

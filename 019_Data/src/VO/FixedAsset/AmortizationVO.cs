@@ -1,18 +1,25 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.FixedAsset;
 
 /// <summary>An expense or revenue spread over a period, posted day by day.</summary>
 public class AmortizationVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Folder))]
         Folder,
+        [DescriptionResourceKey(nameof(EnumCaptions.Item))]
         Item,
+        [AliasCaption(nameof(EnumCaptions.Folder))]
         Group = Folder,
+        [AliasCaption(nameof(EnumCaptions.Folder))]
         Parent = Folder,
+        [AliasCaption(nameof(EnumCaptions.Item))]
         Child = Item
     }
 

@@ -1,23 +1,33 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.FixedAsset;
 
 public class FixedAssetVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Group))]
         Group,
+        [DescriptionResourceKey(nameof(EnumCaptions.Item))]
         Item,
+        [AliasCaption(nameof(EnumCaptions.Item))]
         Detail = Item,
+        [AliasCaption(nameof(EnumCaptions.Item))]
         FixedAsset = Item,
+        [AliasCaption(nameof(EnumCaptions.Group))]
         Assets = Group
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DepreciationMethods
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.StraightLine))]
         StraightLine,
+        [DescriptionResourceKey(nameof(EnumCaptions.DecliningBalance))]
         DecliningBalance
     }
 

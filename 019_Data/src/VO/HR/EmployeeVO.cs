@@ -5,29 +5,42 @@ using Data.VO.HR.HRCommon;
 using Data.VO.HR.Salary;
 using Data.VO.HR.Vacation;
 using Data.VO.Online;
+using Data.VO.Resources;
 
 namespace Data.VO.HR;
 
 public class EmployeeVO : EntityBase, ISignature
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EmployeeStatuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Active))]
         Active,
+        [DescriptionResourceKey(nameof(EnumCaptions.ServiceEnded))]
         ServiceEnded,
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Genders
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Male))]
         Male,
+        [DescriptionResourceKey(nameof(EnumCaptions.Female))]
         Female,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum MaritalStatuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Single))]
         Single,
+        [DescriptionResourceKey(nameof(EnumCaptions.Married))]
         Married,
+        [DescriptionResourceKey(nameof(EnumCaptions.Divorced))]
         Divorced,
+        [DescriptionResourceKey(nameof(EnumCaptions.Widowed))]
         Widowed,
     }
 

@@ -1,47 +1,80 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.HR.Salary;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.HR;
 
 public class HRDictionaryVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum AmountKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Formula))]
         Formula,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ratio))]
         Ratio,
+        [DescriptionResourceKey(nameof(EnumCaptions.Percentage))]
         Percentage,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EntityKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Time))]
         Time,
+        [DescriptionResourceKey(nameof(EnumCaptions.OfficialTime))]
         OfficialTime,
+        [DescriptionResourceKey(nameof(EnumCaptions.Price))]
         Price,
+        [DescriptionResourceKey(nameof(EnumCaptions.DocumentType))]
         DocumentType,
+        [DescriptionResourceKey(nameof(EnumCaptions.LookupEntity))]
         LookUpEntity,
+        [DescriptionResourceKey(nameof(EnumCaptions.Benefit))]
         Benefit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deduction))]
         Deduction,
+        [DescriptionResourceKey(nameof(EnumCaptions.Shift))]
         Shift,
+        [DescriptionResourceKey(nameof(EnumCaptions.Document))]
         Document,
+        [DescriptionResourceKey(nameof(EnumCaptions.HRAccounts))]
         HRAccounta,
+        [DescriptionResourceKey(nameof(EnumCaptions.Salary))]
         Salary,
+        [DescriptionResourceKey(nameof(EnumCaptions.Department))]
         Department,
+        [DescriptionResourceKey(nameof(EnumCaptions.Advantage))]
         Advantage,
+        [DescriptionResourceKey(nameof(EnumCaptions.OnceOffAllowance))]
         OnceOffAllowance,
+        [DescriptionResourceKey(nameof(EnumCaptions.OnceOffDeduction))]
         OnceOffDeduction,
+        [DescriptionResourceKey(nameof(EnumCaptions.Allowance))]
         Allowance,
+        [DescriptionResourceKey(nameof(EnumCaptions.ElementOnce))]
         ElementOnce,
+        [DescriptionResourceKey(nameof(EnumCaptions.Profession))]
         Profession,
+        [DescriptionResourceKey(nameof(EnumCaptions.Skill))]
         Skill,
+        [DescriptionResourceKey(nameof(EnumCaptions.Departments))]
         Departments,
+        [DescriptionResourceKey(nameof(EnumCaptions.OnceOff))]
         OnceOff,
+        [DescriptionResourceKey(nameof(EnumCaptions.AllowanceElement))]
         AllowanceElement,
+        [DescriptionResourceKey(nameof(EnumCaptions.DeductionElement))]
         DeductionElement,
+        [DescriptionResourceKey(nameof(EnumCaptions.RealEstateAdditionalFees))]
         RealEstateAdditionalFees,
+        [DescriptionResourceKey(nameof(EnumCaptions.TaskTypes))]
         TaskTypes,
+        [AliasCaption(nameof(EnumCaptions.DocumentType))]
         KinDocument = DocumentType,
+        [AliasCaption(nameof(EnumCaptions.Skill))]
         SkillsList = Skill,
     }
 

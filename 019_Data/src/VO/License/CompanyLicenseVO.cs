@@ -1,22 +1,35 @@
+using Data.VO.Resources;
+
 namespace Data.VO.License;
 
 /// <summary>A licence request of one machine and what the licence server answered.</summary>
 public class CompanyLicenseVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ActivationPeriods
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Week))]
         Week,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fortnight))]
         Fortnite,
+        [DescriptionResourceKey(nameof(EnumCaptions.Month))]
         Month,
+        [DescriptionResourceKey(nameof(EnumCaptions.Midyear))]
         Midyear,
+        [DescriptionResourceKey(nameof(EnumCaptions.Year))]
         Year,
+        [DescriptionResourceKey(nameof(EnumCaptions.Lifetime))]
         Lifetime
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ApprovedStatuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.Approved))]
         Approved,
+        [DescriptionResourceKey(nameof(EnumCaptions.NotApproved))]
         NotApproved
     }
 

@@ -2,29 +2,39 @@ using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Maintenance;
 
 public class MaintenanceContractVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Levels
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Low))]
         Low,
+        [DescriptionResourceKey(nameof(EnumCaptions.Medium))]
         Medium,
+        [DescriptionResourceKey(nameof(EnumCaptions.High))]
         High,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Draft))]
         Draft,
+        [DescriptionResourceKey(nameof(EnumCaptions.Open))]
         مفتوح,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unexecuted))]
         UnExecuted,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cancelled))]
         Cancelled,
     }
 
     public virtual BranchVO Branch { get; set; }
-    public virtual DateTime CanceledDate { get; set; }
+    public virtual DateTime? CanceledDate { get; set; }
     public virtual string Code { get; set; }
     public virtual DateTime ContractDate { get; set; }
     public virtual decimal ContractValue { get; set; }

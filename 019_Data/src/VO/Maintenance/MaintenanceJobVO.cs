@@ -2,18 +2,25 @@ using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Maintenance;
 
 public class MaintenanceJobVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.New))]
         New,
+        [DescriptionResourceKey(nameof(EnumCaptions.InProgress))]
         InProgress,
+        [DescriptionResourceKey(nameof(EnumCaptions.Completed))]
         Completed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Delivered))]
         Delivered,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cancelled))]
         Cancelled,
     }
 

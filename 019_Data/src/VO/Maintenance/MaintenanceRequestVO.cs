@@ -1,16 +1,22 @@
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 
 namespace Data.VO.Maintenance;
 
 public class MaintenanceRequestVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Priorities
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.UrgentSameDay))]
         Urgent_SameDay,
+        [DescriptionResourceKey(nameof(EnumCaptions.High1Day))]
         High_1Day,
+        [DescriptionResourceKey(nameof(EnumCaptions.Normal3Days))]
         Normal_3Days,
+        [DescriptionResourceKey(nameof(EnumCaptions.Low7Days))]
         Low_7Days,
     }
 

@@ -1,14 +1,19 @@
 using Data.VO.Accounts;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Maintenance;
 
 public class MaintenanceStageItemVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PaymentKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Customer))]
         Customer,
+        [DescriptionResourceKey(nameof(EnumCaptions.Insurance))]
         Insurance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Mixed))]
         Mixed,
     }
 

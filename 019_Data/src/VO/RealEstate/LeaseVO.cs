@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 using Data.VO.Settings;
 using Data.VO.Store;
 
@@ -8,25 +9,38 @@ namespace Data.VO.RealEstate;
 
 public class LeaseVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DateSearch
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Started))]
         Started,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ended))]
         Ended,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.MainLease))]
         MainLease,
+        [DescriptionResourceKey(nameof(EnumCaptions.CheckIn))]
         CheckIn,
+        [DescriptionResourceKey(nameof(EnumCaptions.CheckOut))]
         CheckOut,
+        [DescriptionResourceKey(nameof(EnumCaptions.New))]
         New,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum LeaseDateSearch
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.StartDate))]
         StartDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.EndDate))]
         EndDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.VoucherDate))]
         VoucherDate,
     }
 
@@ -39,17 +53,25 @@ public class LeaseVO : EntityBase
         Annual,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum LeaseTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Active))]
         Active,
+        [DescriptionResourceKey(nameof(EnumCaptions.Inactive))]
         Inactive,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Available))]
         Available,
+        [DescriptionResourceKey(nameof(EnumCaptions.Contract))]
         Contract,
+        [DescriptionResourceKey(nameof(EnumCaptions.Active))]
         Active,
+        [DescriptionResourceKey(nameof(EnumCaptions.Approved))]
         Approved,
     }
 

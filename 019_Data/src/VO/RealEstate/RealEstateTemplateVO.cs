@@ -1,3 +1,5 @@
+using Data.VO.Resources;
+
 namespace Data.VO.RealEstate;
 
 public class RealEstateTemplateVO : EntityBase
@@ -8,10 +10,14 @@ public class RealEstateTemplateVO : EntityBase
         RealEstateUnitType,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum TaxKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.PricesIncluded))]
         PINCLUDED,
+        [DescriptionResourceKey(nameof(EnumCaptions.PricesInclusiveTaxes))]
         PricesInclusiveTaxes,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fixed))]
         Fixed,
     }
 

@@ -1,16 +1,23 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.RealEstate;
 
 public class RealEstateUnitVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Ready))]
         Ready,
+        [DescriptionResourceKey(nameof(EnumCaptions.Leased))]
         Leased,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sold))]
         Sold,
+        [DescriptionResourceKey(nameof(EnumCaptions.Swapped))]
         Swapped,
+        [DescriptionResourceKey(nameof(EnumCaptions.Demolished))]
         Demolished,
     }
 

@@ -1,30 +1,44 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.RealEstate;
 
 public class RealEstateVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Individual))]
         Individual,
+        [DescriptionResourceKey(nameof(EnumCaptions.Organization))]
         Organization,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ManagementRevenueKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Fixed))]
         Fixed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Percentage))]
         Percentage,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Group))]
         Group,
+        [DescriptionResourceKey(nameof(EnumCaptions.Detail))]
         Detail,
+        [DescriptionResourceKey(nameof(EnumCaptions.SubTotal))]
         SubTotal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Node))]
         Node,
+        [DescriptionResourceKey(nameof(EnumCaptions.Building))]
         Building,
+        [DescriptionResourceKey(nameof(EnumCaptions.Item))]
         Item,
     }
 

@@ -1,13 +1,21 @@
+using Data.VO.Resources;
+
 namespace Data.VO.RealEstate;
 
 public class RentPriceVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum RentalKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Daily))]
         Daily,
+        [DescriptionResourceKey(nameof(EnumCaptions.Weekly))]
         Weekly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
         Monthly,
+        [DescriptionResourceKey(nameof(EnumCaptions.SemiAnnual))]
         SemiAnnual,
+        [DescriptionResourceKey(nameof(EnumCaptions.Annual))]
         Annual,
     }
 

@@ -1,17 +1,23 @@
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.School;
 
 public class EnrollmentManagementVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum BusSubscriptions
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         Null,
+        [DescriptionResourceKey(nameof(EnumCaptions.OneWayDisplacement))]
         OneWayDisplacement,
+        [DescriptionResourceKey(nameof(EnumCaptions.RoundTrip))]
         RoundTrip,
+        [DescriptionResourceKey(nameof(EnumCaptions.Replacement))]
         Replacement,
     }
 

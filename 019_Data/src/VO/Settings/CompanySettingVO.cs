@@ -1,26 +1,40 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Settings;
 
 /// <summary>Company-wide settings: mail, SMS, appearance.</summary>
 public class CompanySettingVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SmsProviders
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Generic))]
         Generic,
+        [DescriptionResourceKey(nameof(EnumCaptions.Twilio))]
         Twilio,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unifonic))]
         Unifonic,
+        [DescriptionResourceKey(nameof(EnumCaptions.Msegat))]
         Msegat
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SmsLanguages
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.English))]
         English,
+        [DescriptionResourceKey(nameof(EnumCaptions.Arabic))]
         Arabic,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unicode))]
         Unicode
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SmsUserTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.UserName))]
         UserName,
+        [DescriptionResourceKey(nameof(EnumCaptions.ApiKey))]
         ApiKey
     }
 

@@ -1,30 +1,46 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Settings;
 
 public class InvoiceSettingsVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum InventorySystems
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Periodic))]
         Periodic,
+        [DescriptionResourceKey(nameof(EnumCaptions.Perpetual))]
         Perpetual
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum StockPolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Allow))]
         Allow,
+        [DescriptionResourceKey(nameof(EnumCaptions.Warn))]
         Warn,
+        [DescriptionResourceKey(nameof(EnumCaptions.Prevent))]
         Prevent
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ProfitCalculationPolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.AverageCost))]
         AverageCost,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastPurchasePrice))]
         LastPurchasePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fifo))]
         Fifo
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PointCalculationTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.InvoiceTotal))]
         InvoiceTotal,
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemClassification))]
         ItemClassification
     }
 

@@ -1,5 +1,6 @@
 using Data.VO.Accounts;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.Store;
 
 namespace Data.VO.Settings;
@@ -7,24 +8,35 @@ namespace Data.VO.Settings;
 public class RealEstateSettingVO : EntityBase
 {
     /// <summary>Where a lease takes its cost center from.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CostCenterCalculatings
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.OnUnit))]
         OnUnit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Complex))]
         Complex
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DaysCalculationTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Inclusive))]
         Inclusive,
+        [DescriptionResourceKey(nameof(EnumCaptions.Exclusive))]
         Exclusive
     }
 
     /// <summary>When rent received in advance is moved to revenue.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum UnearnedRevenueKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Daily))]
         Daily,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
         Monthly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Yearly))]
         Yearly
     }
 

@@ -1,11 +1,16 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Settings;
 
 public class SalaryCalcSettingVO : EntityBase
 {
     /// <summary>How many days a salary month counts.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum MonthTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Calendar))]
         Calendar,
+        [DescriptionResourceKey(nameof(EnumCaptions.ThirtyDays))]
         ThirtyDays
     }
 

@@ -1,4 +1,5 @@
 using Data.VO.Accounts;
+using Data.VO.Resources;
 
 namespace Data.VO.Settings;
 
@@ -15,11 +16,16 @@ public class TransactionVO
     }
 
     /// <summary>Which field the search screen matches.</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SearchParameters
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Number))]
         Number,
+        [DescriptionResourceKey(nameof(EnumCaptions.Code))]
         Code,
+        [DescriptionResourceKey(nameof(EnumCaptions.Note))]
         Note,
+        [DescriptionResourceKey(nameof(EnumCaptions.Amount))]
         Amount
     }
 

@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Construction;
+using Data.VO.Resources;
 using Data.VO.School;
 using Data.VO.Settings;
 
@@ -8,17 +9,24 @@ namespace Data.VO.Store;
 
 public class InvoiceItemVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ItemAnalysisKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.AmountProfit))]
         AmountProfit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Average))]
         Average,
     }
 
     /// <summary>Which cost the item analysis uses (the same choices as the profit calculation policy).</summary>
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ItemCostPriceKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.AverageCost))]
         AverageCost,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastPurchasePrice))]
         LastPurchasePrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fifo))]
         Fifo,
     }
 

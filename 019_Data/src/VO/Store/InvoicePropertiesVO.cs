@@ -1,6 +1,7 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.Store.StockTransfer;
 using Data.VO.UserAccess;
 
@@ -8,8 +9,10 @@ namespace Data.VO.Store;
 
 public class InvoicePropertiesVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Compulsory
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Required))]
         مطلوب,
     }
 
@@ -38,12 +41,18 @@ public class InvoicePropertiesVO : EntityBase
         Normal,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum RemoveRowKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Cancel))]
         Cancel,
+        [DescriptionResourceKey(nameof(EnumCaptions.Delete))]
         Delete,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deleted))]
         Deleted,
+        [DescriptionResourceKey(nameof(EnumCaptions.Remove))]
         Remove,
+        [DescriptionResourceKey(nameof(EnumCaptions.ZeroQuantity))]
         ZeroQuantity,
     }
 

@@ -3,14 +3,18 @@ using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.Construction;
+using Data.VO.Resources;
 
 namespace Data.VO.Store;
 
 public class InvoiceVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum AccountTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Sales))]
         Sales,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchases))]
         Purchases,
     }
 
@@ -27,163 +31,303 @@ public class InvoiceVO : EntityBase
         Delivery,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum InvoiceTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.AdditionAdjustment))]
         AdditionAjustment,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cash))]
         Cash,
+        [DescriptionResourceKey(nameof(EnumCaptions.CashPOS))]
         CashPOS,
+        [DescriptionResourceKey(nameof(EnumCaptions.CashPOSEdit))]
         CashPOSEdit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Consumption))]
         Consumption,
+        [DescriptionResourceKey(nameof(EnumCaptions.Credit))]
         Credit,
+        [DescriptionResourceKey(nameof(EnumCaptions.CreditCard))]
         CreditCard,
+        [DescriptionResourceKey(nameof(EnumCaptions.Customer))]
         Customer,
+        [DescriptionResourceKey(nameof(EnumCaptions.DeductionAdjustment))]
         DeductionAjustment,
+        [DescriptionResourceKey(nameof(EnumCaptions.DeliveryInvoice))]
         DeliveryInvoice,
+        [DescriptionResourceKey(nameof(EnumCaptions.InvoiceReturns))]
         Invoice_Returns,
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemOpeningBalance))]
         ItemOpeningBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.MultiPayment))]
         Multipaymnet,
+        [DescriptionResourceKey(nameof(EnumCaptions.Normal))]
         Normal,
+        [DescriptionResourceKey(nameof(EnumCaptions.OpeningBalance))]
         OpenningBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Order))]
         Order,
+        [DescriptionResourceKey(nameof(EnumCaptions.Outgoing))]
         Outgoing,
+        [DescriptionResourceKey(nameof(EnumCaptions.PrepareToPurchase))]
         PrepareToPurchase,
+        [DescriptionResourceKey(nameof(EnumCaptions.PrepareToSale))]
         PrepareToSale,
+        [DescriptionResourceKey(nameof(EnumCaptions.ProFormaPurchase))]
         ProFormaPurchase,
+        [DescriptionResourceKey(nameof(EnumCaptions.ProFormaSales))]
         ProFormaSales,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseOrder))]
         PurchaseOrder,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseOrder))]
         Purchase_Order,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseOrderReturn))]
         Purchase_Order_Return,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchases))]
         Purchases,
+        [DescriptionResourceKey(nameof(EnumCaptions.RentCash))]
         RentCash,
+        [DescriptionResourceKey(nameof(EnumCaptions.RetailSale))]
         RetailSale,
+        [DescriptionResourceKey(nameof(EnumCaptions.Return))]
         Return,
+        [DescriptionResourceKey(nameof(EnumCaptions.ReturnSale))]
         ReturnSale,
+        [DescriptionResourceKey(nameof(EnumCaptions.SaleConsumptionClub))]
         SaleConsumptionClub,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesIn))]
         SalesIn,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOrder))]
         SalesOrder,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOut))]
         SalesOut,
+        [DescriptionResourceKey(nameof(EnumCaptions.StockAdjustment))]
         StockAdjustment,
+        [DescriptionResourceKey(nameof(EnumCaptions.StockOpening))]
         Stock_Opening,
+        [DescriptionResourceKey(nameof(EnumCaptions.Store))]
         Store,
+        [DescriptionResourceKey(nameof(EnumCaptions.Tolerance))]
         Tolerance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Voucher))]
         Voucher,
+        [AliasCaption(nameof(EnumCaptions.Cash))]
         cash = Cash,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Sales))]
         Sales,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesReturn))]
         SalesReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchases))]
         Purchases,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseReturn))]
         PurchaseReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.DeliveryNote))]
         DeliveryNote,
+        [DescriptionResourceKey(nameof(EnumCaptions.GoodsReceiptNote))]
         GoodsReceiptNote,
+        [DescriptionResourceKey(nameof(EnumCaptions.POS))]
         POS,
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.Base))]
         Base,
+        [DescriptionResourceKey(nameof(EnumCaptions.CustomerReturn))]
         CustomerReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.Damaged))]
         Damaged,
+        [DescriptionResourceKey(nameof(EnumCaptions.Direct))]
         Direct,
+        [DescriptionResourceKey(nameof(EnumCaptions.Entry))]
         ENTRY,
+        [DescriptionResourceKey(nameof(EnumCaptions.HiringReturn))]
         HIRING_RETURN,
+        [DescriptionResourceKey(nameof(EnumCaptions.In))]
         In,
+        [DescriptionResourceKey(nameof(EnumCaptions.InReturn))]
         InReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.Inventory))]
         Inventory,
+        [DescriptionResourceKey(nameof(EnumCaptions.Invoice))]
         Invoice,
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemOpeningBalance))]
         ItemOpeningBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.KitchenRequests))]
         KitchenRequests,
+        [DescriptionResourceKey(nameof(EnumCaptions.ManufacturingProperty))]
         ManufacturingProperty,
+        [DescriptionResourceKey(nameof(EnumCaptions.MaterialReturn))]
         MaterialReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         NONE,
+        [DescriptionResourceKey(nameof(EnumCaptions.Normal))]
         Normal,
+        [DescriptionResourceKey(nameof(EnumCaptions.OpeningBalance))]
         OpeningBalance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ordering))]
         Ordering,
+        [DescriptionResourceKey(nameof(EnumCaptions.Orders))]
         Orders,
+        [DescriptionResourceKey(nameof(EnumCaptions.Out))]
         Out,
+        [DescriptionResourceKey(nameof(EnumCaptions.OutReturn))]
         OutReturn,
+        [DescriptionResourceKey(nameof(EnumCaptions.PDT))]
         PDT,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseGoodsWithPrices))]
         PurchaseGoodsWithPrices,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseRequest))]
         PurchaseRequest,
+        [DescriptionResourceKey(nameof(EnumCaptions.RentReturn))]
         RENT_RETURN,
+        [DescriptionResourceKey(nameof(EnumCaptions.ReceivablesMemo))]
         ReceivablesMemo,
+        [DescriptionResourceKey(nameof(EnumCaptions.Restaurant))]
         Restaurant,
+        [DescriptionResourceKey(nameof(EnumCaptions.Return))]
         Return,
+        [DescriptionResourceKey(nameof(EnumCaptions.Returned))]
         Returned,
+        [DescriptionResourceKey(nameof(EnumCaptions.StockTransfer))]
         STOCK_TRANSFER,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesDeliveryNote))]
         SalesDeliveryNote,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOrder))]
         SalesOrder,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesRequest))]
         SalesRequest,
+        [DescriptionResourceKey(nameof(EnumCaptions.ScrapInventory))]
         ScrabInventory,
+        [DescriptionResourceKey(nameof(EnumCaptions.Service))]
         Service,
+        [DescriptionResourceKey(nameof(EnumCaptions.Special))]
         Special,
+        [DescriptionResourceKey(nameof(EnumCaptions.Standard))]
         Standard,
+        [DescriptionResourceKey(nameof(EnumCaptions.StockEntry))]
         StockEntry,
+        [DescriptionResourceKey(nameof(EnumCaptions.Transfer))]
         Transfer,
+        [DescriptionResourceKey(nameof(EnumCaptions.Stock))]
         _Stock,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deferred))]
         آجل,
+        [DescriptionResourceKey(nameof(EnumCaptions.Receipts))]
         مقبوضات,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cash))]
         نقدي,
 
         // Other spellings used by the screens for the same kinds
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         Invoice_Sales = Sales,
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         SALES = Sales,
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         Sale = Sales,
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         SalesInvoice = Sales,
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         Sell = Sales,
+        [AliasCaption(nameof(EnumCaptions.Sales))]
         مبيعات = Sales,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         ReturnSale = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         ReturnSales = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         Return_Sales = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         SALES_RETURN = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         SaleReturn = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         SalesReturned = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         SalesReturns = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.SalesReturn))]
         SellReturn = SalesReturn,
+        [AliasCaption(nameof(EnumCaptions.Purchases))]
         Buy = Purchases,
+        [AliasCaption(nameof(EnumCaptions.Purchases))]
         BuyInvoice = Purchases,
+        [AliasCaption(nameof(EnumCaptions.Purchases))]
         Purchase = Purchases,
+        [AliasCaption(nameof(EnumCaptions.Purchases))]
         PurchaseInvoice = Purchases,
+        [AliasCaption(nameof(EnumCaptions.Purchases))]
         مشتريات = Purchases,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         BuyReturn = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         PURCHASES_RETURN = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         PURCHASE_RETURN = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         PuechaesReturned = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         PurchaseReturns = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         PurchasesReturns = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         ReturnPurchase = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         ReturnPurchases = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.PurchaseReturn))]
         Return_Purchase = PurchaseReturn,
+        [AliasCaption(nameof(EnumCaptions.DeliveryNote))]
         DeliveryNotes = DeliveryNote,
+        [AliasCaption(nameof(EnumCaptions.POS))]
         Point_of_sale = POS,
+        [AliasCaption(nameof(EnumCaptions.POS))]
         Pos = POS,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum MovementFilters
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.In))]
         In,
+        [DescriptionResourceKey(nameof(EnumCaptions.Out))]
         Out,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PaymentStatusReport
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Paid))]
         Paid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Partial))]
         Partial,
+        [DescriptionResourceKey(nameof(EnumCaptions.NotPaid))]
         NotPaid,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PaymentStatuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Complete))]
         Complete,
+        [DescriptionResourceKey(nameof(EnumCaptions.Paid))]
         Paid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Partial))]
         Partial,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ReturnInvoiceViews
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithoutReturns))]
         WithoutReturns,
+        [DescriptionResourceKey(nameof(EnumCaptions.ReturnsOnly))]
         ReturnsOnly,
     }
 

@@ -1,13 +1,18 @@
 using Data.VO.Accounts;
+using Data.VO.Resources;
 
 namespace Data.VO.Store;
 
 public class InvoiceVoucherVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DateSearch
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.DueDate))]
         DueDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.InvoiceAndVoucher))]
         InvoiceAndVoucher,
+        [DescriptionResourceKey(nameof(EnumCaptions.InvoiceDate))]
         InvoiceDate,
     }
 

@@ -1,13 +1,18 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Store;
 
 public class ItemAttributeVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ItemPriceEffectKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Amount))]
         Amount,
+        [DescriptionResourceKey(nameof(EnumCaptions.Percentage))]
         Percentage,
     }
 
@@ -31,8 +36,10 @@ public class ItemAttributeVO : EntityBase
         Voucher,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SubscriptionEffectKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.ByCount))]
         ByCount,
     }
 

@@ -1,9 +1,13 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Store;
 
 public class ItemSerialNumberVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Available))]
         Available,
     }
 

@@ -1,17 +1,23 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.RealEstate;
+using Data.VO.Resources;
 using Data.VO.Store.Manufacturing;
 
 namespace Data.VO.Store;
 
 public class ItemVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum BarCodePriceTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.TotalPriceIncludeTax))]
         TotalPriceIncludeTax,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithTax))]
         WithTax,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithTaxSeparate))]
         WithTaxSeperate,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithoutTax))]
         WithoutTax,
     }
 
@@ -20,9 +26,12 @@ public class ItemVO : EntityBase
         Ver2,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Favorites
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Favorite))]
         Favorite,
     }
 
@@ -54,53 +63,91 @@ public class ItemVO : EntityBase
         ManufacturingSubscription,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SalePricePolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Alternative))]
         Alternative,
+        [DescriptionResourceKey(nameof(EnumCaptions.Average))]
         Average,
+        [DescriptionResourceKey(nameof(EnumCaptions.Cost))]
         Cost,
+        [DescriptionResourceKey(nameof(EnumCaptions.FixedPrice))]
         FiexedPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.LastEntryPrice))]
         LastEntryPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.Maximum))]
         Maximum,
+        [DescriptionResourceKey(nameof(EnumCaptions.Minimum))]
         Minimum,
+        [DescriptionResourceKey(nameof(EnumCaptions.PricePolicyInDocument))]
         PricePolicyInDocument,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchase))]
         Purchase,
+        [DescriptionResourceKey(nameof(EnumCaptions.Special))]
         Special,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SpecialOfferKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Alternative))]
         Alternative,
+        [DescriptionResourceKey(nameof(EnumCaptions.Discount))]
         Discount,
+        [DescriptionResourceKey(nameof(EnumCaptions.EqualQuantities))]
         EqualQuantities,
+        [DescriptionResourceKey(nameof(EnumCaptions.FreeOfCharge))]
         FreeOfCharge,
+        [DescriptionResourceKey(nameof(EnumCaptions.ItemsAlternatives))]
         ItemsAlternatives,
+        [DescriptionResourceKey(nameof(EnumCaptions.QuantityBase))]
         QuantityBase,
+        [DescriptionResourceKey(nameof(EnumCaptions.SaleBase))]
         SaleBase,
+        [DescriptionResourceKey(nameof(EnumCaptions.TotalQuantityPromotion))]
         TotalQuantityPromotion,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SpecialQuantityKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.Equal))]
         Equal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fixed))]
         Fixed,
+        [DescriptionResourceKey(nameof(EnumCaptions.FixedQuantity))]
         FixedQuantity,
+        [DescriptionResourceKey(nameof(EnumCaptions.Quantity))]
         Quantity,
+        [DescriptionResourceKey(nameof(EnumCaptions.Repeat))]
         Repeat,
+        [DescriptionResourceKey(nameof(EnumCaptions.RepeatedQuantity))]
         RepeatedQuantity,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum TaxKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Taxable))]
         Taxable,
+        [DescriptionResourceKey(nameof(EnumCaptions.Exempted))]
         Exempted,
+        [DescriptionResourceKey(nameof(EnumCaptions.Include))]
         Include,
+        [DescriptionResourceKey(nameof(EnumCaptions.NoTax))]
         NoTax,
+        [DescriptionResourceKey(nameof(EnumCaptions.TaxFree))]
         TaxFree,
+        [DescriptionResourceKey(nameof(EnumCaptions.WithoutTax))]
         WithOutTax,
+        [DescriptionResourceKey(nameof(EnumCaptions.TotallyExempt))]
         totaly_exception,
+        [AliasCaption(nameof(EnumCaptions.Include))]
         include = Include,
     }
 

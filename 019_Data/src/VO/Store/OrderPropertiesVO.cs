@@ -1,24 +1,35 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
+using Data.VO.Resources;
 using Data.VO.UserAccess;
 
 namespace Data.VO.Store;
 
 public class OrderPropertiesVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CompleteTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Amount))]
         Amount,
+        [DescriptionResourceKey(nameof(EnumCaptions.Quantity))]
         Quantity,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum RequestTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.All))]
         All,
+        [DescriptionResourceKey(nameof(EnumCaptions.HardSupplierRequest))]
         HardSupplierRequest,
+        [DescriptionResourceKey(nameof(EnumCaptions.Internal))]
         Internal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Local))]
         Local,
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchase))]
         Purchase,
     }
 

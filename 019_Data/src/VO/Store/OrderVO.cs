@@ -2,73 +2,127 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Store;
 
 public class OrderVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CostCenterReadKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.FromItems))]
         FromItems,
+        [DescriptionResourceKey(nameof(EnumCaptions.FromProperty))]
         FromPropoerty,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Fixed))]
         Fixed,
+        [DescriptionResourceKey(nameof(EnumCaptions.In))]
         In,
+        [DescriptionResourceKey(nameof(EnumCaptions.Item))]
         Item,
+        [DescriptionResourceKey(nameof(EnumCaptions.Normal))]
         Normal,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchase))]
         Purchase,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchased))]
         Purchased,
+        [DescriptionResourceKey(nameof(EnumCaptions.Request))]
         Request,
+        [DescriptionResourceKey(nameof(EnumCaptions.RequestForPrice))]
         RequestForPrice,
+        [DescriptionResourceKey(nameof(EnumCaptions.Requisition))]
         Requsisition,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sale))]
         Sale,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOrder))]
         SalesOrder,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum OrderTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.DineIn))]
         DineIn,
+        [DescriptionResourceKey(nameof(EnumCaptions.Finish))]
         Finish,
+        [DescriptionResourceKey(nameof(EnumCaptions.Invoice))]
         Invoice,
+        [DescriptionResourceKey(nameof(EnumCaptions.Order))]
         Order,
+        [DescriptionResourceKey(nameof(EnumCaptions.OrderFromCustomer))]
         OrderFromCustomer,
+        [DescriptionResourceKey(nameof(EnumCaptions.PO))]
         PO,
+        [DescriptionResourceKey(nameof(EnumCaptions.PUO))]
         PUO,
+        [DescriptionResourceKey(nameof(EnumCaptions.Purchase))]
         Purchase,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseOrder))]
         PurchaseOrder,
+        [DescriptionResourceKey(nameof(EnumCaptions.PurchaseOrder))]
         Purchase_Order,
+        [DescriptionResourceKey(nameof(EnumCaptions.RealEstateRental))]
         RealEstate_Rental,
+        [DescriptionResourceKey(nameof(EnumCaptions.Request))]
         Request,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sale))]
         Sale,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sales))]
         Sales,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOrder))]
         SalesOrder,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalesOrder))]
         Sales_Order,
+        [DescriptionResourceKey(nameof(EnumCaptions.Simple))]
         Simple,
+        [DescriptionResourceKey(nameof(EnumCaptions.Stock))]
         Stock,
+        [DescriptionResourceKey(nameof(EnumCaptions.Transfer))]
         Transfer,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Opened))]
         Opened,
+        [DescriptionResourceKey(nameof(EnumCaptions.Approved))]
         Approved,
+        [DescriptionResourceKey(nameof(EnumCaptions.Billed))]
         Billed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Canceled))]
         Canceled,
+        [DescriptionResourceKey(nameof(EnumCaptions.Closed))]
         Closed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Completed))]
         Completed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Done))]
         Done,
+        [DescriptionResourceKey(nameof(EnumCaptions.Finished))]
         Finished,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ordered))]
         Ordered,
+        [DescriptionResourceKey(nameof(EnumCaptions.Received))]
         Received,
+        [DescriptionResourceKey(nameof(EnumCaptions.Paid))]
         paid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Pending))]
         pending,
+        [DescriptionResourceKey(nameof(EnumCaptions.Processing))]
         processing,
+        [DescriptionResourceKey(nameof(EnumCaptions.Ready))]
         ready,
+        [DescriptionResourceKey(nameof(EnumCaptions.Served))]
         served,
+        [AliasCaption(nameof(EnumCaptions.Canceled))]
         canceled = Canceled,
     }
 

@@ -1,4 +1,5 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Store;
 
@@ -34,25 +35,41 @@ public class StoreVO : EntityBase
         All = ALL,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum NodeTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Detail))]
         Detail,
+        [DescriptionResourceKey(nameof(EnumCaptions.Group))]
         Group,
+        [DescriptionResourceKey(nameof(EnumCaptions.Item))]
         Item,
+        [DescriptionResourceKey(nameof(EnumCaptions.Leaf))]
         Leaf,
+        [DescriptionResourceKey(nameof(EnumCaptions.Main))]
         Main,
+        [DescriptionResourceKey(nameof(EnumCaptions.Node))]
         Node,
+        [DescriptionResourceKey(nameof(EnumCaptions.Parent))]
         Parent,
+        [DescriptionResourceKey(nameof(EnumCaptions.Shelf))]
         Shelf,
+        [DescriptionResourceKey(nameof(EnumCaptions.Store))]
         Store,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sub))]
         Sub,
+        [DescriptionResourceKey(nameof(EnumCaptions.SubTotal))]
         SubTotal,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ServiceOptions
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Items))]
         Items,
+        [DescriptionResourceKey(nameof(EnumCaptions.Select))]
         Select,
+        [DescriptionResourceKey(nameof(EnumCaptions.Service))]
         Service,
     }
 

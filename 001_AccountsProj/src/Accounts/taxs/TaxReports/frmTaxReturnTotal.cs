@@ -174,7 +174,7 @@ public partial class frmTaxReturnTotal : AppFormBase
     }
     private async Task dgSearch()
     {
-        _search.Currency = cbCurrency.GetSelectedEntity;
+        _search.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
         if (stbBranch.Text == "")
         {
             _search.Branch = null;

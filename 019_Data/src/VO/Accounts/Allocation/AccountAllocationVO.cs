@@ -1,13 +1,17 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.Accounts.Allocation;
 
 /// <summary>Spreads the balance of one account over others, by percentage or by value, through a voucher.</summary>
 public class AccountAllocationVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Percentage))]
         Percentage,
+        [DescriptionResourceKey(nameof(EnumCaptions.Value))]
         Value
     }
 

@@ -1,20 +1,32 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Commons.Reminder;
 
 public class ReminderVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ReoccurringKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Once))]
         Once,
+        [DescriptionResourceKey(nameof(EnumCaptions.Daily))]
         Daily,
+        [DescriptionResourceKey(nameof(EnumCaptions.Weekly))]
         Weekly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
         Monthly,
+        [DescriptionResourceKey(nameof(EnumCaptions.Yearly))]
         Yearly,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum TriggerKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Delete))]
         Delete,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fire))]
         Fire,
+        [DescriptionResourceKey(nameof(EnumCaptions.ExpireDate))]
         ExpireDate,
     }
 

@@ -1,10 +1,15 @@
+using Data.VO.Resources;
+
 namespace Data.VO.HR.Attendance;
 
 public class AttendanceEmployeeTimeVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum LogTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.LogIn))]
         LogIn,
+        [DescriptionResourceKey(nameof(EnumCaptions.LogOut))]
         LogOut,
     }
 

@@ -1,21 +1,29 @@
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.HR;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.HRCommon;
 
 public class DocumentVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Employee))]
         Employee,
+        [DescriptionResourceKey(nameof(EnumCaptions.CustomerSupplier))]
         CustomerSupplier,
+        [DescriptionResourceKey(nameof(EnumCaptions.Company))]
         Company,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Statuses
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Valid))]
         Valid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Expired))]
         Expired,
     }
 

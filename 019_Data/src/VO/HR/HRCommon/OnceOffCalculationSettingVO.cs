@@ -1,4 +1,5 @@
 using Data.VO.HR;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.HRCommon;
 
@@ -10,10 +11,14 @@ public class OnceOffCalculationSettingVO : EntityBase
         Deduction,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Types
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.None))]
         None,
+        [DescriptionResourceKey(nameof(EnumCaptions.Fixed))]
         Fixed,
+        [DescriptionResourceKey(nameof(EnumCaptions.Formula))]
         Formula,
     }
 

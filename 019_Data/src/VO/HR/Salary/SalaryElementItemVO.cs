@@ -1,14 +1,20 @@
 using Data.VO.HR;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.Salary;
 
 public class SalaryElementItemVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ElementKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Benefit))]
         Benefit,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deduction))]
         Deduction,
+        [DescriptionResourceKey(nameof(EnumCaptions.Allowance))]
         Allowance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deductions))]
         Deductions,
     }
 

@@ -1,13 +1,17 @@
 using Data.VO.Commons;
 using Data.VO.HR;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.Salary;
 
 public class SalaryElementVO : EntityBase, ISignature
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ElementStatus
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Active))]
         Active,
+        [DescriptionResourceKey(nameof(EnumCaptions.Stopped))]
         Stopped,
     }
 

@@ -1,16 +1,24 @@
 using Data.VO.Commons;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.Salary;
 
 public class SalaryOnceOffVO : EntityBase, ISignature
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Kinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Allowance))]
         Allowance,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deduction))]
         Deduction,
+        [DescriptionResourceKey(nameof(EnumCaptions.Allow))]
         Allow,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deduct))]
         Deduct,
+        [DescriptionResourceKey(nameof(EnumCaptions.Advantage))]
         Advantage,
+        [DescriptionResourceKey(nameof(EnumCaptions.SalaryOnceOff))]
         SalaryOnceOff,
     }
 

@@ -1,14 +1,19 @@
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.Vacation;
 
 public class VacationOrderVO : EntityBase, ISignature
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum VacationDateTypes
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.StartDate))]
         StartDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.EndDate))]
         EndDate,
+        [DescriptionResourceKey(nameof(EnumCaptions.OrderDate))]
         OrderDate,
     }
 

@@ -1,35 +1,52 @@
 using Data.VO.HR;
 using Data.VO.HR.HRCommon;
+using Data.VO.Resources;
 
 namespace Data.VO.HR.Vacation;
 
 public class VacationVO : EntityBase
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum CalculationKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.CalendarDays))]
         CalendarDays,
+        [DescriptionResourceKey(nameof(EnumCaptions.WorkingDays))]
         WorkingDays,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum EndOfServiceEffects
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.NoEffect))]
         NoEffect,
+        [DescriptionResourceKey(nameof(EnumCaptions.Deducted))]
         Deducted,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum SalaryEffects
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Paid))]
         Paid,
+        [DescriptionResourceKey(nameof(EnumCaptions.HalfPaid))]
         HalfPaid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unpaid))]
         Unpaid,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum VacationKinds
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Annual))]
         Annual,
+        [DescriptionResourceKey(nameof(EnumCaptions.Sick))]
         Sick,
+        [DescriptionResourceKey(nameof(EnumCaptions.Emergency))]
         Emergency,
+        [DescriptionResourceKey(nameof(EnumCaptions.Unpaid))]
         Unpaid,
+        [DescriptionResourceKey(nameof(EnumCaptions.Other))]
         Other,
     }
 

@@ -1,3 +1,5 @@
+using Data.VO.Resources;
+
 namespace Data.VO.Store.Manufacturing;
 
 public class ItemRawVO : EntityBase
@@ -7,8 +9,10 @@ public class ItemRawVO : EntityBase
         AccountingWithoutInformation,
     }
 
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum PricePolicies
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.Automatic))]
         Automatic,
     }
 

@@ -1,13 +1,17 @@
 using Data.VO.Accounts;
+using Data.VO.Resources;
 
 namespace Data.VO.Store.Reports;
 
 /// <summary>A row of the order worksheet: an item with its recent sales. Filled by a query, never saved.</summary>
 public class OrderWorksheetVO
 {
+    [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum ItemSupplierVisibility
     {
+        [DescriptionResourceKey(nameof(EnumCaptions.VisibleWithSupplier))]
         VisibleWithSupplier,
+        [DescriptionResourceKey(nameof(EnumCaptions.VisibleWithoutSupplier))]
         VisibleWithoutSupplier,
     }
 
