@@ -16,8 +16,6 @@ using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.XtraGrid;
-using AppServer.XtraNavigator;
-using AppServer.XtraParentItems;
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;

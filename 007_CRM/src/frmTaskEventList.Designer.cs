@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using WinControls;
 using WinControls.DevExpressControls;

@@ -244,6 +244,38 @@ namespace Settings
             }
         }
 
+        /// <summary>
+        /// Shows the service's name, folder, state and start type, and enables the buttons that fit
+        /// that state.
+        /// </summary>
+        private async void RefreshStatus()
+        {
+            try
+            {
+                var status = await _serviceManager.GetStatus();
+                bool installed = status != null;
+                tbServiceName.Text = _serviceManager.ServiceName;
+                stbReminderPath.Text = _serviceManager.DestinationPath;
+                tbServiceStatus.Text = installed ? status.ToString() : "Not installed";
+                var startType = installed ? (ServiceManager.StartType?)(ServiceManager.StartType)(int)_serviceManager.GetStartType() : null;
+                if (!Equals(cbStartType.EditValue, startType))
+                {
+                    _isStartTypeValueChangeByCode = true;
+                    cbStartType.EditValue = startType;
+                }
+                btnRegisterService.Enabled = !installed;
+                btnUnregisterService.Enabled = installed;
+                btnStartService.Enabled = status == System.ServiceProcess.ServiceControllerStatus.Stopped;
+                btnStopService.Enabled = status == System.ServiceProcess.ServiceControllerStatus.Running;
+                btnRestartService.Enabled = installed;
+                cbStartType.Enabled = installed;
+            }
+            catch (Exception Ex)
+            {
+                AppHelper.ShowException(FindForm(), Ex);
+            }
+        }
+
         public void endEdit(bool IsEdit = false)
         {
             _serviceParameters.DestinationPath = _serviceManager.DestinationPath;

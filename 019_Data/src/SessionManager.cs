@@ -199,7 +199,7 @@ public static class SessionManager
 
         return Fluently.Configure(configuration)
             .Mappings(m => m.AutoMappings.Add(CreateModel()))
-            .ExposeConfiguration(c => c.AppendListeners(NHibernate.Event.ListenerType.PostInsert, new IPostInsertEventListener[] { new NHListener.AuditableListener() }))
+            .ExposeConfiguration(c => c.AppendListeners(NHibernate.Event.ListenerType.PostInsert, new IPostInsertEventListener[] { new DAO.NHListener.AuditableListener() }))
             .BuildConfiguration();
     }
 

@@ -549,7 +549,7 @@ namespace AccountsProj.Accounts
 				case "btnImport":
 					try
 					{
-						DataTable dt = new ExcelHelper().OpenExcelFile();
+						DataTable dt = new ExcelHelper().OpenExcelFile(true);
 						endEdit();
 						msg = await _fdm.ImportFromExcel(_custSupp, dt, cbAddAcount.Checked);
 

@@ -601,7 +601,7 @@ namespace AccountsProj.Accounts
                     break;
                case "btnAuditing":
                     {
-                        ShowFormDialog<frmRevision>(_voucher);
+                        ShowFormDialog<AppServer.Revision.frmRevision>(_voucher);
                         break;
                     }
                 case "btnRecurringTask":

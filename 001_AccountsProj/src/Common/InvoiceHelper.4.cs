@@ -165,6 +165,7 @@ public partial class InvoiceHelper
     /// </summary>
     public async static Task<(decimal totalDiscount, bool customerSkip)> InvoiceHeaderBeginEdit(InvoiceVO _invoice, WinLookUpEdit cbCurrency, WinLookUpEdit cbType, WinButtonEdit stbCustomer, WinControls.WinTextBox tbBookNumber, WinControls.WinTextBox tbCurrencyEquivalent, WinControls.WinTextBox tbDocument, WinButtonEdit stbBranch, WinButtonEdit stbFollowUp, WinControls.WinTextBox tbInvoiceCode, WinControls.WinTextBox tbNote, WinControls.WinTextBox tbSpecialNumber, DevDateEdit dtInvoiceDate, DevDateEdit dtDueDate, WinButtonEdit stbShippingAddress, WinControls.WinTextBox tbInvoiceTotalGross, WinControls.WinTextBox tbInvoiceDiscount, decimal totalDiscount, WinControls.WinTextBox tbInvoiceTotalNet, WinButtonEdit stbCostCenter, WinButtonEdit stbAccountCredit, WinButtonEdit stbAccountDebit, WinButtonEdit stbDiscountAcc, WinButtonEdit stbRepresentative, WinLookUpEdit cbStore, InvoiceFDM _fdm, ArrayList invoiceObjectList, bool cbTypeSkip)
     {
+        var user = AppHelper.CurrentUser;
         if (_invoice.Store != null)
             cbStore.EditValue = _invoice.Store.Id;
 
@@ -192,12 +193,12 @@ public partial class InvoiceHelper
             else if (AppHelper.DefaultInvoiceType == null)
                 cbType.EditValue = await _fdm.GetInvoiceType(InvoiceVO.InvoiceTypes.Cash);
             else
-                cbType.EditValue = AppHelper.DefaultInvoiceType.Id;
+                cbType.EditValue = AppHelper.DefaultInvoiceType;
 
 
         }
         else
-            cbType.EditValue = _invoice.Type.Id;
+            cbType.EditValue = _invoice.Type;
 
         if (_invoice.CostCenter != null)
         {
@@ -205,7 +206,7 @@ public partial class InvoiceHelper
             {
                 // Counts the cost centres bound to the credit account. When IgnoreCostCenter is on
                 // and any exist, the cost centre box is cleared.
-                int costCentersCount = await _fdm.HasCostCenterByAccountId(EntityHelper.GetEntityND(_invoice.AccountCredit), true);
+                int costCentersCount = await _fdm.HasCostCenterByAccountId(_invoice.AccountCredit?.Id ?? Guid.Empty, true);
 
                 if (AppHelper.IgnoreCostCenter && costCentersCount > 0)
                     stbCostCenter.Text = string.Empty;
@@ -268,10 +269,10 @@ public partial class InvoiceHelper
                 else if (AppHelper.DefaultInvoiceType == null)
                     cbType.EditValue = await _fdm.GetInvoiceType(InvoiceVO.InvoiceTypes.Cash);
                 else
-                    cbType.EditValue = AppHelper.DefaultInvoiceType.Id;
+                    cbType.EditValue = AppHelper.DefaultInvoiceType;
             }
             else
-                cbType.EditValue = _invoice.Type.Id;
+                cbType.EditValue = _invoice.Type;
 
             stbAccountDebit.Text = AppHelper.AccountDefault != null ? AppHelper.AccountDefault.Name : null;
             stbDiscountAcc.Text = AppHelper.AccountDiscount != null ? AppHelper.AccountDiscount.Name : null;
@@ -310,22 +311,22 @@ public partial class InvoiceHelper
             {
                 // For purchase and sale invoices, the customer is required unless the print kind
                 // is System or the type is cash. Returns leave out the System exception.
-                stbCustomer.HasValue = _invoice.PrintKind != InvoicePrintKinds.System && (_invoice.Type == null || _invoice.Type.IsCash != (int)InvoiceVO.CashTypes.IsCash);
+                stbCustomer.HasValue = _invoice.PrintKind != InvoicePrintKinds.System && (_invoice.Type == null || _invoice.Type != InvoiceVO.InvoiceTypes.Cash);
                 stbCustomer.IsDetailsClick(true);
             }
             else if (_invoice.Kind == InvoiceVO.Kinds.Sale)
             {
-                stbCustomer.HasValue = _invoice.PrintKind != InvoicePrintKinds.System && (_invoice.Type == null || _invoice.Type.IsCash != (int)InvoiceVO.CashTypes.IsCash);
+                stbCustomer.HasValue = _invoice.PrintKind != InvoicePrintKinds.System && (_invoice.Type == null || _invoice.Type != InvoiceVO.InvoiceTypes.Cash);
                 stbCustomer.IsDetailsClick(true);
             }
             else if (_invoice.Kind == InvoiceVO.Kinds.PurchaseReturn)
             {
-                stbCustomer.HasValue = (_invoice.Type == null || _invoice.Type.IsCash != (int)InvoiceVO.CashTypes.IsCash);
+                stbCustomer.HasValue = (_invoice.Type == null || _invoice.Type != InvoiceVO.InvoiceTypes.Cash);
                 stbCustomer.IsDetailsClick(false);
             }
             else if (_invoice.Kind == InvoiceVO.Kinds.SaleReturn)
             {
-                stbCustomer.HasValue = _invoice.Type == null || _invoice.Type.IsCash != (int)InvoiceVO.CashTypes.IsCash;
+                stbCustomer.HasValue = _invoice.Type == null || _invoice.Type != InvoiceVO.InvoiceTypes.Cash;
                 stbCustomer.IsDetailsClick(false);
             }
             else
@@ -338,7 +339,7 @@ public partial class InvoiceHelper
                 if (_invoice.Type == null)
                     CheckInvoiceTypesByProperty(ref cbType, InvoiceVO.InvoiceTypes.Cash);
                 else
-                    CheckInvoiceTypesByProperty(ref cbType, (InvoiceVO.InvoiceTypes)_invoice.Type.IsCash);
+                    CheckInvoiceTypesByProperty(ref cbType, _invoice.Type);
             }
 
             if (_invoice.Store != null)
@@ -351,7 +352,7 @@ public partial class InvoiceHelper
 
             stbCustomer.Text = _invoice.AccountCredit != null ? _invoice.AccountCredit.Name : null;
 
-            cbCurrency.EditValue = _invoice.Currency != null ? _invoice.Currency.Id : (object)EntityHelper.GetNullOrDefaultEnum<Guid>();
+            cbCurrency.EditValue = _invoice.Currency != null ? _invoice.Currency.Id : null;
 
             tbCurrencyEquivalent.EditValue = _invoice.CurrencyEquivalent;
             tbDocument.Text = _invoice.Document;

@@ -229,7 +229,7 @@ namespace AccountsProj.Common
                     }
                     // The editor value is parsed as an integer; a value that does not parse ends
                     // the handler with no change to the row.
-                    if (!((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).EditValue.ToString().ToInt(out int PricePolicy))
+                    if (!int.TryParse(((DevExpress.XtraEditors.BaseEdit)viewStage.ActiveEditor).EditValue.ToString(), out int PricePolicy))
                     {
                         return;
                     }
@@ -441,7 +441,7 @@ namespace AccountsProj.Common
                     // which case the footer text stays as it was.
                     var sum = view.GetColumnSummaryResult(SummaryItemType.Count, e.Column);
                     if (sum != null)
-                        e.Info.DisplayText = Convert.ToInt32(sum.SummaryValue).ToFormatedStringHideZeroShowNegative();
+                        e.Info.DisplayText = string.Format(AppHelper.FractionDigitHideZeroShowNegative, Convert.ToInt32(sum.SummaryValue));
                 }
             };
         }
@@ -484,7 +484,7 @@ namespace AccountsProj.Common
                         {
                             // The warning is shown before the cells are cleared, so the user sees
                             // why the item was removed.
-                            MsgBox.ShowWarning(String_31.This_Item_Must_Be_Alone, String_30.Subscription);
+                            AppHelper.ShowMessage("Subscription: this item must be alone in the invoice");
                             gridViewInvoice.SetFocusedRowCellValue("Item", null);
                             gridViewInvoice.SetFocusedRowCellValue("Unit", null);
                             gridViewInvoice.SetFocusedRowCellValue("CurrentBalance", null);

@@ -483,7 +483,7 @@ namespace AccountsProj.Common
                         }
                         else if (transaction.ItemType == TransactionVO.ItemTypes.Invoice)
                         {
-                            new Store.frmInvoice().InvoiceShow(transaction.MovementType, null, transaction.Id);
+                            new Store.frmInvoice().InvoiceShow((InvoiceVO.Kinds)transaction.MovementType, null, transaction.Id);
                         }
                         // Reloads after the dialog closes, so edits made in the opened document
                         // show in the list.

@@ -159,7 +159,7 @@ namespace AccountsProj.Orders
                 if (OrderCanceledId == Guid.Empty)
                     new frmOrderCanceled().Show(order:order);
                 else
-                    new frmOrderCanceled().Show(OrderCanceledId:OrderCanceledId);
+                    new frmOrderCanceled().Show(id: OrderCanceledId);
 
                 // The focused row is reloaded from the database so that changes made to the order
                 // show in the grid.

@@ -11,7 +11,6 @@ using AppServer.BaseForm;
 using Data.VO.Store;
 using FDM.Store;
 
-using InvoiceCashOrder = Data.ReportsData.InvoiceCashOrder;
 using AppServer.Commons;
 
 namespace AccountsProj.Orders

@@ -440,7 +440,7 @@ namespace AccountsProj.PointOfSale
                     _cashUpProperty = await _fdm.GetPropertyByCashUpId(cashupId: _cashupId);
                 }
 
-                OpenForm(this, isDialog, fullScreen: _cashUpProperty.FullScreen);
+                OpenForm(this, isDialog, isFullScreen: _cashUpProperty.FullScreen);
             }
             catch (Exception x)
             {

@@ -3,6 +3,7 @@ using AppServer.BaseForm;
 using Data.CommonMethods;
 using Data.DAO.Settings;
 using Data.VO.Accounts;
+using Data.VO.Settings;
 using Data.VO.Store;
 using DevExpress.XtraEditors;
 using FDM.Store;

@@ -69,7 +69,7 @@ namespace AccountsProj.PointOfSale
                 // Both grids and the layout control restore under the same form name, and they are
                 // saved under it on closing in the same order.
                 AppHelper.RestoreLayoutFromXml(gvInvoiceItems, this.Name);
-                GridHelper.CreateInvoiceItemForSecondScreen(this.gvLastInvoiceItem, 100, isFocusedRow: true);
+                GridHelper.CreateInvoiceItemForSecondScreen(this.gvLastInvoiceItem, 100, isSecondScreen: true);
                 AppHelper.RestoreLayoutFromXml(gvLastInvoiceItem, this.Name);
 
                 var secondScreen = SecondScreenConfig.GetFirstScreens();

@@ -206,7 +206,7 @@ public partial class frmInvoice : AppFormBase
 					break;
 
 				case "btnPrint":
-					PrintAction = printInvoice;
+					PrintAction = invoicePrint;
 					break;
 
 				case "btnPrintDefault":

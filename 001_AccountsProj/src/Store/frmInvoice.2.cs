@@ -177,51 +177,6 @@ namespace AccountsProj.Store
             }
         }
 
-        private void InvoiceLoad()
-        {
-            // Runs on the UI thread even when called from Task.Run; the async lambda means Invoke
-            // returns at the first await, not when loading is complete.
-            this.Invoke((System.Windows.Forms.MethodInvoker)(async () =>
-            {
-                // Picks up the id of an invoice that was passed in already loaded, when no id was
-                // given separately.
-                if (_invoiceId == Guid.Empty && _invoice.Id != Guid.Empty)
-                { _invoiceId = _invoice.Id; }
-
-                var isContractingVisible = false;
-                if (_invoice != null && ((_invoice.Kind == InvoiceVO.Kinds.In && _invoice.Type == InvoiceVO.InvoiceTypes.SalesIn) ||
-                    _invoice.Kind == InvoiceVO.Kinds.Out && _invoice.Type == InvoiceVO.InvoiceTypes.SalesOut))
-                {
-                    isContractingVisible = true;
-                }
-
-                if (_invoice != null)
-                {
-                    // Approval statuses already on the invoice are reused; otherwise they are
-                    // built from the statuses the server holds for this object.
-                    approvalStatusesText.Properties.DataSource = _invoice.ApprovalStatuses == null ? _fdm.GetApprovalStatusByApprovalStatusItems(_invoice,
-                        await _fdm.GetApprovalStatusesObjectId<InvoiceVO, ApprovalStatusVO>(_invoice)) : _invoice.ApprovalStatuses.ToList();
-
-                    setStatusDataSource(_invoice, null);
-                    // Lists only active, non-rejected statuses, one per line. The text is appended
-                    // to, so a second load adds the list again.
-                    _invoice_ApproveReject += String.Join("\n\t", ((List<ApprovalStatusVO>)(approvalStatusesText.Properties.DataSource)).Where(o => o.IsActive == true && o.IsRejected != true).Select(o => o.FullTitle));
-
-                    // The fallback message says no valid approval statuses exist.
-                    if (_invoice_ApproveReject.Equals(""))
-                        _invoice_ApproveReject = "وضعیت های تائید معتبری موجود نیست";
-                    // When the invoice has a current status, the label shows that status instead
-                    // of the list.
-                    lblApprovalDocumentTitle.Text = _invoice != null && _invoice.ApprovalStatus != null ? " : " + _invoice.ApprovalStatus?.FullTitle + "  -->  وضعیت فعلی سند" : _invoice_ApproveReject;
-                }
-                cbStore.DataSourceIList<StoreVO>(_mainStore);
-                await toolStripItems();
-                createInvoiceGrid();
-                await BeginEdit();
-            }));
-
-        }
-
         private async void frmInvoice_Load(object sender, EventArgs e)
         {
 
@@ -242,7 +197,7 @@ namespace AccountsProj.Store
                     return;
                 }
                 this.IsAsyncLoadPending = true;
-                await this.Invoke(async () => { invoiceObjectList = await _fdm.GetInvoiceObjectLoadList(_kind, false, ItemAttributeVO.Kinds.Project, StoreVO.Kinds.Accounting, _invoice, _invoiceId, _invoiceProperty, false); });
+                invoiceObjectList = await _fdm.GetInvoiceObjectLoadList(_kind, false, ItemAttributeVO.Kinds.Project, StoreVO.Kinds.Accounting, _invoice, _invoiceId, _invoiceProperty, false);
                 this._links = new ucLinks();
                 loadInstallment();
                 cbStore.DataSourceIList<StoreVO>((IList<StoreVO>)invoiceObjectList[2]);
@@ -299,7 +254,6 @@ namespace AccountsProj.Store
                 await controlsLayout();
                 // cbTypeSkip is cleared only after the invoice has been loaded, so setting the
                 // type combo during loading does not trigger its change logic.
-                await Task.Run(() => InvoiceLoad());
                 cbTypeSkip = false;
                 stbBranch.ShowBranch(_invoice);
             }

@@ -23,7 +23,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using System.Windows.Input;
 using AppServer.ExcelSheet;
 using AppServer.Commons;
 using DevExpress.XtraTreeList;
@@ -488,7 +487,7 @@ namespace AccountsProj.Store
             frmImportFromExcel.ShowImportForm(frmImportFromExcel.ImportKinds.Invoice,invoice: _invoice);
             if (frmImportFromExcel.List != null)
             {
-                IList<InvoiceItemVO> toList = frmImportFromExcel.List;
+                IList<InvoiceItemVO> toList = (IList<InvoiceItemVO>)frmImportFromExcel.List;
                 // Imported lines go right after the last row that has an item, ahead of any empty
                 // trailing rows, keeping their order.
                 int count = Enumerable.Count(((IList<InvoiceItemVO>)dgInvoice.DataSource).Where(x => x.Item != null));

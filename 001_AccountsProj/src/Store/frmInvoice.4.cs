@@ -81,7 +81,7 @@ namespace AccountsProj.Store
                 POSHelper posHelper = new POSHelper();
                 // The named argument also assigns the ReportMode member, which ends up holding the
                 // invoice kind's name.
-                await posHelper.invoicePrintDesign(_invoice: _invoice, ReportMode: ReportMode = _invoice.Kind.ToString());
+                await posHelper.invoicePrintDesign(invoice: _invoice, reportMode: ReportMode = _invoice.Kind.ToString());
             }
             catch (Exception ex)
             {

@@ -532,7 +532,7 @@ namespace AccountsProj.Store
 
             // Closing the type dropdown reruns the selection handler, passing null for sender and
             // args.
-            cbType_SelectedValueChanged(null, null);
+            cbType_EditValueChanged(null, null);
         }
 
         protected override void Dispose(bool disposing)

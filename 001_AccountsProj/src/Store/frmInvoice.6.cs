@@ -353,7 +353,7 @@ namespace AccountsProj.Store
             tsInvoice.TabIndex = 4;
             tsInvoice.tb_KeyDown = null;
             tsInvoice.Text = "winToolStripItm1";
-            tsInvoice.ItemClicked += tsInvoice_ItemClicked;
+            tsInvoice.ItemClicked += _Navigation_Click;
             // 
             // ssInvoice
             // 

@@ -25,7 +25,7 @@ namespace AccountsProj.Store
         /// </summary>
         bool isSelectedStore(StoreVO o) { return o.Id == Guid.Parse(Convert.ToString(this.cbStore.EditValue)); }
 
-        async Task invoiceRefreshData()
+        async Task BeginEdit()
         {
             try
             {
@@ -42,7 +42,7 @@ namespace AccountsProj.Store
 
                 await beginEdit_ReturnItems();
                 await beginEdit_Contracting();
-                await checkInvoiceOnHold();
+                await setInvoiceState();
 
                 await this.setStatusBar();
 
@@ -74,7 +74,7 @@ namespace AccountsProj.Store
             }
         }
 
-        async void settleFractionAndPersist(Exception ex)
+        async void InvoiceFractionSettlementSave(Exception ex)
         {
             try
             {

@@ -80,8 +80,7 @@ namespace AccountsProj.Store
      && invoiceType == InvoiceVO.InvoiceTypes.Invoice_Returns)
             {
                 var invoiceSelect = new AccountsProj.Store.frmInvoiceSelect();
-                invoiceSelect.ShowInvoiceSelect(kind: InvoiceVO.Kinds.PurchaseInvoice, showCustomerInInvoice: true,
-                    fromInvoiceReturn: true, branch: _invoice.Branch);
+                invoiceSelect.ShowInvoiceSelect(kind: InvoiceVO.Kinds.PurchaseInvoice, branch: _invoice.Branch);
                 await importInvoices(InvoiceVO.Kinds.PurchaseInvoice);
             }
             else

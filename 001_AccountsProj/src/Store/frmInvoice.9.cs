@@ -21,7 +21,7 @@ namespace AccountsProj.Store
 {
     public partial class frmInvoice : AppFormBase
     {
-        private async Task cbType_SelectedIndexChanged(AppBaseEntity appBaseEntity = null, AccountVO accountCreditOptional = null)
+        private async Task setCustomer_Account(AppBaseEntity appBaseEntity = null, AccountVO accountCreditOptional = null)
         {
             if (cbType.EditValue == null)
             {

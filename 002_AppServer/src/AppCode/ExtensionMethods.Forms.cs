@@ -14,6 +14,19 @@ namespace AppServer.AppCode;
 
 public static partial class ExtensionMethods
 {
+    /// <summary>Delete or Backspace in a date or time cell clears the value.</summary>
+    public static void AddKeyDown(this DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem)
+    {
+        repositoryItem.KeyDown += (sender, e) =>
+        {
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && sender is BaseEdit edit && !repositoryItem.ReadOnly)
+            {
+                edit.EditValue = null;
+                e.Handled = true;
+            }
+        };
+    }
+
     public static void ShowException(this Form form, Exception ex) => AppHelper.ShowException(form, ex);
 
     /// <summary>

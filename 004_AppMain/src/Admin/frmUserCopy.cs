@@ -1,11 +1,9 @@
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
-using AppServer.GridMan;
 using AppServer.Properties;
 using Data;
 using Data.VO.Store;
-using Data.VO.Store.Filters;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;

@@ -15,7 +15,6 @@ using Data.VO.UserAccess;
 using DevExpress.XtraBars.Alerter;
 using Data.Validation;
 using AppServer.Commons;
-using AppServer.UserCommon;
 using WinControls;
 using System.IO;
 

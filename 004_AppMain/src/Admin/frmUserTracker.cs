@@ -14,6 +14,8 @@ using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
 using Data.VO.Commons;
 using Data.VO.Commons.Reminder;
+using Data.VO.HR;
+using Data.VO.HR.Salary;
 using Data.VO.Maintenance;
 using Data.VO.RealEstate;
 using Data.VO.School;
@@ -186,7 +188,7 @@ namespace AppMain.Admin
                 case nameof(SalaryOnceOffVO):
                     ShowFormDialog<frmSalaryOnceOffItem>();
                     break;
-                case nameof(EstateUnitVO):
+                case nameof(RealEstateVO):
                     ShowFormDialog<frmRealEstateItem>();
                     break;
                 case nameof(RealEstateUnitVO):

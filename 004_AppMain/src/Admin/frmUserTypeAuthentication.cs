@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Properties;

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Properties;
@@ -7,7 +8,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid.Columns;
 using FDM;
-using SN_AccountsApp.AccountsForms.Involvement;
 using WinControls;
 
 namespace AppMain.Admin

@@ -12,7 +12,6 @@ using Business;
 using AppServer.XtraGrid;
 using DevExpress.XtraSplashScreen;
 using AppServer.Commons;
-using AppServer.Scripts;
 using NHibernate.Criterion;
 using Business.Settings;
 

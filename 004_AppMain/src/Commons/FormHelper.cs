@@ -1,5 +1,4 @@
 using Data.VO.Commons;
-using FixedAssetApp.Assets;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;

@@ -203,23 +203,23 @@ namespace AppMain.Commons
 
             else if ((_recycleBin.gvRecycleBin.GetRow(_recycleBin.gvRecycleBin.FocusedRowHandle) as Data.VO.Settings.TransactionVO).MovementType == MovementTypes.ISPurchase)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Purchase, id: AppHelper.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Purchase, invoiceId: AppHelper.Id);
             }
             else if ((_recycleBin.gvRecycleBin.GetRow(_recycleBin.gvRecycleBin.FocusedRowHandle) as Data.VO.Settings.TransactionVO).MovementType == MovementTypes.ISSales)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Sales, id: AppHelper.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Sales, invoiceId: AppHelper.Id);
             }
             else if ((_recycleBin.gvRecycleBin.GetRow(_recycleBin.gvRecycleBin.FocusedRowHandle) as Data.VO.Settings.TransactionVO).MovementType == MovementTypes.ISReturnPurchase)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.ReturnPurchase, id: AppHelper.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.ReturnPurchase, invoiceId: AppHelper.Id);
             }
             else if ((_recycleBin.gvRecycleBin.GetRow(_recycleBin.gvRecycleBin.FocusedRowHandle) as Data.VO.Settings.TransactionVO).MovementType == MovementTypes.ISReturnSales)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.ReturnSales, id: AppHelper.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.ReturnSales, invoiceId: AppHelper.Id);
             }
             else if ((_recycleBin.gvRecycleBin.GetRow(_recycleBin.gvRecycleBin.FocusedRowHandle) as Data.VO.Settings.TransactionVO).MovementType == MovementTypes.ISOrder)
             {
-                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Orders, id: AppHelper.Id);
+                new AccountsProj.Store.frmInvoice().InvoiceShow(InvoiceVO.Kinds.Orders, invoiceId: AppHelper.Id);
             }
 
         }

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraWizard;
 using FDM;
 using FDM.Commons;
-using FDM.DataSourcesDB;
 using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Collections.Generic;
@@ -25,8 +24,6 @@ using System.Windows.Forms;
 using Data.VO;
 using WinControls;
 using AppMain.NewDatabase.backupFiles;
-using Data.EditVOControls;
-using Data.VO.Entities;
 using AppMain.NewDatabase.Masters;
 
 namespace AppMain.NewDatabase

@@ -8,17 +8,16 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using FixedAssetApp.Commons.ApplicationSetting;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.XtraGrid;
 using Data.VO.FixedAsset;
 using Data.VO.Commons;
-using FixedAssetApp.Stores;
 using FDM.FixedAsset;
 using System.Drawing;
 using Data;
+using CommonMethods = Data.CommonMethods;
 #endregion Directives
 
 namespace FixedAssetApp.Depreciation

@@ -75,7 +75,7 @@ namespace RealEstateApp.Leases
         {
             try
             {
-                var currentMenu = await _fdm.GetCurrentUserMenuFor(nameof(frmReceiveVoucher));
+                var currentMenu = await _fdm.GetCurrentUserMenuFor("frmReceiveVoucher");
                 // With no menu entry for receive vouchers, the payment buttons keep their designer
                 // state.
                 if (currentMenu == null)

@@ -215,7 +215,7 @@ public partial class frmLeaseItem : AppFormBase {
     #region Tenant
     async void stbTenant_SelectClick(object sender, EventArgs e) {
         AppHelper.Code = stbLeaseTenant1.Text;
-        new frmAccountingShow(frmAccountingShow.Kinds.customers).ShowDialog();
+        new frmAccountingShow(frmAccountingShow.Kinds.Customer).ShowDialog();
         CustomerSupplierVO tenant = AppHelper.Obj as CustomerSupplierVO;
         _lease.Tenant = tenant;
         await getTenantAccount(_lease.Tenant);
@@ -307,8 +307,6 @@ public partial class frmLeaseItem : AppFormBase {
             leaseRentalCalculation();
             await getRealOnlyValues();
         }
-    }
-    async void tbLeaseTotalRentalFee_TextChanged(object sender, EventArgs e) {
     }
     void leaseRentalCalculation() {
         try {

@@ -67,8 +67,7 @@ namespace RealEstateApp.Leases
 
                 voucher.VoucherShowDialog(VoucherVO.VoucherKinds.Unlimited
                     , voucherId: voucherId
-                    , isTransferUsedToSearch: true
-                    , isEdit: true
+                    , isDialog: true
                     );
 
                 // A null Voucher means the dialog returned nothing, so the lease list stays as it
@@ -154,7 +153,7 @@ namespace RealEstateApp.Leases
 
         void stbLeaseAccount_SelectClick(object sender, EventArgs e)
         {
-            new AccountsProj.Common.frmAccountingShow(frmAccountingShow.Kinds.Accounting).ShowDialog();
+            new AccountsProj.Common.frmAccountingShow(frmAccountingShow.Kinds.Accounts).ShowDialog();
 
             // One handler serves every account picker. The sender's Name picks which lease account
             // gets the selection. The chosen account is read from AppHelper.Obj, filled by the
@@ -561,8 +560,8 @@ namespace RealEstateApp.Leases
         {
             try
             {
-                var addFees = new frmServerSelect(SearchKinds.HREmployeeVariable
-                , entityKinds: HRDictionaryVO.EntityKinds.OnceOff);
+                var addFees = new frmServerSelect(SearchKinds.HRDictionary
+                , HRDictionaryVO.EntityKinds.RealEstateAdditionalFees, AccountVO.NodeTypes.None);
 
                 addFees.ShowDialog();
                 HRDictionaryVO fees = AppHelper.Obj as HRDictionaryVO;

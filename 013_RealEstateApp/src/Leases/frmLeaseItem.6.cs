@@ -63,9 +63,9 @@ namespace RealEstateApp.Leases
 
                     var f = new frmVoucher();
                     Guid voucherHeadNameId = new Guid("00000000-0000-0000-0000-000000000000");
-                    f.VoucherShowDialog(VoucherVO.VoucherKinds.CustomerVoucher, VoucherHeadNameId: voucherHeadNameId, 
-                      voucherProperties: await this._fdm.GetVoucherProperty(), showCredit: true, showDebit: true,
-                        tenant: this._lease.Tenant, isNew: isNew, lease: this._lease, costCenter: costCenter, customerAccount: tenant, description: text,note:note);
+                    f.VoucherShowDialog(VoucherVO.VoucherKinds.CustomerVoucher, voucherHeadNameId,
+                      voucherProperty: await this._fdm.GetVoucherProperty(), isDialog: true,
+                        customerSupplier: this._lease.Tenant, lease: this._lease, costCenter: costCenter, accountCustomer: tenant, voucherReference: text, voucherNote: note);
                     f = null;
                     // frmVoucher.Voucher is a static result slot; it stays null when the dialog is
                     // cancelled, and it is cleared after use so a later dialog does not pick up

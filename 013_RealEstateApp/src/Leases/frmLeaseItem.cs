@@ -2,6 +2,7 @@ using AccountsProj.Orders;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
+using AppServer.Commons;
 using AppServer.Commons.CommForms;
 using AppServer.Properties;
 using AppServer.XtraGrid;

@@ -908,7 +908,7 @@ namespace RealEstateApp.Leases {
                         // deleting, only that row is dropped from the local list.
                         lease = (LeaseVO)gvLease.GetRow(gvLease.FocusedRowHandle);
                         lease = await _fdm.GetLeaseBy(lease.Id);
-                        if (lease.IsToBeDeleted() == DialogResult.Yes) {
+                        if (LeaseHelper.IsToBeDeleted(lease) == DialogResult.Yes) {
                             var res = await _fdm.Delete(lease);
                             this.ShowMessage(res);
                             await refreshGrid(lease.Id, true);
@@ -934,8 +934,8 @@ namespace RealEstateApp.Leases {
                     PrintDefaultHelper.tupleList = new List<Tuple<string, string>>{ new Tuple<System.String, System.String> (this.Text, this.Text),
                             new Tuple<System.String, System.String> ( AppHelper.RightToLeft == true ? dtFrom.LabelArabic :dtFrom.Label,  _search.From.ToShortDateString()),
                             new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? dtToDate.LabelArabic : dtToDate.Label  , _search.To.ToShortDateString()),
-                            new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? cbKind.LabelArabic : cbKind.Label  , _search.Kind.GetDescriptionResource()),
-                            new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? cbStatus.LabelArabic : cbStatus.Label  , _search.Status.GetDescriptionResource()),
+                            new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? cbKind.LabelArabic : cbKind.Label  , _search.Kind?.GetDescriptionResource()),
+                            new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? cbStatus.LabelArabic : cbStatus.Label  , _search.Status?.GetDescriptionResource()),
                             new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? stbBranch.LabelArabic : stbBranch.Label  , _search.Branch?.Name ),
                             new Tuple<System.String, System.String>( AppHelper.RightToLeft == true ? "" : "", ""),
 
@@ -953,7 +953,7 @@ namespace RealEstateApp.Leases {
                         phone = ((LeaseVO)gvLease.GetRow(gvLease.FocusedRowHandle)).Tenant?.CellPhone;
                     var columns = gvLease.GetFieldNames();
                     var list = gvLease.GetVisibleRows<LeaseVO>();
-                    new frmWhatsAppMessage().ShowWhatsAppForm(phone: phone, fieldList: columns, rows: list);
+                    new frmWhatsAppMessage().ShowWhatsAppForm(cellPhone: phone, fieldNames: columns, leases: list);
                     break;
                 case "btnStatusChange":
                     await statusChange();
@@ -1027,9 +1027,9 @@ namespace RealEstateApp.Leases {
             var newInstance = new Guid(); ;
             var defaultValues = await _fdm.GetVoucherProperty();
 
-            new frmVoucher().VoucherShowDialog(Kind, newInstance, defaultValues, true, Voucher: null, isCustomer: true
-                , customer: lease.Tenant, saveOnline: false, lease: lease
-                , costCenter: lease.RealEstateUnit.CostCenter, account: accountCustomer
+            new frmVoucher().VoucherShowDialog(Kind, newInstance, defaultValues, true
+                , customerSupplier: lease.Tenant, lease: lease
+                , costCenter: lease.RealEstateUnit.CostCenter, accountCustomer: accountCustomer
                 , voucherReference: voucherReference, voucherNote: voucherNote);
             // Voucher is static and shared, so it is reset here to keep the next dialog from
             // starting with this one.

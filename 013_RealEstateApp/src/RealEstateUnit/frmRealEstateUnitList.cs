@@ -771,8 +771,8 @@ namespace RealEstateApp.RealEstateUnit
                     PrintDefaultHelper.tupleList = new List<Tuple<string, string>>
                     {
                         new Tuple<string, string>(this.Text,this.Text),
-                         new Tuple<string, string>(AppHelper.RightToLeft? cbKind.LabelArabic:cbKind.Label, _search.RealEstateKind.GetDescriptionResource()),
-                          new Tuple<string, string>(AppHelper.RightToLeft?cbStatus.LabelArabic:cbStatus.Label, _search.Status.GetDescriptionResource()),
+                         new Tuple<string, string>(AppHelper.RightToLeft? cbKind.LabelArabic:cbKind.Label, _search.RealEstateKind?.GetDescriptionResource()),
+                          new Tuple<string, string>(AppHelper.RightToLeft?cbStatus.LabelArabic:cbStatus.Label, _search.Status?.GetDescriptionResource()),
                           new Tuple<string, string>(AppHelper.RightToLeft?stbBranch.LabelArabic:stbBranch.Label,_search.Branch?.Name),
                            new Tuple<string, string>(AppHelper.RightToLeft?"":"",""),
 

@@ -506,7 +506,7 @@ namespace SchoolApp.Enrollment
             // The text shown in the picker is passed to the selection dialog, which reads it from
             // AppHelper.Code. The dialog's result comes back in AppHelper.Obj.
             AppHelper.Code = stbStudentGrade.Text;
-            new frmAccountingShow(frmAccountingShow.Kinds.Grade, null, true, true).ShowDialog();
+            new frmAccountingShow(frmAccountingShow.Kinds.CustomerRoot, null, true, true).ShowDialog();
             if (AppHelper.Obj is CustomerSupplierVO grade)
             {
                 _customerParentIds.Clear();
@@ -527,7 +527,7 @@ namespace SchoolApp.Enrollment
             AppHelper.Code = stbStudentDivision.Text;
             // The division dialog is filtered by grade only when exactly one grade is selected.
             List<Guid> gradeFilter = _gradeIds.Count != 1 ? null : _gradeIds;
-            new frmAccountingShow(frmAccountingShow.Kinds.Division, null, true, true, gradeFilter).ShowDialog();
+            new frmAccountingShow(frmAccountingShow.Kinds.CustomerMainHasParent, null, true, true, gradeFilter).ShowDialog();
             if (AppHelper.Obj is CustomerSupplierVO division)
             {
                 _customerParentIds.Clear();
@@ -719,7 +719,7 @@ namespace SchoolApp.Enrollment
         {
             try
             {
-                await AccountsProj.Common.InvoiceHelper.gridViewInvoice_CellValueChanged(e, _invoice, gvEnrollmentFee, new InvoiceFDM(), _invoiceSettings, _taxDefualt, _isTaxable, _mainStore);
+                await AccountsProj.Common.InvoiceHelper.gridViewInvoice_CellValueChanged(e, _invoice, gvEnrollmentFee, new InvoiceFDM(), _invoiceSettings, _taxDefualt, _isTaxable, _mainStore, null);
                 FooterCalculation();
             }
             catch (Exception ex)

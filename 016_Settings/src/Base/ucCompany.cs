@@ -4,7 +4,6 @@ using AppServer.BaseForm;
 using AppServer.Commons;
 using Data;
 using Data.DAO.Commons;
-using WinControls.Base;
 using Data.VO.Commons;
 using Data.VO.Settings;
 using DevExpress.XtraEditors;

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 namespace Settings.General;
 
 public partial class ucEntityDeletedReason: UserControl

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using AppServer.AppCode;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

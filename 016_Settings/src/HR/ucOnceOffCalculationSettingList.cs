@@ -1,3 +1,5 @@
+using Data.CommonMethods;
+using System.Windows.Forms;
 using AppServer.AppCode;
 using Data;
 using Data.VO.HR.HRCommon;

@@ -121,16 +121,13 @@ namespace Settings.Reminder
 			SearchOption.AllDirectories))
 				File.Copy(newPath, newPath.Replace(SourcePath, DestinationPath), true);
 
-			Config con = new Config();
-			con.Connections = Config.GetConnections();
-			// Existing connections are cleared so config.xml holds only the current connection.
-			con.Connections.Clear();
 			// This also changes the shared current connection object. The interval text is stored
 			// as typed, without parsing.
 			Connection.CurrentConnection.DefaultExpiration = tbInterval.Text;
 			Connection.CurrentConnection.CronExprission = (CronExprission)cbCronExpression.EditValue;
-			con.Connections.Add(Connection.CurrentConnection);
-			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Config));
+			// config.xml holds the current connection in the form ConnectionService.GetConnectionService reads.
+			var con = new ConnectionService(Connection.CurrentConnection);
+			XmlSerializer xmlSerializer = new XmlSerializer(typeof(ConnectionService));
 			using (StreamWriter sw = new StreamWriter(DestinationPath + "config.xml"))
 			{
 				xmlSerializer.Serialize(sw, con);

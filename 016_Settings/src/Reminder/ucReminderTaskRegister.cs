@@ -74,17 +74,14 @@ namespace Settings.Reminder
                 File.Copy(newPath, newPath.Replace(sourcePath, DestinationPath), true);
 
 
-            AppServer.AppCode.Config settings = new AppServer.AppCode.Config();
-            settings.Connections = AppServer.AppCode.Config.GetConnections();
-            // The written config holds exactly one connection, the current one.
-            settings.Connections.Clear();
             // This sets the interval on the shared current connection object, as the raw typed
             // text (default "10").
             Data.Connection.CurrentConnection.DefaultExpiration = tbIntervalMinute.Text;
 
-            settings.Connections.Add(Data.Connection.CurrentConnection);
+            // The written config holds the current connection in the form ConnectionService.GetConnectionService reads.
+            var settings = new Data.ConnectionService(Data.Connection.CurrentConnection);
 
-            XmlSerializer xmlSerializer = new XmlSerializer(typeof(AppServer.AppCode.Config));
+            XmlSerializer xmlSerializer = new XmlSerializer(typeof(Data.ConnectionService));
 
             // config.xml is written before the installer runs, so it is already in the service
             // folder at install time.

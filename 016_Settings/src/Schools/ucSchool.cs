@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using System.Windows;
 using AppServer.Commons;
 

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.Commons;
+using WinControls;
 using Data;
 using Data.VO.Store;
 using Settings.Properties;

@@ -46,7 +46,7 @@ public static class TypeExtenions
     }
 
     /// <summary>Loads a lazy collection and the proxies in it; throws when its session is gone.</summary>
-    public static IList<T> UnproxyList<T>(IList<T> list)
+    public static IList<T> UnproxyList<T>(this IList<T> list)
     {
         if (list == null)
             return null;

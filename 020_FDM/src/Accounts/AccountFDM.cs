@@ -434,4 +434,56 @@ public class AccountFDM : FDMBase
     public async Task<IList<Data.VO.Maintenance.MaintenanceRequestVO>> GetMaintenanceRequests(string text) =>
         (await _dao.FindByName<Data.VO.Maintenance.MaintenanceRequestVO>(text, orText: r => (r.Code ?? "").Contains(text) || (r.Note ?? "").Contains(text)
             || (r.SerialNumber ?? "").Contains(text) || (r.SpecialNumber ?? "").Contains(text) || r.Number.ToString() == text)).OrderBy(r => r.Number).ToList();
+
+    /// <summary>The items of the item group that are not manufactured, the ones a recipe takes as raw materials.</summary>
+    public Task<IList<Data.VO.Store.ItemVO>> GetItemRawByCode(string text, Guid groupId) =>
+        GetItemsByCode(text, groupId, Data.VO.Store.ItemVO.Filters.OnlyNormal);
+
+    private static bool Holds(string text, string code, Data.EntityBase entity) => string.IsNullOrEmpty(text)
+        || (code ?? "").Contains(text) || (entity.LocalName ?? "").Contains(text) || (entity.EnglishName ?? "").Contains(text);
+
+    /// <summary>
+    /// The invoice properties whose code or name holds the text: those the current user may use,
+    /// or every one when picked from HR (for an employee rather than for the user).
+    /// </summary>
+    public async Task<IList<Data.VO.Store.InvoicePropertiesVO>> GetInvoicePropert(string text, bool fromHR) =>
+        (fromHR ? await _dao.GetAll<Data.VO.Store.InvoicePropertiesVO>()
+            : await new Data.DAO.UserDAO().GetPropertiesFor<Data.VO.Store.InvoicePropertiesVO>(Data.AppBaseEntity.Instance.UserCurrentStatic))
+        .Where(p => Holds(text, p.Code, p)).OrderBy(p => p.Code).ToList();
+
+    /// <summary>Every invoice property whose code or name holds the text.</summary>
+    public Task<IList<Data.VO.Store.InvoicePropertiesVO>> GetPropertAll(string text) => GetInvoicePropert(text, true);
+
+    /// <summary>The invoice properties of the user, holding the text, that make a voucher (have a voucher property).</summary>
+    public async Task<IList<Data.VO.Store.InvoicePropertiesVO>> GetProperty_Invoice_Voucher(string text) =>
+        (await GetInvoicePropert(text, false)).Where(p => p.VoucherProperty != null).ToList();
+
+    /// <summary>The order properties the current user may use whose code or name holds the text.</summary>
+    public async Task<IList<Data.VO.Store.OrderPropertiesVO>> GetOrderPropert(string text) =>
+        (await new Data.DAO.UserDAO().GetPropertiesFor<Data.VO.Store.OrderPropertiesVO>(Data.AppBaseEntity.Instance.UserCurrentStatic))
+        .Where(p => Holds(text, p.Code, p)).OrderBy(p => p.Code).ToList();
+
+    /// <summary>The order properties the current user may use of the order kind and type.</summary>
+    public async Task<IList<Data.VO.Store.OrderPropertiesVO>> GetOrderPropert(Data.VO.Store.OrderVO.Kinds kind, Data.VO.Store.OrderVO.OrderTypes type) =>
+        (await GetOrderPropert("")).Where(p => p.OrderKind == kind && p.OrderType == type).ToList();
+
+    /// <summary>The serial numbers of the item still in stock (not sold out) holding the text, leaving out those already picked.</summary>
+    public async Task<IList<Data.VO.Store.ItemSerialNumberVO>> GetItemSerialNumbers(string text, Guid itemId, List<Guid> ids) =>
+        (await _dao.FindByName<Data.VO.Store.ItemSerialNumberVO>("", s => s.Item.Id == itemId && s.InvoiceItemOut == null))
+        .Where(s => (string.IsNullOrEmpty(text) || (s.SerialNumber ?? "").Contains(text)) && (ids == null || !ids.Contains(s.Id)))
+        .OrderBy(s => s.SerialNumber).ToList();
+
+    /// <summary>The kinds of record a reminder can watch (named by their VO type, as the reminder service reads them) whose name holds the text.</summary>
+    public IList<Data.VO.Commons.Reminder.ReminderEntityVO> GetReminderEntity(string text) =>
+        new (string entity, string english, string local)[]
+        {
+            (nameof(VoucherVO), "Cheques", "الشيكات"),
+            (nameof(Data.VO.Store.InvoiceVO), "Invoices", "الفواتير"),
+            (nameof(Data.VO.Store.OrderVO), "Orders", "الطلبات"),
+            (nameof(CustomerSupplierVO), "Customers and suppliers", "العملاء والموردين"),
+            (nameof(Data.VO.RealEstate.LeaseVO), "Leases", "العقود"),
+            (nameof(Data.VO.HR.HRCommon.DocumentVO), "Documents", "المستندات"),
+        }
+        .Select(e => new Data.VO.Commons.Reminder.ReminderEntityVO { EntityName = e.entity, EnglishName = e.english, LocalName = e.local })
+        .Where(e => Holds(text, e.EntityName, e)).ToList();
 }

@@ -501,6 +501,46 @@ public class VoucherFDM : FDMBase
         return $"{voucher.VoucherItems.Count} records";
     }
 
+    /// <summary>
+    /// Updates the cheques named by the sheet's rows: columns ChequeNumber, Bank (the bank's code,
+    /// needed when two banks share the number), Status (a ChequeStatuses name) and Note, the last
+    /// two optional. A row whose cheque is not found (or not found once) or whose status is not
+    /// known goes to the failed rows with the reason.
+    /// </summary>
+    public async Task<string> ImportCheque(System.Data.DataTable table, Data.CommonMethods.ExcelRecordMessages messages)
+    {
+        var dao = new VoucherChequeDAO();
+        var updated = new List<VoucherChequeVO>();
+        foreach (System.Data.DataRow row in table.Rows)
+        {
+            messages.CurrentRow++;
+            string bank = Cell(row, "Bank"), status = Cell(row, "Status");
+            var cheques = int.TryParse(Cell(row, "ChequeNumber"), out int number) ? await dao.GetChequesByNumber(number) : new List<VoucherChequeVO>();
+            if (bank != "")
+                cheques = cheques.Where(c => c.Bank != null && c.Bank.Code == bank).ToList();
+            VoucherChequeVO.ChequeStatuses newStatus = default;
+            string failure = cheques.Count == 0 ? $"Cheque {Cell(row, "ChequeNumber")} is not found"
+                : cheques.Count > 1 ? $"Cheque {number} is found more than once, give its bank"
+                : status != "" && !Enum.TryParse(status, true, out newStatus) ? $"Status {status} is not known" : null;
+            if (failure != null)
+            {
+                Fail(messages, row, failure);
+                continue;
+            }
+            var cheque = cheques[0];
+            if (status != "")
+                cheque.chequeStatus = newStatus;
+            if (Cell(row, "Note") != "")
+                cheque.Note = Cell(row, "Note");
+            updated.Add(cheque);
+        }
+        messages.List = updated;
+        if (updated.Count == 0)
+            return "0 records";
+        await _dao.PersistList(updated);
+        return $"{updated.Count} records";
+    }
+
     private static string Cell(System.Data.DataRow row, string column) =>
         row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? Convert.ToString(row[column]).Trim() : "";
 
@@ -518,5 +558,47 @@ public class VoucherFDM : FDMBase
         if (messages.UnProcessRecords.Columns.Contains("Failure Reason"))
             failed["Failure Reason"] = reason;
         messages.UnProcessRecords.Rows.Add(failed);
+    }
+
+    /// <summary>
+    /// The vouchers paid on leases, by date. The lease search's code (lease code, tenant or voucher number), number
+    /// range, kind, status, building, unit, unit type, cost center and branch narrow them; its date range applies to
+    /// the lease's start, the lease's end or the voucher's date, as its LeaseDateSearch says.
+    /// </summary>
+    public Task<IList<VoucherVO>> GetLeaseVouvherReportBy(FDM.RealEstate.LeaseFDM.Search search)
+    {
+        string code = search.Code ?? "";
+        int voucherCode = int.TryParse(code, out int number) ? number : -1;
+        DateTime from = search.From.Date, to = search.To.Date.AddDays(1);
+        int fromCode = search.FromCode, toCode = search.ToCode;
+        bool anyKind = search.Kind == null, anyStatus = search.Status == null;
+        var kind = search.Kind ?? default;
+        var status = search.Status ?? default;
+        Guid parentId = search.ParentId, unitId = search.RealEstateUnit?.Id ?? Guid.Empty, typeId = search.UnitTypeId,
+            costCenter = search.CostCenter?.Id ?? Guid.Empty, branch = search.Branch?.Id ?? Guid.Empty;
+        System.Linq.Expressions.Expression<Func<VoucherVO, bool>> dates =
+            search.LeaseDateSearch == Data.VO.RealEstate.LeaseVO.LeaseDateSearch.StartDate ? o => o.Lease.StartDate >= from && o.Lease.StartDate < to
+            : search.LeaseDateSearch == Data.VO.RealEstate.LeaseVO.LeaseDateSearch.EndDate ? o => o.Lease.EndDate >= from && o.Lease.EndDate < to
+            : o => o.VoucherDate >= from && o.VoucherDate < to;
+        var conditions = new List<System.Linq.Expressions.Expression<Func<VoucherVO, bool>>>
+        {
+            o => o.Lease != null && !o.IsDeleted,
+            dates,
+            o => (fromCode == 0 || o.Lease.Number >= fromCode) && (toCode == 0 || o.Lease.Number <= toCode),
+            o => (anyKind || o.Lease.Kind == kind) && (anyStatus || o.Lease.Status == status),
+        };
+        if (code != "")
+            conditions.Add(o => o.Code == voucherCode || o.Lease.Code.Contains(code) || o.Lease.Tenant.LocalName.Contains(code) || o.Lease.Tenant.EnglishName.Contains(code));
+        if (parentId != Guid.Empty)
+            conditions.Add(o => o.Lease.RealEstateUnit.RealEstate.Id == parentId || o.Lease.RealEstateUnit.RealEstate.Parent.Id == parentId);
+        if (unitId != Guid.Empty)
+            conditions.Add(o => o.Lease.RealEstateUnit.Id == unitId);
+        if (typeId != Guid.Empty)
+            conditions.Add(o => o.Lease.RealEstateUnit.UnitType.Id == typeId);
+        if (costCenter != Guid.Empty)
+            conditions.Add(o => o.Lease.RealEstateUnit.CostCenter.Id == costCenter);
+        if (branch != Guid.Empty)
+            conditions.Add(o => o.Branch.Id == branch);
+        return new Data.DAO.RealEstate.NumberedRepository().GetListBy(conditions, o => o.VoucherDate);
     }
 }

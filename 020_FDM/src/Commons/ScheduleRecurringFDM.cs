@@ -13,17 +13,18 @@ public class ScheduleRecurringFDM : FDMBase
     /// <summary>
     /// The tasks of the schedule: OccurrenceNumber dates from StartDate, every Every days of the
     /// chosen weekdays (weekly), months (monthly, on a day or the month's last day) or years; the
-    /// cheque number counts up from the schedule's.
+    /// cheque number counts up from the schedule's. A date the schedule already has a task for
+    /// gives that task, so that merging the result into the schedule's list adds no twin; no
+    /// occurrences (a schedule just opened) give no tasks.
     /// </summary>
     public Task<IList<RecurringTaskVO>> CreateTaskRecurring(ScheduleRecurringVO schedule)
     {
-        if (schedule.OccurrenceNumber <= 0)
-            throw new BEException("Occurrence No", BEException.MessageNumber.MustBeGreaterThanZero);
         int every = Math.Max((int)schedule.Every, 1);
         long.TryParse(schedule.ChequeNumber, out long cheque);
+        var existing = schedule.RecurringTasks ?? new List<RecurringTaskVO>();
         var tasks = new List<RecurringTaskVO>();
-        foreach (var date in Dates(schedule, every).Take(schedule.OccurrenceNumber))
-            tasks.Add(new RecurringTaskVO
+        foreach (var date in Dates(schedule, every).Take(Math.Max((int)schedule.OccurrenceNumber, 0)))
+            tasks.Add(existing.FirstOrDefault(o => o.TaskDate.Date == date) ?? new RecurringTaskVO
             {
                 ScheduleRecurring = schedule,
                 TaskNumber = tasks.Count + 1,

@@ -17,14 +17,15 @@ public class DepreciationFDM : FDMBase
         public List<Guid> UserIds { get; set; } = new();
         public ObjectKinds ObjectKind { get; set; }
         public AssetStatuses AssetStatuse { get; set; }
+        public DateSearch DateSearch { get; set; }
     }
 
     private readonly FixedAssetDAO _dao = new();
 
-    /// <summary>The depreciations of the assets (or amortizations) dated in the range, of the branch, status and posting users.</summary>
+    /// <summary>The depreciations of the assets (or amortizations) dated in the range (by the date search), of the branch, status and posting users.</summary>
     public async Task<IList<DepreciationVO>> GetDepreciationReport(Search search)
     {
-        var list = await _dao.GetDepreciations(search.From, search.To, search.ObjectKind);
+        var list = await _dao.GetDepreciations(search.From, search.To, search.ObjectKind, search.DateSearch);
         Guid branch = search.Branch?.Id ?? Guid.Empty;
         var users = search.UserIds ?? new List<Guid>();
         return list.Where(o =>

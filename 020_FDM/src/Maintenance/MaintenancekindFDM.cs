@@ -16,6 +16,10 @@ public class MaintenancekindFDM : FDMBase
 
     public Task<MaintenanceModuleVO> GetMaintenanceModuleById(Guid id) => _dao.GetBy<MaintenanceModuleVO>(id);
 
+    /// <summary>The modules of the type, by code.</summary>
+    public Task<IList<MaintenanceModuleVO>> GetModules(MaintenanceModuleVO.ModuleTypes moduleType) =>
+        _dao.GetListBy<MaintenanceModuleVO, string>(o => o.ModuleType == moduleType, o => o.Code);
+
     /// <summary>A new node under the parent with the parent's code and the next sequence as code.</summary>
     public async Task<MaintenanceModuleVO> GetNew(MaintenanceModuleVO.ModuleTypes moduleType, MaintenanceModuleVO parent)
     {

@@ -72,6 +72,13 @@ public class LeaseFDM : FDMBase
         return _dao.GetFirstBy<UserMenuVO>(o => o.User.Id == userId && o.Menu.FormID == formName);
     }
 
+    /// <summary>The current user's rights on the fields of the form.</summary>
+    public Task<IList<UserMenuFieldVO>> GetCurrentUserMenuFieldAccess(string formName)
+    {
+        Guid userId = AppBaseEntity.Instance.UserCurrentStatic?.Id ?? Guid.Empty;
+        return _dao.GetListBy<UserMenuFieldVO, string>(o => o.User.Id == userId && o.MenuField.FormId == formName, o => o.MenuField.Field);
+    }
+
     public Task<RealEstateUnitVO> GetRealEstateUnit(Guid id) => _dao.GetBy<RealEstateUnitVO>(id);
 
     /// <summary>The buildings whose code or name holds the text.</summary>
@@ -489,6 +496,24 @@ public class LeaseFDM : FDMBase
     {
         if (lease.Status != LeaseVO.Statuses.Active)
             throw Refusal.Because("يمكن التجديد التلقائي للعقود النشطة فقط", $"Lease {lease.Code} is {lease.StatusDescription}: only active leases are renewed automatically");
+    }
+
+    /// <summary>Renews the leases ticked for auto renewal (all must be active): each renewal is saved as a new lease.</summary>
+    public async Task<string> AutoRenewLeaseList(IList<LeaseVO> leases)
+    {
+        var ticked = (leases ?? new List<LeaseVO>()).Where(o => o.AutoRenew).ToList();
+        foreach (var lease in ticked)
+            CheckIfUserCanAutoRenewLease(lease);
+        var codes = new List<string>();
+        foreach (var lease in ticked)
+        {
+            var renewal = await LeaseClone(await GetLeaseBy(lease.Id));
+            await Persist(renewal);
+            codes.Add(renewal.Code);
+        }
+        return AppBaseEntity.RightToLeft
+            ? $"تم تجديد {codes.Count} عقد: {string.Join(", ", codes)}"
+            : $"{codes.Count} lease(s) renewed: {string.Join(", ", codes)}";
     }
 
     /// <summary>

@@ -64,6 +64,21 @@ public class FloorPlanFDM : FDMBase
     public async Task<string> getRepresentativeBy(Guid floorPlanId) =>
         (await _orderDAO.GetOpenOrderByFloorPlan(floorPlanId))?.Representative?.Name;
 
+    /// <summary>
+    /// Moves the open order to another table: it is served there, under that table's name (book
+    /// number) and floor (document).
+    /// </summary>
+    public async Task<string> ShiftOrderTo(Guid orderId, FloorPlanVO target)
+    {
+        if (target == null)
+            throw new BEException("Table", BEException.MessageNumber.FieldIsRequired);
+        var order = await _orderDAO.GetOrderById(orderId) ?? throw new Exception("The table has no open order to move");
+        order.FloorPlan = target;
+        order.BookNumber = target.Name;
+        order.Document = target.FloorLevel?.Name;
+        return await new OrderFDM().Persist(order);
+    }
+
     /// <summary>Stores the table's status (a table not stored yet is saved whole).</summary>
     public async Task UpdateFloorPlanStatus(FloorPlanVO floorPlan, FloorPlanVO.Statuses status)
     {

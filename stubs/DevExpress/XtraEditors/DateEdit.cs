@@ -138,6 +138,9 @@ public class DateEdit : DateTimePicker, BaseEdit
 
     protected override void OnKeyDown(KeyEventArgs e)
     {
+        Properties.RaiseKeyDown(this, e);
+        if (e.Handled)
+            return;
         if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && Properties.AllowNullInput != DefaultBoolean.False && !Properties.ReadOnly)
         {
             EditValue = null;

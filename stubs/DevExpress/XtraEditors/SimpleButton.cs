@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
-public class SimpleButton : Button
+public class SimpleButton : BaseButton
 {
     public SimpleButton()
     {

@@ -157,6 +157,7 @@ public class TextEdit : TextBox, BaseEdit, ISupportInitialize
     protected override void OnKeyDown(KeyEventArgs e)
     {
         base.OnKeyDown(e);
+        Properties.RaiseKeyDown(this, e);
         if (!e.Handled && e.KeyCode == Keys.Enter && Properties.ValidateOnEnterKey)
             CommitText();
         if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !Multiline)

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.ConstrainedExecution;
-using System.Runtime.InteropServices.ObjectiveC;
 using System.Security.Cryptography;
 
 namespace AppMain.NewDatabase.Masters

@@ -72,4 +72,8 @@ public class VoucherChequeDAO : RepositoryBase
             || c.Note?.Contains(text) == true
             || c.VoucherMain.Code.ToString() == text).ToList();
     }
+
+    /// <summary>The cheques (not deleted) of the number, with their bank.</summary>
+    public async Task<IList<VoucherChequeVO>> GetChequesByNumber(int number) =>
+        await Session.Query<VoucherChequeVO>().Where(c => !c.IsDeleted && c.ChequeNumber == number).Fetch(c => c.Bank).ToListAsync();
 }

@@ -7,10 +7,16 @@ namespace Data.DAO.FixedAsset;
 /// <summary>The look-ups of the fixed assets, the amortizations and their depreciations.</summary>
 public class FixedAssetDAO : NumberedRepository
 {
-    /// <summary>The depreciations dated in the range, of the assets or of the amortizations.</summary>
-    public async Task<IList<DepreciationVO>> GetDepreciations(DateTime from, DateTime to, ObjectKinds kind)
+    /// <summary>The depreciations whose depreciation date, voucher date or either (All) falls in the range, of the assets or of the amortizations.</summary>
+    public async Task<IList<DepreciationVO>> GetDepreciations(DateTime from, DateTime to, ObjectKinds kind, DateSearch dateSearch)
     {
-        var query = Session.Query<DepreciationVO>().Where(o => o.DepreciationDate >= from && o.DepreciationDate < to);
+        var query = Session.Query<DepreciationVO>();
+        query = dateSearch switch
+        {
+            DateSearch.DepreciationDate => query.Where(o => o.DepreciationDate >= from && o.DepreciationDate < to),
+            DateSearch.VoucherDate => query.Where(o => o.Voucher.VoucherDate >= from && o.Voucher.VoucherDate < to),
+            _ => query.Where(o => (o.DepreciationDate >= from && o.DepreciationDate < to) || (o.Voucher.VoucherDate >= from && o.Voucher.VoucherDate < to)),
+        };
         query = kind == ObjectKinds.FixedAsset ? query.Where(o => o.FixedAsset != null) : query.Where(o => o.Amortization != null);
         return await query.OrderBy(o => o.DepreciationDate).ToListAsync();
     }

@@ -136,6 +136,7 @@ public static class EnumCaptions
     public static string Department => AppBaseEntity.RightToLeft ? "قسم" : "Department";
     public static string Departments => AppBaseEntity.RightToLeft ? "أقسام" : "Departments";
     public static string Depreciated => AppBaseEntity.RightToLeft ? "مستهلك" : "Depreciated";
+    public static string DepreciationDate => AppBaseEntity.RightToLeft ? "تاريخ الاهلاك" : "Depreciation Date";
     public static string Detail => AppBaseEntity.RightToLeft ? "تفصيلي" : "Detail";
     public static string Developer => AppBaseEntity.RightToLeft ? "مطور" : "Developer";
     public static string DineIn => AppBaseEntity.RightToLeft ? "محلي" : "Dine In";

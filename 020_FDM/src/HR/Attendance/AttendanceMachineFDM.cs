@@ -23,4 +23,6 @@ public class AttendanceMachineFDM : FDMBase
     public Task<string> Persist(IList<TimeSheetEmployeeVO> items) => new TimeSheetEmployeeBE().Persist(items);
 
     public Task<string> Delete(AttendanceMachineVO machine) => _dao.DeleteAsync(machine);
+
+    public Task<string> Persist(AttendanceMachineVO machine) => _dao.PersistAsync(machine);
 }

@@ -25,6 +25,11 @@ public class RepositoryItem : Component, ISupportInitialize
 
     public event ChangingEventHandler? EditValueChanging;
 
+    /// <summary>A key pressed in an editor showing this item.</summary>
+    public event System.Windows.Forms.KeyEventHandler? KeyDown;
+
+    public void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) => KeyDown?.Invoke(sender, e);
+
     public string Name { get; set; } = "";
 
     public bool ReadOnly { get => _readOnly; set => Set(ref _readOnly, value); }

@@ -693,6 +693,9 @@ public abstract class ColumnView : BaseView
         return Math.Max(column.MinWidth, column.MaxWidth > 0 ? Math.Min(width, column.MaxWidth) : width);
     }
 
+    /// <summary>Fits the columns to their contents; applyAutoWidth is kept for the callers, the widths are the same.</summary>
+    public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
+
     public void BestFitColumns()
     {
         foreach (var column in VisibleColumns)

@@ -12,5 +12,5 @@ public class GridOptionsDetail
 
     public bool SmartDetailExpand { get; set; } = true;
 
-    public bool ShowEmbeddedDetailIndent { get; set; }
+    public DevExpress.Utils.DefaultBoolean ShowEmbeddedDetailIndent { get; set; }
 }

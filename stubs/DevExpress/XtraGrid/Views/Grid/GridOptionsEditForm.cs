@@ -8,7 +8,7 @@ public class GridOptionsEditForm
 
     public bool ShowOnF2Key { get; set; } = true;
 
-    public bool ShowOnEnterKey { get; set; } = true;
+    public DevExpress.Utils.DefaultBoolean ShowOnEnterKey { get; set; } = DevExpress.Utils.DefaultBoolean.True;
 
-    public bool ShowOnDoubleClick { get; set; } = true;
+    public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; } = DevExpress.Utils.DefaultBoolean.True;
 }

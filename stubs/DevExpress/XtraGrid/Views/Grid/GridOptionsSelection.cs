@@ -8,9 +8,9 @@ public class GridOptionsSelection : ColumnViewOptionsSelection
 {
     public GridMultiSelectMode MultiSelectMode { get; set; }
 
-    public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+    public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
 
-    public bool ShowCheckBoxSelectorInGroupRow { get; set; }
+    public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
 
     public int CheckBoxSelectorColumnWidth { get; set; }
 }

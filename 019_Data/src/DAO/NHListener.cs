@@ -1,6 +1,6 @@
 using NHibernate.Event;
 
-namespace Data;
+namespace Data.DAO;
 
 /// <summary>The NHibernate event listeners of the session layer.</summary>
 public static class NHListener
