@@ -55,10 +55,21 @@ public class FDMBase
         return Math.Round(total * item.PricePercentage / 100m, AppBaseEntity.Fraction);
     }
 
+    /// <summary>The same for an invoice: the percentage of its other lines.</summary>
+    public decimal SalePricePercentageCalculate(ItemVO item, InvoiceVO invoice)
+    {
+        decimal total = invoice.InvoiceItems
+            .Where(o => o.Item != null && !o.Item.IsPricePercentage)
+            .Sum(o => o.TotalCost);
+        return Math.Round(total * item.PricePercentage / 100m, AppBaseEntity.Fraction);
+    }
+
     public Task<ItemVO> GetItemByCodeSelect(string code, ItemVO.Filters filter = ItemVO.Filters.None)
     {
         return new ItemBE().GetItemByCode_Select(code, filter);
     }
+
+    public Task<IList<RevisionVO>> GetRevisions(AppBaseEntity entity) => _commonDAO.GetRevisions(entity.Id);
 
     public Task<ItemVO> GetItemByUnitBarCode(string barCode)
     {

@@ -1,4 +1,6 @@
 using System.Configuration;
+using Data;
+using Data.DAO.Accounts;
 using System.Net.Http;
 
 namespace FDM;
@@ -20,4 +22,7 @@ public class LastActivitiesFDM : FDMBase
         return await client.GetStringAsync(
             $"https://api.openweathermap.org/data/2.5/weather?q={Uri.EscapeDataString(city)}&units=metric&appid={Uri.EscapeDataString(key)}");
     }
+
+    /// <summary>The records the user worked on last (20, the newest entry of each), newest first.</summary>
+    public Task<IList<UserTrackerVO>> getLastWorkingForms(UserVO user) => new UserTrackerDAO().GetLastBy(user.Id, 20);
 }

@@ -16,6 +16,8 @@ using DevExpress.XtraNavBar;
 using FDM.Store;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 using static Data.VO.Store.InvoiceVO;
 using static Data.VO.Store.OrderVO;
 
@@ -423,14 +425,14 @@ namespace AccountsProj.PointOfSale
             GridView view = (GridView)sender;
             // Colour choices for purchases come from the attributes purchased for this item in the
             // row's store. Nothing is loaded while the row has no item.
-            if (view.FocusedColumn.FieldName == "ItemColor.Id" && _invoice.Kind == Kinds.Purchase)
+            if (view.FocusedColumn.FieldName == "ItemColor.Id" && _invoice.Kind == InvoiceVO.Kinds.Purchase)
             {
                 if (view.ActiveEditor is LookUpEdit l)
                 {
                     var item = gvInvoice.GetDataSourceList<InvoiceItemVO>()[gvInvoice.FocusedRowHandle].Item;
                     if (item == null) return;
 
-                    l.Properties.DataSource = _fdm.GetItemAttributeInnerPurchased(ItemAttributeVO.Kinds.Color, item.Id, gvInvoice.GetDataSourceList<InvoiceItemVO>()[gvInvoice.FocusedRowHandle].Store);
+                    l.Properties.DataSource = await _fdm.GetItemAttributeInnerPurchased(ItemAttributeVO.Kinds.Color, item.Id, gvInvoice.GetDataSourceList<InvoiceItemVO>()[gvInvoice.FocusedRowHandle].Store);
                 }
 
             }
@@ -450,13 +452,13 @@ namespace AccountsProj.PointOfSale
 
                 // The expiry lookup is not shown for sales or sales returns, or for items that do
                 // not track expiry dates.
-                if (item == null || !item.UseExpiryDate || _invoice.Kind == Kinds.Sale || _invoice.Kind == Kinds.SalesReturn) return;
+                if (item == null || !item.UseExpiryDate || _invoice.Kind == InvoiceVO.Kinds.Sale || _invoice.Kind == InvoiceVO.Kinds.SalesReturn) return;
                 
                 view.FocusedColumn.ColumnEdit = expiryDateLookUp;
                 view.ShowEditor();
                 if (view.ActiveEditor is LookUpEdit look)
                 {
-                    look.Properties.DataSource = _fdm.GetItemExpiryDate(item.Id, gvInvoice.GetDataSourceList<InvoiceItemVO>()[gvInvoice.FocusedRowHandle].ExpiryDateIn, 1);
+                    look.Properties.DataSource = await _fdm.GetItemExpiryDate(item.Id, gvInvoice.GetDataSourceList<InvoiceItemVO>()[gvInvoice.FocusedRowHandle].ExpiryDateIn, 1);
                 }
             }
         }

@@ -127,7 +127,7 @@ namespace AccountsProj.PointOfSale
             // The store column binds to Store.Id, which must match StoreVO.Id in the list assigned
             // below.
             column.FieldName = "Store.Id";
-            this.storeLookUp.DataSource = _fdm.GetStoreAll(StoreVO.Kinds.Store, "");
+            this.storeLookUp.DataSource = await _fdm.GetStoreAll(StoreVO.Kinds.Store, "");
             this.storeLookUp.Name = "storeLookUp";
             this.storeLookUp.DisplayMember = nameof(StoreVO.Name);
             this.storeLookUp.ValueMember = nameof(StoreVO.Id);
@@ -300,7 +300,7 @@ namespace AccountsProj.PointOfSale
 
             gvInvoice.Columns["Quantity"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 
-            this.colorLookUp.DataSource = _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Color);
+            this.colorLookUp.DataSource = await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Color);
             gvInvoice.OptionsView.ShowGroupPanel = false;//عرض او إخفاء المجموعة
             gvInvoice.OptionsView.EnableAppearanceEvenRow = true;
             gvInvoice.OptionsView.EnableAppearanceOddRow = true;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static AppServer.BaseForm.BaseFormOptions;
 namespace AccountsProj.Store
 {
     public partial class frmInvoiceProperty : AppServer.BaseForm.AppFormBase

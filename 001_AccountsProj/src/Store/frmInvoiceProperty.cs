@@ -7,12 +7,16 @@ using System.Windows.Forms;
 using AppServer;
 using AppServer.AppCode;
 using AppServer.BaseForm;
+using AppServer.Commons;
 using AppServer.Commons.Controls;
 using AppServer.XtraGrid;
 using Data;
 using Data.CommonMethods;
 using Data.VO.Accounts;
+using Data.VO.Commons;
+using Data.VO.RealEstate;
 using Data.VO.Store;
+using Data.VO.UserAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -237,9 +241,10 @@ namespace AccountsProj.Store
         {
             try
             {
-                IList<dynamic> taxes = (await _control.TaxDP()).records;
-                _taxList = taxes.ToList<TaxVO>();
-                InvoicePropertiesVO[] res = await _fdm.InvoicePropertyList();
+                // The property asked for (its id in currentObj), else a new one.
+                _property = !_isNew && currentObj is Guid id && id != Guid.Empty
+                    ? await _fdm.GetnvoicePropertiesById(id) ?? throw new Exception("The invoice property was not found")
+                    : new InvoicePropertiesVO();
                 // The column definitions are added once here, before any data source is attached,
                 // so a second Load would add duplicate columns.
                 PropertyHelper.CreateUserProperty(ref gvUsers);
@@ -247,14 +252,6 @@ namespace AccountsProj.Store
                 createGridFields();
                 createCurrencyNoteGrid();
                 tabsLoading();
-                // With no stored settings a blank InvoicePropertiesVO is used, and only the first
-                // returned record is ever edited.
-                if (res.Length == 0)
-                    _property = new InvoicePropertiesVO();
-                else
-                    _property = res[0];
-                // Any failure in loading, including inside beginEdit, is caught below and shown,
-                // leaving the form open with whatever was bound so far.
                 await beginEdit();
             }
             catch (Exception ex)
@@ -367,61 +364,168 @@ namespace AccountsProj.Store
         /// </summary>
         private async Task beginEdit()
         {
-            cbType.beginEdit(OTypeClass.InvoiceTypeListEdit());
-            cbReturnType.beginEdit(OTypeClass.InvoiceTypeListEdit());
-            cbCustomerFormType.BindData(await GlobalCashe.Instance.LoadEntityList<CustomerFormTypeVO>());
+            tbCode.Text = _property.Code;
+            tbLocalName.Text = _property.LocalName;
+            tbEnglishName.Text = _property.EnglishName;
+            tbBookNumber.Text = _property.BookNumber;
+            tbNote.Text = _property.Note;
+            tbSpecialNumber.Text = _property.SpecialNumber.ToString();
+            tbFormHeight.Text = _property.FormHeight.ToString();
+            tbFormWidth.Text = _property.FormWidth.ToString();
+            tbQuantityFraction.Text = _property.QuantityFraction.ToString();
+            tbItemPriceFraction.Text = _property.ItemPriceFraction.ToString();
+            tbMaxTicketNumber.Text = _property.MaxTicketNumber.ToString();
+            tbSettlementLessAmount.Text = AppHelper.ConvertToString(_property.SettlementLessAmount);
+            tbGroupTileHeight.Text = _property.GroupTileHeight.ToString();
+            tbGroupTileWidth.Text = _property.GroupTileWidth.ToString();
+            tbItemTileHeight.Text = _property.ItemTileHeight.ToString();
+            tbItemTileWidth.Text = _property.ItemTileWidth.ToString();
 
+            // Convert.ToBoolean also reads the flags the entity keeps as numbers.
+            cbUniqueSpecialNumber.Checked = Convert.ToBoolean(_property.UniqueSpecialNumber);
+            cbValidateSalePriceMoreCost.Checked = Convert.ToBoolean(_property.ValidateSalePriceMoreCost);
+            cbIgnoreCalcCount.Checked = Convert.ToBoolean(_property.IgnoreCalcCount);
+            cbEnforceInsertSalePriceMoreCost.Checked = Convert.ToBoolean(_property.EnforceInsertSalePriceMoreCost);
+            cbAutoPost.Checked = _property.IsPost;
+            cbIsPointOfSale.Checked = _property.IsPointOfSale;
+            cbShowVoucherAfterSave.Checked = _property.ShowVoucherAfterSave;
+            cbUnassignedToCurrentInvoice.Checked = _property.UnassignedToCurrentInvoice;
+            cbIsTouchScreen.Checked = _property.IsTouchScreen;
+            cbIsFullScreen.Checked = _property.IsFullScreen;
+            cbIsQuantityCollect.Checked = _property.IsQuantityCollect;
+            cbIsPlayingSound.Checked = _property.IsPlayingSound;
+            cbAutoSettlement.Checked = _property.AutoSettlement;
+            cbNewAfterPrint.Checked = _property.NewAfterPrint;
+            cbIgnoreClientCreditValidation.Checked = _property.IgnoreClientCreditValidation;
+            cbIsClientCompulsory.Checked = _property.IsClientCompulsory;
+            cbAutoFollowup.Checked = _property.AutoFollowup;
+            cbCloseFavoriteFormAfterSelecting.Checked = _property.CloseFavoriteFormAfterSelecting;
+            cbNoCreditMultiWindows.Checked = _property.NoCreditMultiWindows;
+            cbDirectCashPayment.Checked = _property.DirectCashPayment;
+            cbIsLayoutLocked.Checked = _property.IsLayoutLocked;
+            cbUseSystemDate.Checked = _property.UseSystemDate;
+            cbAccountCreditHide.Checked = _property.AccountCreditHide;
+            cbAccountCreditLock.Checked = _property.AccountCreditLock;
+            cbAccountDebitHide.Checked = _property.AccountDebitHide;
+            cbAccountDebitLock.Checked = _property.AccountDebitLock;
+            cbAccountDiscountHide.Checked = _property.AccountDiscountHide;
+            cbAccountDiscountLock.Checked = _property.AccountDiscountLock;
+            cbIsLoyaltyPointsEnabled.Checked = _property.IsLoyaltyPointsEnabled;
+            cbQuantityRound.Checked = _property.QuantityRound;
+            cbItemPriceRound.Checked = _property.ItemPriceRound;
+            cbBlockMultiWindows.Checked = _property.BlockMultiWindows;
+            cbEnforceSaving.Checked = _property.EnforceSaving;
+            cbIsProfitCalculationAmount.Checked = _property.IsProfitCalculationAmount;
+            cbPrintOnHold.Checked = _property.PrintOnHold;
+            cbShowCustomerParentOnly.Checked = _property.ShowCustomerParentOnly;
+            cbShowFindPanel.Checked = _property.ShowFindPanel;
+            cbCreateDeliveryEntry.Checked = _property.CreateDeliveryEntry;
+            cbIsReturnOnly.Checked = _property.IsReturnOnly;
+            cbSettlementByEntry.Checked = _property.SettlementByEntry;
+            cbVoucherAggregate.Checked = _property.VoucherAggregate;
+            cbPrintAfterSave.Checked = _property.PrintAfterSave;
+            cbPrintAfterSaveOnly.Checked = _property.PrintAfterSaveOnly;
+            cbIsDiscountInclusiveTax.Checked = _property.IsDiscountInclusiveTax;
+            cbExpiryDateAggregation.Checked = _property.ExpiryDateAggregation;
+            cbIsManufacturing.Checked = _property.IsManufacturing;
+            cbCustomerAutoAdding.Checked = _property.CustomerAutoAdding;
+            cbEnableCardMachine.Checked = _property.EnableCardMachine;
+            cbIsBranchMandatory.Checked = _property.IsBranchMandatory;
+            cbIsRepresentativeMandatory.Checked = _property.IsRepresentativeMandatory;
+            cbLockWithPost.Checked = _property.LockWithPost;
+            cbZeroQuantityForOrderImport.Checked = _property.ZeroQuantityForOrderImport;
+            cbAutoTransfer.Checked = _property.AutoTransfer;
+            cbTransferZeroBalanceOnly.Checked = _property.TransferZeroBalanceOnly;
+            cbContractingEnable.Checked = _property.ContractingEnable;
+            cbContractingVatEnable.Checked = _property.ContractingVatEnable;
+            cbShowCurrencyNote.Checked = _property.ShowCurrencyNote;
 
-            // The card machine option and the controls tab are shown only under beta visibility.
-            // Enabled is also tied to this, so hidden controls cannot be changed.
-            cbEnableCardMachine.Visible = this.IsVisibleUnderBeta();
-            cbEnableCardMachine.Enabled = this.IsVisibleUnderBeta();
+            // The lists of the look-ups, then the property's choice in each.
+            cbType.DataSourceEnum(typeof(InvoiceVO.Kinds));
+            cbReturnType.DataSourceEnum(typeof(InvoicePropertiesVO.ReturnTypes));
+            cbOrderImportType.DataSourceEnum(typeof(InvoicePropertiesVO.OrderImportTypes));
+            cbCustomerFormType.DataSourceEnum(typeof(InvoicePropertiesVO.CustomerFormTypes));
+            cbPricePolicy.DataSourceEnum(typeof(CustomerSupplierVO.PricePolicies));
+            cbRemoveRowKind.DataSourceEnum(typeof(InvoicePropertiesVO.RemoveRowKinds));
+            cbCostCenterKind.DataSourceEnum(typeof(VoucherPropertiesVO.CostCenterKinds));
+            cbCostCenterCompulsory.DataSourceEnum(typeof(InvoicePropertiesVO.Compulsory));
+            cbActivateTip.DataSourceEnum(typeof(InvoicePropertiesVO.FeeTypes));
+            cbUpdateSalesPrice.DataSourceEnum(typeof(CommonVO.ToggleOption));
+            cbMarkupCalcOf.DataSourceEnum(typeof(InvoicePropertiesVO.MarkupCalcsOf));
+            cbTaxKind.DataSourceEnum(typeof(RealEstateTemplateVO.TaxKinds));
+            cbCurrency.DataSourceIList(await _fdm.GetCurrencies());
+            var stores = await _fdm.GetStoreListBy(StoreVO.Kinds.Store);
+            cbStoreFrom.DataSourceIList(stores);
+            cbStoreTransferFrom.DataSourceIList(stores);
 
-            stbTipItem.ButtonsLeft.Add(new WinButtonEdit.Button<TipItemVO>(new UI.RM.Store.frmTipItemList(),
-                                                                 getBackElement: x => x?.TipItemId ?? 0,
-                                                                 invoker: (x) => new UI.RM.Store.frmTipItemList()));
+            cbType.EditValue = _property.InvoiceKind;
+            cbType.Enabled = _property.Id == Guid.Empty;
+            cbReturnType.EditValue = _property.ReturnType;
+            cbOrderImportType.EditValue = _property.OrderImportType;
+            cbCustomerFormType.EditValue = _property.CustomerFormType;
+            cbPricePolicy.EditValue = _property.PricePolicy;
+            cbRemoveRowKind.EditValue = _property.RemoveRowKind;
+            cbCostCenterKind.EditValue = _property.CostCenterKind;
+            cbCostCenterCompulsory.EditValue = _property.CostCenterCompulsory;
+            cbActivateTip.EditValue = _property.ActivateTips;
+            cbUpdateSalesPrice.EditValue = _property.UpdateSalesPrice;
+            cbMarkupCalcOf.EditValue = _property.MarkupCalcOf;
+            cbTaxKind.EditValue = _property.TaxKind;
+            cbTerminalId.EditValue = _property.TerminalId;
+            cbCurrency.EditValue = _property.Currency?.Id;
+            cbStoreFrom.EditValue = _property.Store?.Id;
+            cbStoreTransferFrom.EditValue = _property.StoreTransferFrom?.Id;
+            // The taxes of the kind (for the contracting VAT) and the property types follow the kind.
+            cbType_SelectedIndexChanged(cbType, EventArgs.Empty);
+            cbContractingVat.EditValue = _property.ContractingVat?.Id;
 
-            TabControls.PageVisible = this.IsVisibleUnderBeta();
+            stbBranch.Text = _property.Branch?.Name;
+            stbCostCenter.Text = _property.CostCenter?.Name;
+            stbAccountClient.Text = _property.AccountDebit?.Name;
+            stbAccountCompany.Text = _property.AccountCredit?.Name;
+            stbDiscountAccount.Text = _property.AccountDiscount?.Name;
+            stbCostAccount.Text = _property.AccountCost?.Name;
+            stbStockAccount.Text = _property.AccountStock?.Name;
+            stbAccountCreditCard.Text = _property.AccountCreditCard?.Name;
+            stbAccountLoyaltyPoints.Text = _property.AccountLoyaltyPoints?.Name;
+            stbDeliveryTempAccount.Text = _property.DeliveryTempAccount?.Name;
+            stbSettlementAccount.Text = _property.SettlementAccount?.Name;
+            stbContractingAdvanceAccount.Text = _property.AccountAdvance?.Name;
+            stbContractingRetentionAccount.Text = _property.AccountRetention?.Name;
+            stbUserFollowup.Text = _property.UserFollowup?.Name;
+            stbVoucherProperty.Text = _property.VoucherProperty?.Name;
+            stbCustomerParent.Text = _property.CustomerParent?.Name;
+            stbDefaultCustomer.Text = _property.DefaultCustomer?.Name;
+            stbInvoiceReturnProperty.Text = _property.InvoiceReturnProperty?.Name;
+            stbDefaultTax.Text = _property.DefaultTax?.Name;
+            stbStockTransferProperty.Text = _property.StockTransferProperty?.Name;
+            stbTipItem.Text = _property.TipItem?.Name;
+            stbPrinterName.Text = _property.PrinterName;
 
-            cbEnforceSaving.Visible = this.IsVisibleUnderBeta();
-            cbEnforceSaving.Enabled = this.IsVisibleUnderBeta();
+            // The item groups the property is limited to are the checked nodes of the tree.
+            await tvGroup.CreateStoreTreeList(StoreVO.Kinds.ItemGroup, false, true);
+            var groupIds = (_property.Groups ?? new List<StoreVO>()).Select(o => o.Id).ToList();
+            foreach (DevExpress.XtraTreeList.Nodes.TreeListNode node in tvGroup.GetNodeList())
+                node.Checked = tvGroup.GetDataRecordByNode(node) is StoreVO group && groupIds.Contains(group.Id);
 
-            // The request template has to be set before HaveData is called, because the system
-            // date option is shown only when that query reports data.
-            iGuid.RequestTemplate = new WebRequests().CreateQuery(MasterFilesNames.InvoicePropertiesVOs.ToString() + "/GuidList");
-            cbUseSystemDate.Visible = iGuid.HaveData(STAThreadManager.PelreDexStore);
+            // The payment options offered are the checked rows, one row per payment type.
+            _property.PaymentOptionList ??= new List<InvoicePropertyPaymentTypeVO>();
+            var options = Enum.GetValues(typeof(InvoicePropertiesVO.PaymentTypes)).Cast<InvoicePropertiesVO.PaymentTypes>()
+                .Select(type => _property.PaymentOptionList.FirstOrDefault(o => o.PaymentType == type)
+                                ?? new InvoicePropertyPaymentTypeVO { InvoiceProperty = _property, PaymentType = type })
+                .ToList();
+            cbPaymentOptionList.Properties.ValueMember = nameof(InvoicePropertyPaymentTypeVO.PaymentType);
+            cbPaymentOptionList.Properties.DisplayMember = nameof(InvoicePropertyPaymentTypeVO.PaymentType);
+            cbPaymentOptionList.Properties.DataSource = options;
+            for (int i = 0; i < options.Count && i < cbPaymentOptionList.Properties.Items.Count; i++)
+                cbPaymentOptionList.Properties.Items[i].CheckState = _property.PaymentOptionList.Contains(options[i]) ? CheckState.Checked : CheckState.Unchecked;
 
-            // This ties the return type lookup to cbType; it is wired after both lookups are
-            // filled from the same invoice type list.
-            cbReturnType.HandleRemove(cbType);
-
+            _property.PropertyUsers ??= new List<PropertyUserVO>();
+            refreshGridUsers();
+            _property.InvoicePropertyGrid ??= new List<InvoicePropertyGridVO>();
             refreshInvoiceGrid();
-
-            EnumHelper.LoadEnum<UpdateSalesPrice>(cbUpdateSalesPrice, className: "XAmount");
-
-            EnumHelper.LoadEnum<MarkupCalcOf>(cbMarkupCalcOf);
-            // The markup calculation enum list is loaded, but its ddbMarkupCalc control is hidden.
-            ddbMarkupCalc.Visible = false;
-
-            EnumHelper.LoadEnum<TaxKind>(cbTaxKind);
-
-            EnumHelper.LoadEnum<ActivateTip>(cbActivateTip, className: "XAmount");
-            cbActivateTip.SelectedValueChanged += delegate
-            {
-                // Tip item selection is locked whenever the tip setting shows the Nothing
-                // description. The comparison is made on display text, so it depends on the enum's
-                // description string.
-                stbTipItem.ReadOnly = cbActivateTip.SelectedItem.ToString() == ActivateTip.Nothing.EnumDescription();
-            };
-
-            EnumHelper.LoadEnum<CostCenterKind>(cbCostCenterKind);
-            cbCostCenterCompulsory.SelectedValueChanged += delegate
-            {
-                // The cost center picker becomes read-only when the compulsory setting equals the
-                // False description. This handler runs only on later changes, not on the initial
-                // value.
-                stbCostCenter.ReadOnly = cbCostCenterCompulsory.SelectedItem.ToString() == EnableFalseEnumList.False.EnumDescription();
-            };
+            gcInvoiceDefaultValueList.DataSource = _property.InvoiceDefaultValueList ??= new List<InvoiceDefaultValueVO>();
+            gcCurrencyNoteList.DataSource = _property.CurrencyNoteList ??= new List<CurrencyNoteVO>();
         }
 
         /// <summary>

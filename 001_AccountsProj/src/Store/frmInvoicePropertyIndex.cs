@@ -58,7 +58,7 @@ namespace AccountsProj.Store
                     break;
 
                 case "btnAdd":
-                    ShowFormDialog<frmInvoiceProperty>();
+                    ShowFormDialog<frmInvoiceProperty>(null, true);
                     await refreshGrid();
                     break;
 

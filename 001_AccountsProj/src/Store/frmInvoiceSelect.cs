@@ -393,8 +393,8 @@ namespace AccountsProj.Store
         {
             if (e.RowHandle < 0 || ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource) == null) return;
 
-            int iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
-            int iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
+            decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
+            decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
             // A row with nothing left to return (Quantity <= QuantityReturned, e.g. 4 of 4) is
             // struck out. Its IsSelected flag is also cleared on every repaint, so it cannot stay
             // flagged for the filter in btnSelect_Click.
@@ -417,8 +417,8 @@ namespace AccountsProj.Store
             if (gvInvoiceItem.FocusedColumn.Name == "IsSelected")
             {
 
-                int iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].Quantity;
-                int iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].QuantityReturned;
+                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].Quantity;
+                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].QuantityReturned;
                 if (iQ <= iQ_R)
                 {
                     ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].IsSelected = false;
@@ -484,8 +484,8 @@ namespace AccountsProj.Store
             int[] indexes = gvInvoiceItem.GetSelectedRows();
             foreach (int index in indexes)
             {
-                int iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].Quantity;
-                int iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].QuantityReturned;
+                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].Quantity;
+                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].QuantityReturned;
 
                 // Rows with nothing left to return are taken back out of the checkbox-selector
                 // selection whenever the selection changes.
@@ -501,8 +501,8 @@ namespace AccountsProj.Store
             if (e.Column.FieldName.Equals("DX$CheckboxSelectorColumn"))
             {
                 var row = (InvoiceItemVO)gvInvoiceItem.GetRow(e.RowHandle);
-                int iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
-                int iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
+                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
+                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
 
                 if (iQ <= iQ_R)
                     gvInvoiceItem.SelectRow(e.RowHandle);

@@ -21,6 +21,7 @@ using FDM;
 using System.Drawing;
 using System.IO;
 using System.Linq.Expressions;
+using System.Windows.Forms;
 
 namespace AccountsProj.Store;
 

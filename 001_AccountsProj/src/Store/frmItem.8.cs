@@ -15,6 +15,8 @@ namespace AccountsProj.Store
 {
     public partial class frmItem : AppFormBase
     {
+        private void btnUnitAdd_Click(object sender, EventArgs e) => AddNewUnit();
+
         async void AddNewUnit()
         {
             AppHelper.Code = "";

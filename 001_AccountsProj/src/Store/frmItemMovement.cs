@@ -23,6 +23,7 @@ using AppServer.Commons;
 using AccountsProj.Common;
 using DevExpress.XtraTreeList;
 using System.Runtime;
+using AppBaseForm = AppServer.BaseForm.AppFormBase;
 
 namespace AccountsProj.Store
 {

@@ -24,6 +24,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinControls;
 using WinControls.DevExpressControls;
+using AccountsProj.Common;
 using static AccountsProj.Common.frmAccountingShow;
 using static Data.CommonMethods.HelperName;
 

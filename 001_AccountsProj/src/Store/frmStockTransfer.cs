@@ -70,6 +70,25 @@ public partial class frmStockTransfer : AppFormBase
     }
 
     /// <summary>
+    /// The grid's columns first; then the transfer (asked for, or a new one), the stores of its
+    /// branch with its own stores chosen, and its lines.
+    /// </summary>
+    private async Task frmLoad()
+    {
+        try
+        {
+            createGrid();
+            await headerBeginEdit();
+            await Stores_Initializer();
+            await BeginEdit();
+        }
+        catch (Exception ex)
+        {
+            AppServer.AppCode.AppHelper.ShowException(this, ex);
+        }
+    }
+
+    /// <summary>
     /// Fills the header and grid store lookups for the current branch. A non-empty filtered list on
     /// the transfer property takes precedence over all stores of the branch. With no branch, the
     /// filtered lists are used unfiltered, otherwise every store of kind Store is loaded.

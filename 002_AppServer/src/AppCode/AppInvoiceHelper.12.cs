@@ -19,7 +19,8 @@ namespace AppServer.AppCode
     {
         public enum AddOnsTypes { 
             New,
-            Import
+            Import,
+            None
         }
         /// <summary>
         /// DataSource must be an IList of InvoiceItemVO, or every cast throws.

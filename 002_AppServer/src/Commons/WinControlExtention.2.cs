@@ -20,4 +20,12 @@ public static partial class WinControlExtention
         winButtonEdit.Text = entity?.Name;
         return entity;
     }
+
+    /// <summary>The same with the kind named after T (AccountVO opens SearchKinds.Account).</summary>
+    public static T ShowEntitySelect<T>(this WinButtonEdit winButtonEdit) where T : AppBaseEntity
+    {
+        string name = typeof(T).Name;
+        var kind = (SearchKinds)Enum.Parse(typeof(SearchKinds), name.EndsWith("VO") ? name.Substring(0, name.Length - 2) : name);
+        return winButtonEdit.ShowEntitySelect<T>(kind);
+    }
 }

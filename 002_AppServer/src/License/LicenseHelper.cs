@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Data.Validation;
 using Data;
+using DeviceId;
 using AppServer.AppCode;
 
 namespace AppServer.License

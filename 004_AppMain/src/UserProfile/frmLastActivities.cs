@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using Data;
+using CommonMethods = Data.CommonMethods;
+using Timer = System.Windows.Forms.Timer;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

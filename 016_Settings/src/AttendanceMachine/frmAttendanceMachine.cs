@@ -26,7 +26,7 @@ public class frmAttendanceMachine : Form
         if (AppHelper.RightToLeft)
             RightToLeft = RightToLeft.Yes;
 
-        var layout = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill, Padding = new Padding(8) };
+        var layout = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
         void row(string caption, Control control)
         {
             control.Width = 220;

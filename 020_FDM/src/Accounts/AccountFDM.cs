@@ -405,11 +405,25 @@ public class AccountFDM : FDMBase
         (await _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text, orText: o => o.Code == text))
             .Where(o => ids == null || !ids.Contains(o.Id)).ToList();
 
-    /// <summary>The maintenance modules of the type and node type whose code or name holds the text, by code.</summary>
+    /// <summary>
+    /// The maintenance modules of the type and node type whose code or name holds the text, by code. A picker's Static
+    /// type lists the modules kept under its plain type too (StaticKind the kinds, StaticElement the elements, ...).
+    /// </summary>
     public async Task<IList<Data.VO.Maintenance.MaintenanceModuleVO>> GetMaintenanceModule(string text,
-        Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes moduleType, AccountVO.NodeTypes nodeType) =>
-        (await _dao.FindByName<Data.VO.Maintenance.MaintenanceModuleVO>(text, m => m.ModuleType == moduleType && m.NodeType == nodeType,
-            m => m.Code == text)).OrderBy(m => m.Code).ToList();
+        Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes moduleType, AccountVO.NodeTypes nodeType)
+    {
+        var plain = moduleType switch
+        {
+            Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.StaticKind => Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.Kind,
+            Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.StaticElement => Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.Element,
+            Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.StaticPart => Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.Part,
+            Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.StaticModel => Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.Model,
+            Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.StaticDefective => Data.VO.Maintenance.MaintenanceModuleVO.ModuleTypes.Defective,
+            _ => moduleType,
+        };
+        return (await _dao.FindByName<Data.VO.Maintenance.MaintenanceModuleVO>(text,
+            m => (m.ModuleType == moduleType || m.ModuleType == plain) && m.NodeType == nodeType, m => m.Code == text)).OrderBy(m => m.Code).ToList();
+    }
 
     public Task<Data.VO.Maintenance.MaintenanceModuleVO> GetMaintenanceModuleById(Guid id) => _dao.GetBy<Data.VO.Maintenance.MaintenanceModuleVO>(id);
 

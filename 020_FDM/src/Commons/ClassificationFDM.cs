@@ -21,6 +21,9 @@ public class ClassificationFDM : FDMBase
 
     public Task<ClassificationVO> GetClassificationBy(Guid id) => _dao.GetBy<ClassificationVO>(id);
 
+    public Task<IList<ClassificationVO>> GetClassificationsBy(ClassificationVO.ClassificationTypes type, string text) =>
+        _dao.GetClassificationsBy(type, text);
+
     public async Task<string> Persist(ClassificationVO classification)
     {
         if (string.IsNullOrWhiteSpace(classification.LocalName) && string.IsNullOrWhiteSpace(classification.EnglishName))

@@ -54,7 +54,6 @@ public class ProjectFDM : FDMBase
             Customer = parent?.Customer,
             StartDate = DateTime.Today,
             ExpectedEndDate = DateTime.Today,
-            ActualEndDate = DateTime.Today,
             ProjectRevenue = parent?.ProjectRevenue,
             ProjectExpenses = parent?.ProjectExpenses,
             ProjectAdvance = parent?.ProjectAdvance,

@@ -172,6 +172,9 @@ public class AmortizationFDM : FDMBase
             await PostDepreciation(amortization, depreciation);
         }
         amortization.Depreciations = amortization.Depreciations.Where(o => o.Id != Guid.Empty || o.Voucher != null).ToList();
+        // The recurring run posts the scheduled tasks to these accounts and stops at a task without them.
+        if (amortization.ScheduleRecurring?.RecurringTasks.Any(o => !o.IsDone) == true && (amortization.AccountDebit == null || amortization.AccountCredit == null))
+            throw new BEException("Account", BEException.MessageNumber.SelectAccount);
         if (amortization.ScheduleRecurring != null)
             amortization.ScheduleRecurring.Amortization = amortization;
         return await _dao.PersistAsync(amortization);

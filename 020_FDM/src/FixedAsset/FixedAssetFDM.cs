@@ -28,7 +28,8 @@ public class FixedAssetFDM : FDMBase
 
     private readonly FixedAssetDAO _dao = new();
 
-    public Task<IList<FixedAssetVO>> GetAll(FixedAssetVO.NodeTypes nodeType) => _dao.GetListBy<FixedAssetVO, int>(o => o.NodeType == nodeType, o => o.Number);
+    /// <summary>The index down to the node type: the groups (Group), or the groups with their assets (Item, the calc screen's whole tree).</summary>
+    public Task<IList<FixedAssetVO>> GetAll(FixedAssetVO.NodeTypes nodeType) => _dao.GetListBy<FixedAssetVO, int>(o => o.NodeType <= nodeType, o => o.Number);
 
     /// <summary>The assets in the selected groups (or under the chosen one) whose code or name holds the text.</summary>
     public Task<IList<FixedAssetVO>> GetBy(Search search)
@@ -171,6 +172,9 @@ public class FixedAssetFDM : FDMBase
             await PostDepreciation(asset, depreciation);
         }
         asset.Depreciations = asset.Depreciations.Where(o => o.Id != Guid.Empty || o.Voucher != null).ToList();
+        // The recurring run posts the scheduled tasks to these accounts and stops at a task without them.
+        if (asset.ScheduleRecurring?.RecurringTasks.Any(o => !o.IsDone) == true && (asset.AccountDebit == null || asset.AccountCredit == null))
+            throw new BEException("Account", BEException.MessageNumber.SelectAccount);
         if (asset.ScheduleRecurring != null)
             asset.ScheduleRecurring.FixedAsset = asset;
         return await _dao.PersistAsync(asset);

@@ -175,13 +175,26 @@ public class LeaseFDM : FDMBase
             .ToList();
     }
 
-    /// <summary>The lease totals of the range per month.</summary>
+    /// <summary>The lease totals of the range per month: due, collected (cash and collected cheques), not collected and returned cheques.</summary>
     public async Task<IList<LeaseReportVO>> GetChartLeasesCollectionData(Search search)
     {
         var leases = await GetMainLeaseReportBy(search);
+        // A payment row is the lease id, then the counts and totals of cash, other vouchers, returned, pending and collected cheques.
+        var payments = (await getLeasePayment(leases.Select(o => o.Id).ToList())).ToDictionary(o => (Guid)o[0]);
+        decimal collected(LeaseVO lease) => payments.TryGetValue(lease.Id, out var row) ? Convert.ToDecimal(row[2]) + Convert.ToDecimal(row[10]) : 0;
+        decimal returned(LeaseVO lease) => payments.TryGetValue(lease.Id, out var row) ? Convert.ToDecimal(row[6]) : 0;
         return leases.GroupBy(o => o.ContractDate.ToString("yyyy-MM"))
             .OrderBy(g => g.Key)
-            .Select(g => new LeaseReportVO { Month = g.Key, Kind = "", Count = g.Count(), LeaseTotalIncludingTax = g.Sum(o => o.FinalTotalIncludingTax) })
+            .Select(g => new LeaseReportVO
+            {
+                Month = g.Key,
+                Kind = "",
+                Count = g.Count(),
+                LeaseTotalIncludingTax = g.Sum(o => o.FinalTotalIncludingTax),
+                CollectedTotal = g.Sum(collected),
+                UnCollectedTotal = g.Sum(o => o.FinalTotalIncludingTax - collected(o)),
+                ReturnedChequeAmount = g.Sum(returned),
+            })
             .ToList();
     }
 

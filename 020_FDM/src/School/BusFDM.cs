@@ -40,7 +40,7 @@ public class BusFDM : FDMBase
     {
         bus.BusFees ??= new List<BusFeeVO>();
         while (bus.BusFees.Count < 3)
-            bus.BusFees.Add(new BusFeeVO { Bus = bus, Quantity = 1 });
+            bus.BusFees.Add(new BusFeeVO { Bus = bus, Quantity = 1, BusSubscription = (EnrollmentManagementVO.BusSubscriptions)(bus.BusFees.Count + 1) });
     }
 
     public Task<ItemVO> GetItemByCode(string code) => GetItemByCodeSelect(code, ItemVO.Filters.All);

@@ -116,6 +116,24 @@ public class InvoiceFDM : FDMBase
 
     public Task<InvoiceVO> GetByInvoiceId(Guid id) => _dao.GetBy(id);
 
+    /// <summary>
+    /// The invoice as the revision saved it (its JSON content, the lines tied back to it); a
+    /// revision without content gives the stored invoice.
+    /// </summary>
+    public async Task<InvoiceVO> GetInvoiceRevision(RevisionVO revision)
+    {
+        if (string.IsNullOrEmpty(revision.Content))
+            return await _dao.GetBy(revision.EntityId);
+        var invoice = Newtonsoft.Json.JsonConvert.DeserializeObject<InvoiceVO>(revision.Content, new Newtonsoft.Json.JsonSerializerSettings
+        {
+            PreserveReferencesHandling = Newtonsoft.Json.PreserveReferencesHandling.Objects,
+            ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore,
+        });
+        foreach (var line in invoice.InvoiceItems)
+            line.Invoice = invoice;
+        return invoice;
+    }
+
     public Task<InvoiceVO> GetInvoiceBy_Light(Guid id) => _dao.GetBy(id);
 
     public Task<InvoiceVO> GetByCode(string code, InvoicePropertiesVO invoiceProperty) => _dao.GetByCode(code, invoiceProperty.Id);

@@ -13,4 +13,8 @@ public class XtraForm : Form
     }
 
     public AppearanceObject Appearance { get; } = new();
+
+    private FormIconOptions? _iconOptions;
+
+    public FormIconOptions IconOptions => _iconOptions ??= new FormIconOptions(this);
 }

@@ -157,8 +157,6 @@ namespace AccountsProj.Store.Dashboard
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            var report = new DashboardReportDesigner();
-
             try
             {
                 AppHelper.ShowPrintDefault(layoutControl1);

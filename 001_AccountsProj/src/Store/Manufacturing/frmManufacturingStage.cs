@@ -194,7 +194,7 @@ namespace AccountsProj.Store.Manufacturing
             // binds the list.
             PropertyHelper.CreateUserProperty(ref this.gvUsers);
             this._manufacturingStageId = manufacturingStageId;
-            OpenForm(this, isMaximized: true);
+            OpenForm(this, isFullScreen: true);
         }
 
         private void btnUserAdd_Click(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace AccountsProj.Store.Manufacturing
                     this.Close();
                     break;
                 case "btnEdit":
-                    beginEdit();
+                    await beginEdit();
                     break;
                 case "btnDelete":
                     if (_itemRaws.Count == 0)
@@ -131,6 +131,15 @@ namespace AccountsProj.Store.Manufacturing
                     AppHelper.ShowCustomizationGridForm(gvRawItemReport, this.Name);
                     break;
             }
+        }
+
+        /// <summary>Opens the manufactured item of the focused raw line; the list is searched again after.</summary>
+        private async Task beginEdit()
+        {
+            if (gvRawItemReport.GetRow(gvRawItemReport.FocusedRowHandle) is not ItemRawVO rawItem || rawItem.ItemParent == null)
+                return;
+            ShowFormDialog<frmItem>(rawItem.ItemParent.Id, false);
+            await dgSearch();
         }
 
         private async Task dgSearch()
@@ -194,12 +203,12 @@ namespace AccountsProj.Store.Manufacturing
         {
             // The selection is kept in _search and is read by the next refresh; nothing is
             // searched until then.
-            this._search.Item = this.ShowEntitySelect<ItemVO>(sender as WinButtonEdit, SearchKinds.AllItems);
+            this._search.Item = (sender as WinButtonEdit).ShowEntitySelect<ItemVO>(SearchKinds.AllItems);
            
         }
         private void stbRawItem_SelectClick(object sender, EventArgs e)
         {
-            this._search.ItemRaw = this.ShowEntitySelect<ItemVO>(sender as WinButtonEdit, SearchKinds.AllRawItems);
+            this._search.ItemRaw = (sender as WinButtonEdit).ShowEntitySelect<ItemVO>(SearchKinds.AllRawItems);
            
         }
 

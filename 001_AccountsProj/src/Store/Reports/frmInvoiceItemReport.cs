@@ -112,8 +112,8 @@ namespace AccountsProj.Store.Reports
             gridCol = new GridColumn();
             // A dotted FieldName binds through nested objects. For example, "Invoice.Code" reads
             // row.Invoice.Code.
-            gridCol.Name = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.Code)}";
-            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.Code)}";
+            gridCol.Name = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.Code)}";
+            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.Code)}";
             gridCol.VisibleIndex = index++;
             gvInvoiceItemReport.Columns.Add(gridCol);
 
@@ -121,7 +121,7 @@ namespace AccountsProj.Store.Reports
             // For this column, Name differs from FieldName. The caption lookup below uses the
             // item-group field path instead.
             gridCol.Name = nameof(Store.InvoiceItemVO.GroupName);
-            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.ItemGroup)}.{nameof(Store.ItemGroupVO.Name)}";
+            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.ItemGroup)}.{nameof(Data.VO.Store.StoreVO.Name)}";
             gridCol.VisibleIndex = index++;
             gvInvoiceItemReport.Columns.Add(gridCol);
 
@@ -141,8 +141,8 @@ namespace AccountsProj.Store.Reports
 
             gridCol = new GridColumn();
             gridCol.VisibleIndex = index++;
-            gridCol.Name = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.InvoiceDate)}";
-            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.InvoiceDate)}";
+            gridCol.Name = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.InvoiceDate)}";
+            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.InvoiceDate)}";
             // The column is added with an index but hidden by default. The user can show it from
             // the customization form.
             gridCol.Visible = false;
@@ -150,8 +150,8 @@ namespace AccountsProj.Store.Reports
 
             gridCol = new GridColumn();
             gridCol.VisibleIndex = index++;
-            gridCol.Name = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.InvoiceTime)}";
-            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.InvoiceTime)}";
+            gridCol.Name = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.InvoiceTime)}";
+            gridCol.FieldName = $"Invoice.{nameof(Data.VO.Store.InvoiceVO.InvoiceTime)}";
 
             // Shows the invoice time in 12-hour AM/PM form.
             gridCol.AddTimeFormat_AMPM();
@@ -207,26 +207,26 @@ namespace AccountsProj.Store.Reports
             gvInvoiceItemReport.Columns.Add(gridCol);
 
             gridCol = new GridColumn();
-            gridCol.Name = $"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Store.ItemColorVO.Name)}";
-            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Store.ItemColorVO.Name)}";
+            gridCol.Name = $"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}";
+            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}";
             gridCol.VisibleIndex = index++;
             gvInvoiceItemReport.Columns.Add(gridCol);
 
             gridCol = new GridColumn();
-            gridCol.Name = $"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Store.ItemColorVO.Name)}";
-            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Store.ItemColorVO.Name)}";
+            gridCol.Name = $"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}";
+            gridCol.FieldName = $"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}";
             gridCol.VisibleIndex = index++;
             gvInvoiceItemReport.Columns.Add(gridCol);
 
-            gvInvoiceItemReport.Columns[$"Invoice.{nameof(Data.VO.Sales.InvoiceListVO.Code)}"].Caption = HelperName.InvoiceCode;
+            gvInvoiceItemReport.Columns[$"Invoice.{nameof(Data.VO.Store.InvoiceVO.Code)}"].Caption = HelperName.InvoiceCode;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Store)}.{nameof(Store.StoreVO.Name)}"].Caption = HelperName.Store;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.Code)}"].Caption = HelperName.ItemCode;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.Name)}"].Caption = HelperName.ItemName;
-            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.ItemGroup)}.{nameof(Store.ItemGroupVO.Name)}"].Caption = HelperName.GroupName;
+            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Item)}.{nameof(Store.InvoiceItemVO.ItemGroup)}.{nameof(Data.VO.Store.StoreVO.Name)}"].Caption = HelperName.GroupName;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Quantity)}"].Caption = HelperName.QuantityName;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.DiscountedMoney)}"].Caption = HelperName.DiscountName;
-            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Store.ItemColorVO.Name)}"].Caption = HelperName.ItemColorName;
-            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Store.ItemSizeVO.Name)}"].Caption = HelperName.ItemSizeName;
+            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.ItemColor)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}"].Caption = HelperName.ItemColorName;
+            gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.ItemSize)}.{nameof(Data.VO.Store.ItemAttributeVO.Name)}"].Caption = HelperName.ItemSizeName;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.ItemPrice)}"].Caption = HelperName.PriceName;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.Unit)}.{nameof(Store.UnitVO.Name)}"].Caption = HelperName.UnitName;
             gvInvoiceItemReport.Columns[$"{nameof(Store.InvoiceItemVO.TaxAmount)}"].Caption = HelperName.TotalTaxCaption;

@@ -12,6 +12,7 @@ using Data.VO.Commons;
 using AppServer.XtraGrid;
 using Data.VO.Maintenance;
 using Data.VO.RealEstate;
+using AppServer.BaseForm;
 
 namespace AccountsProj.Store.Reports
 {
@@ -138,11 +139,11 @@ namespace AccountsProj.Store.Reports
             // Receipt.
             if (vo.Voucher.Id != Guid.Empty){
                 if (vo.MovementType == Data.VO.Accounts.MovementTypes.VoucherExchange)
-                    (new AccountsProj.Accounts.frmVoucher()).VoucherShowDialog(VoucherVO.VoucherKinds.Payment, id: vo.Voucher.Id);
+                    (new AccountsProj.Accounts.frmVoucher()).VoucherShowDialog(VoucherVO.VoucherKinds.Payment, voucherId: vo.Voucher.Id);
                 else
-                (new AccountsProj.Accounts.frmVoucher()).VoucherShowDialog(VoucherVO.VoucherKinds.Receipt, id: vo.Voucher.Id);
+                (new AccountsProj.Accounts.frmVoucher()).VoucherShowDialog(VoucherVO.VoucherKinds.Receipt, voucherId: vo.Voucher.Id);
             }
-            else (new AccountsProj.Store.frmInvoice()).InvoiceShow(vo.Kind, id: vo.InvoiceId);
+            else (new AccountsProj.Store.frmInvoice()).InvoiceShow(vo.Kind, invoiceId: vo.InvoiceId);
         }
 
         private async Task InitializeSearch()

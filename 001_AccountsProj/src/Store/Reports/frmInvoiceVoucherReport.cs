@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using static WinControls.EnumHelper;
 using FDM.Store;
 using System.Collections.Generic;
+using FormBase = AppServer.BaseForm.AppFormBase;
 
 namespace AccountsProj.Store.Reports
 {

@@ -18,6 +18,7 @@ using System.Threading.Tasks;
 using Data.VO.Commons;
 using AppServer.XtraGrid;
 using Data.VO.Accounts;
+using DevExpress.XtraGrid;
 namespace AccountsProj.Store.Reports
 {
     public partial class frmItemAnalysis : AppFormBase

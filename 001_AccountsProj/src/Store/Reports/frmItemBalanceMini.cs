@@ -164,7 +164,7 @@ namespace AccountsProj.Store.Reports
         }
         private void InitFooterSummaries()
         {
-            bool showHorz = gvItemBalance.IsShowRowFooters();
+            gvItemBalance.IsShowRowFooters();
             gvItemBalance.OptionsView.ShowFooter = true;
             // Group footers are hidden, so the Sum below appears once in the main footer as the
             // total over all warehouses.

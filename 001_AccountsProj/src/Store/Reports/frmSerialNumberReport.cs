@@ -179,7 +179,7 @@ namespace AccountsProj.Store.Reports
             // From defaults to one month before now.
             dtFrom.DateTime = DateTime.Now.AddMonths(-1);
 
-            cbKind.DataSourceEnumerationValue(new Data.VO.Store.InvoiceVO.Kinds[]{Data.VO.Store.InvoiceVO.Kinds.Sale, Data.VO.Store.InvoiceVO.Kinds.Buy}.ToBindingList());
+            cbKind.DataSourceEnumerationValue(ToBindingList(Data.VO.Store.InvoiceVO.Kinds.Sale, Data.VO.Store.InvoiceVO.Kinds.Buy));
             // The defaults are Sale for the kind and Available for the status.
             cbKind.EditValue = Data.VO.Store.InvoiceVO.Kinds.Sale;
 

@@ -292,7 +292,7 @@ namespace AccountsProj.Store.Reports
                         f.ShowImportForm(frmImportFromExcel.ImportKinds.StockAdjustment);
                         // ExcelObj stays null when the import form is cancelled or fails, and then
                         // the current list is kept.
-                        StockAdjustment? adjustment = f.ExcelObj;
+                        StockAdjustment? adjustment = f.ExcelObj as StockAdjustment;
                         if(adjustment is not null && adjustment.InvoiceItemMovementList is not null)
                         {
                             _list = adjustment.InvoiceItemMovementList;

@@ -56,16 +56,16 @@ public class ucInstallment : UserControl
 
         gvInstallmentList.Columns.Add(new GridColumn
         {
-            Name = nameof(AttachmentInvoiceVO.Code),
-            FieldName = nameof(AttachmentInvoiceVO.Code),
+            Name = nameof(InstallmentVO.Code),
+            FieldName = nameof(InstallmentVO.Code),
             Caption = HelperName.Code,
             VisibleIndex = columnIndex++
         });
 
         gvInstallmentList.Columns.Add(new GridColumn
         {
-            Name = nameof(AttachmentInvoiceVO.LocalName),
-            FieldName = nameof(AttachmentInvoiceVO.LocalName),
+            Name = nameof(InstallmentVO.LocalName),
+            FieldName = nameof(InstallmentVO.LocalName),
             Caption = HelperName.Name,
             VisibleIndex = columnIndex++
         });
@@ -124,7 +124,7 @@ public class ucInstallment : UserControl
             return;
 
         // Closing the editor as soon as it opens keeps rows with CashedUp status read-only.
-        if ((gvInstallmentList.GetRow(gvInstallmentList.FocusedRowHandle) as InstallmentVO).Status == AccountStatus.CashedUp)
+        if ((gvInstallmentList.GetRow(gvInstallmentList.FocusedRowHandle) as InstallmentVO).Status == SearchParameterVO.CashedUp.Cashed)
         {
             gvInstallmentList.CloseEditor();
         }

@@ -26,4 +26,12 @@ public class UserTrackerDAO : RepositoryBase
             query = query.Where(o => userIds.Contains(o.UserEdited.Id));
         return await query.OrderByDescending(o => o.EventDate).ToListAsync();
     }
+
+    /// <summary>The newest entry of each of the records the user touched last, newest first.</summary>
+    public async Task<IList<UserTrackerVO>> GetLastBy(Guid userId, int count)
+    {
+        var entries = await Session.Query<UserTrackerVO>().Where(o => o.UserEdited.Id == userId)
+            .OrderByDescending(o => o.EventDate).Take(count * 10).ToListAsync();
+        return entries.GroupBy(o => o.EntityId).Select(g => g.First()).Take(count).ToList();
+    }
 }

@@ -97,4 +97,11 @@ public class CommonDAO : RepositoryBase
             .OrderBy(o => o.Number)
             .FirstOrDefaultAsync();
     }
+
+    /// <summary>The saved revisions of the record, newest first.</summary>
+    public async Task<IList<RevisionVO>> GetRevisions(Guid entityId)
+    {
+        return await Session.Query<RevisionVO>().Where(o => o.EntityId == entityId)
+            .OrderByDescending(o => o.RevisionDate).ToListAsync();
+    }
 }

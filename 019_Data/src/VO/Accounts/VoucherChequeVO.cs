@@ -27,6 +27,8 @@ public class VoucherChequeVO : EntityBase
     public virtual decimal LocalAmount { get; set; }
     public virtual decimal AmountPaid { get; set; }
     public virtual ChequeStatuses chequeStatus { get; set; }
+    public virtual decimal AmountLeft => LocalAmount - AmountPaid;
+    public virtual string ChequeStatusDescription => chequeStatus.ToString();
     public virtual TemplateVO Classification { get; set; }
     public virtual string Note { get; set; }
     public virtual bool IsDeleted { get; set; }

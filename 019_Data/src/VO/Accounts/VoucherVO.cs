@@ -123,6 +123,8 @@ public class VoucherVO : EntityBase
     public virtual VoucherTypes VoucherType { get; set; }
     public virtual string VoucherTypeDescription { get; set; }
     public virtual VoucherChequeVO Cheque { get; set; }
+    /// <summary>The voucher's note, else its cheque's.</summary>
+    public virtual string CommonNote => string.IsNullOrEmpty(Note) ? Cheque?.Note : Note;
     public virtual decimal LocalTotal { get; set; }
     public virtual VoucherPropertiesVO VoucherProperty { get; set; }
     public virtual DateTime VoucherDate { get; set; }

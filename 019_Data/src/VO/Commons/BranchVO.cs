@@ -22,6 +22,7 @@ public class BranchVO : EntityBase
     public virtual string CertificateContent { get; set; }
     public virtual string Code { get; set; }
     public virtual ContactVO Contact { get; set; }
+    public virtual Data.VO.Accounts.CostCenterVO CostCenter { get; set; }
     public virtual string DevelopGUID { get; set; }
     public virtual string DevelopProviderName { get; set; }
     public virtual string DevelopVersionNumber { get; set; }

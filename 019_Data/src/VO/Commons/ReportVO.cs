@@ -2,7 +2,7 @@ namespace Data.VO.Commons;
 
 public class ReportVO : EntityBase
 {
-    public virtual int CopiesNumber { get; set; }
+    public virtual short CopiesNumber { get; set; }
     public virtual string FormID { get; set; }
     public virtual bool IsDefault { get; set; }
     public virtual int Number { get; set; }

@@ -67,4 +67,8 @@ public class MaintenanceContractVO : EntityBase
     public virtual Statuses Status { get; set; }
     public virtual string RentalKindDescription => RentalKind.ToString();
     public virtual string StatusDescription => Status.ToString();
+    public virtual decimal SumOrderTotal => ContractOrders.Sum(o => o.MaintenanceOrder?.OrderTotalNet ?? 0);
+    public virtual decimal SumInvoiceTotal => ContractInvoices.Sum(o => o.MaintenanceInvoice?.InvoiceTotalNet ?? 0);
+    public virtual decimal SumVoucherTotal => ContractVouchers.Sum(o => o.MaintenanceVoucher?.LocalTotal ?? 0);
+    public virtual decimal RemainingBalance => ContractValue - SumVoucherTotal;
 }

@@ -55,6 +55,13 @@ public class MaintenanceJobVO : EntityBase
     public virtual IList<MaintenanceJobInvoiceVO> MaintenanceJobInvoices { get; set; } = new List<MaintenanceJobInvoiceVO>();
     public virtual MaintenanceJobPropertyVO MaintenanceJobProperty { get; set; }
     public virtual IList<MaintenanceJobVoucherVO> MaintenanceJobVouchers { get; set; } = new List<MaintenanceJobVoucherVO>();
+    /// <summary>The job's maintenance amount, what of it is invoiced and paid, and the balances.</summary>
+    public virtual decimal TotalNet => MaintenanceAmount;
+    public virtual decimal TotalNetInvoiced => MaintenanceJobInvoices.Sum(o => o.Invoice?.InvoiceTotalNet ?? 0);
+    public virtual decimal TotalNetNotInvoiced => TotalNet - TotalNetInvoiced;
+    public virtual decimal TotalReceipt => MaintenanceJobVouchers.Sum(o => o.Voucher?.LocalTotal ?? 0);
+    public virtual decimal TotalBalance => TotalNet - TotalReceipt;
+    public virtual decimal TotalInvoiceBalance => TotalNetInvoiced - TotalReceipt;
     public virtual MaintenanceRequestVO MaintenanceRequest { get; set; }
     public virtual MaintenanceRequestVO.Priorities Priority { get; set; }
     public virtual RepresentativeVO Receiver { get; set; }

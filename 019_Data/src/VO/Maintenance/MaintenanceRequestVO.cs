@@ -42,6 +42,7 @@ public class MaintenanceRequestVO : EntityBase
     public virtual Priorities Priority { get; set; }
     public virtual RepresentativeVO Receiver { get; set; }
     public virtual IList<MaintenanceRequestItemVO> RequestItems { get; set; } = new List<MaintenanceRequestItemVO>();
+    public virtual decimal Total => RequestItems.Sum(o => o.TotalNet);
     public virtual RepresentativeVO Sender { get; set; }
     public virtual MaintenanceContractVO.Statuses Status { get; set; }
     public virtual string PriorityDescription => Priority.ToString();

@@ -8,4 +8,8 @@ public class LeaseReportVO
     public string Month { get; set; }
     public int Count { get; set; }
     public decimal LeaseTotalIncludingTax { get; set; }
+    /// <summary>Paid in cash and by collected cheques.</summary>
+    public decimal CollectedTotal { get; set; }
+    public decimal UnCollectedTotal { get; set; }
+    public decimal ReturnedChequeAmount { get; set; }
 }

@@ -91,6 +91,12 @@ public class LeaseVO : EntityBase
     public virtual string Code { get; set; }
     public virtual decimal CollectdChequeAmountPaid { get; set; }
     public virtual decimal CollectdChequeCount { get; set; }
+    /// <summary>Paid in cash and by collected cheques.</summary>
+    public virtual decimal CollectedTotal => CashTotal + CollectdChequeAmountPaid;
+    public virtual decimal UnCollectedTotal => FinalTotalIncludingTax - CollectedTotal;
+    /// <summary>The balance still owed when returned cheques count as unpaid.</summary>
+    public virtual decimal FinalReceivable => BalanceRemaining + ReturnedChequeAmount;
+    public virtual string InsuranceReturnStatus => Insurance == 0 ? "" : IsInsuranceReturn ? "Returned" : "Held";
     public virtual IList<ConditionVO> Conditions { get; set; } = new List<ConditionVO>();
     public virtual DateTime ContractDate { get; set; }
     public virtual decimal DailyRentalFee { get; set; }
@@ -165,6 +171,7 @@ public class LeaseVO : EntityBase
     public virtual IList<LeaseOrderVO> LeaseOrders { get; set; } = new List<LeaseOrderVO>();
     public virtual LeaseTypes LeaseType { get; set; }
     public virtual IList<LeaseUnitVO> LeaseUnits { get; set; } = new List<LeaseUnitVO>();
+    public virtual int UnitCount => IsMultiUnits ? LeaseUnits.Count : RealEstateUnit == null ? 0 : 1;
     public virtual OrderVO OrderRequest { get; set; }
     public virtual RentPriceVO.RentalKinds RentalKind { get; set; }
     public virtual Statuses Status { get; set; }

@@ -25,4 +25,5 @@ public class RealEstateTemplateVO : EntityBase
     public virtual int Number { get; set; }
     public virtual Kinds Kind { get; set; }
     public virtual TaxKinds TaxKind { get; set; }
+    public virtual string TaxKindReportDescription => TaxKind.ToString();
 }

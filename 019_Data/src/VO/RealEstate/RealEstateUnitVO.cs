@@ -37,5 +37,7 @@ public class RealEstateUnitVO : EntityBase
     public virtual byte[] Photo { get; set; }
     public virtual IList<RentPriceVO> RentPrices { get; set; } = new List<RentPriceVO>();
     public virtual Statuses Status { get; set; }
+    public virtual string StatusDescription => Status.ToString();
+    public virtual decimal YearlyRentalPrice => RentPrices.FirstOrDefault(o => o.RentalKind == RentPriceVO.RentalKinds.Annual)?.Price ?? 0;
     public virtual IList<RealEstateUnitFeatureVO> UnitFeatures { get; set; } = new List<RealEstateUnitFeatureVO>();
 }

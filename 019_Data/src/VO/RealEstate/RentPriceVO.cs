@@ -21,4 +21,6 @@ public class RentPriceVO : EntityBase
 
     public virtual RentalKinds RentalKind { get; set; }
     public virtual decimal Price { get; set; }
+    public virtual decimal MinPrice { get; set; }
+    public virtual decimal MaxPrice { get; set; }
 }

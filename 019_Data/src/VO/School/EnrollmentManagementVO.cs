@@ -23,6 +23,7 @@ public class EnrollmentManagementVO : EntityBase
 
     public virtual BusVO Bus { get; set; }
     public virtual BusSubscriptions BusSubscription { get; set; }
+    public virtual string BusSubscriptionDescription => BusSubscription.ToString();
     public virtual string Code { get; set; }
     public virtual IList<ConditionVO> Conditions { get; set; } = new List<ConditionVO>();
     public virtual RepresentativeVO Guardian { get; set; }

@@ -112,7 +112,7 @@ public class InvoicePropertiesVO : EntityBase
     public virtual AccountVO DeliveryTempAccount { get; set; }
     public virtual bool DirectCashPayment { get; set; }
     public virtual bool EnableCardMachine { get; set; }
-    public virtual decimal EnforceInsertSalePriceMoreCost { get; set; }
+    public virtual bool EnforceInsertSalePriceMoreCost { get; set; }
     public virtual bool EnforceSaving { get; set; }
     public virtual bool ExpiryDateAggregation { get; set; }
     public virtual ControlVO FormControl { get; set; }

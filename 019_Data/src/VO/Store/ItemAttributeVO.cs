@@ -52,7 +52,7 @@ public class ItemAttributeVO : EntityBase
     public virtual Kinds Kind { get; set; }
     public virtual bool StockEffect { get; set; }
     public virtual bool Subscription { get; set; }
-    public virtual DateTime SubscriptionDateTime { get; set; }
+    public virtual bool SubscriptionDateTime { get; set; }
     public virtual int SubscriptionDays { get; set; }
     public virtual SubscriptionEffectKinds SubscriptionEffectKind { get; set; }
     public virtual decimal ConversionRate { get; set; }

@@ -10,7 +10,7 @@ public class ItemSpecialOfferVO : EntityBase
         SalePrice,
     }
 
-    public virtual decimal Discount { get; set; }
+    public virtual string Discount { get; set; }
     public virtual ItemVO ItemParent { get; set; }
     public virtual ItemVO ItemSpecial { get; set; }
     public virtual int Quantity { get; set; }

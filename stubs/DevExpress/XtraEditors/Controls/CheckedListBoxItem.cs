@@ -47,8 +47,6 @@ public class CheckedListBoxItem : ListBoxItem
 
     public bool Enabled { get; set; } = true;
 
-    public object? Tag { get; set; }
-
     /// <summary>The value the item stands for: its Value, else its Tag.</summary>
     public object? KeyValue => Value ?? Tag;
 

@@ -15,5 +15,7 @@ public class ListBoxItem
 
     public object? Value { get; set; }
 
+    public object? Tag { get; set; }
+
     public override string ToString() => Convert.ToString(Value) ?? "";
 }

@@ -52,7 +52,7 @@ public abstract class BaseView : Component, ISupportInitialize
             Attach();
     }
 
-    public void Focus() => _gridControl?.Grid.Focus();
+    public bool Focus() => _gridControl?.Grid.Focus() ?? false;
 
     /// <summary>Reads the data source rows again and redraws.</summary>
     public abstract void RefreshData();

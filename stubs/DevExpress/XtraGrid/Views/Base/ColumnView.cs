@@ -75,7 +75,7 @@ public abstract class ColumnView : BaseView
 
     public event EventHandler? ColumnFilterChanged;
 
-    public event EventHandler? SelectionChanged;
+    public event DevExpress.Data.SelectionChangedEventHandler? SelectionChanged;
 
     public event EventHandler? RowCountChanged;
 
@@ -458,7 +458,7 @@ public abstract class ColumnView : BaseView
             return;
         if (IsShown)
             Sync(() => Grid!.Rows[rowHandle].Selected = true);
-        SelectionChanged?.Invoke(this, EventArgs.Empty);
+        SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Add, rowHandle));
     }
 
     public void UnselectRow(int rowHandle)
@@ -467,7 +467,7 @@ public abstract class ColumnView : BaseView
             return;
         if (IsShown && rowHandle < Grid!.RowCount)
             Sync(() => Grid.Rows[rowHandle].Selected = false);
-        SelectionChanged?.Invoke(this, EventArgs.Empty);
+        SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Remove, rowHandle));
     }
 
     public void SelectAll()
@@ -476,7 +476,7 @@ public abstract class ColumnView : BaseView
             _selected.Add(h);
         if (IsShown)
             Sync(() => Grid!.SelectAll());
-        SelectionChanged?.Invoke(this, EventArgs.Empty);
+        SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
     }
 
     public void ClearSelection()
@@ -484,7 +484,7 @@ public abstract class ColumnView : BaseView
         _selected.Clear();
         if (IsShown)
             Sync(() => Grid!.ClearSelection());
-        SelectionChanged?.Invoke(this, EventArgs.Empty);
+        SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
     }
 
     // ---- editing ----
@@ -954,7 +954,7 @@ public abstract class ColumnView : BaseView
         _selected.Clear();
         foreach (DataGridViewRow row in Grid!.SelectedRows)
             _selected.Add(row.Index);
-        SelectionChanged?.Invoke(this, EventArgs.Empty);
+        SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
     }
 
     private void OnCellFormatting(object? sender, DataGridViewCellFormattingEventArgs e)

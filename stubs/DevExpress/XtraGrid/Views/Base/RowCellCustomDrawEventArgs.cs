@@ -29,7 +29,7 @@ public class RowCellCustomDrawEventArgs : EventArgs
 
     public GridColumn Column { get; }
 
-    public object? CellValue { get; }
+    public object? CellValue { get; set; }
 
     public string DisplayText { get; set; }
 

@@ -6,7 +6,7 @@ public class GridOptionsEditForm
 {
     public int PopupEditFormWidth { get; set; } = 800;
 
-    public bool ShowOnF2Key { get; set; } = true;
+    public DevExpress.Utils.DefaultBoolean ShowOnF2Key { get; set; } = DevExpress.Utils.DefaultBoolean.True;
 
     public DevExpress.Utils.DefaultBoolean ShowOnEnterKey { get; set; } = DevExpress.Utils.DefaultBoolean.True;
 

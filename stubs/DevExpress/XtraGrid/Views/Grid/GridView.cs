@@ -51,6 +51,9 @@ public class GridView : ColumnView
 
     public GridViewAppearances Appearance { get; } = new();
 
+    /// <summary>The appearances used when the view is printed.</summary>
+    public GridViewAppearances AppearancePrint { get; } = new();
+
     public GridGroupSummaryItemCollection GroupSummary { get; } = new();
 
     public event RowStyleEventHandler? RowStyle;

@@ -1,0 +1,73 @@
+using Data.DAO;
+using Data.VO.Accounts;
+using Data.VO.Store;
+using FDM.Accounts;
+using FDM.Store;
+using Xunit;
+
+namespace ERP.Tests;
+
+[Collection("database")]
+public class InvoiceTests : IClassFixture<DatabaseFixture>
+{
+    [Fact]
+    public async Task A_posted_sales_invoice_takes_its_items_out_of_stock_and_leaves_its_voucher()
+    {
+        var accounts = new AccountFDM();
+        var customers = await accounts.GetNewAccount(null);
+        customers.LocalName = "العملاء"; customers.EnglishName = "Customers";
+        await accounts.Persist(customers);
+        var sales = await accounts.GetNewAccount(null);
+        sales.LocalName = "المبيعات"; sales.EnglishName = "Sales";
+        await accounts.Persist(sales);
+
+        var attributes = new ItemAttributeFDM();
+        foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })
+        {
+            var attribute = await attributes.GetNewItemAttribute(kind);
+            attribute.LocalName = attribute.EnglishName = kind.ToString();
+            attribute.StockEffect = true;
+            await attributes.Persist(attribute);
+        }
+        var storeFdm = new StoreFDM();
+        var store = await storeFdm.GetNewStore(StoreVO.Kinds.Store);
+        store.LocalName = store.EnglishName = "Main store";
+        await storeFdm.Persist(store);
+        var group = await storeFdm.GetNewStore(StoreVO.Kinds.ItemGroup);
+        group.LocalName = group.EnglishName = "Goods";
+        await storeFdm.Persist(group);
+        var pen = await NewItem(group, "Pen");
+        var book = await NewItem(group, "Book");
+
+        var fdm = new InvoiceFDM();
+        var property = new InvoicePropertiesVO { InvoiceKind = InvoiceVO.Kinds.Sales, LocalName = "مبيعات", EnglishName = "Sales", AccountDebit = customers, AccountCredit = sales };
+        await fdm.Persist(property);
+        var invoice = await fdm.GetNewInvoice(property);
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = pen, Store = store, Unit = pen.Units[0].Unit, Quantity = 3, ItemPrice = 20 });
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = book, Store = store, Unit = book.Units[0].Unit, Quantity = 4, ItemPrice = 30 });
+        await fdm.Persist(invoice);
+        await fdm.InvoicePost(invoice);
+        await RepositoryBase.SessionDisconnectAsync();
+
+        var balances = await fdm.GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [pen.Id, book.Id] });
+        Assert.Equal(7m, balances.Single(o => o.Item.Id == pen.Id).MainQuantityBalance);
+        Assert.Equal(6m, balances.Single(o => o.Item.Id == book.Id).MainQuantityBalance);
+
+        var voucher = (await fdm.GetInvoiceById(invoice.Id)).Voucher;
+        Assert.True(voucher.IsPost);
+        Assert.Equal(180m, voucher.VoucherItems.Single(o => o.Account.Id == customers.Id).LocalDebit);
+        Assert.Equal(180m, voucher.VoucherItems.Single(o => o.Account.Id == sales.Id).LocalCredit);
+    }
+
+    // An item as the item screen makes it in the group: an opening balance of 10 in the store the screen offers.
+    private static async Task<ItemVO> NewItem(StoreVO group, string name)
+    {
+        var items = new ItemFDM();
+        var item = await items.GetNewItem(group.Id);
+        item.LocalName = item.EnglishName = name;
+        item.ItemBalances.Single().FirstBalance = 10;
+        await items.Persist(item);
+        return item;
+    }
+}
