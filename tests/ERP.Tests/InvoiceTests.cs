@@ -1,7 +1,5 @@
 using Data.DAO;
-using Data.VO.Accounts;
 using Data.VO.Store;
-using FDM.Accounts;
 using FDM.Store;
 using Xunit;
 
@@ -13,13 +11,8 @@ public class InvoiceTests : IClassFixture<DatabaseFixture>
     [Fact]
     public async Task A_posted_sales_invoice_takes_its_items_out_of_stock_and_leaves_its_voucher()
     {
-        var accounts = new AccountFDM();
-        var customers = await accounts.GetNewAccount(null);
-        customers.LocalName = "العملاء"; customers.EnglishName = "Customers";
-        await accounts.Persist(customers);
-        var sales = await accounts.GetNewAccount(null);
-        sales.LocalName = "المبيعات"; sales.EnglishName = "Sales";
-        await accounts.Persist(sales);
+        var customers = await TestAccounts.New("Customers");
+        var sales = await TestAccounts.New("Sales");
 
         var attributes = new ItemAttributeFDM();
         foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })

@@ -101,7 +101,7 @@ namespace AccountsProj.Orders
                 _property.OrderPropertyCostCenterList =cbCostCenterMain
                      .GetModelList<OrderPropertyCostCenterVO>((x, list) => list.Contains(x.CostCenter.Id));
                 _property.IsProfitCalculationAmount = cbIsProfitCalculationAmount.Checked;
-                _property.Currency = cbCurrency.GetSelectedEntity;                          
+                _property.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;                          
                 _property.OrderType = (OrderVO.OrderTypes)cbType.EditValue;
                 _property.OrderKind = (OrderVO.Kinds)cbKind.EditValue;
                 _property.RequestType = (OrderPropertiesVO.RequestTypes)cbRequestType.EditValue;
@@ -153,7 +153,7 @@ namespace AccountsProj.Orders
                 {
                     _property.InvoiceProperty = null;
                 }
-                _property.Store = cbStoreFrom.GetSelectedEntity;
+                _property.Store = (StoreVO)cbStoreFrom.GetSelectedEntity;
                 // Grid and layout edits are pulled into _property here, after the scalar fields,
                 // so everything goes to Persist in one object.
                 endEditGrid();

@@ -378,7 +378,10 @@ public partial class frmOrderTouch : AppFormBase
                 _orderId = Guid.Empty;
                 _invoice = null;
                 await OrderProperty();
-                await beginEditAsync();
+                await headerBeginEdit();
+                await beginEdit_OrderDataSource();
+                gridViewOrderAddNewRow();
+                FooterCalculation();
             }
         }
         catch (Exception ex)

@@ -48,7 +48,7 @@ namespace AccountsProj.Store
                     gvSerialNumber.CloseEditor();
                     gridViewInvoice.CloseEditor();
                     _invoice.Code = tbInvoiceCode.Text;
-                    _invoice.Currency = cbCurrency.GetSelectedEntity;
+                    _invoice.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                     _invoice.Type = (InvoiceVO.InvoiceTypes)cbType.EditValue;
                     _invoice.BookNumber = tbBookNumber.Text;
                     _invoice.ClientName = stbCustomer.Text;

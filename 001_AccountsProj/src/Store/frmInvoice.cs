@@ -339,7 +339,7 @@ namespace AccountsProj.Store
         private void cbCurrency_SelectedIndexChanged(object sender, EventArgs e)
         {
             tbCurrencyEquivalent.Enabled = false;
-            CurrencyVO c = cbCurrency.GetSelectedEntity;
+            CurrencyVO c = (CurrencyVO)cbCurrency.GetSelectedEntity;
 
             // A non-default currency starts from its stored rate and the user may edit it. The
             // default currency is fixed at 1.

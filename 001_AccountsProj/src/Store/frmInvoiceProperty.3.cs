@@ -74,7 +74,7 @@ namespace AccountsProj.Store
                 _property.IgnoreClientCreditValidation = cbIgnoreClientCreditValidation.Checked;
                 _property.IsClientCompulsory = cbIsClientCompulsory.Checked;
                 _property.AutoFollowup = cbAutoFollowup.Checked;
-                _property.Currency = cbCurrency.GetSelectedEntity;
+                _property.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _property.CloseFavoriteFormAfterSelecting = cbCloseFavoriteFormAfterSelecting.Checked;
                 _property.NoCreditMultiWindows = cbNoCreditMultiWindows.Checked;
                 _property.DirectCashPayment = cbDirectCashPayment.Checked;
@@ -134,8 +134,8 @@ namespace AccountsProj.Store
                 _property.PricePolicy = (CustomerSupplierVO.PricePolicies?)cbPricePolicy.EditValue;
                 _property.RemoveRowKind = (InvoicePropertiesVO.RemoveRowKinds?)cbRemoveRowKind.EditValue;
                 // An empty store selection saves no store, and GetSelectedEntity is not consulted.
-                _property.Store = cbStoreFrom.EditValue == null ? null : cbStoreFrom.GetSelectedEntity;
-                _property.StoreTransferFrom = cbStoreTransferFrom.EditValue == null ? null : cbStoreTransferFrom.GetSelectedEntity;
+                _property.Store = cbStoreFrom.EditValue == null ? null : (StoreVO)cbStoreFrom.GetSelectedEntity;
+                _property.StoreTransferFrom = cbStoreTransferFrom.EditValue == null ? null : (StoreVO)cbStoreTransferFrom.GetSelectedEntity;
 
                 // The lookup fields below are filled by their select handlers, which assign the
                 // entity directly. Here, clearing a box is the only way to drop a reference.
@@ -407,7 +407,7 @@ namespace AccountsProj.Store
         {
             for (int i = 0; i < gvGridFields.RowCount; i++)
             {
-                (gvGridFields.DataSource as IList<InvoicePropertyGridVO>)[i].SequenceOrder = i + 1;
+                (gvGridFields.DataSource as IList<InvoicePropertyGridVO>)[i].SequenceOrder = (byte)(i + 1);
             }
 
             // Refreshes the view so the swapped rows and new order numbers are shown.

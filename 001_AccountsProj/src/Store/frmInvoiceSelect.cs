@@ -38,6 +38,8 @@ namespace AccountsProj.Store
         private bool _isInvoiceOnHold;
 
         public InvoiceVO invoiceSelect;
+        /// <summary>The invoices chosen: every flagged one on multi-select, the held one on the on-hold path.</summary>
+        public IList<InvoiceVO> invoiceSelectList;
         private IList<InvoiceVO> _invoices = new List<InvoiceVO>();
         public IList<InvoiceItemVO> invoiceItems = new List<InvoiceItemVO>();
         private InvoiceFDM _fdm = new InvoiceFDM();
@@ -307,6 +309,7 @@ namespace AccountsProj.Store
                         AppHelper.Invoices.Add(invoiceSelect);
                     }
                 }
+                invoiceSelectList = AppHelper.Invoices;
 
             }
             else
@@ -323,6 +326,7 @@ namespace AccountsProj.Store
                     }
 
                     invoiceSelect = await _fdm.GetByInvoiceId(invoiceSelect.Id);
+                    invoiceSelectList = new List<InvoiceVO> { invoiceSelect };
                     this.Close();
                     return;
                 }

@@ -503,7 +503,7 @@ public partial class frmStockTransfer : AppFormBase
         try
         {
             _stockTransfer.Code = tbStockTransferCode.Text;
-            _stockTransfer.Currency = cbCurrency.GetSelectedEntity;
+            _stockTransfer.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
             _stockTransfer.BookNumber = tbBookNumber.Text;
             _stockTransfer.Document = tbDocument.Text;
             _stockTransfer.TransferDate = dtStockTransferDate.DateTime;
@@ -511,10 +511,10 @@ public partial class frmStockTransfer : AppFormBase
             _stockTransfer.SpecialNumber = tbSpecialNumber.Text;
             _stockTransfer.CurrencyEquivalent = Convert.ToDecimal(tbCurrencyEquivalent.Text);
             _stockTransfer.Total = Convert.ToDecimal(tbStockTransferTotal.Text);
-            _stockTransfer.StoreFrom = cbStoreFrom.GetSelectedEntity;
+            _stockTransfer.StoreFrom = (StoreVO)cbStoreFrom.GetSelectedEntity;
             if (cbStoreTo.EditValue != null)
             {
-                _stockTransfer.StoreTo = cbStoreTo.GetSelectedEntity;
+                _stockTransfer.StoreTo = (StoreVO)cbStoreTo.GetSelectedEntity;
             }
             else
             {
@@ -1353,7 +1353,7 @@ public partial class frmStockTransfer : AppFormBase
             return;
         }
         tbCurrencyEquivalent.Enabled = false;
-        CurrencyVO currency = cbCurrency.GetSelectedEntity;
+        CurrencyVO currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
         if (currency.Type != CurrencyVO.Types.International)
         {
             tbCurrencyEquivalent.Text = Convert.ToString(currency.Price);

@@ -481,7 +481,7 @@ namespace AccountsProj.Store
                 _property.SpecialNumber = Convert.ToInt32(tbSpecialNumber.Text);
                 _property.FormHeight = Convert.ToInt32(tbFormHeight.Text);
                 _property.FormWidth = Convert.ToInt32(tbFormWidth.Text);
-                _property.Currency = cbCurrency.GetSelectedEntity;
+                _property.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
                 _property.PrintAfterSave = cbPrintAfterSave.Checked;
                 _property.PrintAfterSaveOnly = cbPrintAfterSaveOnly.Checked;
                 _property.IsWithVoucher = cbIsWithVoucher.Checked;
@@ -489,12 +489,12 @@ namespace AccountsProj.Store
                 _property.AccountCreditLock = cbAccountCreditLock.Checked;
                 _property.AccountDebitHide = cbAccountDebitHide.Checked;
                 _property.AccountDebitLock = cbAccountDebitLock.Checked;
-                _property.StoreFrom = cbStoreFrom.GetSelectedEntity;
+                _property.StoreFrom = (StoreVO)cbStoreFrom.GetSelectedEntity;
                 // The store link lists are rebuilt from the checked items on every save. Each link
                 // points back to _property, and only its own side, from or to, is set.
                 _property.StoreListFrom = cbStoreListFrom.GetModelList<StoreVO>().Select(store => new StockTransferStoreVO { StoreFrom = store, StockTransferProperty = _property }).ToList();
 
-                _property.StoreTo = cbStoreTo.GetSelectedEntity;
+                _property.StoreTo = (StoreVO)cbStoreTo.GetSelectedEntity;
                 _property.StoreListTo = cbStoreListTo.GetModelList<StoreVO>().Select(store => new StockTransferStoreVO { StoreTo = store, StockTransferProperty = _property }).ToList();
 
 
@@ -613,7 +613,7 @@ namespace AccountsProj.Store
             for (int x = 0; x < this.gvGridFields.RowCount; x++)
             {
                 var list = gvGridFields.DataSource as IList<StockTransferPropertyGridVO>;
-                list[x].SequenceOrder = x + 1;
+                list[x].SequenceOrder = (byte)(x + 1);
             }
 
             this.gvGridFields.RefreshData();

@@ -1,4 +1,7 @@
+using System.Collections;
 using Data;
+using NHibernate.Proxy;
+using WinControls;
 
 namespace AppServer.AppCode;
 
@@ -67,5 +70,18 @@ public static partial class ExtensionMethods
         if (int.TryParse(text.Trim(), out int value))
             return value;
         throw new FormatException($"{fieldName}: '{text}' is not a whole number");
+    }
+
+    /// <summary>The enum values of the list, each with its caption, for a look-up.</summary>
+    public static List<EnumHelper.EnumerationValue> ToBindingList<T>(this ArrayList items) => EnumHelper.ToBindingList<T>(items);
+
+    public static List<EnumHelper.EnumerationValue> ToBindingList<T>(this T[] items) where T : Enum => EnumHelper.ToBindingList(items);
+
+    /// <summary>The loaded entity behind an NHibernate proxy (loading it if needed), or the entity itself.</summary>
+    public static async Task<T> UnproxyAsync<T>(this T entity) where T : class
+    {
+        if (entity is INHibernateProxy proxy)
+            return (T)await proxy.HibernateLazyInitializer.GetImplementationAsync(CancellationToken.None);
+        return entity;
     }
 }

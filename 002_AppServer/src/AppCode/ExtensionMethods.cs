@@ -11,7 +11,8 @@ namespace AppServer.AppCode;
 /// </summary>
 public static partial class ExtensionMethods
 {
-    public static void addButtonBy(this ToolStrip toolStrip, string name, string text, string arabicText, Image image)
+    /// <summary>Adds the button at the index, or at the end when the index is -1 (or past the end).</summary>
+    public static void addButtonBy(this ToolStrip toolStrip, string name, string text, string arabicText, Image image, int index = -1)
     {
         if (toolStrip.Items.ContainsKey(name))
             return;
@@ -24,7 +25,10 @@ public static partial class ExtensionMethods
             Image = image
         };
         button.ToolTipText = button.Text;
-        toolStrip.Items.Add(button);
+        if (index >= 0 && index <= toolStrip.Items.Count)
+            toolStrip.Items.Insert(index, button);
+        else
+            toolStrip.Items.Add(button);
     }
 
     public static void AddCustomization(this ToolStrip toolStrip) => toolStrip.addButtonBy("btnShowCustomization", "Customization", "تخصيص", Resources.Customization);

@@ -283,9 +283,12 @@ namespace AppServer.Commons
         /// <returns></returns>
         /// <exception cref="ArgumentNullException"></exception>
         public static async Task<T> TaskMonitor<T>(this Task<T> task,
-            Control parent = null, bool disableToolStrip = false)
+            Control parent = null, bool disableToolStrip = false, bool showForm = true)
         {
             if (task == null) throw new ArgumentNullException(nameof(task));
+            // Without the waiting form the task is only awaited.
+            if (!showForm)
+                return await task.ConfigureAwait(false);
             // only monitor if not already completed
             if (task.IsCompleted)
             {

@@ -181,9 +181,23 @@ namespace AppServer.XtraGrid
             gridView.IndicatorWidth = 40;
             gridView.CustomDrawRowIndicator += GridView_CustomDrawRowIndicator;
         }
-        public static void ReportSetting(this GridView gridView, bool columnAutoWidth = false, bool editable = false)
+        public static void ReportSetting(this GridView gridView, bool columnAutoWidth = false, bool editable = false, bool read = false,
+            bool showFooter = true, bool isVisibleFooter = true, bool isShowRowMaker = true, bool lockColumnMoving = false,
+            bool pIsAutoSaveLayout = false, bool pIsAutoLoadLayout = false)
         {
             gridView.OptionsBehavior.Editable = editable;
+            if (read)
+                gridView.OptionsBehavior.ReadOnly = true;
+            if (!showFooter || !isVisibleFooter)
+                gridView.OptionsView.ShowFooter = false;
+            if (lockColumnMoving)
+                gridView.OptionsCustomization.AllowColumnMoving = false;
+            // The layout kept under the form's name is restored now and/or saved when the form closes.
+            var form = pIsAutoSaveLayout || pIsAutoLoadLayout ? gridView.GridControl?.FindForm() : null;
+            if (form != null && pIsAutoLoadLayout)
+                AppHelper.RestoreLayoutFromXml(gridView, form.Name);
+            if (form != null && pIsAutoSaveLayout)
+                form.FormClosing += (_, _) => AppHelper.SaveLayoutToXml(gridView, form.Name);
             gridView.OptionsView.ShowAutoFilterRow = true;
             gridView.OptionsView.ShowHorizontalLines = DefaultBoolean.True;
             gridView.HorzScrollVisibility = ScrollVisibility.Always;
@@ -193,7 +207,8 @@ namespace AppServer.XtraGrid
             // then stretches the columns to fill its width.
             gridView.BestFitColumns();
             gridView.OptionsView.ColumnAutoWidth = columnAutoWidth;
-            gridView.ShowRowNumber();
+            if (isShowRowMaker)
+                gridView.ShowRowNumber();
             // Every call adds the handlers again, including the one attached through
             // ShowRowNumber.
             gridView.RowStyle += GridView_RowStyle;
@@ -359,6 +374,30 @@ namespace AppServer.XtraGrid
             {
                 AddOrRemoveRowConditionally_KeyDown<T>(sender, e, RemoveCondition);
             };
+        }
+        /// <summary>
+        /// After an edit of a row: a row meeting removeIfTrue is removed; a last row meeting removeIfFalse (a filled row)
+        /// gets a new entry after it. useFocusedRow takes the focused row instead of the edited one.
+        /// </summary>
+        public static void AddOrRemoveRowConditionally<T>(this GridView gridView, Func<T, IList<T>, bool> removeIfFalse, Func<T, IList<T>, bool> removeIfTrue, Func<System.Threading.Tasks.Task<T>> getNewEntry, bool useFocusedRow = false) where T : AppBaseEntity
+        {
+            gridView.CellValueChanged += async (sender, e) =>
+            {
+                var dataSource = gridView.DataSource as IList<T>;
+                var row = (useFocusedRow ? gridView.GetFocusedRow() : gridView.GetRow(e.RowHandle)) as T;
+                if (dataSource == null || row == null)
+                    return;
+                if (removeIfTrue(row, dataSource))
+                    dataSource.Remove(row);
+                else if (removeIfFalse(row, dataSource) && dataSource.IndexOf(row) == dataSource.Count - 1)
+                {
+                    var entry = await getNewEntry();
+                    if (entry != null)
+                        dataSource.Add(entry);
+                }
+                gridView.RefreshData();
+            };
+            gridView.KeyDown += (sender, e) => AddOrRemoveRowConditionally_KeyDown<T>(sender, e, removeIfTrue);
         }
         async static void AddOrRemoveRowConditionally_CellValueChanged<T>(object sender, CellValueChangedEventArgs e,
             string[] columnName, Func<T, IList<T>, bool> addCondition, Func<T, IList<T>, bool> RemoveCondition,

@@ -18,9 +18,9 @@ public class CustomerSupplierBE
         var warnings = new List<string>();
         if (!customerSupplier.IsActive)
             warnings.Add($"{customerSupplier.Name} is not active");
-        if (customerSupplier.IDExpiry != default && customerSupplier.IDExpiry.Date < date)
+        if (customerSupplier.IDExpiry != default && customerSupplier.IDExpiry.Value.Date < date)
             warnings.Add($"The ID of {customerSupplier.Name} expired on {customerSupplier.IDExpiry:d}");
-        if (customerSupplier.DiscountCardExpiryDate != default && customerSupplier.DiscountCardExpiryDate.Date < date)
+        if (customerSupplier.DiscountCardExpiryDate != default && customerSupplier.DiscountCardExpiryDate.Value.Date < date)
             warnings.Add($"The discount card of {customerSupplier.Name} expired on {customerSupplier.DiscountCardExpiryDate:d}");
 
         return new Dictionary<CustomerSupplierVO, string>

@@ -778,7 +778,7 @@ namespace AccountsProj.Store.Manufacturing
             this.gvPurchaseInvoice.CloseEditor();
             this.gvSaleInvoice.CloseEditor();
             _manufacturingInvoice.PurchaseInvoice.Code = tbInvoiceCode.Text;
-            _manufacturingInvoice.PurchaseInvoice.Currency = cbCurrency.GetSelectedEntity;
+            _manufacturingInvoice.PurchaseInvoice.Currency = (CurrencyVO)cbCurrency.GetSelectedEntity;
             _manufacturingInvoice.PurchaseInvoice.Type = (InvoiceVO.InvoiceTypes)cbType.EditValue;
             _manufacturingInvoice.PurchaseInvoice.BookNumber = tbBookNumber.Text;
             _manufacturingInvoice.PurchaseInvoice.ClientName = stbCustomer.Text;

@@ -1,4 +1,5 @@
 using Data.VO.Accounts;
+using Data.VO.Commons;
 using NHibernate.Linq;
 
 namespace Data.DAO.Accounts;
@@ -84,7 +85,7 @@ public class CustomerSupplierDAO : RepositoryBase
         var query = OfKind(kind).Where(c => c.Code.Contains(text) || c.LocalName.Contains(text) || c.EnglishName.Contains(text)
             || c.CellPhone.Contains(text) || c.LandPhone.Contains(text));
         if (!includeLeads)
-            query = query.Where(c => !c.IsLead);
+            query = query.Where(c => c.IsLead != CommonVO.ToggleOption.Yes);
         if (parentId != Guid.Empty)
             query = query.Where(c => c.Parent.Id == parentId || c.Id == parentId);
         if (customerId != Guid.Empty)

@@ -16,4 +16,18 @@ public class InvoicePropertiesDAO : RepositoryBase
             .OrderByDescending(o => o.IsDefault).ThenBy(o => o.IdNumber).FirstOrDefaultAsync();
 
     public Task<int> GetLastIdNumber() => GetMaxNumber<InvoicePropertiesVO>("IdNumber");
+
+    public Task<InvoicePropertiesVO> GetBy(Guid id) => GetBy<InvoicePropertiesVO>(id);
+
+    /// <summary>The properties whose code or names contain the text (all when it is empty), in their number order.</summary>
+    public async Task<IList<InvoicePropertiesVO>> GetBy(string text) =>
+        Filter(await GetAll<InvoicePropertiesVO>(), text);
+
+    /// <summary>The properties the user may use (all for an administrator) whose code or names contain the text.</summary>
+    public static async Task<IList<InvoicePropertiesVO>> GetBy(string text, UserVO user) =>
+        Filter(await new UserDAO().GetPropertiesFor<InvoicePropertiesVO>(user), text);
+
+    private static IList<InvoicePropertiesVO> Filter(IEnumerable<InvoicePropertiesVO> properties, string text) =>
+        properties.Where(o => string.IsNullOrEmpty(text) || (o.Code ?? "").Contains(text) || (o.LocalName ?? "").Contains(text) || (o.EnglishName ?? "").Contains(text))
+            .OrderBy(o => o.IdNumber).ToList();
 }

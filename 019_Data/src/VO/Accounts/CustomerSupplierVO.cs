@@ -118,15 +118,15 @@ public class CustomerSupplierVO : EntityBase
     public virtual bool AddAcountByDefault { get; set; }
     public virtual bool IsActive { get; set; } = true;
     public virtual bool IsCompany { get; set; }
-    public virtual bool IsLead { get; set; }
+    public virtual CommonVO.ToggleOption IsLead { get; set; }
     public virtual int CreditDays { get; set; }
     public virtual decimal CreditLimit { get; set; }
     public virtual DiscountVO Discount { get; set; }
     public virtual string DiscountCardNumber { get; set; }
-    public virtual DateTime DiscountCardExpiryDate { get; set; }
+    public virtual DateTime? DiscountCardExpiryDate { get; set; }
     public virtual DateTime DateOfBirth { get; set; }
     public virtual string IdNumber { get; set; }
-    public virtual DateTime IDExpiry { get; set; }
+    public virtual DateTime? IDExpiry { get; set; }
     public virtual string TaxNumber { get; set; }
     public virtual string IBAN { get; set; }
     public virtual string SalesREP { get; set; }

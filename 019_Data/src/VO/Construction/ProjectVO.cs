@@ -33,7 +33,7 @@ public class ProjectVO : EntityBase
     public virtual string Landlord { get; set; }
     public virtual DateTime StartDate { get; set; }
     public virtual DateTime ExpectedEndDate { get; set; }
-    public virtual DateTime ActualEndDate { get; set; }
+    public virtual DateTime? ActualEndDate { get; set; }
     public virtual string PlotNumber { get; set; }
     public virtual int PropertyNumber { get; set; }
     public virtual string PropertySector { get; set; }

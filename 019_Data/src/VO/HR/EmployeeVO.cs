@@ -57,7 +57,7 @@ public class EmployeeVO : EntityBase, ISignature
     public virtual string EmployeeID { get; set; }
     public virtual OnlineUserVO EmployeeUser { get; set; }
     public virtual string IBAN { get; set; }
-    public virtual DateTime IDExpiry { get; set; }
+    public virtual DateTime? IDExpiry { get; set; }
     public virtual DateTime JoiningDate { get; set; }
     public virtual NationalityVO Nationality { get; set; }
     public virtual string Note { get; set; }

@@ -187,7 +187,7 @@ public class ItemVO : EntityBase
     public virtual bool IsSpecialOfferEnable { get; set; }
     public virtual bool IsSpecialQuantityCollect { get; set; }
     public virtual IList<AddOnsVO> ItemAddOnList { get; set; }
-    public virtual IList<ItemBalanceVO> ItemBalances { get; set; }
+    public virtual IList<ItemBalanceVO> ItemBalances { get; set; } = new List<ItemBalanceVO>();
     public virtual ItemAttributeVO ItemClass { get; set; }
     public virtual StoreVO ItemGroup { get; set; }
     public virtual int ItemGroupArgbColor { get; set; }

@@ -1,0 +1,43 @@
+using Business.Commons;
+using Data.DAO;
+using Data.VO.Commons;
+using FDM.Commons;
+using FDM.FixedAsset;
+using Xunit;
+
+namespace ERP.Tests;
+
+[Collection("database")]
+public class FixedAssetTests : IClassFixture<DatabaseFixture>
+{
+    [Fact]
+    public async Task The_recurring_run_posts_a_fixed_assets_due_depreciation_with_its_voucher()
+    {
+        var expense = await TestAccounts.New("Depreciation expense");
+        var accumulated = await TestAccounts.New("Accumulated depreciation");
+        var fdm = new FixedAssetFDM();
+        var asset = await fdm.GetNewFixedAsset(null);
+        asset.LocalName = asset.EnglishName = "Truck";
+        asset.Amount = 36500;
+        asset.DepreciationAnnualPercentage = 10;
+        asset.PurchaseDate = asset.LastDepreciationDate = new DateTime(2026, 1, 1);
+        asset.AccountDebit = expense;
+        asset.AccountCredit = accumulated;
+        // The asset screen's schedule: one task, 30 days after the purchase.
+        asset.ScheduleRecurring = new ScheduleRecurringVO { Kind = ScheduleRecurringVO.Kinds.OneTime, StartDate = new DateTime(2026, 1, 31), OccurrenceNumber = 1 };
+        asset.ScheduleRecurring.RecurringTasks = await new ScheduleRecurringFDM().CreateTaskRecurring(asset.ScheduleRecurring);
+        await fdm.Persist(asset);
+        await RepositoryBase.SessionDisconnectAsync();
+
+        Assert.Single(await new RecurringTaskBE().RunTasks());
+        await RepositoryBase.SessionDisconnectAsync();
+
+        var stored = await fdm.GetById(asset.Id);
+        Assert.Equal(300m, stored.AccumulatedDepreciation);
+        var voucher = Assert.Single(stored.Depreciations).Voucher;
+        Assert.True(voucher.IsPost);
+        Assert.Equal(300m, voucher.VoucherItems.Single(o => o.Account.Id == expense.Id).LocalDebit);
+        Assert.Equal(300m, voucher.VoucherItems.Single(o => o.Account.Id == accumulated.Id).LocalCredit);
+        Assert.Empty(await new RecurringTaskBE().RunTasks());
+    }
+}
