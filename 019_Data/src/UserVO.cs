@@ -109,4 +109,7 @@ public class UserVO : EntityBase
     public virtual IList<UserFormTabVO> UserFormTabs { get; set; } = new List<UserFormTabVO>();
 
     public virtual IList<FollowupUserVO> FollowupUsers { get; set; } = new List<FollowupUserVO>();
+
+    /// <summary>The accounts hidden from the user.</summary>
+    public virtual IList<UserAccountVO> UserAccounts { get; set; } = new List<UserAccountVO>();
 }

@@ -46,6 +46,17 @@ public class FDMBase
             throw new BEException(orderItem.Item.Name, BEException.MessageNumber.MustBeGreaterThanZero);
     }
 
+    /// <summary>The same check for an invoice line.</summary>
+    public void CheckItemQuantity(ref InvoiceItemVO invoiceItem)
+    {
+        if (invoiceItem?.Item == null)
+            return;
+        if (invoiceItem.Item.QuantityIsInteger == Data.VO.Commons.CommonVO.ToggleOption.Yes)
+            invoiceItem.Quantity = Math.Round(invoiceItem.Quantity, 0, MidpointRounding.AwayFromZero);
+        if (invoiceItem.Quantity <= 0)
+            throw new BEException(invoiceItem.Item.Name, BEException.MessageNumber.MustBeGreaterThanZero);
+    }
+
     /// <summary>A percentage-priced item costs its percentage of the other lines of the order.</summary>
     public decimal SalePricePercentageCalculate(ItemVO item, OrderVO order)
     {

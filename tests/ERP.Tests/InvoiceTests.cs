@@ -1,3 +1,4 @@
+using Business;
 using Data.DAO;
 using Data.VO.Store;
 using FDM.Store;
@@ -37,8 +38,14 @@ public class InvoiceTests : IClassFixture<DatabaseFixture>
         await fdm.Persist(property);
         var invoice = await fdm.GetNewInvoice(property);
         invoice.InvoiceItems.Clear();
-        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = pen, Store = store, Unit = pen.Units[0].Unit, Quantity = 3, ItemPrice = 20 });
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = pen, Store = store, Unit = pen.Units[0].Unit, Quantity = 11, ItemPrice = 20 });
         invoice.InvoiceItems.Add(new InvoiceItemVO { Item = book, Store = store, Unit = book.Units[0].Unit, Quantity = 4, ItemPrice = 30 });
+        // Where the settings forbid selling without balance, a sale beyond the store's balance is refused.
+        var setting = await new ItemFDM().GetItemSetting();
+        setting.NoSaleZeroBalance = true;
+        await new ItemFDM().Persist(setting);
+        await Assert.ThrowsAsync<BEException>(() => fdm.Persist(invoice));
+        invoice.InvoiceItems[0].Quantity = 3;
         await fdm.Persist(invoice);
         await fdm.InvoicePost(invoice);
         await RepositoryBase.SessionDisconnectAsync();
@@ -47,10 +54,17 @@ public class InvoiceTests : IClassFixture<DatabaseFixture>
         Assert.Equal(7m, balances.Single(o => o.Item.Id == pen.Id).MainQuantityBalance);
         Assert.Equal(6m, balances.Single(o => o.Item.Id == book.Id).MainQuantityBalance);
 
-        var voucher = (await fdm.GetInvoiceById(invoice.Id)).Voucher;
-        Assert.True(voucher.IsPost);
-        Assert.Equal(180m, voucher.VoucherItems.Single(o => o.Account.Id == customers.Id).LocalDebit);
-        Assert.Equal(180m, voucher.VoucherItems.Single(o => o.Account.Id == sales.Id).LocalCredit);
+        var stored = await fdm.GetInvoiceById(invoice.Id);
+        Assert.True(stored.Voucher.IsPost);
+        Assert.Equal(180m, stored.Voucher.VoucherItems.Single(o => o.Account.Id == customers.Id).LocalDebit);
+        Assert.Equal(180m, stored.Voucher.VoucherItems.Single(o => o.Account.Id == sales.Id).LocalCredit);
+
+        // Unposting puts the items back and takes the voucher off the accounts.
+        await fdm.InvoiceUnPost(stored);
+        await RepositoryBase.SessionDisconnectAsync();
+        balances = await fdm.GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [pen.Id, book.Id] });
+        Assert.Equal([10m, 10m], balances.Select(o => o.MainQuantityBalance));
+        Assert.False((await fdm.GetInvoiceById(invoice.Id)).Voucher.IsPost);
     }
 
     // An item as the item screen makes it in the group: an opening balance of 10 in the store the screen offers.

@@ -14,6 +14,10 @@ public class RealEstateTests : IClassFixture<DatabaseFixture>
     public async Task An_approved_lease_leaves_its_entry_voucher_and_leases_its_unit()
     {
         await new VoucherPropertiesFDM().CreateDefualtVouchers();
+        var currencies = new CurrencyFDM();
+        var riyal = await currencies.GetNew();
+        riyal.LocalName = riyal.EnglishName = "Riyal"; riyal.Price = 1; riyal.Type = CurrencyVO.Types.Local;
+        await currencies.Persist(riyal);
         var tenantAccount = await TestAccounts.New("Tenant");
         var unearned = await TestAccounts.New("Unearned revenue");
         var customers = new CustomerSupplierFDM();

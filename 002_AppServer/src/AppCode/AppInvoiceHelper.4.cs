@@ -36,7 +36,7 @@ namespace AppServer.AppCode
         /// returns null when the selection dialog or the parent-row choice is cancelled. The
         /// serial-number flag is passed back because it changes focus handling on the next call.
         /// </summary>
-        public static async Task<(IList<InvoiceItemVO> invoiceItemList, bool insertItemSerialNumber)> InsertItem(GridView gridViewInvoice, InvoiceVO invoice,bool insertItemSerialNumber, int RowHandle, decimal itemPrice, decimal itemQuantity, 
+        public static async Task<(IList<InvoiceItemVO> invoiceItemList, bool InsertItemSerialNumber)> InsertItem(GridView gridViewInvoice, InvoiceVO invoice,bool insertItemSerialNumber, int RowHandle, decimal itemPrice, decimal itemQuantity, 
             ItemAttributeVO secondaryUnit, StoreVO mainStore, TaxVO taxDefualt, bool isTaxable, InvoiceSettingsVO invoiceSettings, InvoiceFDM fdm, bool isConvertFromOrder = false, 
             bool includeSpecialItems = true,ItemVO itemParam=null, InvoiceItemVO.RowRefKinds rowRefKind = RowRefKinds.None, ItemVO.Filters filter = ItemVO.Filters.None, AddOnsTypes addOnsType = AddOnsTypes.New)
 

@@ -68,7 +68,7 @@ namespace AppServer.AppCode
         /// Returns a message and the invoice. On success the invoice is a new empty InvoiceVO and
         /// the message is FileHasBeenSaved followed by ":" and the file path.
         /// </summary>
-        public static async Task<(string, InvoiceVO)> SerializeToJson(InvoiceVO invoice, InvoiceFDM fdm)
+        public static async Task<(string InvoiceJason, InvoiceVO Invoice)> SerializeToJson(InvoiceVO invoice, InvoiceFDM fdm)
         {
             // An invoice that has an Id is reloaded from the store, so the template is built from
             // the persisted invoice rather than the caller's copy.

@@ -76,6 +76,34 @@ public static partial class ExtensionMethods
     public static async Task BindHRDictionary(this WinCheckedComboBoxEdit cbDictionary, HRDictionaryVO.EntityKinds kind) =>
         cbDictionary.DataSourceIList(await new HRDictionaryFDM().GetBy(kind, string.Empty));
 
+    public static async Task BindHRDictionary(this WinLookUpEdit cbDictionary, HRDictionaryVO.EntityKinds kind) =>
+        cbDictionary.DataSourceIList(await new HRDictionaryFDM().GetBy(kind, string.Empty));
+
+    /// <summary>
+    /// One item per order property (Tag = property id), all checked.
+    /// </summary>
+    public static async Task BindOrderProperty(this WinCheckedComboBoxEdit cbOrderProperties, OrderFDM fdm)
+    {
+        IList<OrderPropertiesVO> properties = await fdm.GetProbertyBy(string.Empty);
+        cbOrderProperties.Properties.Items.Clear();
+        foreach (OrderPropertiesVO property in properties)
+            cbOrderProperties.Properties.Items.Add(new CheckedListBoxItem(property.Name, property.Name, property.Id) { CheckState = CheckState.Checked });
+    }
+
+    /// <summary>
+    /// One item per invoice type (Tag = the type), checked where the stored property of that id already has the type.
+    /// </summary>
+    public static async Task BindUsersForCheckedListBoxItem_InvoicePropertyType(this WinCheckedComboBoxEdit cbInvoicePropertyType, InvoiceVO.Kinds kind, InvoiceFDM fdm, Guid propertyId)
+    {
+        InvoicePropertiesVO property = propertyId == Guid.Empty ? null : await fdm.GetnvoicePropertiesById(propertyId);
+        cbInvoicePropertyType.Properties.Items.Clear();
+        foreach (InvoiceVO.InvoiceTypes type in Enum.GetValues(typeof(InvoiceVO.InvoiceTypes)))
+        {
+            bool isChecked = property?.InvoicePropertyTypes?.Any(o => o.Type == type) == true;
+            cbInvoicePropertyType.Properties.Items.Add(new CheckedListBoxItem(type, type.GetDescriptionResource(), type) { CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked });
+        }
+    }
+
     public static async Task Bind_Representative(this WinCheckedComboBoxEdit cbRepresentative) =>
         cbRepresentative.DataSourceIList(await new RepresentativeFDM().GetAll(AccountVO.NodeTypes.List, RepresentativeVO.Kinds.Representative));
 

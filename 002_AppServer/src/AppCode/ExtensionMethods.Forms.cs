@@ -120,6 +120,15 @@ public static partial class ExtensionMethods
     public static void AlignControlsInNavGroup<T>(ref T control, ref NavBarGroupControlContainer container, int formHeight, int toolStripHeight, int width = 0) where T : Control =>
         control.AlignControlsInNavGroup(container, formHeight, toolStripHeight, width);
 
+    /// <summary>The same for every group container of the navigation bar.</summary>
+    public static void AlignControlsInNavGroup<T>(ref T control, ref NavBarControl navBar, int formHeight, int toolStripHeight, int width = 0) where T : Control
+    {
+        foreach (var container in navBar.Groups.Cast<NavBarGroup>().Select(g => g.ControlContainer).Where(c => c != null))
+            container.AlignControlsInNavGroup(formHeight, toolStripHeight, width);
+        control.Top = toolStripHeight;
+        control.Height = Math.Max(0, formHeight - toolStripHeight);
+    }
+
     /// <summary>
     /// Keeps the control (the screen's grid) beside the navigation bar and below the toolbar when the bar is collapsed or expanded.
     /// </summary>

@@ -137,4 +137,15 @@ public static partial class ExtensionMethods
         foreach (var item in AppHelper.FindToolStripItems(toolStrip, "btnPrint").Concat(AppHelper.FindToolStripItems(toolStrip, "btnPrintDefault")))
             item.Enabled = enabled;
     }
+
+    /// <summary>
+    /// A billed, canceled or closed order can no longer be saved or deleted; printing follows <see cref="EnablePrinting"/>.
+    /// </summary>
+    public static void setReadOnly(this ToolStrip toolStrip, Data.VO.Store.OrderVO order, bool printAfterSaveOnly)
+    {
+        bool readOnly = order.Status is Data.VO.Store.OrderVO.Statuses.Billed or Data.VO.Store.OrderVO.Statuses.Canceled or Data.VO.Store.OrderVO.Statuses.Closed;
+        foreach (var item in AppHelper.FindToolStripItems(toolStrip, "btnSave").Concat(AppHelper.FindToolStripItems(toolStrip, "btnDelete")))
+            item.Enabled = !readOnly;
+        toolStrip.EnablePrinting(printAfterSaveOnly, order.Id);
+    }
 }

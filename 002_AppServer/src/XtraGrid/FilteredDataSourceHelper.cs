@@ -1,3 +1,4 @@
+using System.Data;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace AppServer.XtraGrid;
@@ -17,6 +18,21 @@ public static class FilteredDataSourceHelper
             int index = view.GetDataSourceRowIndex(rowHandle);
             if (index >= 0 && index < dataSource.Count)
                 result.Add(dataSource[index]);
+        }
+        return result;
+    }
+
+    /// <summary>The same for a table: a copy of its rows that pass the view's filter, in the view's row order.</summary>
+    public static DataTable GetFilteredDataSource(this ColumnView view, DataTable dataSource)
+    {
+        if (dataSource == null)
+            return null;
+        var result = dataSource.Clone();
+        for (int rowHandle = 0; rowHandle < view.DataRowCount; rowHandle++)
+        {
+            int index = view.GetDataSourceRowIndex(rowHandle);
+            if (index >= 0 && index < dataSource.Rows.Count)
+                result.ImportRow(dataSource.Rows[index]);
         }
         return result;
     }

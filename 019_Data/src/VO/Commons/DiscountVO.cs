@@ -18,5 +18,5 @@ public class DiscountVO : EntityBase
     public virtual string Code { get; set; }
     public virtual DiscountTypes DiscountType { get; set; }
     public virtual int Number { get; set; }
-    public virtual int Percentage { get; set; }
+    public virtual decimal Percentage { get; set; }
 }

@@ -95,6 +95,7 @@ public static class EnumCaptions
     public static string Complete => AppBaseEntity.RightToLeft ? "مكتمل" : "Complete";
     public static string Completed => AppBaseEntity.RightToLeft ? "منجز" : "Completed";
     public static string Complex => AppBaseEntity.RightToLeft ? "مجمع" : "Complex";
+    public static string Confirmed => AppBaseEntity.RightToLeft ? "مؤكد" : "Confirmed";
     public static string Consumption => AppBaseEntity.RightToLeft ? "استهلاك" : "Consumption";
     public static string Contract => AppBaseEntity.RightToLeft ? "عقد" : "Contract";
     public static string ConversionVoucher => AppBaseEntity.RightToLeft ? "سند تحويل" : "Conversion Voucher";
@@ -294,6 +295,7 @@ public static class EnumCaptions
     public static string Midyear => AppBaseEntity.RightToLeft ? "نصف سنة" : "Half Year";
     public static string Minimum => AppBaseEntity.RightToLeft ? "الأدنى" : "Minimum";
     public static string Minutely => AppBaseEntity.RightToLeft ? "كل دقيقة" : "Minutely";
+    public static string Missed => AppBaseEntity.RightToLeft ? "فائت" : "Missed";
     public static string Mixed => AppBaseEntity.RightToLeft ? "مختلط" : "Mixed";
     public static string Model => AppBaseEntity.RightToLeft ? "موديل" : "Model";
     public static string Modern => AppBaseEntity.RightToLeft ? "حديث" : "Modern";
@@ -454,6 +456,7 @@ public static class EnumCaptions
     public static string SalesOut => AppBaseEntity.RightToLeft ? "مبيعات خارجية" : "Sales Out";
     public static string SalesRequest => AppBaseEntity.RightToLeft ? "طلب مبيعات" : "Sales Request";
     public static string SalesReturn => AppBaseEntity.RightToLeft ? "مرتجع مبيعات" : "Sales Return";
+    public static string Scheduled => AppBaseEntity.RightToLeft ? "مجدول" : "Scheduled";
     public static string ScrapInventory => AppBaseEntity.RightToLeft ? "مخزون تالف" : "Scrap Inventory";
     public static string Seen => AppBaseEntity.RightToLeft ? "تمت المشاهدة" : "Seen";
     public static string Select => AppBaseEntity.RightToLeft ? "اختيار" : "Select";

@@ -15,7 +15,7 @@ public class SalaryCalcSettingVO : EntityBase
     }
 
     public virtual MonthTypes MonthType { get; set; }
-    public virtual decimal IgnoreVacationRequestBalance { get; set; }
-    public virtual decimal IgnoreVacationOrderBalance { get; set; }
+    public virtual bool IgnoreVacationRequestBalance { get; set; }
+    public virtual bool IgnoreVacationOrderBalance { get; set; }
     public virtual bool IgnoreVacationReturnDelay { get; set; }
 }

@@ -125,7 +125,7 @@ public class InvoicePropertiesVO : EntityBase
     public virtual int HeaderTop { get; set; }
     public virtual int HeaderWidth { get; set; }
     public virtual int IdNumber { get; set; }
-    public virtual int IgnoreCalcCount { get; set; }
+    public virtual bool IgnoreCalcCount { get; set; }
     public virtual bool IgnoreClientCreditValidation { get; set; }
     public virtual bool IgnoreLayoutDesign { get; set; }
     public virtual byte[] ImageIco { get; set; }
@@ -189,11 +189,11 @@ public class InvoicePropertiesVO : EntityBase
     public virtual ItemVO TipItem { get; set; }
     public virtual bool TransferZeroBalanceOnly { get; set; }
     public virtual bool UnassignedToCurrentInvoice { get; set; }
-    public virtual int UniqueSpecialNumber { get; set; }
+    public virtual bool UniqueSpecialNumber { get; set; }
     public virtual CommonVO.ToggleOption? UpdateSalesPrice { get; set; }
     public virtual bool UseSystemDate { get; set; }
     public virtual UserVO UserFollowup { get; set; }
-    public virtual decimal ValidateSalePriceMoreCost { get; set; }
+    public virtual bool ValidateSalePriceMoreCost { get; set; }
     public virtual bool VoucherAggregate { get; set; }
     public virtual VoucherPropertiesVO VoucherProperty { get; set; }
     public virtual bool ZeroQuantityForOrderImport { get; set; }

@@ -375,6 +375,8 @@ public class InvoiceVO : EntityBase
     public virtual IList<InvoiceVO> DeliveryNotes { get; set; } = new List<InvoiceVO>();
     public virtual decimal Discount { get; set; }
     public virtual UserVO DiscountAuthorisedUser { get; set; }
+    /// <summary>The supervisor who allowed wholesale prices on the invoice.</summary>
+    public virtual UserVO WholesaleAuthorisedUser { get; set; }
     public virtual decimal DiscountedMoney { get; set; }
     public virtual string Document { get; set; }
     public virtual DateTime? DueDate { get; set; }

@@ -204,7 +204,7 @@ public class ItemVO : EntityBase
     public virtual decimal ManufacturingPrice { get; set; }
     public virtual string Markup { get; set; }
     public virtual string NameDisplay { get; set; }
-    public virtual string NoDuplicateNote { get; set; }
+    public virtual bool NoDuplicateNote { get; set; }
     public virtual bool NoSaleZeroBalance { get; set; }
     public virtual bool NonProfitItem { get; set; }
     public virtual string Note { get; set; }

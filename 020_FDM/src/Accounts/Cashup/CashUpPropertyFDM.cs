@@ -17,7 +17,7 @@ public class CashUpPropertyFDM : FDMBase
     /// <summary>A new cash-up property with the next number as its number and code, counting cash up to now.</summary>
     public async Task<CashUpPropertyVO> GetNew()
     {
-        var property = new CashUpPropertyVO { IdNumber = await _dao.getLastNumber(), CashUpToDateTime = DateTime.Now };
+        var property = new CashUpPropertyVO { IdNumber = await _dao.getLastNumber() };
         property.Code = property.IdNumber.ToString();
         return property;
     }

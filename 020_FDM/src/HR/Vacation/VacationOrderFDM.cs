@@ -115,7 +115,7 @@ public class VacationOrderFDM : FDMBase
         if (order.VacationDays <= 0)
             throw new Business.BEException("Vacation Days", Business.BEException.MessageNumber.MustBeGreaterThanZero);
         var setting = await _dao.GetSalaryCalcSetting();
-        if (order.Vacation.VacationKind == VacationVO.VacationKinds.Annual && order.Remaining < -(setting?.IgnoreVacationOrderBalance ?? 0))
+        if (order.Vacation.VacationKind == VacationVO.VacationKinds.Annual && order.Remaining < 0 && setting?.IgnoreVacationOrderBalance != true)
             throw new InvalidOperationException(AppBaseEntity.RightToLeft
                 ? $"رصيد الإجازة {order.Balance} لا يكفي لـ {order.VacationDays} يوم"
                 : $"The vacation balance {order.Balance} is not enough for {order.VacationDays} days");

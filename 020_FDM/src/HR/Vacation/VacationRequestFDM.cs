@@ -72,7 +72,7 @@ public class VacationRequestFDM : FDMBase
         request.Balance = await GetVacationBalance(request);
         var setting = await _dao.GetSalaryCalcSetting();
         if (request.Vacation.VacationKind == VacationVO.VacationKinds.Annual
-            && request.Balance - request.RequestDays < -(setting?.IgnoreVacationRequestBalance ?? 0))
+            && request.Balance - request.RequestDays < 0 && setting?.IgnoreVacationRequestBalance != true)
             throw new InvalidOperationException(AppBaseEntity.RightToLeft
                 ? $"رصيد الإجازة {request.Balance} لا يكفي لـ {request.RequestDays} يوم"
                 : $"The vacation balance {request.Balance} is not enough for {request.RequestDays} days");

@@ -10,7 +10,7 @@ public class CashUpPropertyVO : EntityBase
     public virtual string Note { get; set; }
     public virtual BranchVO Branch { get; set; }
     public virtual UserVO Cashier { get; set; }
-    public virtual DateTime CashUpToDateTime { get; set; }
+    public virtual bool CashUpToDateTime { get; set; }
     public virtual AccountVO AccountCash { get; set; }
     public virtual AccountVO AccountShortage { get; set; }
     public virtual AccountVO AccountSurplus { get; set; }
