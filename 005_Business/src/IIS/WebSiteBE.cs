@@ -38,7 +38,13 @@ namespace Business.IIS
 
             // STEP 3: Extract Files
             progressCallback?.Invoke(80, "Extracting files...");
-            ZipFile.ExtractToDirectory(localFilePath, webSite.SiteDirectoryPath, true);
+            using (var zip = ZipFile.OpenRead(localFilePath))
+                foreach (var entry in zip.Entries.Where(o => o.Name.Length > 0))
+                {
+                    string path = Path.Combine(webSite.SiteDirectoryPath, entry.FullName);
+                    Directory.CreateDirectory(Path.GetDirectoryName(path));
+                    entry.ExtractToFile(path, true);
+                }
 
             if (File.Exists(localFilePath)) File.Delete(localFilePath);
 

@@ -635,6 +635,24 @@ namespace Business.Online
         }
 
         /// <summary>
+        /// The pages each kind of online user may open: an administrator every page, a tenant and a
+        /// landlord their leases, payments and maintenance requests (a landlord also the properties
+        /// and units), an employee the self-service pages of HR.
+        /// </summary>
+        static readonly Dictionary<OnlineUserVO.OnlineUserKind, PageRoutes[]> _userKindRoutes = new()
+        {
+            [OnlineUserVO.OnlineUserKind.Tenant] = new[] { PageRoutes.Home, PageRoutes.Document, PageRoutes.Lease, PageRoutes.LeaseRequest, PageRoutes.LeasePaymentsReport, PageRoutes.MaintenanceRequest },
+            [OnlineUserVO.OnlineUserKind.Landlord] = new[] { PageRoutes.Home, PageRoutes.Document, PageRoutes.RealEstate, PageRoutes.Unit, PageRoutes.Lease, PageRoutes.LeasePaymentsReport, PageRoutes.MaintenanceRequest },
+            [OnlineUserVO.OnlineUserKind.Employee] = new[] { PageRoutes.Home, PageRoutes.Document, PageRoutes.SalarDetailReport, PageRoutes.VacationBalance, PageRoutes.VacationRequest, PageRoutes.AttendanceEmployeeReport, PageRoutes.TimeSheetEmployee },
+        };
+
+        public bool IsUserKindAllowed(PageRoutes route, OnlineUserVO.OnlineUserKind userKind) =>
+            userKind == OnlineUserVO.OnlineUserKind.Administrator || _userKindRoutes[userKind].Contains(route);
+
+        public IEnumerable<PageRoutes> GetPageRoutesByUserKind(OnlineUserVO.OnlineUserKind? userKind) =>
+            Enum.GetValues(typeof(PageRoutes)).Cast<PageRoutes>().Where(route => IsUserKindAllowed(route, userKind.GetValueOrDefault()));
+
+        /// <summary>
         /// This is the single-item form of the same rule: a null item is refused, an item without a
         /// route is allowed, and any other item goes to IsUserKindAllowed. A null userKind again
         /// becomes the default value.
