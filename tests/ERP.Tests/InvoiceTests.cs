@@ -10,7 +10,7 @@ namespace ERP.Tests;
 public class InvoiceTests : IClassFixture<DatabaseFixture>
 {
     [Fact]
-    public async Task A_posted_sales_invoice_takes_its_items_out_of_stock_and_leaves_its_voucher()
+    public async Task A_posted_sales_invoice_moves_its_items_out_of_stock_and_leaves_its_voucher_until_unposted()
     {
         var customers = await TestAccounts.New("Customers");
         var sales = await TestAccounts.New("Sales");

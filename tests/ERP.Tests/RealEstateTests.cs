@@ -11,7 +11,7 @@ namespace ERP.Tests;
 public class RealEstateTests : IClassFixture<DatabaseFixture>
 {
     [Fact]
-    public async Task An_approved_lease_leaves_its_entry_voucher_and_leases_its_unit()
+    public async Task An_approved_lease_leaves_its_entry_voucher_splitting_earned_and_unearned_rent_and_leases_its_unit()
     {
         await new VoucherPropertiesFDM().CreateDefualtVouchers();
         var currencies = new CurrencyFDM();
@@ -20,6 +20,7 @@ public class RealEstateTests : IClassFixture<DatabaseFixture>
         await currencies.Persist(riyal);
         var tenantAccount = await TestAccounts.New("Tenant");
         var unearned = await TestAccounts.New("Unearned revenue");
+        var revenue = await TestAccounts.New("Rent revenue");
         var customers = new CustomerSupplierFDM();
         var tenant = await customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer);
         tenant.LocalName = tenant.EnglishName = "Tenant";
@@ -41,6 +42,10 @@ public class RealEstateTests : IClassFixture<DatabaseFixture>
         lease.RealEstateUnit = unit;
         lease.RentalValue = 12000;
         lease.UnearnedRevenue = unearned;
+        lease.PropertyRevenue = revenue;
+        // A year's lease that began 73 days ago: a fifth of the rent is earned already.
+        lease.StartDate = DateTime.Today.AddDays(-73);
+        lease.EndDate = lease.StartDate.AddDays(364);
         fdm.CalculateDailyRentalFee(ref lease);
         await fdm.CreateLease(lease);
         await RepositoryBase.SessionDisconnectAsync();
@@ -49,7 +54,8 @@ public class RealEstateTests : IClassFixture<DatabaseFixture>
         Assert.Equal(LeaseVO.Statuses.Approved, stored.Status);
         var voucher = stored.EntryVoucher;
         Assert.Equal(12000m, voucher.VoucherItems.Single(o => o.Account.Id == tenantAccount.Id).LocalDebit);
-        Assert.Equal(12000m, voucher.VoucherItems.Where(o => o.Account.Id == unearned.Id).Sum(o => o.LocalCredit));
+        Assert.Equal(9600m, voucher.VoucherItems.Single(o => o.Account.Id == unearned.Id).LocalCredit);
+        Assert.Equal(2400m, voucher.VoucherItems.Single(o => o.Account.Id == revenue.Id).LocalCredit);
         Assert.Equal(RealEstateUnitVO.Statuses.Leased, (await units.GetById(unit.Id)).Status);
     }
 }

@@ -141,7 +141,7 @@ namespace AccountsProj.Common
         {
             using (var invoiceSelectForm = new frmInvoiceSelect())
             {
-                invoiceSelectForm.ShowInvoiceSelect(InvoiceVO.InvoiceTypes.Store, false, false, null, true, false, false);
+                invoiceSelectForm.ShowInvoiceSelect(InvoiceVO.Kinds.Sales, false, false, null, true, false);
                 if (invoiceSelectForm.invoiceSelectList != null && invoiceSelectForm.invoiceSelectList.Any())
                 {
                     foreach (var invoiceSelect in invoiceSelectForm.invoiceSelectList)

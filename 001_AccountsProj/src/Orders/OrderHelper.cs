@@ -535,7 +535,7 @@ namespace AccountsProj.Orders
             }
             // ReportSetting runs before RestoreLayoutFromXml, so a layout the user saved overrides
             // these defaults.
-            GridHelper.ReportSetting(gvOrderIndex, changeCaption: false, showNewBandAndNewColumn: false);
+            GridHelper.ReportSetting(gvOrderIndex);
 
             gvOrderIndex.RestoreLayoutFromXml(formName);
         }
@@ -917,7 +917,7 @@ namespace AccountsProj.Orders
                 bandedGridView.Columns["SalesWeekQuantity7"]});
             #endregion
 
-            GridHelper.ReportSetting(bandedGridView, changeCaption: false, showNewBandAndNewColumn: false);
+            GridHelper.ReportSetting(bandedGridView);
             bandedGridView.RestoreLayoutFromXml(formName);
         }
         #endregion

@@ -60,7 +60,7 @@ public partial class frmOrderCanceled : AppFormBase
         tbReason.Text = _orderCanceled.Reason;
 
         // Only the Ordered and Opened statuses are offered here.
-        cbStatuses.DataSourceEnumerationValue<OrderVO.Statuses>(EnumHelper.ToBindingList<OrderVO.Statuses>(OrderVO.Statuses.Ordered, OrderVO.Statuses.Opened));
+        cbStatuses.DataSourceEnumerationValue(EnumHelper.ToBindingList<OrderVO.Statuses>(OrderVO.Statuses.Ordered, OrderVO.Statuses.Opened));
         cbStatuses.EditValue = _orderCanceled.Status;
 
         cbKind.DataSourceEnum(typeof(OrderVO.Kinds));

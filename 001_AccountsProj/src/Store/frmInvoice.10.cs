@@ -20,6 +20,7 @@ using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.Diagram;
+using AppServer.Revision;
 
 using FDM;
 

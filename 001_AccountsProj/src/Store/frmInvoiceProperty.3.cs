@@ -129,9 +129,9 @@ namespace AccountsProj.Store
                 // The invoice kind is taken from the combo only for a new record (Id empty). A
                 // saved property keeps its kind whatever the combo shows.
                 if (_property.Id == Guid.Empty)
-                    _property.InvoiceKind = (InvoiceVO.Kinds?)cbType.EditValue;
+                    _property.InvoiceKind = (InvoiceVO.Kinds)cbType.EditValue;
 
-                _property.PricePolicy = (CustomerSupplierVO.PricePolicies?)cbPricePolicy.EditValue;
+                _property.PricePolicy = (CustomerSupplierVO.PricePolicies?)cbPricePolicy.EditValue ?? default;
                 _property.RemoveRowKind = (InvoicePropertiesVO.RemoveRowKinds?)cbRemoveRowKind.EditValue;
                 // An empty store selection saves no store, and GetSelectedEntity is not consulted.
                 _property.Store = cbStoreFrom.EditValue == null ? null : (StoreVO)cbStoreFrom.GetSelectedEntity;

@@ -1,6 +1,7 @@
 using AccountsProj.Common;
 using AccountsProj.Store;
 using AppServer;
+using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.Reports;

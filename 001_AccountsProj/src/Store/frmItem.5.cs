@@ -330,7 +330,7 @@ namespace AccountsProj.Store
                     if (row.PricePolicy == ItemRawVO.PricePolicies.Automatic)
                     {
 
-                        row.ItemPrice = await Data.CommonMethods.AppHelper.FormulaCalcEngin(_fdm, _item.Id, null, row.ItemPriceFormula);
+                        row.ItemPrice = await AppServer.AppCode.AppHelper.FormulaCalcEngin(_fdm, _item.Id, null, row.ItemPriceFormula);
                     }
                 }
 

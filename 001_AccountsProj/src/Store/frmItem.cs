@@ -299,7 +299,7 @@ public partial class frmItem : AppServer.BaseForm.AppFormBase
         // The unit lookup lists only this item's units. The "Unit." prefix is passed so the lookup
         // binds through the nested Unit of each ItemUnitVO.
         gvLinkedBarcode.AddSearchLookUpEdit(await _fdm.GetItemUnitsByItem(_item), "ItemUnit", HelperName.UnitName, index++,
-              (LinkedBarcodeVO item, ItemUnitVO value) => { item.ItemUnit = value; if (value == null) { return; } gvLinkedBarcode.FocusedColumn = gvLinkedBarcode.Columns["BarCode"]; gvLinkedBarcode.ShowEditor(); }, prefix: "Unit.");
+              (LinkedBarcodeVO item, ItemUnitVO value) => { item.ItemUnit = value; if (value == null) { return; } gvLinkedBarcode.FocusedColumn = gvLinkedBarcode.Columns["BarCode"]; gvLinkedBarcode.ShowEditor(); }, FieldPrefix: "Unit.");
 
         gvLinkedBarcode.Columns.Add(new GridColumn()
         { VisibleIndex = index++, Name = "LocalName", FieldName = "LocalName", Caption = HelperName.Name });

@@ -36,6 +36,8 @@ public class DiscountFDM : FDMBase
             throw new BEException(discount.Number.ToString(), BEException.MessageNumber.NumerExist);
         if (!string.IsNullOrEmpty(discount.Code) && await _dao.IsCodeExist<DiscountVO>(discount.Id, discount.Code))
             throw new BEException(discount.Code, BEException.MessageNumber.CodeExist);
+        // The ticked groups of the tree limit the discount; none leaves it on the whole invoice.
+        discount.ItemGroups = (itemGroups ?? new List<StoreVO>()).Where(o => selectedNodes?.Contains(o.Id) == true).ToList();
         return await _dao.PersistAsync(discount);
     }
 

@@ -1,4 +1,5 @@
 using Data.VO.Resources;
+using Data.VO.Store;
 
 namespace Data.VO.Commons;
 
@@ -17,6 +18,8 @@ public class DiscountVO : EntityBase
     public virtual bool ApprovalNeeded { get; set; }
     public virtual string Code { get; set; }
     public virtual DiscountTypes DiscountType { get; set; }
+    /// <summary>The item groups the discount is limited to; none means the whole invoice.</summary>
+    public virtual IList<StoreVO> ItemGroups { get; set; } = new List<StoreVO>();
     public virtual int Number { get; set; }
     public virtual decimal Percentage { get; set; }
 }

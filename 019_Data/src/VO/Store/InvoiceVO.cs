@@ -362,6 +362,8 @@ public class InvoiceVO : EntityBase
     public virtual TaxVO ContractingVat { get; set; }
     public virtual decimal ContractingVatAmount { get; set; }
     public virtual decimal ContractingVatPercentage { get; set; }
+    [NotMapped] // inventory dashboard: the convert status a row counts
+    public virtual string ConvertDescrption { get; set; }
     public virtual CostCenterVO CostCenter { get; set; }
     public virtual bool CostCentersIgnore { get; set; }
     public virtual string CreditCardNumber { get; set; }
@@ -433,6 +435,8 @@ public class InvoiceVO : EntityBase
     public virtual decimal Total { get; set; }
     public virtual decimal TotalGross { get; set; }
     public virtual decimal TotalNetExcludingTax { get; set; }
+    [NotMapped] // inventory dashboard: the number of invoices of the row
+    public virtual int TotalRecords { get; set; }
     public virtual InvoiceTypes Type { get; set; }
     public virtual UserVO UserEdited { get; set; }
     public virtual UserVO UserHolding { get; set; }
