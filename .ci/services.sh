@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts what the programs and tests need on this machine: MariaDB (database erp, user erp), the update FTP server
-# (user erpupdate) and a display on :99. Safe to run again.
+# (user erpupdate), a mail server on 127.0.0.1:2525 and a display on :99. Safe to run again.
 set -euo pipefail
 
 if ! mysqladmin ping >/dev/null 2>&1; then
@@ -40,6 +40,12 @@ allow_writeable_chroot=YES
 background=YES
 CONF
 pgrep -x vsftpd >/dev/null || vsftpd /etc/vsftpd.erp.conf
+
+# The local mail server the reminder service sends to (127.0.0.1:2525); mails land in the maildir below.
+if ! pgrep -f "aiosmtpd -n -l 127.0.0.1:2525" >/dev/null; then
+  mkdir -p /var/mail/erp
+  (/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox /var/mail/erp >/dev/null 2>&1 &)
+fi
 
 if ! pgrep -x Xvfb >/dev/null; then
   (Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &)

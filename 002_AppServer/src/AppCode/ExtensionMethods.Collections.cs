@@ -7,6 +7,9 @@ namespace AppServer.AppCode;
 
 public static partial class ExtensionMethods
 {
+    /// <summary>Writes the table to an .xlsx workbook at the path.</summary>
+    public static void SaveDataTableToExcel(this System.Data.DataTable table, string path) => FDM.ExcelWorkbook.Save(table, path);
+
     public static void AddList<T>(this IList<T> list, IEnumerable<T> items)
     {
         foreach (T item in items.ToList())

@@ -1,5 +1,4 @@
 using System.Collections;
-using System.IO.Compression;
 using System.Xml.Linq;
 using Business;
 using Business.Store;
@@ -194,6 +193,45 @@ public class InvoiceFDM : FDMBase
         invoice.IsPost = false;
         await _dao.PersistAsync(invoice);
         return Text($"Invoice {invoice.Code} has been unposted", $"تم فك ترحيل الفاتورة {invoice.Code}");
+    }
+
+    /// <summary>
+    /// Moves the invoice to the recycle bin: it leaves stock and the accounts (its voucher is
+    /// deleted with it) and stays stored, unposted and marked deleted; its payment vouchers stay.
+    /// Restoring it from the recycle bin posts it again.
+    /// </summary>
+    public async Task<string> RemoveToRecycle(InvoiceVO invoice)
+    {
+        if (invoice.Id == Guid.Empty)
+            throw new BEException("", BEException.MessageNumber.EmptyEntity);
+        if (invoice.IsLocked)
+            throw new InvalidOperationException(Text($"Invoice {invoice.Code} is locked", $"الفاتورة {invoice.Code} مقفلة"));
+        if (invoice.Voucher != null)
+            await RemoveLedger(invoice.Voucher, true);
+        invoice.IsPost = false;
+        invoice.IsDeleted = true;
+        invoice.IsOnHold = invoice.InvoiceOnHold = false;
+        invoice.UserHolding = null;
+        invoice.UserEdited = AppBaseEntity.Instance?.UserCurrentStatic;
+        await _dao.PersistAsync(invoice);
+        return Text($"Invoice {invoice.Code} has been moved to the recycle bin", $"تم نقل الفاتورة {invoice.Code} إلى سلة المحذوفات");
+    }
+
+    /// <summary>
+    /// Moves a payment voucher of the invoice to the recycle bin: it leaves the ledger and is
+    /// marked deleted; its payment row stays listed but no longer counts as paid.
+    /// </summary>
+    public async Task<string> RemoveToRecycle(VoucherVO voucher)
+    {
+        if (voucher.Id == Guid.Empty)
+            throw new BEException("", BEException.MessageNumber.EmptyEntity);
+        if (voucher.IsLocked)
+            throw new InvalidOperationException(Text($"Voucher {voucher.Code} is locked", $"السند {voucher.Code} مقفل"));
+        voucher.IsOnHold = false;
+        voucher.UserHolding = null;
+        voucher.UserEdited = AppBaseEntity.Instance?.UserCurrentStatic;
+        await RemoveLedger(voucher, true);
+        return Text($"Voucher {voucher.Code} has been moved to the recycle bin", $"تم نقل السند {voucher.Code} إلى سلة المحذوفات");
     }
 
     public Task<bool> Lock(InvoiceVO invoice) => _be.Lock(invoice);
@@ -716,6 +754,14 @@ public class InvoiceFDM : FDMBase
 
     public Task<IList<StoreVO>> GetStoreListBy(StoreVO.Kinds kind) => new StoreDAO().GetBy(kind);
 
+    /// <summary>The stores (or groups) of the kind whose code or name contains the text.</summary>
+    public Task<IList<StoreVO>> GetStoreAll(StoreVO.Kinds kind, string text) => new StoreDAO().GetMainBy(text, kind);
+
+    /// <summary>The item groups the discount is limited to (none: the whole invoice).</summary>
+    public async Task<IList<StoreVO>> GetItemGroupsBy(Data.VO.Commons.DiscountVO discount) =>
+        discount == null || discount.Id == Guid.Empty ? new List<StoreVO>()
+            : (await _dao.GetBy<Data.VO.Commons.DiscountVO>(discount.Id))?.ItemGroups?.ToList() ?? new List<StoreVO>();
+
     public Task<ItemVO> GetItemByCode(string code, ItemVO.Filters filter = ItemVO.Filters.None) => new ItemDAO().GetItemByCode(code, filter);
 
     public Task<ItemVO> GetItemById(Guid id) => new ItemDAO().GetBy(id);
@@ -857,6 +903,12 @@ public class InvoiceFDM : FDMBase
 
     /// <summary>The default tax of the kind (a sale or purchase tax); every calculation kind is a rate here.</summary>
     public TaxVO GetTaxByType(TaxVO.CalcKinds calcKind, TaxVO.TaxKinds kind) => _dao.GetDefaultTaxNow(kind);
+
+    public async Task<bool> isCompanyTaxable() => (await new TaxDAO().GetTaxSetting())?.TaxEnable == true;
+
+    /// <summary>The taxes of the invoice kind: purchase taxes for purchases and their returns, sale taxes otherwise (VAT and both kinds always).</summary>
+    public Task<IList<TaxVO>> GetTaxByInvoiceKind(InvoiceVO.Kinds kind) => new TaxDAO().GetTaxsBy("",
+        InvoiceDAO.PurchaseKinds.Contains(kind) ? TaxVO.TaxKinds.Purchase : TaxVO.TaxKinds.Sale, TaxVO.TaxKinds.VAT, TaxVO.TaxKinds.Both);
 
     public async Task<Data.VO.Settings.InvoiceSettingsVO> GetInvoiceSetting(InvoiceVO.Kinds kind) =>
         await _dao.GetFirst<Data.VO.Settings.InvoiceSettingsVO>() ?? new Data.VO.Settings.InvoiceSettingsVO();
@@ -1103,6 +1155,44 @@ public class InvoiceFDM : FDMBase
         return rows;
     }
 
+    /// <summary>
+    /// The aging of what the invoices of the search still owe at its end date: one row per invoice
+    /// with a balance, in the period of DaysPeriodAging days its age (from the due date, else the
+    /// invoice date) falls in; CountPeriod periods, then one for anything older.
+    /// </summary>
+    public async Task<IList<InvoiceVoucherVO>> GetInvoiceVouchersAgingReportBy(Search search)
+    {
+        DateTime to = search.To.Date.AddDays(1).AddTicks(-1);
+        int days = Math.Max(1, search.DaysPeriodAging), count = Math.Max(1, search.CountPeriod);
+        var costCenters = search.CostCenter == null ? null : new List<Guid> { search.CostCenter.Id };
+        var invoices = await _dao.GetInvoicesBy(DateTime.MinValue.AddYears(1900), to, false, search.Kind, null, null, null, null, null, null,
+            0, 0, search.BookNumber, search.Document, null, search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency,
+            costCenters, search.Representative?.Id, null, null, null);
+        var payments = (await _dao.GetInvoiceVouchers(invoices.Select(o => o.Id).ToList()))
+            .Where(o => o.Voucher != null && !o.Voucher.IsDeleted && o.Voucher.VoucherDate <= to).ToLookup(o => o.Invoice.Id);
+        var rows = new List<InvoiceVoucherVO>();
+        foreach (var invoice in invoices)
+        {
+            decimal paid = payments[invoice.Id].Sum(o => o.AmountPaid);
+            decimal balance = invoice.InvoiceTotalNet - invoice.ReturnTotalNet - paid;
+            if (balance == 0)
+                continue;
+            int age = Math.Max(0, (to.Date - (invoice.DueDate ?? invoice.InvoiceDate).Date).Days);
+            int period = Math.Min(age / days, count);
+            invoice.KindDescrption = invoice.Kind.ToString();
+            rows.Add(new InvoiceVoucherVO
+            {
+                Invoice = invoice,
+                AmountPaid = paid,
+                AmountLeft = balance,
+                PeriodOrder = period,
+                DurationPeriod = period == count ? $"> {count * days}" : $"{period * days} - {(period + 1) * days}",
+                BalancePeriod = balance,
+            });
+        }
+        return rows;
+    }
+
     /// <summary>Stores on each invoice of the payment summary the payment status the summary found (paid, partial or none).</summary>
     public async Task invoicesAdjustment(IList<InvoiceVoucherReportVO> list)
     {
@@ -1219,6 +1309,33 @@ public class InvoiceFDM : FDMBase
         return rows.OrderByDescending(o => o.Price3).ToList();
     }
 
+    /// <summary>
+    /// The inventory dashboard over the period, by position: 0 the delivery notes and 1 the goods
+    /// receipt notes, each as two rows (converted to an invoice or not, with their count), 2 the
+    /// ten items of most profit (Price3, as GetItemAnalysis computes it).
+    /// </summary>
+    public async Task<ArrayList> GetInventoryBy(DateTime from, DateTime to)
+    {
+        DateTime end = to.Date.AddDays(1).AddTicks(-1);
+        async Task<IList<InvoiceVO>> ByConvertStatus(InvoiceVO.Kinds kind, Func<InvoiceVO, InvoiceVO> convertedTo)
+        {
+            var notes = await _dao.GetInvoicesBy(from.Date, end, false, kind, null, null, null, null, null, null, 0, 0, null, null, null, null,
+                null, null, null, null, null, null, null, null);
+            int converted = notes.Count(o => convertedTo(o) is { IsDeleted: false });
+            return
+            [
+                new InvoiceVO { ConvertDescrption = Text("Converted", "محولة"), TotalRecords = converted },
+                new InvoiceVO { ConvertDescrption = Text("Not converted", "غير محولة"), TotalRecords = notes.Count - converted },
+            ];
+        }
+        return
+        [
+            await ByConvertStatus(InvoiceVO.Kinds.DeliveryNote, o => o.Invoice),
+            await ByConvertStatus(InvoiceVO.Kinds.GoodsReceiptNote, o => o.GoodsReceiptNoteInvoiceSource),
+            (await GetItemAnalysis(new Search { From = from.Date, To = end })).Take(10).ToList(),
+        ];
+    }
+
     /// <summary>The cost of the quantity taken from the purchase layers in date order after the earlier sales; beyond them at the last price.</summary>
     private static decimal FifoCost(IList<InvoiceItemMovementVO> layers, decimal soldBefore, decimal quantity, decimal lastPrice)
     {
@@ -1314,7 +1431,7 @@ public class InvoiceFDM : FDMBase
     }
 
     /// <summary>The cell as a number (invariant or current culture), null when empty.</summary>
-    private static decimal? Number(System.Data.DataRow row, string column)
+    internal static decimal? Number(System.Data.DataRow row, string column)
     {
         string text = FDM.HR.EmployeeFDM.Cell(row, column);
         if (text == null)
@@ -1335,7 +1452,7 @@ public class InvoiceFDM : FDMBase
     public Task ExportToExcel(string path, IList<InvoiceItemMovementVO> list, DateTime toDate, string storeCode, string branchCode)
     {
         string date = toDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-        WriteWorkbook(path, StockCountColumns, list.Where(o => o.Item != null).Select(o => new object[]
+        ExcelWorkbook.Write(path, StockCountColumns, list.Where(o => o.Item != null).Select(o => new object[]
         {
             o.Item.Code, o.Item.Name, o.Store?.Code ?? storeCode, o.Unit?.Name, o.MainQuantityBalance, o.ActualItemBalance, date, branchCode,
         }));
@@ -1402,70 +1519,12 @@ public class InvoiceFDM : FDMBase
     public string ExportInvoiceItemsToExcel(string folder, InvoiceVO invoice)
     {
         string file = Path.Combine(folder, $"Invoice_{invoice.Code}_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
-        WriteWorkbook(file, ["ItemCode", "ItemName", "Unit", "Quantity", "ItemPrice", "Discount", "Total", "Store", "Note"],
+        ExcelWorkbook.Write(file, ["ItemCode", "ItemName", "Unit", "Quantity", "ItemPrice", "Discount", "Total", "Store", "Note"],
             invoice.InvoiceItems.Where(o => o.Item != null).Select(o => new object[]
             {
                 o.Item.Code, o.Item.Name, o.Unit?.Name, o.Quantity, o.ItemPrice, o.Discount, o.TotalNet, o.Store?.Code, o.Note,
             }));
         return Text($"The invoice items have been exported to {file}", $"تم تصدير أصناف الفاتورة إلى {file}");
-    }
-
-    /// <summary>Writes a one-sheet .xlsx workbook: the header row, then the rows (numbers as number cells).</summary>
-    private static void WriteWorkbook(string path, IList<string> headers, IEnumerable<object[]> rows)
-    {
-        XNamespace main = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
-        XNamespace relations = "http://schemas.openxmlformats.org/package/2006/relationships";
-        const string officeRelations = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
-        XElement Cell(object value, int column, int row)
-        {
-            string reference = (column < 26 ? "" : ((char)('A' + column / 26 - 1)).ToString()) + (char)('A' + column % 26) + row;
-            return value is decimal or int or double or long
-                ? new XElement(main + "c", new XAttribute("r", reference),
-                    new XElement(main + "v", Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)))
-                : new XElement(main + "c", new XAttribute("r", reference), new XAttribute("t", "inlineStr"),
-                    new XElement(main + "is", new XElement(main + "t", Convert.ToString(value) ?? "")));
-        }
-        var data = new XElement(main + "sheetData",
-            new XElement(main + "row", new XAttribute("r", 1), headers.Select((h, c) => Cell(h, c, 1))));
-        int r = 1;
-        foreach (var values in rows)
-        {
-            r++;
-            data.Add(new XElement(main + "row", new XAttribute("r", r),
-                values.Select((v, c) => (v, c)).Where(o => o.v != null).Select(o => Cell(o.v, o.c, r))));
-        }
-        var parts = new Dictionary<string, XElement>
-        {
-            ["[Content_Types].xml"] = new(XName.Get("Types", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                new XElement(XName.Get("Default", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                    new XAttribute("Extension", "rels"), new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
-                new XElement(XName.Get("Default", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                    new XAttribute("Extension", "xml"), new XAttribute("ContentType", "application/xml")),
-                new XElement(XName.Get("Override", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                    new XAttribute("PartName", "/xl/workbook.xml"),
-                    new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml")),
-                new XElement(XName.Get("Override", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                    new XAttribute("PartName", "/xl/worksheets/sheet1.xml"),
-                    new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml"))),
-            ["_rels/.rels"] = new(relations + "Relationships", new XElement(relations + "Relationship",
-                new XAttribute("Id", "rId1"), new XAttribute("Type", officeRelations + "/officeDocument"),
-                new XAttribute("Target", "xl/workbook.xml"))),
-            ["xl/workbook.xml"] = new(main + "workbook", new XAttribute(XNamespace.Xmlns + "r", officeRelations),
-                new XElement(main + "sheets", new XElement(main + "sheet", new XAttribute("name", "Sheet1"),
-                    new XAttribute("sheetId", 1), new XAttribute(XName.Get("id", officeRelations), "rId1")))),
-            ["xl/_rels/workbook.xml.rels"] = new(relations + "Relationships", new XElement(relations + "Relationship",
-                new XAttribute("Id", "rId1"), new XAttribute("Type", officeRelations + "/worksheet"),
-                new XAttribute("Target", "worksheets/sheet1.xml"))),
-            ["xl/worksheets/sheet1.xml"] = new(main + "worksheet", data),
-        };
-        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
-        File.Delete(path);
-        using var archive = ZipFile.Open(path, ZipArchiveMode.Create);
-        foreach (var part in parts)
-        {
-            using var stream = archive.CreateEntry(part.Key).Open();
-            new XDocument(part.Value).Save(stream);
-        }
     }
 
     #endregion
