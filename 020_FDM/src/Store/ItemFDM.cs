@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using Business;
 using Business.Store;
 using Data;
 using Data.CommonMethods;
@@ -102,6 +103,9 @@ public class ItemFDM : FDMBase
 
     public Task<string> Persist(ItemSettingVO itemSetting) => _dao.PersistAsync(itemSetting);
 
+    /// <summary>The decimal places of the manufacturing screens (the default format when none is stored).</summary>
+    public Task<ManufacturingSettingVO> GetManufacturingSetting() => new Data.DAO.Settings.SettingsDAO().GetSetting<ManufacturingSettingVO>();
+
     public Task<IList<ItemQRVO>> GetItemQR() => _be.GetItemQR();
 
     public Task<IList<ItemQRVO>> GetItemQRList(string itemCode) => _be.GetItemQRList(itemCode);
@@ -133,6 +137,62 @@ public class ItemFDM : FDMBase
     public Task<string> ImportItemUnit_FromExcel(DataTable dataTable, ExcelRecordMessages messages) => _be.ImportItemUnit_FromExcel(dataTable, messages);
 
     public Task<string> ImportUnitsPrice_FromExcel(DataTable dataTable, ExcelRecordMessages messages) => _be.ImportUnitsPrice_FromExcel(dataTable, messages);
+
+    /// <summary>
+    /// Reads the raw materials of made items from the sheet (columns ItemCode - the made item -,
+    /// RawItemCode, Quantity and, when present, Unit, ItemPrice, Store): each row adds the raw item
+    /// to its made item, or sets the line the made item already has for it. A row of an unknown
+    /// item or store, or of a quantity not above zero, goes to UnProcessRecords.
+    /// </summary>
+    public async Task<string> ImportRawItems_FromExcel(DataTable dataTable, ExcelRecordMessages messages)
+    {
+        var stores = await new StoreDAO().GetBy(StoreVO.Kinds.Store);
+        var items = new Dictionary<string, ItemVO>();
+        async Task<ItemVO> ItemOf(DataRow row, string column)
+        {
+            string code = FDM.HR.EmployeeFDM.Cell(row, column) ?? throw new BEException(column, BEException.MessageNumber.FieldIsRequired);
+            if (!items.TryGetValue(code, out var item))
+                items[code] = item = await _dao.GetItemByCode(code) ?? throw new BEException(code, BEException.MessageNumber.InvalidNumber);
+            return item;
+        }
+        int imported = 0;
+        foreach (DataRow row in dataTable.Rows)
+        {
+            messages.CurrentRow++;
+            try
+            {
+                var parent = await ItemOf(row, "ItemCode");
+                var raw = await ItemOf(row, "RawItemCode");
+                if (raw.Id == parent.Id)
+                    throw new BEException("RawItemCode", BEException.MessageNumber.InvalidNumber);
+                decimal quantity = InvoiceFDM.Number(row, "Quantity") ?? 0;
+                if (quantity <= 0)
+                    throw new BEException("Quantity", BEException.MessageNumber.MustBeGreaterThanZero);
+                string unitName = FDM.HR.EmployeeFDM.Cell(row, "Unit");
+                string storeCode = FDM.HR.EmployeeFDM.Cell(row, "Store");
+                var lines = await _dao.GetItemRaws(parent.Id, null, null, null, null);
+                var line = lines.FirstOrDefault(o => o.Item?.Id == raw.Id)
+                    ?? new ItemRawVO { ItemParent = parent, Item = raw, RowSequance = lines.Count + 1 };
+                line.Quantity = quantity;
+                line.Unit = raw.Units?.Select(o => o.Unit).FirstOrDefault(o => o != null && unitName != null && (o.Name == unitName || o.Code.ToString() == unitName))
+                    ?? line.Unit ?? raw.Unit;
+                line.ItemPrice = InvoiceFDM.Number(row, "ItemPrice") ?? (line.Id == Guid.Empty ? raw.CostPrice : line.ItemPrice);
+                line.Total = line.Quantity * line.ItemPrice;
+                if (storeCode != null)
+                    line.Store = stores.FirstOrDefault(o => o.Code == storeCode || o.Name == storeCode)
+                        ?? throw new BEException(storeCode, BEException.MessageNumber.StoreRequired);
+                await _dao.PersistAsync(line);
+                imported++;
+            }
+            catch (Exception ex)
+            {
+                FDM.HR.EmployeeFDM.AddUnProcessed(messages, row, ex.Message);
+            }
+        }
+        return AppBaseEntity.RightToLeft
+            ? $"{imported} من {dataTable.Rows.Count} سطر مواد خام"
+            : $"{imported} of {dataTable.Rows.Count} raw material lines";
+    }
 
     #endregion
 
