@@ -431,18 +431,7 @@ namespace AccountsProj.Common
         /// The value of a price formula such as "[CostPrice]*1.2": each bracketed name is the item's
         /// property of that name (0 when it has none), then the arithmetic is worked out.
         /// </summary>
-        public static decimal CalculateItemPriceFormula(ItemVO item, string formula)
-        {
-            if (string.IsNullOrWhiteSpace(formula))
-                return 0;
-            string expression = System.Text.RegularExpressions.Regex.Replace(formula, @"\[([^\]]+)\]", m =>
-            {
-                var property = typeof(ItemVO).GetProperty(m.Groups[1].Value.Trim());
-                var value = property == null ? null : property.GetValue(item);
-                return Convert.ToDecimal(value ?? 0m).ToString(System.Globalization.CultureInfo.InvariantCulture);
-            });
-            return Business.Tools.ExtensionMethods.EvaluateExpression(0, expression);
-        }
+        public static decimal CalculateItemPriceFormula(ItemVO item, string formula) => AppHelper.EvaluateItemFormula(item, formula);
 
         public static void FooterCalculation(ref InvoiceVO invoice, GridView gridViewInvoice,
             ref WinTextBox tbInvoiceDiscount, ref WinTextBox tbInvoiceTotalGross, ref WinTextBox tbInvoiceTotalNet, ref WinTextBox tbInvoiceTaxTotal, ref WinTextBox tbContractingAmount)

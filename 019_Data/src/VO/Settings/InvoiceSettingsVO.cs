@@ -49,6 +49,9 @@ public class InvoiceSettingsVO : EntityBase
     /// <summary>Invoices carry tax.</summary>
     public virtual bool Taxable { get; set; } = true;
     public virtual StockPolicies StockPolicy { get; set; }
+
+    /// <summary>When true, an order line keeps the store it was given.</summary>
+    public virtual bool? FixItemWarehouse { get; set; }
     public virtual ProfitCalculationPolicies ProfitCalculationPolicy { get; set; }
     public virtual byte BarcodeFormatLength { get; set; }
     public virtual bool IsProductTypeHanger { get; set; }

@@ -1,0 +1,62 @@
+using System.Windows.Forms;
+using AppServer.Commons;
+using Data;
+using Data.VO.Commons;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using FDM.Commons;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace ERP.Tests;
+
+[Collection("database")]
+public class BranchScreenTests : IClassFixture<DatabaseFixture>
+{
+    [Fact]
+    public void The_branch_list_shows_the_stored_branches_and_adds_one_saved_on_its_item_screen()
+    {
+        UiSession.SignInAdministrator();
+        var fdm = new BranchFDM();
+        var stored = fdm.GetById(Guid.Empty).GetAwaiter().GetResult();
+        stored.LocalName = stored.EnglishName = "North branch";
+        fdm.Persist(stored).GetAwaiter().GetResult();
+        UiSession.UseFormsContext();
+
+        using var index = new frmBranchIndex();
+        index.Show();
+        var view = (ColumnView)((GridControl)index.Controls.Find("gcBranch", true)[0]).MainView;
+        bool Lists(string name) => Enumerable.Range(0, view.RowCount).Any(h => ((BranchVO)view.GetRow(h)).EnglishName == name);
+        UiSession.Until(() => Lists("North branch"));
+
+        // The Add button opens the item screen as a dialog: the user fills it, saves, closes it.
+        var started = DateTime.Now;
+        bool saved = false;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<frmBranchItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            var name = item.Controls.Find("tbEnglishName", true)[0];
+            var toolbar = (ToolStrip)item.Controls.Find("tsBranchItem", true)[0];
+            if (!saved && item.Controls.Find("tbNumber", true)[0].Text != "")
+            {
+                name.Text = "South branch";
+                item.Controls.Find("tbLocalName", true)[0].Text = "الفرع الجنوبي";
+                saved = true;
+                toolbar.Items["btnSave"].PerformClick();
+            }
+            // A saved new branch gives way to a blank one.
+            else if (saved && name.Text == "" || DateTime.Now - started > TimeSpan.FromSeconds(30))
+            {
+                timer.Stop();
+                toolbar.Items["btnExit"].PerformClick();
+            }
+        };
+        timer.Start();
+        ((ToolStrip)index.Controls.Find("tsBranch", true)[0]).Items["btnAdd"].PerformClick();
+
+        UiSession.Until(() => Lists("South branch"));
+    }
+}

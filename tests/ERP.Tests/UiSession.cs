@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+using Data;
+using Data.DAO;
+using FDM;
+using Xunit;
+
+namespace ERP.Tests;
+
+/// <summary>The start of a screen test: the signed-in administrator, and the screens' own message loop.</summary>
+public static class UiSession
+{
+    /// <summary>Signs in the administrator "a" (password "a"), made first on a fresh database as the main program makes it.</summary>
+    public static void SignInAdministrator()
+    {
+        if (new UserDAO().GetUserAdmin() == null)
+        {
+            var admin = new UserVO { LocalName = "a", UserName = "a", Password = "a", Code = "a", Number = 1 };
+            AppBaseEntity.Instance.UserCurrentStatic = admin;
+            new SetupFDM().AdminPersist(admin).GetAwaiter().GetResult();
+        }
+        Assert.NotNull(UserSessionManager.LogIn("a", "a").GetAwaiter().GetResult());
+    }
+
+    /// <summary>The screens' awaits come back to this thread, run by <see cref="Until"/>.</summary>
+    public static void UseFormsContext() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+
+    /// <summary>Runs the message loop until the condition holds, failing after 30 seconds.</summary>
+    public static void Until(Func<bool> condition)
+    {
+        var end = DateTime.Now.AddSeconds(30);
+        while (!condition() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+        Assert.True(condition());
+    }
+}
