@@ -42,8 +42,8 @@ CONF
 pgrep -x vsftpd >/dev/null || vsftpd /etc/vsftpd.erp.conf
 
 # The local mail server the reminder service sends to (127.0.0.1:2525); mails land in the maildir below.
+mkdir -p /var/mail/erp/tmp /var/mail/erp/new /var/mail/erp/cur
 if ! pgrep -f "aiosmtpd -n -l 127.0.0.1:2525" >/dev/null; then
-  mkdir -p /var/mail/erp
   (/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox /var/mail/erp >/dev/null 2>&1 &)
 fi
 
