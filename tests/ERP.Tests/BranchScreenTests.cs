@@ -39,23 +39,22 @@ public class BranchScreenTests : IClassFixture<DatabaseFixture>
             if (item == null)
                 return;
             var name = item.Controls.Find("tbEnglishName", true)[0];
-            var toolbar = (ToolStrip)item.Controls.Find("tsBranchItem", true)[0];
             if (!saved && item.Controls.Find("tbNumber", true)[0].Text != "")
             {
                 name.Text = "South branch";
                 item.Controls.Find("tbLocalName", true)[0].Text = "الفرع الجنوبي";
                 saved = true;
-                toolbar.Items["btnSave"].PerformClick();
+                UiSession.Press(item, "tsBranchItem", "btnSave");
             }
             // A saved new branch gives way to a blank one.
             else if (saved && name.Text == "" || DateTime.Now - started > TimeSpan.FromSeconds(30))
             {
                 timer.Stop();
-                toolbar.Items["btnExit"].PerformClick();
+                UiSession.Press(item, "tsBranchItem", "btnExit");
             }
         };
         timer.Start();
-        ((ToolStrip)index.Controls.Find("tsBranch", true)[0]).Items["btnAdd"].PerformClick();
+        UiSession.Press(index, "tsBranch", "btnAdd");
 
         UiSession.Until(() => Lists("South branch"));
     }

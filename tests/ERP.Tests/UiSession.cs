@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Data;
 using Data.DAO;
@@ -23,6 +24,17 @@ public static class UiSession
 
     /// <summary>The screens' awaits come back to this thread, run by <see cref="Until"/>.</summary>
     public static void UseFormsContext() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+
+    /// <summary>
+    /// Clicks the item of the screen's toolbar: its ItemClicked, which the screens handle (Mono's PerformClick raises
+    /// only the item's own Click).
+    /// </summary>
+    public static void Press(Form form, string toolStrip, string item)
+    {
+        var strip = (ToolStrip)form.Controls.Find(toolStrip, true)[0];
+        typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(strip, [new ToolStripItemClickedEventArgs(strip.Items[item])]);
+    }
 
     /// <summary>Runs the message loop until the condition holds, failing after 30 seconds.</summary>
     public static void Until(Func<bool> condition)
