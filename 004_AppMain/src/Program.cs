@@ -34,7 +34,7 @@ internal static class Program
             return;
 
         bool licensed = false;
-        using (var start = new Form { Text = "Brilliant ERP", StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(1060, 500) })
+        using (var start = new Form { Text = "ERP", StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(1060, 500) })
         {
             void offerCompanies()
             {
@@ -98,7 +98,7 @@ internal static class Program
             LicenseActions.Pending => "The licence request waits for its approval.",
             LicenseActions.Suspended => "The licence has expired.",
             _ => "The program has no licence; it opens once the licence request is approved."
-        }, "Brilliant ERP");
+        }, "ERP");
         return action == LicenseActions.Extension;
     }
 

@@ -28,7 +28,7 @@ public class frmDashBoard : AppFormBase
     public frmDashBoard()
     {
         Name = "frmDashBoard";
-        Text = "Brilliant ERP";
+        Text = "ERP";
         IsMdiContainer = true;
         WindowState = FormWindowState.Maximized;
         barbtnDisconnect.ItemClick += menuItem_ItemClick;

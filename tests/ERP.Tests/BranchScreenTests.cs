@@ -11,23 +11,28 @@ using Timer = System.Windows.Forms.Timer;
 namespace ERP.Tests;
 
 [Collection("database")]
-public class BranchScreenTests : IClassFixture<DatabaseFixture>
+public class BranchScreenTests : IClassFixture<DatabaseFixture>, IDisposable
 {
+    // The signed-in user is the session layer's own: the next test's database does not hold it.
+    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+
     [Fact]
     public void The_branch_list_shows_the_stored_branches_and_adds_one_saved_on_its_item_screen()
     {
-        UiSession.SignInAdministrator();
+        // The company record: the signed-in user's company, which the item screen writes to on save.
         var fdm = new BranchFDM();
-        var stored = fdm.GetById(Guid.Empty).GetAwaiter().GetResult();
-        stored.LocalName = stored.EnglishName = "North branch";
-        fdm.Persist(stored).GetAwaiter().GetResult();
+        var company = fdm.GetById(Guid.Empty).GetAwaiter().GetResult();
+        company.LocalName = company.EnglishName = "Head office";
+        company.Type = BranchVO.Types.Company;
+        fdm.Persist(company).GetAwaiter().GetResult();
+        UiSession.SignInAdministrator();
         UiSession.UseFormsContext();
 
         using var index = new frmBranchIndex();
         index.Show();
         var view = (ColumnView)((GridControl)index.Controls.Find("gcBranch", true)[0]).MainView;
         bool Lists(string name) => Enumerable.Range(0, view.RowCount).Any(h => ((BranchVO)view.GetRow(h)).EnglishName == name);
-        UiSession.Until(() => Lists("North branch"));
+        UiSession.Until(() => Lists("Head office"));
 
         // The Add button opens the item screen as a dialog: the user fills it, saves, closes it.
         var started = DateTime.Now;

@@ -203,7 +203,9 @@ namespace AppServer.DashBoard
         }
         protected override void OnHandleDestroyed(EventArgs e)
         {
-            this.Dispose();
+            // Disposing destroys the handle again under Mono, so the control is disposed only once.
+            if (!Disposing && !IsDisposed)
+                this.Dispose();
             base.OnHandleDestroyed(e);
         }
 

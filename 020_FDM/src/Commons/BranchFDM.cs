@@ -22,7 +22,7 @@ public class BranchFDM : FDMBase
         if (id != Guid.Empty)
             return await _dao.GetBy<BranchVO>(id);
         int number = await _dao.GetNextUniqueNumber(new BranchVO());
-        return new BranchVO { Number = number, Code = number.ToString(), Type = BranchVO.Types.Main, IsBranchEnabled = true };
+        return new BranchVO { Number = number, Code = number.ToString(), Type = BranchVO.Types.Main, IsBranchEnabled = true, Contact = new ContactVO() };
     }
 
     public async Task<string> Persist(BranchVO branch)
