@@ -437,10 +437,10 @@ namespace AppServer.AppCode
                     alertImages = new SvgImageCollection();
                 }
 
-                alertImages.Add("pinIcon", Application.StartupPath + @"\images\pinIcon.svg");
-                alertImages.Add("closeIcon", Application.StartupPath + @"\images\closeIcon.svg");
-                alertImages.Add("successIcon", Application.StartupPath + @"\images\successIcon.svg");
-                alertImages.Add("warningIcon", Application.StartupPath + @"\images\warningIcon.svg");
+                alertImages.Add("pinIcon", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "pinIcon.svg"));
+                alertImages.Add("closeIcon", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "closeIcon.svg"));
+                alertImages.Add("successIcon", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "successIcon.svg"));
+                alertImages.Add("warningIcon", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "warningIcon.svg"));
 
                 HTML_Alert.HtmlImages = alertImages;
 

@@ -15,10 +15,9 @@ namespace AppMain.Admin
         /// </summary>
         public IList<MenuVO> createMenu()
         {
-            // Path.GetDirectoryName returns the folder without a trailing separator, so both
-            // backslashes are added here. Every icon is then looked up in the "images" folder next
-            // to the executable, whatever the current working directory is.
-            string imagePath = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\";
+            // Every icon is looked up in the "images" folder next to the executable, whatever the
+            // current working directory is.
+            string imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images") + Path.DirectorySeparatorChar;
             // Entries are only appended and never sorted, so their order in this list is the order
             // they are built below, not the order of their Number values.
             List<MenuVO> MVOList = new List<MenuVO>();

@@ -530,7 +530,7 @@ public class MenuHelper
     {
         // Icon files are looked up in an images folder next to the executable. Image.FromFile
         // throws if a named file is missing there.
-        string resourceDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images") + Path.DirectorySeparatorChar;
+        string resourceDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images") + Path.DirectorySeparatorChar;
 
         // The default group is looked up here, before the ribbon pages are cleared below.
         personliseGroup ??= ribbonControl.GetGroupByName("ribbonPageGroup1");
