@@ -139,7 +139,7 @@ namespace RealEstateApp.Leases
 
                 // Settings are loaded before the unit and type fields, because the lease type lock
                 // and beginEditCheckOut read them.
-                _realEstateSetting = await _fdm.GetRealEstateSetting();
+                _realEstateSetting = await _fdm.GetRealEstateSetting() ?? new Data.VO.Settings.RealEstateSettingVO();
                 groupLease.Text = HelperName.Lease + " " + _lease.KindDescription;
 
 

@@ -47,7 +47,7 @@ public class RecurringTaskDAO : RepositoryBase
         command.CommandText = sql;
         var parameter = command.CreateParameter();
         parameter.ParameterName = "@name";
-        parameter.Value = LockName;
+        parameter.Value = connection.Database + "." + LockName;
         command.Parameters.Add(parameter);
         var value = await command.ExecuteScalarAsync();
         return value is DBNull ? 0 : value;

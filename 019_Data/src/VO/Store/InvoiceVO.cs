@@ -387,7 +387,7 @@ public class InvoiceVO : EntityBase
     public virtual IList<FollowupVO> Followups { get; set; }
     public virtual IList<InvoiceVO> GoodsReceiptNote { get; set; } = new List<InvoiceVO>();
     public virtual InvoiceVO GoodsReceiptNoteInvoiceSource { get; set; }
-    public virtual IList<InstallmentVO> InstallmentList { get; set; }
+    public virtual IList<InstallmentVO> InstallmentList { get; set; } = new List<InstallmentVO>();
     public virtual InvoiceVO Invoice { get; set; }
     public virtual DateTime InvoiceDate { get; set; }
     public virtual IList<InvoiceItemVO> InvoiceItems { get; set; } = new List<InvoiceItemVO>();
