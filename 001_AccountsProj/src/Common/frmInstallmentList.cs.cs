@@ -65,7 +65,7 @@ namespace AccountsProj.Common
         {
             tsInstallmentList.AddCustomization();
             tsInstallmentList.AddViewSource();
-            tsInstallmentList.addButtonBy("btnPayments", "Payment", "الدفع", Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\images\Salalry.png"));
+            tsInstallmentList.addButtonBy("btnPayments", "Payment", "الدفع", Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "Salalry.png")));
             tsInstallmentList.AddToolStripWhatsapp();
         }
 

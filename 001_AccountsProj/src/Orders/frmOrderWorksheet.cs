@@ -65,7 +65,7 @@ namespace AccountsProj.Orders
         {
             // The icon is loaded from an images folder next to the executable, and Image.FromFile
             // throws if the file is missing.
-            tsOrderIndex.addButtonBy("btnReorder", "Reorder", "أعد الطلب", Image.FromFile(System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\store4.png"));
+            tsOrderIndex.addButtonBy("btnReorder", "Reorder", "أعد الطلب", Image.FromFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "store4.png")));
         }
 
         private async System.Threading.Tasks.Task InitializeSearch()

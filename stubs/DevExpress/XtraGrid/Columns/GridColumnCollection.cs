@@ -13,8 +13,17 @@ public class GridColumnCollection : Collection<GridColumn>
 
     public ColumnView View => _view;
 
-    /// <summary>The column with this field name (or, failing that, this name); null when none.</summary>
-    public GridColumn? this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
+    /// <summary>
+    /// The column with this field name (or, failing that, this name); null when none. A grid view selecting rows by
+    /// check box also answers its selector column, which shows the rows' selection and holds no field.
+    /// </summary>
+    public GridColumn? this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName)
+        ?? (fieldName == CheckboxSelectorName && _view is Views.Grid.GridView { OptionsSelection.MultiSelectMode: Views.Grid.GridMultiSelectMode.CheckBoxRowSelect }
+            ? _checkboxSelector ??= new GridColumn { Name = CheckboxSelectorName } : null);
+
+    private const string CheckboxSelectorName = "DX$CheckboxSelectorColumn";
+
+    private GridColumn? _checkboxSelector;
 
     public GridColumn? ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
 

@@ -711,6 +711,7 @@ public abstract class ColumnView : BaseView
 
     internal override void Attach()
     {
+        ShowFindPanelControls();
         var grid = Grid;
         if (grid == null)
             return;
@@ -1132,7 +1133,18 @@ public abstract class ColumnView : BaseView
     }
 
     /// <summary>The find panel's controls; code may add its own.</summary>
-    public FindPanelItems? FindPanelItems => GridControl == null ? null : new FindPanelItems(GridControl.FindPanel);
+    public FindPanelItems FindPanelItems => new(this);
+
+    internal List<System.Windows.Forms.Control> FindPanelControls { get; } = [];
+
+    internal void ShowFindPanelControls()
+    {
+        if (GridControl == null || FindPanelControls.Count == 0)
+            return;
+        GridControl.FindPanel.Controls.AddRange(FindPanelControls.ToArray());
+        FindPanelControls.Clear();
+        GridControl.FindPanel.Visible = true;
+    }
 
     /// <summary>The column chooser form, while it is open.</summary>
     public System.Windows.Forms.Form? CustomizationForm { get; private set; }

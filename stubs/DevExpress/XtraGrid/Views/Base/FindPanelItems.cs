@@ -6,14 +6,14 @@ using System.Windows.Forms;
 
 public class FindPanelItems
 {
-    private readonly Control _panel;
+    private readonly ColumnView _view;
 
-    internal FindPanelItems(Control panel) => _panel = panel;
+    internal FindPanelItems(ColumnView view) => _view = view;
 
-    /// <summary>Adds a control to the find panel and shows the panel.</summary>
+    /// <summary>Adds a control to the find panel and shows the panel; before the view has its grid, once it is shown in one.</summary>
     public void AddControl(Control control)
     {
-        _panel.Controls.Add(control);
-        _panel.Visible = true;
+        _view.FindPanelControls.Add(control);
+        _view.ShowFindPanelControls();
     }
 }
