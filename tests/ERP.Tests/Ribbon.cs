@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using AppMain;
 using Data.DAO.Accounts;
+using Data.DAO.Commons;
 using Data.VO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
@@ -55,6 +56,8 @@ public static class Ribbon
                 form.Close();
             }
         };
+        // The main window's recurring tasks would share the screens' database session from a worker thread: held here, they skip.
+        using var recurringTasks = new RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
         using var main = new frmDashBoard();
         try
         {
