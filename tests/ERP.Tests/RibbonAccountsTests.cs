@@ -1,5 +1,21 @@
+using AppMain.Admin;
 using Data;
+using Data.DAO;
+using Data.DAO.Commons;
+using Data.VO.Accounts;
+using Data.VO.Settings;
+using FDM;
+using FDM.Accounts;
+using FDM.UserAccess;
+using System.Windows.Forms;
+using AppMain;
+using Data.CommonMethods;
+using Data.DAO.Accounts;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -10,7 +26,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmAccountIndex", "frmAccountIndex")]
     [InlineData("frmBankIndex", "frmBankIndex")]
     [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
@@ -49,5 +64,139 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmReconciliation", "frmReconciliation")]
     [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen, NewCompany);
+
+    /// <summary>
+    /// What a company has before its first voucher, made by the program's own code: its local currency, the company and its financial year
+    /// (the new company wizard), its capital account (the account tree; the income statement names its net profit after
+    /// it), the default voucher properties (the voucher property list on its first use) and the administrator's rights on
+    /// every screen of the stored menu (the user screen's save).
+    /// </summary>
+    internal static void NewCompany() => NewCompanyAsync().GetAwaiter().GetResult();
+
+    static async Task NewCompanyAsync()
+    {
+        var setup = new SetupFDM();
+        if ((await setup.GetCurrencies(true, false)).Count == 0)
+        {
+            var currencies = new CurrencyFDM();
+            var local = await currencies.GetNew();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            await currencies.Persist(local);
+        }
+        if (await new BranchDAO().GetCompany() == null)
+        {
+            var company = await setup.GetCompany();
+            company.LocalName = company.EnglishName = "Company";
+            await setup.CompanyPersist(company);
+            var year = await setup.GetNewFinancialYear(FinancialYearVO.Kinds.Accounts);
+            year.LocalName = year.EnglishName = "Financial Year";
+            year.IsCurrent = true;
+            await setup.Persist(year, null);
+            var accounts = new AccountFDM();
+            var capital = await accounts.GetNewAccount(null);
+            capital.LocalName = capital.EnglishName = "Capital";
+            capital.AccountType = AccountVO.AccountTypes.CapitalRights;
+            await accounts.Persist(capital);
+        }
+        await new VoucherPropertiesFDM().CreateDefualtVouchers();
+        var admin = AppBaseEntity.Instance.UserCurrentStatic;
+        if (admin.UserMenu.Count == 0)
+        {
+            if ((await new UserDAO().GetMenus()).Count == 0)
+                await new UserMenuFDM().Persist(new RibbonMenu().createMenu());
+            var users = new UserFDM();
+            admin.UserMenu = await users.GetMenuUser(admin);
+            foreach (var menu in admin.UserMenu)
+                menu.IsShow = menu.AllowView = menu.AllowAdd = menu.AllowEdit = menu.AllowDelete = menu.AllowPrint = menu.AllowSearch = menu.AllowAll = true;
+            await users.Persist(admin);
+        }
+        await UserSessionManager.LogIn("a", "a");
+    }
+
+    /// <summary>Chart of accounts: New on the account tree, the account's name in the item screen, Save: the account is stored.</summary>
+    [Fact]
+    public void ChartOfAccounts() => Works("frmAccountIndex", "frmAccountIndex", list =>
+    {
+        OnDialog("frmAccountItem", item =>
+        {
+            item.Controls.Find("tbLocalName", true)[0].Text = item.Controls.Find("tbEnglishName", true)[0].Text = "Cash box";
+            UiSession.Press(item, "tsAccountItem", "btnSave");
+        }, () => UiSession.Press(list, "tsAccountIndex", "btnAdd"));
+        Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
+    });
+
+    /// <summary>
+    /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/>; the item screens
+    /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, a message box or a thread exception fails.
+    /// </summary>
+    static void Works(string formId, string screen, Action<Form> use)
+    {
+        UiSession.SignInAdministrator();
+        NewCompany();
+        UiSession.UseFormsContext();
+        string? error = null;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        using var watch = new Timer { Interval = 100 };
+        watch.Tick += (_, _) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
+            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption != HelperName.Done) is { } alert)
+                error ??= alert.Info.Caption + ": " + alert.Info.Text;
+            if (forms.FirstOrDefault(o => o.Modal && o.GetType().Name is "MessageBoxForm" or "XtraMessageBoxForm") is { } box)
+            {
+                error ??= string.Join(" ", box.Controls.Cast<Control>().Select(o => o.Text));
+                box.Close();
+            }
+        };
+        using var main = new frmDashBoard();
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            watch.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Form? opened = null;
+            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
+            Ribbon.Wait(1, () => error != null);
+            Assert.True(error == null, error);
+            use(opened!);
+            Ribbon.Wait(0.5, () => error != null);
+            Assert.True(error == null, error);
+        }
+        finally
+        {
+            watch.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+        }
+    }
+
+    /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once it has loaded, <paramref name="work"/> works it, and it is closed.</summary>
+    static void OnDialog(string screen, Action<Form> work, Action open)
+    {
+        using var timer = new Timer { Interval = 100 };
+        DateTime? shown = null;
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible) is not { } dialog)
+                return;
+            // The screen loads its data once shown.
+            if ((shown ??= DateTime.Now) > DateTime.Now.AddSeconds(-0.5))
+                return;
+            timer.Stop();
+            work(dialog);
+            Ribbon.Wait(1, () => dialog.IsDisposed);
+            if (!dialog.IsDisposed)
+                dialog.Close();
+        };
+        timer.Start();
+        open();
+    }
 }

@@ -43,8 +43,8 @@ namespace AccountsProj.Accounts
         {
             try
             {
-                await beginEdit();
                 createGrid();
+                await beginEdit();
                 await dgSearch();
             }
             catch (Exception ex)
@@ -53,8 +53,8 @@ namespace AccountsProj.Accounts
             }
         }
         /// <summary>
-        /// Runs before createGrid and the first search so the enum lookups, user list and date
-        /// default are in place when dgSearch reads them.
+        /// Runs after createGrid (the date range groups its columns) and before the first search so
+        /// the enum lookups, user list and date default are in place when dgSearch reads them.
         /// </summary>
         async System.Threading.Tasks.Task beginEdit()
         {

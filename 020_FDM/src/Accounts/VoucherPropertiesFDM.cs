@@ -57,7 +57,7 @@ public class VoucherPropertiesFDM : FDMBase
         return await _dao.DeleteAsync(property);
     }
 
-    /// <summary>Makes the entry, receipt and payment voucher properties that are not stored yet.</summary>
+    /// <summary>Makes the entry, receipt and payment voucher properties that are not stored yet, in the local currency.</summary>
     public async Task CreateDefualtVouchers()
     {
         var defaults = new (VoucherVO.VoucherKinds Kind, string English, string Local)[]
@@ -68,6 +68,7 @@ public class VoucherPropertiesFDM : FDMBase
         };
         var list = new List<VoucherPropertiesVO>();
         int number = await _dao.getLastNumber();
+        var currency = await new CurrencyDAO().GetCurrencyBy();
         foreach (var (kind, english, local) in defaults)
         {
             if (await _dao.GetVoucherPropertyDefault(kind) != null)
@@ -80,6 +81,7 @@ public class VoucherPropertiesFDM : FDMBase
                 EnglishName = english,
                 LocalName = local,
                 VoucherDate = DateTime.Today,
+                Currency = currency,
             });
             number++;
         }

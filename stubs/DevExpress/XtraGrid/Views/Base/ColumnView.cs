@@ -370,6 +370,8 @@ public abstract class ColumnView : BaseView
         var focusedIndex = GetDataSourceRowIndex(_focusedRowHandle);
         var selectedIndexes = _selected.Select(GetDataSourceRowIndex).Where(i => i >= 0).ToList();
         var rows = new List<int>();
+        // During the filter pass a row handle stands for its list row, so a CustomRowFilter handler may read its row by GetRow.
+        _rows = list == null ? new() : Enumerable.Range(0, list.Count).ToList();
         if (list != null)
             for (var i = 0; i < list.Count; i++)
                 if (PassesFilter(i, list[i]))
