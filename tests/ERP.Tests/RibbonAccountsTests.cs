@@ -14,6 +14,7 @@ using Data.DAO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -29,7 +30,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmBankIndex", "frmBankIndex")]
     [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
-    [InlineData("frmEntryVoucher", "frmEntryVoucher")]
     [InlineData("frmReceiveVoucher", "frmVoucher")]
     [InlineData("frmPaymentVoucher", "frmVoucher")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
@@ -127,6 +127,47 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => UiSession.Press(list, "tsAccountIndex", "btnAdd"));
         Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
     });
+
+    /// <summary>Entry voucher: a balanced voucher of two lines, saved, then fetched back (Previous) and posted.</summary>
+    [Fact]
+    public void EntryVoucher()
+    {
+        AccountVO cash = null!, capital = null!;
+        Works("frmEntryVoucher", "frmEntryVoucher", screen =>
+        {
+            (cash, capital) = (Account("Cash"), Account("Owner"));
+            var grid = (GridControl)screen.Controls.Find("gcVoucher", true)[0];
+            UiSession.Until(() => grid.DataSource != null);
+            var lines = (IList<VoucherItemVO>)grid.DataSource;
+            while (lines.Count < 2)
+                lines.Add(new VoucherItemVO());
+            (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
+            UiSession.Press(screen, "tsEntryVoucher", "btnSave");
+            UiSession.Until(() => Vouchers().Count == 1);
+            UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
+            Ribbon.Wait(1, () => false);
+            UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
+            UiSession.Until(() => Vouchers().Single().IsPost);
+        });
+        var voucher = Vouchers().Single();
+        Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
+    }
+
+    static IList<VoucherVO> Vouchers() => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
+        null, "", "", "", "", 0, 0, null, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
+
+    /// <summary>A leaf account under a group, made as the account tree makes them.</summary>
+    static AccountVO Account(string name)
+    {
+        var accounts = new AccountFDM();
+        var group = accounts.GetNewAccount(null).GetAwaiter().GetResult();
+        group.LocalName = group.EnglishName = name + "s";
+        accounts.Persist(group).GetAwaiter().GetResult();
+        var account = accounts.GetNewAccount(group).GetAwaiter().GetResult();
+        account.LocalName = account.EnglishName = name;
+        accounts.Persist(account).GetAwaiter().GetResult();
+        return account;
+    }
 
     /// <summary>
     /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/>; the item screens

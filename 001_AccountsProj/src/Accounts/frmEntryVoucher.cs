@@ -51,9 +51,18 @@ namespace AccountsProj.Accounts
 
         private async void frmEntryVoucher_Load(object sender, EventArgs e)
         {
+            // A form opened only for its controls skips all loading and editing setup.
+            if (_loadFormForControlsOnly)
+                return;
             try
             {
                 await entryVoucherObjectLoad();
+                await tsEntryVoucherItems();
+                CreateGrid();
+                await BeginEdit();
+                // Shown is called directly so its work runs only after the awaited loading has
+                // finished.
+                frmEntryVoucher_Shown(sender, e);
             }
             catch (Exception ex)
             {
