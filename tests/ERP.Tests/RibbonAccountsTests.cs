@@ -30,7 +30,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmBankIndex", "frmBankIndex")]
     [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
-    [InlineData("frmReceiveVoucher", "frmVoucher")]
     [InlineData("frmPaymentVoucher", "frmVoucher")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
@@ -136,25 +135,57 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Works("frmEntryVoucher", "frmEntryVoucher", screen =>
         {
             (cash, capital) = (Account("Cash"), Account("Owner"));
-            var grid = (GridControl)screen.Controls.Find("gcVoucher", true)[0];
-            UiSession.Until(() => grid.DataSource != null);
-            var lines = (IList<VoucherItemVO>)grid.DataSource;
-            while (lines.Count < 2)
-                lines.Add(new VoucherItemVO());
+            var lines = Lines(screen);
             (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
             UiSession.Press(screen, "tsEntryVoucher", "btnSave");
-            UiSession.Until(() => Vouchers().Count == 1);
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Count == 1);
             UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
             Ribbon.Wait(1, () => false);
             UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
-            UiSession.Until(() => Vouchers().Single().IsPost);
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Single().IsPost);
         });
-        var voucher = Vouchers().Single();
+        var voucher = Vouchers(VoucherVO.VoucherKinds.Entry).Single();
         Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
     }
 
-    static IList<VoucherVO> Vouchers() => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
-        null, "", "", "", "", 0, 0, null, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
+    /// <summary>Receipt voucher: its property receives into the cash box; one line credits a client's account; saved.</summary>
+    [Fact]
+    public void ReceiptVoucher()
+    {
+        AccountVO cash = null!, client = null!;
+        Works("frmReceiveVoucher", "frmVoucher", screen =>
+        {
+            var lines = Lines(screen);
+            (lines[0].Account, lines[0].InputCredit) = (client, 80);
+            UiSession.Press(screen, "tsVoucher", "btnSave");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Receipt).Count == 1);
+        }, () =>
+        {
+            (cash, client) = (Account("Cash box"), Account("Client"));
+            var properties = new VoucherPropertiesFDM();
+            var receipt = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt).GetAwaiter().GetResult();
+            receipt.AccountOpposite = cash;
+            properties.Persist(receipt).GetAwaiter().GetResult();
+        });
+        var voucher = Vouchers(VoucherVO.VoucherKinds.Receipt).Single();
+        Assert.Equal((VoucherVO.VoucherKinds.Receipt, cash.Id, client.Id, 80m),
+            (voucher.VoucherKind, voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().InputCredit));
+    }
+
+    /// <summary>The lines of the voucher screen's grid once it has loaded, with at least two.</summary>
+    static IList<VoucherItemVO> Lines(Form screen)
+    {
+        var grid = (GridControl)screen.Controls.Find("gcVoucher", true)[0];
+        UiSession.Until(() => grid.DataSource != null);
+        var lines = (IList<VoucherItemVO>)grid.DataSource;
+        while (lines.Count < 2)
+            lines.Add(new VoucherItemVO());
+        return lines;
+    }
+
+    /// <summary>The stored vouchers of the kind.</summary>
+    static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
+        null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
 
     /// <summary>A leaf account under a group, made as the account tree makes them.</summary>
     static AccountVO Account(string name)
@@ -173,10 +204,11 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/>; the item screens
     /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, a message box or a thread exception fails.
     /// </summary>
-    static void Works(string formId, string screen, Action<Form> use)
+    static void Works(string formId, string screen, Action<Form> use, Action? seed = null)
     {
         UiSession.SignInAdministrator();
         NewCompany();
+        seed?.Invoke();
         UiSession.UseFormsContext();
         string? error = null;
         ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
@@ -200,6 +232,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             main.Show();
             var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
             UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            // The recurring tasks then run on a worker thread over the same session: their alert says they are done.
+            Ribbon.Wait(5, () => Application.OpenForms.OfType<AlertForm>().Any(o => !before.Contains(o)));
             watch.Start();
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
             Form? opened = null;

@@ -609,10 +609,10 @@ namespace AccountsProj.Accounts
                 if (_voucher.VoucherItems != null && _voucher.VoucherItems.Count > 0)
                 {
                     // The Tag keeps the movement number from the credit link, or from the debit
-                    // link when the credit link is absent, for the labels below.
+                    // link when the credit link is absent (none before posting), for the labels below.
                     slVoucherNumber.Tag = _voucher.VoucherItems[0].TeacherCredit != null
                         ? _voucher.VoucherItems[0].TeacherCredit.MovementNumber.ToString()
-                        : _voucher.VoucherItems[0].TeacherDebit.MovementNumber.ToString();
+                        : _voucher.VoucherItems[0].TeacherDebit?.MovementNumber.ToString();
                 }
 
                 if (RightToLeft == RightToLeft.No)
