@@ -46,7 +46,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
     [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmTrialBalance", "frmTrialBalance")]
     [InlineData("frmTeacher", "frmTeacher")]
     [InlineData("frmCustomerSupplierBalance", "frmCustomerSupplierBalance")]
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
@@ -170,6 +169,33 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         var voucher = Vouchers(VoucherVO.VoucherKinds.Receipt).Single();
         Assert.Equal((VoucherVO.VoucherKinds.Receipt, cash.Id, client.Id, 80m),
             (voucher.VoucherKind, voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().InputCredit));
+    }
+
+    /// <summary>Trial balance: an entry voucher posted through the voucher layer shows on both of its accounts.</summary>
+    [Fact]
+    public void TrialBalance()
+    {
+        AccountVO debit = null!, credit = null!;
+        Works("frmTrialBalance", "frmTrialBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTrialBalance", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
+                && rows.Any(o => o.Id == debit.Id && o.Balance == 90) && rows.Any(o => o.Id == credit.Id && o.Balance == -90));
+        }, () => (debit, credit) = PostedVoucher(90));
+    }
+
+    /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
+    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount)
+    {
+        var (debit, credit) = (Account("Bank"), Account("Sales"));
+        var vouchers = new VoucherFDM();
+        var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = debit, InputDebit = amount });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.VoucherPost(voucher).GetAwaiter().GetResult();
+        return (debit, credit);
     }
 
     /// <summary>The lines of the voucher screen's grid once it has loaded, with at least two.</summary>
