@@ -38,7 +38,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("CustSuppIndex", "frmCustSuppIndex")]
     [InlineData("frmsupplierIndex", "frmCustSuppIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
-    [InlineData("frmCostCenterIndex", "frmCostCenterIndex")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
     [InlineData("frmCostCenterAccountReport", "frmCostCenterAccountReport")]
@@ -116,15 +115,27 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>Chart of accounts: New on the account tree, the account's name in the item screen, Save: the account is stored.</summary>
     [Fact]
-    public void ChartOfAccounts() => Works("frmAccountIndex", "frmAccountIndex", list =>
+    public void ChartOfAccounts()
     {
-        OnDialog("frmAccountItem", item =>
-        {
-            item.Controls.Find("tbLocalName", true)[0].Text = item.Controls.Find("tbEnglishName", true)[0].Text = "Cash box";
-            UiSession.Press(item, "tsAccountItem", "btnSave");
-        }, () => UiSession.Press(list, "tsAccountIndex", "btnAdd"));
+        AddOnItem("frmAccountIndex", "tsAccountIndex", "frmAccountItem", "tsAccountItem", "Cash box");
         Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
-    });
+    }
+
+    /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
+    [Fact]
+    public void CostCenter()
+    {
+        AddOnItem("frmCostCenterIndex", "tsCostCenterIndex", "frmCostCenterItem", "tsCostCenterItem", "Head office");
+        Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Head office");
+    }
+
+    /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name.</summary>
+    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => Works(list, list, screen =>
+        OnDialog(item, dialog =>
+        {
+            dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = name;
+            UiSession.Press(dialog, itemStrip, "btnSave");
+        }, () => UiSession.Press(screen, listStrip, "btnAdd")));
 
     /// <summary>Entry voucher: a balanced voucher of two lines, saved, then fetched back (Previous) and posted.</summary>
     [Fact]
