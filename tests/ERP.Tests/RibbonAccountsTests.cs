@@ -27,7 +27,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmBankIndex", "frmBankIndex")]
     [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
     [InlineData("frmPaymentVoucher", "frmVoucher")]
@@ -119,6 +118,14 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         AddOnItem("frmAccountIndex", "tsAccountIndex", "frmAccountItem", "tsAccountItem", "Cash box");
         Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
+    }
+
+    /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
+    [Fact]
+    public void Bank()
+    {
+        AddOnItem("frmBankIndex", "tsBankIndex", "frmBankItem", "tsBankItem", "National bank");
+        Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
     }
 
     /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
