@@ -34,7 +34,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
     [InlineData("frmTemplateIndex", "frmTemplateIndex")]
     [InlineData("frmChequesIndex", "frmChequesIndex")]
-    [InlineData("CustSuppIndex", "frmCustSuppIndex")]
     [InlineData("frmsupplierIndex", "frmCustSuppIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
@@ -128,6 +127,14 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
     }
 
+    /// <summary>Clients list: New, the client's name in the item screen, Save: the client is stored.</summary>
+    [Fact]
+    public void Client()
+    {
+        AddOnItem("CustSuppIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Ahmed Trading");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading");
+    }
+
     /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
     [Fact]
     public void CostCenter()
@@ -137,7 +144,9 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name.</summary>
-    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => Works(list, list, screen =>
+    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => AddOnItem(list, list, listStrip, item, itemStrip, name);
+
+    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name) => Works(formId, list, screen =>
         OnDialog(item, dialog =>
         {
             dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = name;
