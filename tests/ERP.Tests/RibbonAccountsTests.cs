@@ -27,7 +27,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
     [InlineData("frmPaymentVoucher", "frmVoucher")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
@@ -211,6 +210,38 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (debit, credit) = PostedVoucher(90));
     }
 
+    /// <summary>
+    /// Opening balance (in an opening balance voucher property made as the property screen makes it): amounts typed on two
+    /// accounts of the tree, Save: the year's opening balance voucher holds them.
+    /// </summary>
+    [Fact]
+    public void OpeningBalance()
+    {
+        AccountVO assets = null!, equity = null!;
+        Works("frmOpeningBalance", "frmOpeningBalance", screen =>
+        {
+            var tree = (DevExpress.XtraTreeList.TreeList)screen.Controls.Find("tvOpeningBalance", true)[0];
+            UiSession.Until(() => tree.DataSource is IList<AccountVO> rows && rows.Any(o => o.Id == equity.Id));
+            var accounts = (IList<AccountVO>)tree.DataSource;
+            (accounts.Single(o => o.Id == assets.Id).OpeningDebit, accounts.Single(o => o.Id == equity.Id).OpeningCredit) = (500, 500);
+            UiSession.Press(screen, "tsOpeningBalance", "btnSave");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.OpeningBalance).Count == 1);
+        }, () =>
+        {
+            var properties = new VoucherPropertiesFDM();
+            var property = properties.GetNew().GetAwaiter().GetResult();
+            (property.LocalName, property.EnglishName, property.VoucherKind) = ("Opening", "Opening", VoucherVO.VoucherKinds.OpeningBalance);
+            properties.Persist(property).GetAwaiter().GetResult();
+            (assets, equity) = (Account("Stock", AccountVO.NodeTypes.Node), Account("Equity", AccountVO.NodeTypes.Node));
+        });
+        // As stored: the screen reloads the year's voucher after saving.
+        var voucher = Vouchers(VoucherVO.VoucherKinds.OpeningBalance).Single();
+        SessionManager.Session.Refresh(voucher);
+        var lines = voucher.VoucherItems;
+        Assert.Equal(500, lines.Single(o => o.Account.Id == assets.Id).InputDebit);
+        Assert.Equal(500, lines.Single(o => o.Account.Id == equity.Id).InputCredit);
+    }
+
     /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
     static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount)
     {
@@ -240,10 +271,17 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
         null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
 
-    /// <summary>A leaf account under a group, made as the account tree makes them.</summary>
-    static AccountVO Account(string name)
+    /// <summary>An account under a group (or of the type picked in the account screen), made as the account tree makes them.</summary>
+    static AccountVO Account(string name, AccountVO.NodeTypes? type = null)
     {
         var accounts = new AccountFDM();
+        if (type != null)
+        {
+            var top = accounts.GetNewAccount(null).GetAwaiter().GetResult();
+            (top.LocalName, top.EnglishName, top.Type) = (name, name, type.Value);
+            accounts.Persist(top).GetAwaiter().GetResult();
+            return top;
+        }
         var group = accounts.GetNewAccount(null).GetAwaiter().GetResult();
         group.LocalName = group.EnglishName = name + "s";
         accounts.Persist(group).GetAwaiter().GetResult();
