@@ -58,7 +58,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmReconciliation", "frmReconciliation")]
     [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen, NewCompany);
+    public void Opens(string formId, string screen) => Works(formId, screen, null);
 
     /// <summary>
     /// What a company has before its first voucher, made by the program's own code: its local currency, the company and its financial year
@@ -66,7 +66,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// it), the default voucher properties (the voucher property list on its first use) and the administrator's rights on
     /// every screen of the stored menu (the user screen's save).
     /// </summary>
-    internal static void NewCompany() => NewCompanyAsync().GetAwaiter().GetResult();
+    static void NewCompany() => NewCompanyAsync().GetAwaiter().GetResult();
 
     static async Task NewCompanyAsync()
     {
@@ -292,11 +292,14 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/>; the item screens
-    /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, a message box or a thread exception fails.
+    /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/> (none: the screen
+    /// only opens, a dialog screen is closed); the item screens
+    /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, any other dialog or a thread exception fails.
+    /// As <see cref="Ribbon.Opens"/>, on the company <see cref="NewCompany"/> makes.
     /// </summary>
-    static void Works(string formId, string screen, Action<Form> use, Action? seed = null)
+    static void Works(string formId, string screen, Action<Form>? use, Action? seed = null)
     {
+        _dialog = null;
         UiSession.SignInAdministrator();
         NewCompany();
         seed?.Invoke();
@@ -311,27 +314,28 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
             if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption != HelperName.Done) is { } alert)
                 error ??= alert.Info.Caption + ": " + alert.Info.Text;
-            if (forms.FirstOrDefault(o => o.Modal && o.GetType().Name is "MessageBoxForm" or "XtraMessageBoxForm") is { } box)
+            foreach (var form in forms.Where(o => o.Modal && o.GetType().Name != _dialog && (use == null || o.GetType().Name != screen)))
             {
-                error ??= string.Join(" ", box.Controls.Cast<Control>().Select(o => o.Text));
-                box.Close();
+                if (form.GetType().Name != screen)
+                    error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
+                form.Close();
             }
         };
+        // The recurring tasks are held by another runner (their lock), so that they do not share the screens' session.
+        using var recurringTasks = new RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
         using var main = new frmDashBoard();
         try
         {
             main.Show();
             var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
             UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            // The recurring tasks then run on a worker thread over the same session: their alert says they are done.
-            Ribbon.Wait(5, () => Application.OpenForms.OfType<AlertForm>().Any(o => !before.Contains(o)));
             watch.Start();
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
             Form? opened = null;
             UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
             Ribbon.Wait(1, () => error != null);
             Assert.True(error == null, error);
-            use(opened!);
+            use?.Invoke(opened!);
             Ribbon.Wait(0.5, () => error != null);
             Assert.True(error == null, error);
         }
@@ -344,9 +348,13 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }
     }
 
+    /// <summary>The dialog <see cref="OnDialog"/> works, which <see cref="Works"/> lets open.</summary>
+    static string? _dialog;
+
     /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once it has loaded, <paramref name="work"/> works it, and it is closed.</summary>
     static void OnDialog(string screen, Action<Form> work, Action open)
     {
+        _dialog = screen;
         using var timer = new Timer { Interval = 100 };
         DateTime? shown = null;
         timer.Tick += (_, _) =>
