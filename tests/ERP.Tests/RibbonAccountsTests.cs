@@ -1,26 +1,29 @@
+using System.Windows.Forms;
+using AppMain;
 using AppMain.Admin;
 using Data;
+using Data.CommonMethods;
 using Data.DAO;
+using Data.DAO.Accounts;
 using Data.DAO.Commons;
 using Data.VO.Accounts;
 using Data.VO.Settings;
-using FDM;
-using FDM.Accounts;
-using FDM.UserAccess;
-using System.Windows.Forms;
-using AppMain;
-using Data.CommonMethods;
-using Data.DAO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
+using FDM;
+using FDM.Accounts;
+using FDM.UserAccess;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The Accounts, Cost Center, account allocation and Accounting Reports jobs open from the ribbon.</summary>
+/// <summary>
+/// The Accounts, Cost Center, account allocation and Accounting Reports jobs open from the ribbon; the main ones do their
+/// work through their screens.
+/// </summary>
 [Collection("database")]
 public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
@@ -61,8 +64,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Opens(string formId, string screen) => Works(formId, screen, null);
 
     /// <summary>
-    /// What a company has before its first voucher, made by the program's own code: its local currency, the company and its financial year
-    /// (the new company wizard), its capital account (the account tree; the income statement names its net profit after
+    /// What a company has before its first voucher, made by the program's own code: its local currency, the company and
+    /// its financial year (the new company wizard), its capital account (the account tree; the income statement names its net profit after
     /// it), the default voucher properties (the voucher property list on its first use) and the administrator's rights on
     /// every screen of the stored menu (the user screen's save).
     /// </summary>
