@@ -1,30 +1,43 @@
+using System.Windows.Forms;
+using AppMain;
+using AppMain.Admin;
 using Data;
+using Data.CommonMethods;
+using Data.DAO;
+using Data.DAO.Accounts;
+using Data.DAO.Commons;
+using Data.VO.Accounts;
+using Data.VO.Settings;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid;
+using FDM;
+using FDM.Accounts;
+using FDM.UserAccess;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The Accounts, Cost Center, account allocation and Accounting Reports jobs open from the ribbon.</summary>
+/// <summary>
+/// The Accounts, Cost Center, account allocation and Accounting Reports jobs open from the ribbon; the main ones do their
+/// work through their screens.
+/// </summary>
 [Collection("database")]
 public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmAccountIndex", "frmAccountIndex")]
-    [InlineData("frmBankIndex", "frmBankIndex")]
-    [InlineData("frmOpeningBalance", "frmOpeningBalance")]
     [InlineData("frmPostIndex", "frmPostIndex")]
-    [InlineData("frmEntryVoucher", "frmEntryVoucher")]
-    [InlineData("frmReceiveVoucher", "frmVoucher")]
     [InlineData("frmPaymentVoucher", "frmVoucher")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
     [InlineData("frmTemplateIndex", "frmTemplateIndex")]
     [InlineData("frmChequesIndex", "frmChequesIndex")]
-    [InlineData("CustSuppIndex", "frmCustSuppIndex")]
     [InlineData("frmsupplierIndex", "frmCustSuppIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
-    [InlineData("frmCostCenterIndex", "frmCostCenterIndex")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
     [InlineData("frmCostCenterAccountReport", "frmCostCenterAccountReport")]
@@ -32,7 +45,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
     [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmTrialBalance", "frmTrialBalance")]
     [InlineData("frmTeacher", "frmTeacher")]
     [InlineData("frmCustomerSupplierBalance", "frmCustomerSupplierBalance")]
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
@@ -49,5 +61,319 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmReconciliation", "frmReconciliation")]
     [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+    public void Opens(string formId, string screen) => Works(formId, screen, null);
+
+    /// <summary>
+    /// What a company has before its first voucher, made by the program's own code: its local currency, the company and
+    /// its financial year (the new company wizard), its capital account (the account tree; the income statement names its net profit after
+    /// it), the default voucher properties (the voucher property list on its first use) and the administrator's rights on
+    /// every screen of the stored menu (the user screen's save).
+    /// </summary>
+    static void NewCompany() => NewCompanyAsync().GetAwaiter().GetResult();
+
+    static async Task NewCompanyAsync()
+    {
+        var setup = new SetupFDM();
+        if ((await setup.GetCurrencies(true, false)).Count == 0)
+        {
+            var currencies = new CurrencyFDM();
+            var local = await currencies.GetNew();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            await currencies.Persist(local);
+        }
+        if (await new BranchDAO().GetCompany() == null)
+        {
+            var company = await setup.GetCompany();
+            company.LocalName = company.EnglishName = "Company";
+            await setup.CompanyPersist(company);
+            var year = await setup.GetNewFinancialYear(FinancialYearVO.Kinds.Accounts);
+            year.LocalName = year.EnglishName = "Financial Year";
+            year.IsCurrent = true;
+            await setup.Persist(year, null);
+            var accounts = new AccountFDM();
+            var capital = await accounts.GetNewAccount(null);
+            capital.LocalName = capital.EnglishName = "Capital";
+            capital.AccountType = AccountVO.AccountTypes.CapitalRights;
+            await accounts.Persist(capital);
+        }
+        await new VoucherPropertiesFDM().CreateDefualtVouchers();
+        var admin = AppBaseEntity.Instance.UserCurrentStatic;
+        if (admin.UserMenu.Count == 0)
+        {
+            if ((await new UserDAO().GetMenus()).Count == 0)
+                await new UserMenuFDM().Persist(new RibbonMenu().createMenu());
+            var users = new UserFDM();
+            admin.UserMenu = await users.GetMenuUser(admin);
+            foreach (var menu in admin.UserMenu)
+                menu.IsShow = menu.AllowView = menu.AllowAdd = menu.AllowEdit = menu.AllowDelete = menu.AllowPrint = menu.AllowSearch = menu.AllowAll = true;
+            await users.Persist(admin);
+        }
+        await UserSessionManager.LogIn("a", "a");
+    }
+
+    /// <summary>Chart of accounts: New on the account tree, the account's name in the item screen, Save: the account is stored.</summary>
+    [Fact]
+    public void ChartOfAccounts()
+    {
+        AddOnItem("frmAccountIndex", "tsAccountIndex", "frmAccountItem", "tsAccountItem", "Cash box");
+        Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
+    }
+
+    /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
+    [Fact]
+    public void Bank()
+    {
+        AddOnItem("frmBankIndex", "tsBankIndex", "frmBankItem", "tsBankItem", "National bank");
+        Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
+    }
+
+    /// <summary>Clients list: New, the client's name in the item screen, Save: the client is stored.</summary>
+    [Fact]
+    public void Client()
+    {
+        AddOnItem("CustSuppIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Ahmed Trading");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading");
+    }
+
+    /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
+    [Fact]
+    public void CostCenter()
+    {
+        AddOnItem("frmCostCenterIndex", "tsCostCenterIndex", "frmCostCenterItem", "tsCostCenterItem", "Head office");
+        Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Head office");
+    }
+
+    /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name.</summary>
+    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => AddOnItem(list, list, listStrip, item, itemStrip, name);
+
+    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name) => Works(formId, list, screen =>
+        OnDialog(item, dialog =>
+        {
+            dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = name;
+            UiSession.Press(dialog, itemStrip, "btnSave");
+        }, () => UiSession.Press(screen, listStrip, "btnAdd")));
+
+    /// <summary>Entry voucher: a balanced voucher of two lines, saved, then fetched back (Previous) and posted.</summary>
+    [Fact]
+    public void EntryVoucher()
+    {
+        AccountVO cash = null!, capital = null!;
+        Works("frmEntryVoucher", "frmEntryVoucher", screen =>
+        {
+            (cash, capital) = (Account("Cash"), Account("Owner"));
+            var lines = Lines(screen);
+            (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
+            UiSession.Press(screen, "tsEntryVoucher", "btnSave");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Count == 1);
+            UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
+            Ribbon.Wait(1, () => false);
+            UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Single().IsPost);
+        });
+        var voucher = Vouchers(VoucherVO.VoucherKinds.Entry).Single();
+        Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
+    }
+
+    /// <summary>Receipt voucher: its property receives into the cash box; one line credits a client's account; saved.</summary>
+    [Fact]
+    public void ReceiptVoucher()
+    {
+        AccountVO cash = null!, client = null!;
+        Works("frmReceiveVoucher", "frmVoucher", screen =>
+        {
+            var lines = Lines(screen);
+            (lines[0].Account, lines[0].InputCredit) = (client, 80);
+            UiSession.Press(screen, "tsVoucher", "btnSave");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Receipt).Count == 1);
+        }, () =>
+        {
+            (cash, client) = (Account("Cash box"), Account("Client"));
+            var properties = new VoucherPropertiesFDM();
+            var receipt = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt).GetAwaiter().GetResult();
+            receipt.AccountOpposite = cash;
+            properties.Persist(receipt).GetAwaiter().GetResult();
+        });
+        var voucher = Vouchers(VoucherVO.VoucherKinds.Receipt).Single();
+        Assert.Equal((VoucherVO.VoucherKinds.Receipt, cash.Id, client.Id, 80m),
+            (voucher.VoucherKind, voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().InputCredit));
+    }
+
+    /// <summary>Trial balance: an entry voucher posted through the voucher layer shows on both of its accounts.</summary>
+    [Fact]
+    public void TrialBalance()
+    {
+        AccountVO debit = null!, credit = null!;
+        Works("frmTrialBalance", "frmTrialBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTrialBalance", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
+                && rows.Any(o => o.Id == debit.Id && o.Balance == 90) && rows.Any(o => o.Id == credit.Id && o.Balance == -90));
+        }, () => (debit, credit) = PostedVoucher(90));
+    }
+
+    /// <summary>
+    /// Opening balance (in an opening balance voucher property made as the property screen makes it): amounts typed on two
+    /// accounts of the tree, Save: the year's opening balance voucher holds them.
+    /// </summary>
+    [Fact]
+    public void OpeningBalance()
+    {
+        AccountVO assets = null!, equity = null!;
+        Works("frmOpeningBalance", "frmOpeningBalance", screen =>
+        {
+            var tree = (DevExpress.XtraTreeList.TreeList)screen.Controls.Find("tvOpeningBalance", true)[0];
+            UiSession.Until(() => tree.DataSource is IList<AccountVO> rows && rows.Any(o => o.Id == equity.Id));
+            var accounts = (IList<AccountVO>)tree.DataSource;
+            (accounts.Single(o => o.Id == assets.Id).OpeningDebit, accounts.Single(o => o.Id == equity.Id).OpeningCredit) = (500, 500);
+            UiSession.Press(screen, "tsOpeningBalance", "btnSave");
+            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.OpeningBalance).Count == 1);
+        }, () =>
+        {
+            var properties = new VoucherPropertiesFDM();
+            var property = properties.GetNew().GetAwaiter().GetResult();
+            (property.LocalName, property.EnglishName, property.VoucherKind) = ("Opening", "Opening", VoucherVO.VoucherKinds.OpeningBalance);
+            properties.Persist(property).GetAwaiter().GetResult();
+            (assets, equity) = (Account("Stock", AccountVO.NodeTypes.Node), Account("Equity", AccountVO.NodeTypes.Node));
+        });
+        // As stored: the screen reloads the year's voucher after saving.
+        var voucher = Vouchers(VoucherVO.VoucherKinds.OpeningBalance).Single();
+        SessionManager.Session.Refresh(voucher);
+        var lines = voucher.VoucherItems;
+        Assert.Equal(500, lines.Single(o => o.Account.Id == assets.Id).InputDebit);
+        Assert.Equal(500, lines.Single(o => o.Account.Id == equity.Id).InputCredit);
+    }
+
+    /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
+    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount)
+    {
+        var (debit, credit) = (Account("Bank"), Account("Sales"));
+        var vouchers = new VoucherFDM();
+        var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = debit, InputDebit = amount });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.VoucherPost(voucher).GetAwaiter().GetResult();
+        return (debit, credit);
+    }
+
+    /// <summary>The lines of the voucher screen's grid once it has loaded, with at least two.</summary>
+    static IList<VoucherItemVO> Lines(Form screen)
+    {
+        var grid = (GridControl)screen.Controls.Find("gcVoucher", true)[0];
+        UiSession.Until(() => grid.DataSource != null);
+        var lines = (IList<VoucherItemVO>)grid.DataSource;
+        while (lines.Count < 2)
+            lines.Add(new VoucherItemVO());
+        return lines;
+    }
+
+    /// <summary>The stored vouchers of the kind.</summary>
+    static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
+        null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
+
+    /// <summary>An account under a group (or of the type picked in the account screen), made as the account tree makes them.</summary>
+    static AccountVO Account(string name, AccountVO.NodeTypes? type = null)
+    {
+        var accounts = new AccountFDM();
+        if (type != null)
+        {
+            var top = accounts.GetNewAccount(null).GetAwaiter().GetResult();
+            (top.LocalName, top.EnglishName, top.Type) = (name, name, type.Value);
+            accounts.Persist(top).GetAwaiter().GetResult();
+            return top;
+        }
+        var group = accounts.GetNewAccount(null).GetAwaiter().GetResult();
+        group.LocalName = group.EnglishName = name + "s";
+        accounts.Persist(group).GetAwaiter().GetResult();
+        var account = accounts.GetNewAccount(group).GetAwaiter().GetResult();
+        account.LocalName = account.EnglishName = name;
+        accounts.Persist(account).GetAwaiter().GetResult();
+        return account;
+    }
+
+    /// <summary>
+    /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/> (none: the screen
+    /// only opens, a dialog screen is closed); the item screens
+    /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, any other dialog or a thread exception fails.
+    /// As <see cref="Ribbon.Opens"/>, on the company <see cref="NewCompany"/> makes.
+    /// </summary>
+    static void Works(string formId, string screen, Action<Form>? use, Action? seed = null)
+    {
+        _dialog = null;
+        UiSession.SignInAdministrator();
+        NewCompany();
+        seed?.Invoke();
+        UiSession.UseFormsContext();
+        string? error = null;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        using var watch = new Timer { Interval = 100 };
+        watch.Tick += (_, _) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
+            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption != HelperName.Done) is { } alert)
+                error ??= alert.Info.Caption + ": " + alert.Info.Text;
+            foreach (var form in forms.Where(o => o.Modal && o.GetType().Name != _dialog && (use == null || o.GetType().Name != screen)))
+            {
+                if (form.GetType().Name != screen)
+                    error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
+                form.Close();
+            }
+        };
+        // The recurring tasks are held by another runner (their lock), so that they do not share the screens' session.
+        using var recurringTasks = new RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            watch.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Form? opened = null;
+            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
+            Ribbon.Wait(1, () => error != null);
+            Assert.True(error == null, error);
+            use?.Invoke(opened!);
+            Ribbon.Wait(0.5, () => error != null);
+            Assert.True(error == null, error);
+        }
+        finally
+        {
+            watch.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+        }
+    }
+
+    /// <summary>The dialog <see cref="OnDialog"/> works, which <see cref="Works"/> lets open.</summary>
+    static string? _dialog;
+
+    /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once it has loaded, <paramref name="work"/> works it, and it is closed.</summary>
+    static void OnDialog(string screen, Action<Form> work, Action open)
+    {
+        _dialog = screen;
+        using var timer = new Timer { Interval = 100 };
+        DateTime? shown = null;
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible) is not { } dialog)
+                return;
+            // The screen loads its data once shown.
+            if ((shown ??= DateTime.Now) > DateTime.Now.AddSeconds(-0.5))
+                return;
+            timer.Stop();
+            work(dialog);
+            Ribbon.Wait(1, () => dialog.IsDisposed);
+            if (!dialog.IsDisposed)
+                dialog.Close();
+        };
+        timer.Start();
+        open();
+    }
 }
