@@ -21,10 +21,10 @@ public class SearchParameterVO : EntityBase
     [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum DateRanges
     {
-        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
-        Monthly,
         [DescriptionResourceKey(nameof(EnumCaptions.Annually))]
         Annually,
+        [DescriptionResourceKey(nameof(EnumCaptions.Monthly))]
+        Monthly,
         [DescriptionResourceKey(nameof(EnumCaptions.ByMonth))]
         ByMonth,
         [DescriptionResourceKey(nameof(EnumCaptions.ByDay))]
