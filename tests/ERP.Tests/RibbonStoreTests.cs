@@ -1,8 +1,18 @@
+using System.Windows.Forms;
+using AccountsProj.Store;
 using Data;
+using Data.CommonMethods;
+using Data.DAO.Accounts;
 using Data.DAO.Store;
+using Data.VO.Accounts;
 using Data.VO.Store;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using FDM.Accounts;
 using FDM.Store;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -10,12 +20,15 @@ namespace ERP.Tests;
 [Collection("database")]
 public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    public void Dispose()
+    {
+        foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            form.Dispose();
+        AppBaseEntity.Instance.UserCurrentStatic = null;
+    }
 
     [Theory]
-    [InlineData("frmStoreIndex", "frmStoreIndex")]
     [InlineData("frmItemGroup", "frmStoreIndex")]
-    [InlineData("frmItemUnitIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
@@ -94,4 +107,98 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         property.LocalName = property.EnglishName = "Transfer";
         transfers.Persist(property).GetAwaiter().GetResult();
     });
+
+    [Fact]
+    public void The_store_list_adds_a_store_saved_on_its_item_screen()
+    {
+        frmStoreIndex._Kind = StoreVO.Kinds.Warehouse;
+        var list = Open<frmStoreIndex>();
+        Add<frmStoreItem>(list, "tsStore", "tsStore", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "North store");
+            Set(item, "tbLocalName", "المخزن الشمالي");
+        });
+        UiSession.Until(() => Lists<StoreVO>(list, "gcStore", o => o.EnglishName == "North store"));
+        Assert.Contains(new StoreDAO().GetBy(StoreVO.Kinds.Store).GetAwaiter().GetResult(), o => o.EnglishName == "North store");
+    }
+
+    [Fact]
+    public void The_unit_list_adds_a_unit_saved_on_its_item_screen()
+    {
+        frmItemAttributeIndex._Kind = ItemAttributeVO.Kinds.Unit;
+        var list = Open<frmItemAttributeIndex>();
+        Add<frmItemAttribute>(list, "tsItemAttributeIndex", "tsItemAttribute", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Box");
+            Set(item, "tbLocalName", "صندوق");
+        });
+        UiSession.Until(() => Lists<ItemAttributeVO>(list, "gcItemAttribute", o => o.EnglishName == "Box"));
+        Assert.Contains(new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.Unit).GetAwaiter().GetResult(), o => o.EnglishName == "Box");
+    }
+
+    /// <summary>Signs in with the local currency and shows the screen as frmRunForm shows it for its ribbon item.</summary>
+    private static T Open<T>() where T : Form, new()
+    {
+        UiSession.SignInAdministrator();
+        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
+        {
+            var currencies = new CurrencyFDM();
+            var local = currencies.GetNew().GetAwaiter().GetResult();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            currencies.Persist(local).GetAwaiter().GetResult();
+        }
+        UiSession.UseFormsContext();
+        var form = new T();
+        form.Show();
+        return form;
+    }
+
+    /// <summary>
+    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save, then closes it once the
+    /// save has answered (an alert). An error alert fails the test.
+    /// </summary>
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    {
+        var end = DateTime.Now.AddSeconds(20);
+        TItem? saving = null;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            if (saving == null && loaded(item))
+            {
+                saving = item;
+                fill(item);
+                UiSession.Press(item, itemToolStrip, "btnSave");
+            }
+            else if (saving != null && Application.OpenForms.OfType<AlertForm>().Any() || DateTime.Now > end)
+                item.Close();
+        };
+        timer.Start();
+        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
+        Assert.NotNull(saving);
+        NoError();
+    }
+
+    /// <summary>Fails on an error alert (AppHelper.ShowException) left open.</summary>
+    private static void NoError()
+    {
+        var error = Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => o.Text == HelperName.AlertInfo);
+        Assert.True(error == null, error == null ? "" : string.Join(" ", error.Controls.Cast<Control>().Select(o => o.Text)));
+    }
+
+    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
+    {
+        var view = (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
+        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is TRow row && match(row));
+    }
+
+    private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
+
+    private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
 }

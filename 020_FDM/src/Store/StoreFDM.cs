@@ -22,6 +22,7 @@ public class StoreFDM : FDMBase
             Parent = parent,
             Store = kind == StoreVO.Kinds.Shelf ? parent : null,
             Branch = parent?.Branch,
+            ServiceOption = StoreVO.ServiceOptions.Items,
         };
         store.Code = await _dao.GetNewCode(store.Kind);
         return store;

@@ -103,6 +103,9 @@ public class XtraTabControl : TabControl, ISupportInitialize
             var visible = TabPages.Where(p => p.PageVisible).ToList();
             if (!visible.SequenceEqual(base.TabPages.Cast<TabPage>().OfType<XtraTabPage>()))
             {
+                // Focus inside a page taken off would move on to this control while it has no page.
+                if (ContainsFocus)
+                    Focus();
                 base.TabPages.Clear();
                 foreach (var page in visible)
                     base.TabPages.Add(page);
