@@ -32,7 +32,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
-    [InlineData("frmItemIndex", "frmItemIndex")]
     [InlineData("PricePlanList", "frmGradeFeeList")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
     [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
@@ -136,7 +135,51 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.Unit).GetAwaiter().GetResult(), o => o.EnglishName == "Box");
     }
 
-    /// <summary>Signs in with the local currency and shows the screen as frmRunForm shows it for its ribbon item.</summary>
+    [Fact]
+    public void The_item_list_adds_an_item_with_its_unit_saved_on_its_item_screen()
+    {
+        var (_, group) = Stock();
+        var list = Open<frmItemIndex>();
+        var tree = (DevExpress.XtraTreeList.TreeList)list.Controls.Find("tvItemList", true)[0];
+        UiSession.Until(() => tree.AllNodes().Any(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id));
+        tree.FocusedNode = tree.AllNodes().First(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id);
+        Add<frmItem>(list, "tsItemIndex", "tsItem", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Pencil");
+            Set(item, "tbLocalName", "قلم رصاص");
+        });
+        UiSession.Until(() => Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil") != null);
+        var saved = new ItemDAO().GetBy(Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil")!.Id).GetAwaiter().GetResult();
+        Assert.Equal(group.Id, saved.ItemGroup.Id);
+        Assert.NotEmpty(saved.Units);
+    }
+
+    /// <summary>The unit and class an item takes, a store and an item group, made as their screens make them (once).</summary>
+    private static (StoreVO Store, StoreVO Group) Stock()
+    {
+        var attributes = new ItemAttributeFDM();
+        foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })
+            if (!new ItemAttributeDAO().GetBy(kind).GetAwaiter().GetResult().Any())
+            {
+                var attribute = attributes.GetNewItemAttribute(kind).GetAwaiter().GetResult();
+                attribute.LocalName = attribute.EnglishName = kind.ToString();
+                attribute.StockEffect = true;
+                attributes.Persist(attribute).GetAwaiter().GetResult();
+            }
+        StoreVO Of(StoreVO.Kinds kind, string name)
+        {
+            if (new StoreDAO().GetBy(kind).GetAwaiter().GetResult().FirstOrDefault(o => o.EnglishName == name) is { } stored)
+                return stored;
+            var fdm = new StoreFDM();
+            var store = fdm.GetNewStore(kind).GetAwaiter().GetResult();
+            store.LocalName = store.EnglishName = name;
+            fdm.Persist(store).GetAwaiter().GetResult();
+            return store;
+        }
+        return (Of(StoreVO.Kinds.Store, "Main store"), Of(StoreVO.Kinds.ItemGroup, "Goods"));
+    }
+
+    /// <summary>Signs in with the local currency and shows the screen as frmRunForm shows it for its ribbon item, in a main window.</summary>
     private static T Open<T>() where T : Form, new()
     {
         UiSession.SignInAdministrator();
@@ -150,7 +193,10 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             currencies.Persist(local).GetAwaiter().GetResult();
         }
         UiSession.UseFormsContext();
-        var form = new T();
+        // frmRunForm shows it in the main window.
+        var main = new Form { IsMdiContainer = true, Width = 1400, Height = 900 };
+        main.Show();
+        var form = new T { MdiParent = main };
         form.Show();
         return form;
     }
@@ -192,10 +238,12 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(error == null, error == null ? "" : string.Join(" ", error.Controls.Cast<Control>().Select(o => o.Text)));
     }
 
-    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
+    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match) where TRow : class => Row(form, grid, match) != null;
+
+    private static TRow? Row<TRow>(Form form, string grid, Func<TRow, bool> match) where TRow : class
     {
         var view = (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
-        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is TRow row && match(row));
+        return Enumerable.Range(0, view.RowCount).Select(h => view.GetRow(h)).OfType<TRow>().FirstOrDefault(match);
     }
 
     private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
