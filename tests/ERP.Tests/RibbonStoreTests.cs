@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using AccountsProj.Store;
 using Data;
@@ -84,7 +85,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
-    [InlineData("frmInvoiceSale", "frmInvoice", InvoiceVO.Kinds.Sales, false)]
     [InlineData("frmInvoicePurchase", "frmInvoice", InvoiceVO.Kinds.Purchases, false)]
     [InlineData("frmPointOfSale", "frmPointOfSale", InvoiceVO.Kinds.POS, false)]
     [InlineData("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true)]
@@ -154,6 +154,65 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.NotEmpty(saved.Units);
     }
 
+    [Fact]
+    public void A_sale_invoice_of_one_line_saved_on_its_screen_takes_the_item_out_of_stock_and_charges_the_customer()
+    {
+        var item = NewItem("Ruler");
+        var customers = TestAccounts.New("Customers").GetAwaiter().GetResult();
+        Property(InvoiceVO.Kinds.Sales, customers, TestAccounts.New("Sales").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales);
+        Enter(invoice, item, 3, 20);
+        var store = Stock().Store;
+        var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
+        Assert.Equal(7m, balance.Single().MainQuantityBalance);
+        Assert.Equal(60m, new ReconciliationDAO().GetAccountBalance(customers.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    /// <summary>
+    /// Fills the invoice screen's first line as the user does (the item's code typed in the code cell and Enter, then
+    /// quantity and price), saves it and waits for the save to answer.
+    /// </summary>
+    private static void Enter(frmInvoice invoice, ItemVO item, decimal quantity, decimal price)
+    {
+        var view = invoice.gridViewInvoice;
+        var lines = () => (IList<InvoiceItemVO>)view.DataSource;
+        UiSession.Until(() => view.DataSource != null && view.RowCount > 0 && view.Columns["Code"] != null);
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Code"];
+        view.ShowEditor();
+        view.EditingValue = item.Code;
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!
+            .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+        UiSession.Until(() => lines()[0].Item?.Id == item.Id);
+        view.SetRowCellValue(0, "Quantity", quantity);
+        view.SetRowCellValue(0, "ItemPrice", price);
+        Ribbon.Wait(0.5, () => false);
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+    }
+
+    /// <summary>An item of the group with an opening balance of 10 in the store the item screen offers.</summary>
+    private static ItemVO NewItem(string name)
+    {
+        var items = new ItemFDM();
+        var item = items.GetNewItem(Stock().Group.Id).GetAwaiter().GetResult();
+        item.LocalName = item.EnglishName = name;
+        item.ItemBalances.Single().FirstBalance = 10;
+        items.Persist(item).GetAwaiter().GetResult();
+        return item;
+    }
+
+    /// <summary>The invoice property of the kind, posting on saving to the accounts given.</summary>
+    private static InvoicePropertiesVO Property(InvoiceVO.Kinds kind, AccountVO debit, AccountVO credit)
+    {
+        var property = new InvoicePropertiesVO { InvoiceKind = kind, LocalName = kind.ToString(), EnglishName = kind.ToString(), AccountDebit = debit, AccountCredit = credit, IsPost = true };
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        return property;
+    }
+
     /// <summary>The unit and class an item takes, a store and an item group, made as their screens make them (once).</summary>
     private static (StoreVO Store, StoreVO Group) Stock()
     {
@@ -179,8 +238,16 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         return (Of(StoreVO.Kinds.Store, "Main store"), Of(StoreVO.Kinds.ItemGroup, "Goods"));
     }
 
-    /// <summary>Signs in with the local currency and shows the screen as frmRunForm shows it for its ribbon item, in a main window.</summary>
+    /// <summary>Shows the screen as frmRunForm shows it for its ribbon item, in the main window.</summary>
     private static T Open<T>() where T : Form, new()
+    {
+        var form = new T { MdiParent = Main() };
+        form.Show();
+        return form;
+    }
+
+    /// <summary>Signs in with the local currency and shows a main window (by the name the screens find it).</summary>
+    private static Form Main()
     {
         UiSession.SignInAdministrator();
         if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
@@ -193,12 +260,9 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             currencies.Persist(local).GetAwaiter().GetResult();
         }
         UiSession.UseFormsContext();
-        // frmRunForm shows it in the main window.
-        var main = new Form { IsMdiContainer = true, Width = 1400, Height = 900 };
+        var main = new Form { Name = "frmDashBoard", IsMdiContainer = true, Width = 1400, Height = 900 };
         main.Show();
-        var form = new T { MdiParent = main };
-        form.Show();
-        return form;
+        return main;
     }
 
     /// <summary>

@@ -507,6 +507,7 @@ namespace AccountsProj.Store
             gridViewInvoice.ShowingEditor += gridViewInvoice_ShowingEditor;
             gridViewInvoice.ShownEditor += gridViewInvoice_ShownEditor;
             gridViewInvoice.CellValueChanged += gridViewInvoice_CellValueChanged;
+            gridViewInvoice.KeyDown += gridViewInvoice_KeyDown;
             gridViewInvoice.CustomColumnDisplayText += gridViewInvoice_CustomColumnDisplayText;
             gridViewInvoice.Click += gridViewInvoice_Click;
             // 

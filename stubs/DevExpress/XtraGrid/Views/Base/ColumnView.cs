@@ -549,6 +549,10 @@ public abstract class ColumnView : BaseView
 
     private void EditorKeyDown(object? sender, KeyEventArgs e)
     {
+        // The view's KeyDown sees the keys of its in-place editor first.
+        RaiseKeyDown(e);
+        if (e.Handled)
+            return;
         if (e.KeyCode == Keys.Escape)
         {
             HideEditor();
@@ -878,6 +882,10 @@ public abstract class ColumnView : BaseView
         catch (InvalidOperationException)
         {
             // The DataGridView refuses changes while it is painting or committing; the next refresh shows them.
+        }
+        catch (ArgumentOutOfRangeException)
+        {
+            // Mono's DataGridView may still point at a row its rows were cut below; the next refresh shows the change.
         }
         finally
         {
