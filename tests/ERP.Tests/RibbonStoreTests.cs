@@ -85,7 +85,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
-    [InlineData("frmInvoicePurchase", "frmInvoice", InvoiceVO.Kinds.Purchases, false)]
     [InlineData("frmPointOfSale", "frmPointOfSale", InvoiceVO.Kinds.POS, false)]
     [InlineData("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true)]
     public void OpensOnProperty(string formId, string screen, InvoiceVO.Kinds kind, bool touch) => Ribbon.Opens(formId, screen, () =>
@@ -154,20 +153,26 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.NotEmpty(saved.Units);
     }
 
-    [Fact]
-    public void A_sale_invoice_of_one_line_saved_on_its_screen_takes_the_item_out_of_stock_and_charges_the_customer()
+    /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
+    [Theory]
+    [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
+    [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
+    public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
-        var item = NewItem("Ruler");
-        var customers = TestAccounts.New("Customers").GetAwaiter().GetResult();
-        Property(InvoiceVO.Kinds.Sales, customers, TestAccounts.New("Sales").GetAwaiter().GetResult());
+        var item = NewItem(kind + " item");
+        var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
+        var other = TestAccounts.New(kind + " account").GetAwaiter().GetResult();
+        if (kind == InvoiceVO.Kinds.Sales)
+            Property(kind, party, other);
+        else
+            Property(kind, other, party);
         Main();
         var invoice = new frmInvoice();
-        invoice.InvoiceShow(InvoiceVO.Kinds.Sales);
+        invoice.InvoiceShow(kind);
         Enter(invoice, item, 3, 20);
-        var store = Stock().Store;
-        var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
-        Assert.Equal(7m, balance.Single().MainQuantityBalance);
-        Assert.Equal(60m, new ReconciliationDAO().GetAccountBalance(customers.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+        var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
+        Assert.Equal(stock, balance.Single().MainQuantityBalance);
+        Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
     /// <summary>
