@@ -53,9 +53,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
-    [InlineData("frmGeneralInventory", "frmGeneralInventory")]
     [InlineData("frmItemMovement", "frmItemMovement")]
-    [InlineData("frmInvoiceIndex", "frmInvoiceIndex")]
     [InlineData("frmVoidedInvoiceItemList", "frmOrderItemStatus")]
     [InlineData("frmDashboardInvoices", "frmDashboardInvoices")]
     [InlineData("frmDashboardInventory", "frmDashboardInventory")]
@@ -173,6 +171,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    [Fact]
+    public void The_general_inventory_shows_the_item_of_a_posted_invoice()
+    {
+        var invoice = PostedSale("Stapler");
+        var report = Open<AccountsProj.Store.Reports.frmGeneralInventory>();
+        Ribbon.Wait(1, () => false);
+        UiSession.Press(report, "tsGeneralInventory", "btnRefresh");
+        UiSession.Until(() => Lists<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == invoice.InvoiceItems[0].Item.Id));
+        NoError();
+    }
+
+    [Fact]
+    public void The_inventory_report_lists_a_posted_invoice()
+    {
+        var invoice = PostedSale("Folder");
+        var report = Open<frmInvoiceIndex>();
+        UiSession.Until(() => Lists<InvoiceVO>(report, "gridControlInvoices", o => o.Id == invoice.Id));
+        NoError();
+    }
+
+    /// <summary>A sale of 2 of a new item, posted through the FDM layer as the invoice screen posts it.</summary>
+    private static InvoiceVO PostedSale(string itemName)
+    {
+        var item = NewItem(itemName);
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New(itemName + " customers").GetAwaiter().GetResult(), TestAccounts.New(itemName + " sales").GetAwaiter().GetResult());
+        var fdm = new InvoiceFDM();
+        var invoice = fdm.GetNewInvoice(property).GetAwaiter().GetResult();
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fdm.Persist(invoice).GetAwaiter().GetResult();
+        return invoice;
     }
 
     /// <summary>
