@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
 using AccountsProj.Store;
@@ -10,6 +11,7 @@ using Data.VO.Store;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 using FDM.Accounts;
 using FDM.Store;
 using Xunit;
@@ -36,7 +38,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("PricePlanList", "frmGradeFeeList")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
     [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
-    [InlineData("frmOrderIndex", "frmOrderIndex")]
     [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
     [InlineData("frmOrderIndexDisplay", "frmOrderIndexDisplay")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
@@ -151,6 +152,24 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.NotEmpty(saved.Units);
     }
 
+    [Fact]
+    public void The_order_list_adds_an_order_of_one_line_saved_on_its_screen()
+    {
+        var item = NewItem("Order item");
+        var list = Open<AccountsProj.Orders.frmOrderIndex>();
+        var properties = new OrderFDM();
+        var property = properties.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Orders";
+        properties.Persist(property).GetAwaiter().GetResult();
+        UiSession.Press(list, "tsOrderIndex", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<AccountsProj.Orders.frmOrder>().Any());
+        var order = Application.OpenForms.OfType<AccountsProj.Orders.frmOrder>().Single();
+        var view = (GridView)((GridControl)order.Controls.Find("gcOrder", true)[0]).MainView;
+        Enter(order, view, "tsOrder", item, 2, 15);
+        UiSession.Press(list, "tsOrderIndex", "btnRefresh");
+        UiSession.Until(() => Lists<OrderVO>(list, "gcOrderIndex", o => o.OrderItems.Any(i => i.Item.Id == item.Id)));
+    }
+
     /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
@@ -167,7 +186,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Main();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(kind);
-        Enter(invoice, item, 3, 20);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
@@ -207,25 +226,23 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Fills the invoice screen's first line as the user does (the item's code typed in the code cell and Enter, then
-    /// quantity and price), saves it and waits for the save to answer.
+    /// Fills the first line of an invoice or order screen as the user does (the item's code typed in the code cell and
+    /// Enter, then quantity and price), saves it and waits for the save to answer.
     /// </summary>
-    private static void Enter(frmInvoice invoice, ItemVO item, decimal quantity, decimal price)
+    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal price)
     {
-        var view = invoice.gridViewInvoice;
-        var lines = () => (IList<InvoiceItemVO>)view.DataSource;
-        UiSession.Until(() => view.DataSource != null && view.RowCount > 0 && view.Columns["Code"] != null);
+        UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["Code"] != null);
         view.FocusedRowHandle = 0;
         view.FocusedColumn = view.Columns["Code"];
         view.ShowEditor();
         view.EditingValue = item.Code;
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!
             .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
-        UiSession.Until(() => lines()[0].Item?.Id == item.Id);
+        UiSession.Until(() => (view.GetRow(0) as dynamic)?.Item?.Id == item.Id);
         view.SetRowCellValue(0, "Quantity", quantity);
         view.SetRowCellValue(0, "ItemPrice", price);
         Ribbon.Wait(0.5, () => false);
-        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Press(screen, toolStrip, "btnSave");
         UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
         NoError();
     }

@@ -259,6 +259,7 @@ namespace AccountsProj.Orders
                 // This loads _order and _orderProperty, which the rest of the layout reads.
                 await OrderPropertyIniti();
                 createProjectCentrList();
+                await createGrid();
 
                 //Layout design 
                 if (!_order.OrderProperty.IgnoreLayoutDesign && _order.OrderProperty.HeaderWidth > 1)

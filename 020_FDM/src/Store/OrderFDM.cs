@@ -60,6 +60,8 @@ public class OrderFDM : FDMBase
     /// </summary>
     public async Task<OrderVO> GetNewOrder(OrderPropertiesVO orderProperty)
     {
+        // The order list opens a new order on the first order property.
+        orderProperty ??= (await _propertyDAO.GetProbertyBy("")).FirstOrDefault();
         if (orderProperty == null)
             throw new BEException("Order Property", BEException.MessageNumber.FieldIsRequired);
         var currency = orderProperty.Currency ?? await new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local);
@@ -82,6 +84,7 @@ public class OrderFDM : FDMBase
             Code = await _dao.GetNextCode(orderProperty.Id),
             OrderCostCenters = new List<OrderCostCenterVO>(),
             OrderItems = new List<OrderItemVO>(),
+            OrderFollowups = new List<FollowupVO>(),
         };
         foreach (var value in (orderProperty.OrderDefaultValueList ?? []).Where(v => v.Item != null))
         {

@@ -65,6 +65,9 @@ public class GridControl : UserControl, ISupportInitialize
 
     public event KeyEventHandler? ProcessGridKey;
 
+    /// <summary>Raises ProcessGridKey for a key of the view's in-place editor.</summary>
+    internal void RaiseProcessGridKey(KeyEventArgs e) => ProcessGridKey?.Invoke(this, e);
+
     public event EventHandler? DataSourceChanged;
 
     public object? DataSource

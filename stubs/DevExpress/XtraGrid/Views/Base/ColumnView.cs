@@ -549,8 +549,10 @@ public abstract class ColumnView : BaseView
 
     private void EditorKeyDown(object? sender, KeyEventArgs e)
     {
-        // The view's KeyDown sees the keys of its in-place editor first.
-        RaiseKeyDown(e);
+        // The grid's ProcessGridKey, then the view's KeyDown, see the keys of its in-place editor first.
+        GridControl?.RaiseProcessGridKey(e);
+        if (!e.Handled)
+            RaiseKeyDown(e);
         if (e.Handled)
             return;
         if (e.KeyCode == Keys.Escape)
