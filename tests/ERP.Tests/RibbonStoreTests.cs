@@ -7,6 +7,7 @@ using Data.CommonMethods;
 using Data.DAO.Accounts;
 using Data.DAO.Store;
 using Data.VO.Accounts;
+using Data.VO.Commons;
 using Data.VO.Store;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid;
@@ -50,7 +51,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmCashUpProperties", "frmCashUpProperties")]
     [InlineData("frmCashUpIndex", "frmCashUpIndex")]
     [InlineData("frmFloorPlan", "frmFloorPlan")]
-    [InlineData("frmDiscountList", "frmDiscountList")]
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
@@ -170,6 +170,23 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists<OrderVO>(list, "gcOrderIndex", o => o.OrderItems.Any(i => i.Item.Id == item.Id)));
     }
 
+    [Fact]
+    public void The_discount_list_adds_a_discount_saved_on_its_screen()
+    {
+        var list = Open<AccountsProj.Common.frmDiscountList>();
+        UiSession.Press(list, "tsDiscountList", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().FirstOrDefault() is { } item && Text(item, "tbCode") != "");
+        var discount = Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().Single();
+        Set(discount, "tbEnglishName", "Staff discount");
+        Set(discount, "tbLocalName", "خصم الموظفين");
+        Set(discount, "tbPercentage", "10");
+        UiSession.Press(discount, "tsDiscount", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        UiSession.Press(list, "tsDiscountList", "btnRefresh");
+        UiSession.Until(() => Lists<DiscountVO>(list, "gcDiscountList", o => o.EnglishName == "Staff discount" && o.Percentage == 10));
+    }
+
     /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
@@ -247,13 +264,14 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
-    /// <summary>An item of the group with an opening balance of 10 in the store the item screen offers.</summary>
+    /// <summary>An item of the group with an opening balance of 10 in the main store.</summary>
     private static ItemVO NewItem(string name)
     {
         var items = new ItemFDM();
-        var item = items.GetNewItem(Stock().Group.Id).GetAwaiter().GetResult();
+        var (store, group) = Stock();
+        var item = items.GetNewItem(group.Id).GetAwaiter().GetResult();
         item.LocalName = item.EnglishName = name;
-        item.ItemBalances.Single().FirstBalance = 10;
+        item.ItemBalances.Single(o => o.Store.Id == store.Id).FirstBalance = 10;
         items.Persist(item).GetAwaiter().GetResult();
         return item;
     }
