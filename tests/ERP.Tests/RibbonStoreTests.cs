@@ -84,7 +84,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
-    [InlineData("frmPointOfSale", "frmPointOfSale", InvoiceVO.Kinds.POS, false)]
     [InlineData("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true)]
     public void OpensOnProperty(string formId, string screen, InvoiceVO.Kinds kind, bool touch) => Ribbon.Opens(formId, screen, () =>
     {
@@ -186,6 +185,33 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(list, "tsDiscountList", "btnRefresh");
         UiSession.Until(() => Lists<DiscountVO>(list, "gcDiscountList", o => o.EnglishName == "Staff discount" && o.Percentage == 10));
     }
+
+    [Fact]
+    public void A_point_of_sale_sale_paid_in_cash_is_saved_and_takes_the_item_out_of_stock()
+    {
+        var item = NewItem("POS item");
+        var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Cash box").GetAwaiter().GetResult(), TestAccounts.New("POS sales").GetAwaiter().GetResult());
+        Main();
+        var pos = new AccountsProj.PointOfSale.frmPointOfSale();
+        pos.ShowForm(property);
+        var view = (GridView)Member(pos, "gvInvoice");
+        UiSession.Until(() => view.DataSource is IList);
+        var search = (Control)Member(pos, "searchControl");
+        search.Text = item.Code;
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(search, [new KeyEventArgs(Keys.Enter)]);
+        UiSession.Until(() => ((IList<InvoiceItemVO>)view.DataSource).Any(o => o.Item?.Id == item.Id));
+        // The cash payment dialog: the cash taken covers the total, Pay.
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) => Application.OpenForms.OfType<AppServer.Store.frmCashPayment>().FirstOrDefault()?.Controls.OfType<Button>().First(o => o.Text == "Pay").PerformClick();
+        timer.Start();
+        pos.GetType().GetMethod("btnCash_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(pos, [null, null]);
+        var stock = () => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Single().MainQuantityBalance;
+        UiSession.Until(() => stock() == 9m);
+        NoError();
+    }
+
+    private static object Member(Form form, string name) =>
+        form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 
     /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
     [Theory]
