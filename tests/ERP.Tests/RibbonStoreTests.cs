@@ -96,13 +96,28 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void StockTransfer() => Ribbon.Opens("frmStockTransfer", "frmStockTransfer", () =>
+    public void A_stock_transfer_of_one_line_saved_on_its_screen_moves_the_item_between_stores()
     {
+        Main();
+        var item = NewItem("Transfer item");
+        var main = Stock().Store;
+        var storeFdm = new StoreFDM();
+        var second = storeFdm.GetNewStore(StoreVO.Kinds.Store).GetAwaiter().GetResult();
+        second.LocalName = second.EnglishName = "Second store";
+        storeFdm.Persist(second).GetAwaiter().GetResult();
         var transfers = new StockTransferFDM();
         var property = transfers.GetNew().GetAwaiter().GetResult();
         property.LocalName = property.EnglishName = "Transfer";
+        property.StoreFrom = main;
+        property.StoreTo = second;
         transfers.Persist(property).GetAwaiter().GetResult();
-    });
+        var transfer = new frmStockTransfer();
+        transfer.StockTransferShow(property);
+        Enter(transfer, (GridView)Member(transfer, "gvStockTransfer"), "tsStockTransfer", item, 4, null);
+        decimal Balance(StoreVO store) => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
+        Assert.Equal(6m, Balance(main));
+        Assert.Equal(4m, Balance(second));
+    }
 
     [Fact]
     public void The_store_list_adds_a_store_saved_on_its_item_screen()
@@ -272,7 +287,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     /// Fills the first line of an invoice or order screen as the user does (the item's code typed in the code cell and
     /// Enter, then quantity and price), saves it and waits for the save to answer.
     /// </summary>
-    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal price)
+    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal? price)
     {
         UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["Code"] != null);
         view.FocusedRowHandle = 0;
@@ -283,7 +298,8 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
         UiSession.Until(() => (view.GetRow(0) as dynamic)?.Item?.Id == item.Id);
         view.SetRowCellValue(0, "Quantity", quantity);
-        view.SetRowCellValue(0, "ItemPrice", price);
+        if (price != null)
+            view.SetRowCellValue(0, "ItemPrice", price);
         Ribbon.Wait(0.5, () => false);
         UiSession.Press(screen, toolStrip, "btnSave");
         UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
