@@ -1,8 +1,22 @@
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using AccountsProj.Store;
 using Data;
+using Data.CommonMethods;
+using Data.DAO.Accounts;
 using Data.DAO.Store;
+using Data.VO.Accounts;
+using Data.VO.Commons;
 using Data.VO.Store;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using FDM.Accounts;
 using FDM.Store;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -10,20 +24,21 @@ namespace ERP.Tests;
 [Collection("database")]
 public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    public void Dispose()
+    {
+        foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            form.Dispose();
+        AppBaseEntity.Instance.UserCurrentStatic = null;
+    }
 
     [Theory]
-    [InlineData("frmStoreIndex", "frmStoreIndex")]
     [InlineData("frmItemGroup", "frmStoreIndex")]
-    [InlineData("frmItemUnitIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
-    [InlineData("frmItemIndex", "frmItemIndex")]
     [InlineData("PricePlanList", "frmGradeFeeList")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
     [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
-    [InlineData("frmOrderIndex", "frmOrderIndex")]
     [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
     [InlineData("frmOrderIndexDisplay", "frmOrderIndexDisplay")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
@@ -36,13 +51,10 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmCashUpProperties", "frmCashUpProperties")]
     [InlineData("frmCashUpIndex", "frmCashUpIndex")]
     [InlineData("frmFloorPlan", "frmFloorPlan")]
-    [InlineData("frmDiscountList", "frmDiscountList")]
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
-    [InlineData("frmGeneralInventory", "frmGeneralInventory")]
     [InlineData("frmItemMovement", "frmItemMovement")]
-    [InlineData("frmInvoiceIndex", "frmInvoiceIndex")]
     [InlineData("frmVoidedInvoiceItemList", "frmOrderItemStatus")]
     [InlineData("frmDashboardInvoices", "frmDashboardInvoices")]
     [InlineData("frmDashboardInventory", "frmDashboardInventory")]
@@ -72,9 +84,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
-    [InlineData("frmInvoiceSale", "frmInvoice", InvoiceVO.Kinds.Sales, false)]
-    [InlineData("frmInvoicePurchase", "frmInvoice", InvoiceVO.Kinds.Purchases, false)]
-    [InlineData("frmPointOfSale", "frmPointOfSale", InvoiceVO.Kinds.POS, false)]
     [InlineData("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true)]
     public void OpensOnProperty(string formId, string screen, InvoiceVO.Kinds kind, bool touch) => Ribbon.Opens(formId, screen, () =>
     {
@@ -87,11 +96,334 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void StockTransfer() => Ribbon.Opens("frmStockTransfer", "frmStockTransfer", () =>
+    public void A_stock_transfer_of_one_line_saved_on_its_screen_moves_the_item_between_stores()
     {
+        Main();
+        var item = NewItem("Transfer item");
+        var main = Stock().Store;
+        var storeFdm = new StoreFDM();
+        var second = storeFdm.GetNewStore(StoreVO.Kinds.Store).GetAwaiter().GetResult();
+        second.LocalName = second.EnglishName = "Second store";
+        storeFdm.Persist(second).GetAwaiter().GetResult();
         var transfers = new StockTransferFDM();
         var property = transfers.GetNew().GetAwaiter().GetResult();
         property.LocalName = property.EnglishName = "Transfer";
+        property.StoreFrom = main;
+        property.StoreTo = second;
         transfers.Persist(property).GetAwaiter().GetResult();
-    });
+        var transfer = new frmStockTransfer();
+        transfer.StockTransferShow(property);
+        Enter(transfer, (GridView)Member(transfer, "gvStockTransfer"), "tsStockTransfer", item, 4, null);
+        decimal Balance(StoreVO store) => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
+        Assert.Equal(6m, Balance(main));
+        Assert.Equal(4m, Balance(second));
+    }
+
+    [Fact]
+    public void The_store_list_adds_a_store_saved_on_its_item_screen()
+    {
+        frmStoreIndex._Kind = StoreVO.Kinds.Warehouse;
+        var list = Open<frmStoreIndex>();
+        Add<frmStoreItem>(list, "tsStore", "tsStore", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "North store");
+            Set(item, "tbLocalName", "المخزن الشمالي");
+        });
+        UiSession.Until(() => Lists<StoreVO>(list, "gcStore", o => o.EnglishName == "North store"));
+        Assert.Contains(new StoreDAO().GetBy(StoreVO.Kinds.Store).GetAwaiter().GetResult(), o => o.EnglishName == "North store");
+    }
+
+    [Fact]
+    public void The_unit_list_adds_a_unit_saved_on_its_item_screen()
+    {
+        frmItemAttributeIndex._Kind = ItemAttributeVO.Kinds.Unit;
+        var list = Open<frmItemAttributeIndex>();
+        Add<frmItemAttribute>(list, "tsItemAttributeIndex", "tsItemAttribute", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Box");
+            Set(item, "tbLocalName", "صندوق");
+        });
+        UiSession.Until(() => Lists<ItemAttributeVO>(list, "gcItemAttribute", o => o.EnglishName == "Box"));
+        Assert.Contains(new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.Unit).GetAwaiter().GetResult(), o => o.EnglishName == "Box");
+    }
+
+    [Fact]
+    public void The_item_list_adds_an_item_with_its_unit_saved_on_its_item_screen()
+    {
+        var (_, group) = Stock();
+        var list = Open<frmItemIndex>();
+        var tree = (DevExpress.XtraTreeList.TreeList)list.Controls.Find("tvItemList", true)[0];
+        UiSession.Until(() => tree.AllNodes().Any(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id));
+        tree.FocusedNode = tree.AllNodes().First(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id);
+        Add<frmItem>(list, "tsItemIndex", "tsItem", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Pencil");
+            Set(item, "tbLocalName", "قلم رصاص");
+        });
+        UiSession.Until(() => Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil") != null);
+        var saved = new ItemDAO().GetBy(Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil")!.Id).GetAwaiter().GetResult();
+        Assert.Equal(group.Id, saved.ItemGroup.Id);
+        Assert.NotEmpty(saved.Units);
+    }
+
+    [Fact]
+    public void The_order_list_adds_an_order_of_one_line_saved_on_its_screen()
+    {
+        var item = NewItem("Order item");
+        var list = Open<AccountsProj.Orders.frmOrderIndex>();
+        var properties = new OrderFDM();
+        var property = properties.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Orders";
+        properties.Persist(property).GetAwaiter().GetResult();
+        UiSession.Press(list, "tsOrderIndex", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<AccountsProj.Orders.frmOrder>().Any());
+        var order = Application.OpenForms.OfType<AccountsProj.Orders.frmOrder>().Single();
+        var view = (GridView)((GridControl)order.Controls.Find("gcOrder", true)[0]).MainView;
+        Enter(order, view, "tsOrder", item, 2, 15);
+        UiSession.Press(list, "tsOrderIndex", "btnRefresh");
+        UiSession.Until(() => Lists<OrderVO>(list, "gcOrderIndex", o => o.OrderItems.Any(i => i.Item.Id == item.Id)));
+    }
+
+    [Fact]
+    public void The_discount_list_adds_a_discount_saved_on_its_screen()
+    {
+        var list = Open<AccountsProj.Common.frmDiscountList>();
+        UiSession.Press(list, "tsDiscountList", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().FirstOrDefault() is { } item && Text(item, "tbCode") != "");
+        var discount = Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().Single();
+        Set(discount, "tbEnglishName", "Staff discount");
+        Set(discount, "tbLocalName", "خصم الموظفين");
+        Set(discount, "tbPercentage", "10");
+        UiSession.Press(discount, "tsDiscount", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        UiSession.Press(list, "tsDiscountList", "btnRefresh");
+        UiSession.Until(() => Lists<DiscountVO>(list, "gcDiscountList", o => o.EnglishName == "Staff discount" && o.Percentage == 10));
+    }
+
+    [Fact]
+    public void A_point_of_sale_sale_paid_in_cash_is_saved_and_takes_the_item_out_of_stock()
+    {
+        var item = NewItem("POS item");
+        var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Cash box").GetAwaiter().GetResult(), TestAccounts.New("POS sales").GetAwaiter().GetResult());
+        Main();
+        var pos = new AccountsProj.PointOfSale.frmPointOfSale();
+        pos.ShowForm(property);
+        var view = (GridView)Member(pos, "gvInvoice");
+        UiSession.Until(() => view.DataSource is IList);
+        var search = (Control)Member(pos, "searchControl");
+        search.Text = item.Code;
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(search, [new KeyEventArgs(Keys.Enter)]);
+        UiSession.Until(() => ((IList<InvoiceItemVO>)view.DataSource).Any(o => o.Item?.Id == item.Id));
+        // The cash payment dialog: the cash taken covers the total, Pay.
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) => Application.OpenForms.OfType<AppServer.Store.frmCashPayment>().FirstOrDefault()?.Controls.OfType<Button>().First(o => o.Text == "Pay").PerformClick();
+        timer.Start();
+        pos.GetType().GetMethod("btnCash_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(pos, [null, null]);
+        var stock = () => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Single().MainQuantityBalance;
+        UiSession.Until(() => stock() == 9m);
+        NoError();
+    }
+
+    private static object Member(Form form, string name) =>
+        form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
+
+    /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
+    [Theory]
+    [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
+    [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
+    public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
+    {
+        var item = NewItem(kind + " item");
+        var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
+        var other = TestAccounts.New(kind + " account").GetAwaiter().GetResult();
+        if (kind == InvoiceVO.Kinds.Sales)
+            Property(kind, party, other);
+        else
+            Property(kind, other, party);
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(kind);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
+        var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
+        Assert.Equal(stock, balance.Single().MainQuantityBalance);
+        Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    [Fact]
+    public void The_general_inventory_shows_the_item_of_a_posted_invoice()
+    {
+        var invoice = PostedSale("Stapler");
+        var report = Open<AccountsProj.Store.Reports.frmGeneralInventory>();
+        Ribbon.Wait(1, () => false);
+        UiSession.Press(report, "tsGeneralInventory", "btnRefresh");
+        UiSession.Until(() => Lists<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == invoice.InvoiceItems[0].Item.Id));
+        NoError();
+    }
+
+    [Fact]
+    public void The_inventory_report_lists_a_posted_invoice()
+    {
+        var invoice = PostedSale("Folder");
+        var report = Open<frmInvoiceIndex>();
+        UiSession.Until(() => Lists<InvoiceVO>(report, "gridControlInvoices", o => o.Id == invoice.Id));
+        NoError();
+    }
+
+    /// <summary>A sale of 2 of a new item, posted through the FDM layer as the invoice screen posts it.</summary>
+    private static InvoiceVO PostedSale(string itemName)
+    {
+        var item = NewItem(itemName);
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New(itemName + " customers").GetAwaiter().GetResult(), TestAccounts.New(itemName + " sales").GetAwaiter().GetResult());
+        var fdm = new InvoiceFDM();
+        var invoice = fdm.GetNewInvoice(property).GetAwaiter().GetResult();
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fdm.Persist(invoice).GetAwaiter().GetResult();
+        return invoice;
+    }
+
+    /// <summary>
+    /// Fills the first line of an invoice or order screen as the user does (the item's code typed in the code cell and
+    /// Enter, then quantity and price), saves it and waits for the save to answer.
+    /// </summary>
+    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal? price)
+    {
+        UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["Code"] != null);
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Code"];
+        view.ShowEditor();
+        view.EditingValue = item.Code;
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!
+            .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+        UiSession.Until(() => (view.GetRow(0) as dynamic)?.Item?.Id == item.Id);
+        view.SetRowCellValue(0, "Quantity", quantity);
+        if (price != null)
+            view.SetRowCellValue(0, "ItemPrice", price);
+        Ribbon.Wait(0.5, () => false);
+        UiSession.Press(screen, toolStrip, "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+    }
+
+    /// <summary>An item of the group with an opening balance of 10 in the main store.</summary>
+    private static ItemVO NewItem(string name)
+    {
+        var items = new ItemFDM();
+        var (store, group) = Stock();
+        var item = items.GetNewItem(group.Id).GetAwaiter().GetResult();
+        item.LocalName = item.EnglishName = name;
+        item.ItemBalances.Single(o => o.Store.Id == store.Id).FirstBalance = 10;
+        items.Persist(item).GetAwaiter().GetResult();
+        return item;
+    }
+
+    /// <summary>The invoice property of the kind, posting on saving to the accounts given.</summary>
+    private static InvoicePropertiesVO Property(InvoiceVO.Kinds kind, AccountVO debit, AccountVO credit)
+    {
+        var property = new InvoicePropertiesVO { InvoiceKind = kind, LocalName = kind.ToString(), EnglishName = kind.ToString(), AccountDebit = debit, AccountCredit = credit, IsPost = true };
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        return property;
+    }
+
+    /// <summary>The unit and class an item takes, a store and an item group, made as their screens make them (once).</summary>
+    private static (StoreVO Store, StoreVO Group) Stock()
+    {
+        var attributes = new ItemAttributeFDM();
+        foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })
+            if (!new ItemAttributeDAO().GetBy(kind).GetAwaiter().GetResult().Any())
+            {
+                var attribute = attributes.GetNewItemAttribute(kind).GetAwaiter().GetResult();
+                attribute.LocalName = attribute.EnglishName = kind.ToString();
+                attribute.StockEffect = true;
+                attributes.Persist(attribute).GetAwaiter().GetResult();
+            }
+        StoreVO Of(StoreVO.Kinds kind, string name)
+        {
+            if (new StoreDAO().GetBy(kind).GetAwaiter().GetResult().FirstOrDefault(o => o.EnglishName == name) is { } stored)
+                return stored;
+            var fdm = new StoreFDM();
+            var store = fdm.GetNewStore(kind).GetAwaiter().GetResult();
+            store.LocalName = store.EnglishName = name;
+            fdm.Persist(store).GetAwaiter().GetResult();
+            return store;
+        }
+        return (Of(StoreVO.Kinds.Store, "Main store"), Of(StoreVO.Kinds.ItemGroup, "Goods"));
+    }
+
+    /// <summary>Shows the screen as frmRunForm shows it for its ribbon item, in the main window.</summary>
+    private static T Open<T>() where T : Form, new()
+    {
+        var form = new T { MdiParent = Main() };
+        form.Show();
+        return form;
+    }
+
+    /// <summary>Signs in with the local currency and shows a main window (by the name the screens find it).</summary>
+    private static Form Main()
+    {
+        UiSession.SignInAdministrator();
+        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
+        {
+            var currencies = new CurrencyFDM();
+            var local = currencies.GetNew().GetAwaiter().GetResult();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            currencies.Persist(local).GetAwaiter().GetResult();
+        }
+        UiSession.UseFormsContext();
+        var main = new Form { Name = "frmDashBoard", IsMdiContainer = true, Width = 1400, Height = 900 };
+        main.Show();
+        return main;
+    }
+
+    /// <summary>
+    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save, then closes it once the
+    /// save has answered (an alert). An error alert fails the test.
+    /// </summary>
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    {
+        var end = DateTime.Now.AddSeconds(20);
+        TItem? saving = null;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            if (saving == null && loaded(item))
+            {
+                saving = item;
+                fill(item);
+                UiSession.Press(item, itemToolStrip, "btnSave");
+            }
+            else if (saving != null && Application.OpenForms.OfType<AlertForm>().Any() || DateTime.Now > end)
+                item.Close();
+        };
+        timer.Start();
+        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
+        Assert.NotNull(saving);
+        NoError();
+    }
+
+    /// <summary>Fails on an error alert (AppHelper.ShowException) left open.</summary>
+    private static void NoError()
+    {
+        var error = Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => o.Text == HelperName.AlertInfo);
+        Assert.True(error == null, error == null ? "" : string.Join(" ", error.Controls.Cast<Control>().Select(o => o.Text)));
+    }
+
+    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match) where TRow : class => Row(form, grid, match) != null;
+
+    private static TRow? Row<TRow>(Form form, string grid, Func<TRow, bool> match) where TRow : class
+    {
+        var view = (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
+        return Enumerable.Range(0, view.RowCount).Select(h => view.GetRow(h)).OfType<TRow>().FirstOrDefault(match);
+    }
+
+    private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
+
+    private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
 }

@@ -551,6 +551,12 @@ public abstract class ColumnView : BaseView
 
     private void EditorKeyDown(object? sender, KeyEventArgs e)
     {
+        // The grid's ProcessGridKey, then the view's KeyDown, see the keys of its in-place editor first.
+        GridControl?.RaiseProcessGridKey(e);
+        if (!e.Handled)
+            RaiseKeyDown(e);
+        if (e.Handled)
+            return;
         if (e.KeyCode == Keys.Escape)
         {
             HideEditor();
@@ -880,6 +886,10 @@ public abstract class ColumnView : BaseView
         catch (InvalidOperationException)
         {
             // The DataGridView refuses changes while it is painting or committing; the next refresh shows them.
+        }
+        catch (ArgumentOutOfRangeException)
+        {
+            // Mono's DataGridView may still point at a row its rows were cut below; the next refresh shows the change.
         }
         finally
         {
