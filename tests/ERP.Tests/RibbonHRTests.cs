@@ -27,7 +27,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_Deduction", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
-    [InlineData("frmEmpoyeeIndex", "frmEmpoyeeIndex")]
     [InlineData("frmSalaryElementIndex", "frmSalaryElementIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
@@ -72,6 +71,14 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             AddNamed(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Engineer");
             UiSession.Until(() => Shows(list, "gcHRDictionary", "Engineer"));
+        });
+
+    [Fact]
+    public void An_employee_added_on_the_list_is_saved_and_listed() =>
+        Work("frmEmpoyeeIndex", "frmEmpoyeeIndex", list =>
+        {
+            AddNamed(list, "tsEmpoyeeIndex", "frmEmployeeItem", "tsEmployeeItem", "Sami");
+            UiSession.Until(() => Shows(list, "gcEmpoyeeIndex", "Sami"));
         });
 
     // --- helpers ---
@@ -153,6 +160,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         timer.Tick += (_, _) =>
         {
             var form = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == dialog && o.Visible);
+            File.AppendAllText("/tmp/hr_trace.txt", $"{DateTime.Now:ss.fff} {form?.Name} filled={filled} num={(form==null?"":Find(form,"tbNumber").Text)} name={(form==null?"":Find(form,"tbEnglishName").Text)}\n");
             if (form == null)
                 return;
             if (!filled && ready(form))

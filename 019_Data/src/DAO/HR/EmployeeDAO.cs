@@ -20,7 +20,7 @@ public class EmployeeDAO : HRRepository
         if (!string.IsNullOrEmpty(text))
             query = query.Where(o => o.Code.Contains(text) || o.LocalName.Contains(text) || o.EnglishName.Contains(text)
                 || o.SurName.Contains(text) || o.EmployeeID.Contains(text));
-        if (departmentIds != null && departmentIds.Count > 0)
+        if (departmentIds != null && departmentIds.Count > 0 && !departmentIds.Contains(Guid.Empty))
             query = query.Where(o => departmentIds.Contains(o.Department.Id));
         if (status == EmployeeVO.EmployeeStatuses.Active)
             query = query.Where(o => o.ServiceEndDate == null || o.ServiceEndDate > DateTime.Today);
