@@ -4,11 +4,17 @@ using AppMain;
 using Data;
 using Data.CommonMethods;
 using Data.DAO.Accounts;
+using Data.DAO.HR.Salary;
 using Data.VO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
+using Data.VO.HR;
+using Data.VO.HR.Salary;
 using FDM.Accounts;
+using FDM.HR;
+using FDM.HR.Salaray;
+using WinControls.DevExpressControls;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -30,7 +36,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmSalaryElementIndex", "frmSalaryElementIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmSalaryCalculationIndex", "frmSalaryCalculationIndex")]
     [InlineData("frmSalaryDetailReport", "frmSalaryDetailReport")]
     [InlineData("frmSalaryMonthlyReport", "frmSalaryMonthlyReport")]
     [InlineData("frmAttendanceList", "frmAttendanceList")]
@@ -81,7 +86,57 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => Shows(list, "gcEmpoyeeIndex", "Sami"));
         });
 
+    [Fact]
+    public void A_month_calculated_on_the_salary_screen_is_saved_with_the_employees_net()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryCalculationIndex", "frmSalaryCalculationIndex", list =>
+        {
+            var strip = "tsSalaryCalculationItem";
+            using var timer = Dialog("frmSalaryCalculationItem", (o => ((ToolStrip)Find(o, strip)).Items["btnCalculate"] != null, o =>
+            {
+                ((DevDateEdit)Find(o, "dtSalaryMonth")).DateTime = DateTime.Today;
+                ((CheckBox)Find(o, "cbAllEmployee")).Checked = true;
+                UiSession.Press(o, strip, "btnCalculate");
+            }), (o => ((ToolStrip)Find(o, strip)).Items["btnSave"].Enabled, o => UiSession.Press(o, strip, "btnSave")));
+            UiSession.Press(list, "tsSalaryCalculationIndex", "btnAdd");
+        }, () => employee = EmployeeWithSalary("Huda", 5000, 1000, 300));
+
+        var rows = new SalaryCalculationDAO().GetAll<SalaryCalcEmployeeVO>().GetAwaiter().GetResult();
+        var row = Assert.Single(rows, o => o.Employee.Id == employee.Id);
+        Assert.Equal((5000m, 1000m, 300m, 5700m), (row.BasicSalary, row.AllowanceTotal, row.DeductionTotal, row.NetSalaryTotal));
+    }
+
     // --- helpers ---
+
+    /// <summary>An employee joined at the start of the year, with a salary element of a basic salary, an allowance and a deduction (FDM layer).</summary>
+    static EmployeeVO EmployeeWithSalary(string name, decimal basic, decimal allowance, decimal deduction)
+    {
+        var employees = new EmployeeFDM();
+        var employee = employees.GetNewEmployee(null).GetAwaiter().GetResult();
+        employee.EnglishName = name;
+        employee.JoiningDate = new DateTime(DateTime.Today.Year, 1, 1);
+        employees.Persist(employee).GetAwaiter().GetResult();
+        var element = new SalaryElementFDM().GetNewSalaryElement().GetAwaiter().GetResult();
+        element.Employee = employee;
+        element.ElementDate = employee.JoiningDate;
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Benefit, name + " basic", basic, true));
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Benefit, name + " housing", allowance));
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Deduction, name + " loan", deduction));
+        new SalaryElementFDM().Persist(element).GetAwaiter().GetResult();
+        return employee;
+    }
+
+    static SalaryElementItemVO Line(HRDictionaryVO.EntityKinds kind, string name, decimal amount, bool basic = false)
+    {
+        var dictionary = new HRDictionaryFDM();
+        var entry = dictionary.getNewHRDictionary(kind).GetAwaiter().GetResult();
+        entry.EnglishName = name;
+        entry.IsBasicSalary = basic;
+        dictionary.Persist(entry).GetAwaiter().GetResult();
+        return new SalaryElementItemVO { Element = entry, Amount = amount,
+            ElementKind = kind == HRDictionaryVO.EntityKinds.Deduction ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Benefit };
+    }
 
     // The modal item screens the job opens (worked by Dialog): any other modal form is a fault.
     static readonly HashSet<string> dialogs = [];
@@ -147,33 +202,24 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Works the item screen <paramref name="dialog"/> once the screen opens it: when it is <paramref name="ready"/>,
-    /// <paramref name="fill"/> fills it and its Save is pressed; once <paramref name="saved"/> holds (or after 30 s) its
-    /// Exit is pressed. Stop the returned timer's work by disposing it.
+    /// Works the item screen <paramref name="dialog"/> once the screen opens it: each step acts once its condition
+    /// holds, in turn; after 30 s the screen is closed, so that the test fails on what is missing.
     /// </summary>
-    static Timer Dialog(string dialog, string toolStrip, Func<Form, bool> ready, Action<Form> fill, Func<Form, bool> saved)
+    static Timer Dialog(string dialog, params (Func<Form, bool> when, Action<Form> act)[] steps)
     {
         dialogs.Add(dialog);
         var started = DateTime.Now;
-        bool filled = false;
+        int step = 0;
         var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
             var form = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == dialog && o.Visible);
-            File.AppendAllText("/tmp/hr_trace.txt", $"{DateTime.Now:ss.fff} {form?.Name} filled={filled} num={(form==null?"":Find(form,"tbNumber").Text)} name={(form==null?"":Find(form,"tbEnglishName").Text)}\n");
             if (form == null)
                 return;
-            if (!filled && ready(form))
-            {
-                fill(form);
-                filled = true;
-                UiSession.Press(form, toolStrip, "btnSave");
-            }
-            else if (filled && saved(form) || DateTime.Now - started > TimeSpan.FromSeconds(30))
-            {
-                timer.Stop();
-                UiSession.Press(form, toolStrip, "btnExit");
-            }
+            if (DateTime.Now - started > TimeSpan.FromSeconds(30))
+                form.Close();
+            else if (step < steps.Length && steps[step].when(form))
+                steps[step++].act(form);
         };
         timer.Start();
         return timer;
@@ -181,15 +227,16 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// The list's Add opens the item screen, which is given the English name <paramref name="name"/> and saved; a saved
-    /// new entry gives way to a blank one.
+    /// new entry gives way to a blank one, and the screen is closed.
     /// </summary>
     static void AddNamed(Form list, string listStrip, string dialog, string dialogStrip, string name, Action<Form>? fill = null)
     {
-        using var timer = Dialog(dialog, dialogStrip, o => Find(o, "tbNumber").Text != "", o =>
+        using var timer = Dialog(dialog, (o => Find(o, "tbNumber").Text != "", o =>
         {
             Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = name;
             fill?.Invoke(o);
-        }, o => Find(o, "tbEnglishName").Text == "");
+            UiSession.Press(o, dialogStrip, "btnSave");
+        }), (o => Find(o, "tbEnglishName").Text == "", o => UiSession.Press(o, dialogStrip, "btnExit")));
         UiSession.Press(list, listStrip, "btnAdd");
     }
 

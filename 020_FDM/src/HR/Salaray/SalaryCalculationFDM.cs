@@ -207,6 +207,8 @@ public class SalaryCalculationFDM : FDMBase
         if (calculation.CalcDate == default)
             calculation.CalcDate = DateTime.Today;
 
+        // A new run's screen hands over its still unbound employee grid: no rows.
+        calculation.SalaryCalcEmployees ??= [];
         var include = new List<Guid>(employeeIdsInclude ?? []);
         include.AddRange(calculation.SalaryCalcEmployees.Where(o => o.Employee != null).Select(o => o.Employee.Id));
         var employees = await _dao.GetEmployeesToCalculate(calculation.CalcAllEmployees, calculation.Employee?.Id ?? Guid.Empty,
