@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Reflection;
 using System.Windows.Forms;
 using AppMain;
 using Data;
@@ -9,6 +10,9 @@ using Data.VO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 using Data.VO.HR;
 using Data.VO.HR.Salary;
 using FDM.Accounts;
@@ -33,7 +37,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_Deduction", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
-    [InlineData("frmSalaryElementIndex", "frmSalaryElementIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryDetailReport", "frmSalaryDetailReport")]
@@ -107,16 +110,78 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((5000m, 1000m, 300m, 5700m), (row.BasicSalary, row.AllowanceTotal, row.DeductionTotal, row.NetSalaryTotal));
     }
 
+    [Fact]
+    public void A_salary_element_with_a_basic_salary_is_saved_on_its_screen()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryElementIndex", "frmSalaryElementIndex", list =>
+        {
+            var strip = "tsSalaryElement";
+            using var picks = Picks("Rami", "Rami basic");
+            using var timer = Dialog("frmSalaryElement", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                var lines = (GridView)((GridControl)Find(o, "gcSalaryElement")).MainView;
+                lines.FocusedRowHandle = 0;
+                lines.SetRowCellValue(0, "Element.Name", null);
+                lines.SetRowCellValue(0, "Amount", 4000m);
+                UiSession.Press(o, strip, "btnSave");
+            }), (o => !Find(o, "stbEmployee").Enabled, o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsSalaryElementIndex", "btnAdd");
+        }, () =>
+        {
+            employee = NewEmployee("Rami");
+            Line(HRDictionaryVO.EntityKinds.Benefit, "Rami basic", 0, true);
+        });
+
+        var element = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryElementVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        var line = Assert.Single(element.SalaryElementItems, o => o.Element?.Id != null && o.Amount != 0);
+        Assert.Equal(("Rami basic", true, 4000m), (line.Element.Name, line.Element.IsBasicSalary, line.Amount));
+    }
+
     // --- helpers ---
 
-    /// <summary>An employee joined at the start of the year, with a salary element of a basic salary, an allowance and a deduction (FDM layer).</summary>
-    static EmployeeVO EmployeeWithSalary(string name, decimal basic, decimal allowance, decimal deduction)
+    /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named so.</summary>
+    static Timer Picks(params string[] names)
+    {
+        dialogs.Add("frmServerSelect");
+        int next = 0;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var form = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "frmServerSelect" && o.Visible);
+            if (form == null || next >= names.Length)
+                return;
+            var rows = (ColumnView)((GridControl)Find(form, "gcSelect")).MainView;
+            var row = Enumerable.Range(0, rows.RowCount).Where(h => rows.GetRow(h) is AppBaseEntity o && o.Name == names[next]).DefaultIfEmpty(-1).First();
+            if (row < 0)
+                return;
+            rows.FocusedRowHandle = row;
+            next++;
+            ((Button)Find(form, "btnSelect")).PerformClick();
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>Raises a control's own event, as its mouse or key handling would, through its protected On... method.</summary>
+    static void Raise(Control control, string method) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(EventArgs)], null)!.Invoke(control, [EventArgs.Empty]);
+
+    static EmployeeVO NewEmployee(string name)
     {
         var employees = new EmployeeFDM();
         var employee = employees.GetNewEmployee(null).GetAwaiter().GetResult();
         employee.EnglishName = name;
         employee.JoiningDate = new DateTime(DateTime.Today.Year, 1, 1);
         employees.Persist(employee).GetAwaiter().GetResult();
+        return employee;
+    }
+
+    /// <summary>An employee joined at the start of the year, with a salary element of a basic salary, an allowance and a deduction (FDM layer).</summary>
+    static EmployeeVO EmployeeWithSalary(string name, decimal basic, decimal allowance, decimal deduction)
+    {
+        var employee = NewEmployee(name);
         var element = new SalaryElementFDM().GetNewSalaryElement().GetAwaiter().GetResult();
         element.Employee = employee;
         element.ElementDate = employee.JoiningDate;

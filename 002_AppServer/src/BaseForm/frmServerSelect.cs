@@ -891,6 +891,11 @@ namespace AppServer.BaseForm
                     IList<HRDictionaryVO> hrDictionaryList = await _fdm.GetHRDictionary(tbSearch.Text, _entityKind, nodeType, _addFormulaQuantity, _type);
                     gcSelect.DataSource = hrDictionaryList;
                     break;
+                case SearchKinds.ElementSelect:
+                    // The salary element lines: the allowance and deduction entries of any node type.
+                    gcSelect.DataSource = await _fdm.GetHRDictionary(tbSearch.Text, HRDictionaryVO.EntityKinds.Benefit, AccountVO.NodeTypes.None, false, null,
+                        new List<HRDictionaryVO.EntityKinds> { HRDictionaryVO.EntityKinds.Benefit, HRDictionaryVO.EntityKinds.Allowance, HRDictionaryVO.EntityKinds.Deduction });
+                    break;
                 case SearchKinds.Employee:
                     IList<EmployeeVO> employeeList = await _fdm.GetEmployee(tbSearch.Text, new List<Guid>(), false, false);
                     gcSelect.DataSource = employeeList;
