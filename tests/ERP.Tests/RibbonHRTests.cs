@@ -37,7 +37,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_Deduction", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
-    [InlineData("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryDetailReport", "frmSalaryDetailReport")]
     [InlineData("frmSalaryMonthlyReport", "frmSalaryMonthlyReport")]
@@ -139,7 +138,38 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(("Rami basic", true, 4000m), (line.Element.Name, line.Element.IsBasicSalary, line.Amount));
     }
 
+    [Fact]
+    public void A_once_off_allowance_for_an_employee_is_saved_on_its_screen()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            var strip = "tsSalaryElement";
+            using var picks = Picks("Lina", "Lina bonus");
+            using var timer = Dialog("frmSalaryOnceOffItem", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                var lines = (GridView)((GridControl)Find(o, "gcSalaryOnceOff")).MainView;
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["Employee.Name"];
+                typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Enter)]);
+                lines.SetRowCellValue(0, "Element.Name", null);
+                UiSession.Press(o, strip, "btnSave");
+            }), (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
+        }, () =>
+        {
+            employee = NewEmployee("Lina");
+            Line(HRDictionaryVO.EntityKinds.Benefit, "Lina bonus", 250);
+        });
+
+        var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        Assert.Equal(("Lina bonus", 250m, SalaryOnceOffVO.Kinds.Allow), (line.Element.Name, line.Amount, line.SalaryOnceOff.Kind));
+    }
+
     // --- helpers ---
+
+    /// <summary>Whether a screen has shown its "Done" message (a save).</summary>
+    static bool Saved() => Application.OpenForms.OfType<AlertForm>().Any(o => o.Info.Caption == HelperName.Done);
 
     /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named so.</summary>
     static Timer Picks(params string[] names)
@@ -192,11 +222,13 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         return employee;
     }
 
+    /// <summary>A salary element line; its dictionary entry, of the same default amount, saved first (FDM layer).</summary>
     static SalaryElementItemVO Line(HRDictionaryVO.EntityKinds kind, string name, decimal amount, bool basic = false)
     {
         var dictionary = new HRDictionaryFDM();
         var entry = dictionary.getNewHRDictionary(kind).GetAwaiter().GetResult();
         entry.EnglishName = name;
+        entry.Amount = amount;
         entry.IsBasicSalary = basic;
         dictionary.Persist(entry).GetAwaiter().GetResult();
         return new SalaryElementItemVO { Element = entry, Amount = amount,

@@ -431,9 +431,9 @@ namespace HRApp.Salary
         private void addElement()
         {
             frmServerSelect frmServerSelect;
-            // The parent batch kind decides which list the dialog offers: benefits for
-            // SalaryOnceOff, deductions otherwise.
-            if (((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].SalaryOnceOff.Kind == SalaryOnceOffVO.Kinds.SalaryOnceOff)
+            // The parent batch kind decides which list the dialog offers: deductions for a
+            // deduction batch, benefits otherwise.
+            if (((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].SalaryOnceOff.Kind is not (SalaryOnceOffVO.Kinds.Deduct or SalaryOnceOffVO.Kinds.Deduction))
             {
                 frmServerSelect = new frmServerSelect(SearchKinds.HRDictionary, HRDictionaryVO.EntityKinds.Benefit, AccountVO.NodeTypes.None);
             }
