@@ -14,6 +14,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Data.VO.HR;
+using Data.VO.HR.Attendance;
 using Data.VO.HR.Salary;
 using FDM.Accounts;
 using FDM.HR;
@@ -45,7 +46,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList")]
     [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
     [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
-    [InlineData("frmShiftList", "frmShiftList")]
     [InlineData("frmVacationList", "frmVacationList")]
     [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
     [InlineData("frmVacationOrderList", "frmVacationOrderList")]
@@ -165,6 +165,23 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
         Assert.Equal(("Lina bonus", 250m, SalaryOnceOffVO.Kinds.Allow), (line.Element.Name, line.Amount, line.SalaryOnceOff.Kind));
     }
+
+    [Fact]
+    public void A_shift_added_on_the_list_is_saved_with_its_hours_and_listed() =>
+        Work("frmShiftList", "frmShiftList", list =>
+        {
+            using var timer = Dialog("frmShift", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Morning";
+                ((DevDateEdit)Find(o, "dtFromTime")).DateTime = DateTime.Today.AddHours(8);
+                ((DevDateEdit)Find(o, "dtToTime")).DateTime = DateTime.Today.AddHours(16);
+                UiSession.Press(o, "tsShiftEmployee", "btnSave");
+            }));
+            UiSession.Press(list, "tsShiftList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcShiftList", "Morning"));
+            var shift = ((IEnumerable)((GridControl)Find(list, "gcShiftList")).DataSource).OfType<ShiftVO>().Single(o => o.Name == "Morning");
+            Assert.Equal((8, 16), (shift.FromTime.Hour, shift.ToTime.Hour));
+        });
 
     // --- helpers ---
 

@@ -23,6 +23,8 @@ public class FormatInfo
             return value.ToString() ?? "";
         if (FormatString.Contains("{0"))
             return string.Format(FormatString, value);
-        return value is IFormattable f ? f.ToString(FormatString, null) : value.ToString() ?? "";
+        // A format the value's type does not take (a date format on a time span) shows the plain value.
+        try { return value is IFormattable f ? f.ToString(FormatString, null) : value.ToString() ?? ""; }
+        catch (FormatException) { return value.ToString() ?? ""; }
     }
 }
