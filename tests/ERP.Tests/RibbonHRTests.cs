@@ -46,7 +46,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList")]
     [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
     [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
-    [InlineData("frmVacationList", "frmVacationList")]
     [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
     [InlineData("frmVacationOrderList", "frmVacationOrderList")]
     [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
@@ -179,8 +178,21 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             }));
             UiSession.Press(list, "tsShiftList", "btnAdd");
             UiSession.Until(() => Shows(list, "gcShiftList", "Morning"));
-            var shift = ((IEnumerable)((GridControl)Find(list, "gcShiftList")).DataSource).OfType<ShiftVO>().Single(o => o.Name == "Morning");
+            var shift = Rows<ShiftVO>(list, "gcShiftList").Single(o => o.Name == "Morning");
             Assert.Equal((8, 16), (shift.FromTime.Hour, shift.ToTime.Hour));
+        });
+
+    [Fact]
+    public void A_vacation_type_added_on_the_list_is_saved_and_listed() =>
+        Work("frmVacationList", "frmVacationList", list =>
+        {
+            using var timer = Dialog("frmVacation", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Annual";
+                UiSession.Press(o, "tsVacation", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcHRDictionary", "Annual"));
         });
 
     // --- helpers ---
@@ -356,15 +368,15 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
 
     static Control Find(Control form, string name) => form.Controls.Find(name, true)[0];
 
-    /// <summary>Whether the grid or tree <paramref name="control"/> of the screen lists a row named <paramref name="name"/>.</summary>
-    static bool Shows(Form screen, string control, string name)
-    {
-        var source = Find(screen, control) switch
+    /// <summary>The rows of type <typeparamref name="T"/> the grid or tree <paramref name="control"/> of the screen shows.</summary>
+    static IEnumerable<T> Rows<T>(Form screen, string control) =>
+        (Find(screen, control) switch
         {
-            DevExpress.XtraGrid.GridControl grid => grid.DataSource,
+            GridControl grid => grid.DataSource,
             DevExpress.XtraTreeList.TreeList tree => tree.DataSource,
             _ => null,
-        };
-        return source is IEnumerable rows && rows.Cast<object>().Any(o => o is AppBaseEntity vo && vo.Name == name);
-    }
+        }) is IEnumerable rows ? rows.OfType<T>() : [];
+
+    /// <summary>Whether the grid or tree <paramref name="control"/> of the screen lists a row named <paramref name="name"/>.</summary>
+    static bool Shows(Form screen, string control, string name) => Rows<AppBaseEntity>(screen, control).Any(o => o.Name == name);
 }
