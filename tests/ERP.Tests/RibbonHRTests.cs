@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Data.VO.HR;
 using Data.VO.HR.Attendance;
+using Data.VO.HR.HRCommon;
 using Data.VO.HR.Salary;
 using FDM.Accounts;
 using FDM.HR;
@@ -51,7 +52,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
     [InlineData("frmReturnFromVacation", "frmReturnFromVacation")]
     [InlineData("frmVacationRedemption", "frmVacationRedemption")]
-    [InlineData("frmEmployeeServiceEndList", "frmEmployeeServiceEndList")]
     [InlineData("frmDocumentList", "frmDocumentList")]
     [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
     [InlineData("frmVacationSummaryBalance", "frmVacationSummaryBalance")]
@@ -194,6 +194,26 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(list, "tsVacationList", "btnAdd");
             UiSession.Until(() => Shows(list, "gcHRDictionary", "Annual"));
         });
+
+    [Fact]
+    public void An_end_of_service_for_an_employee_is_saved_and_ends_the_service()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmployeeServiceEndList", "frmEmployeeServiceEndList", list =>
+        {
+            using var picks = Picks("Noor");
+            using var timer = Dialog("frmEmployeeServiceEnd", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                ((DevDateEdit)Find(o, "dtServiceEndDate")).DateTime = DateTime.Today;
+                UiSession.Press(o, "tsServiceEnd", "btnSave");
+            }));
+            UiSession.Press(list, "tsServiceEndList", "btnAdd");
+            UiSession.Until(() => Rows<EmployeeServiceEndVO>(list, "gcServiceEndList").Any(o => o.Employee?.Name == "Noor"));
+        }, () => employee = NewEmployee("Noor"));
+
+        Assert.Equal(DateTime.Today, new EmployeeFDM().GetEmployeeBy(employee.Id).GetAwaiter().GetResult().ServiceEndDate);
+    }
 
     // --- helpers ---
 
