@@ -17,9 +17,11 @@ using Data.VO.HR;
 using Data.VO.HR.Attendance;
 using Data.VO.HR.HRCommon;
 using Data.VO.HR.Salary;
+using Data.VO.HR.Vacation;
 using FDM.Accounts;
 using FDM.HR;
 using FDM.HR.Salaray;
+using FDM.HR.Vacation;
 using WinControls.DevExpressControls;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -48,7 +50,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
     [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
     [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
-    [InlineData("frmVacationOrderList", "frmVacationOrderList")]
     [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
     [InlineData("frmReturnFromVacation", "frmReturnFromVacation")]
     [InlineData("frmVacationRedemption", "frmVacationRedemption")]
@@ -56,7 +57,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
     [InlineData("frmVacationSummaryBalance", "frmVacationSummaryBalance")]
     [InlineData("frmReturnFromVacationReport", "frmReturnFromVacationReport")]
-    [InlineData("frmVacationRequestList", "frmVacationRequestList")]
     [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
     [InlineData("frmDocumentReport", "frmDocumentReport")]
     [InlineData("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList")]
@@ -215,6 +215,46 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(DateTime.Today, new EmployeeFDM().GetEmployeeBy(employee.Id).GetAwaiter().GetResult().ServiceEndDate);
     }
 
+    [Fact]
+    public void A_vacation_order_for_an_employee_is_saved_with_its_days_and_listed()
+    {
+        Work("frmVacationOrderList", "frmVacationOrderList", list =>
+        {
+            using var picks = Picks("Sara", "Sara sick");
+            DevDateEdit from = null!, to = null!;
+            using var timer = Dialog("frmVacationOrder", (o => Find(o, "tbCode").Text != "", o =>
+            {
+                (from, to) = ((DevDateEdit)Find(o, "dtFromDate"), (DevDateEdit)Find(o, "dtToDate"));
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+            }), (o => to.DateTime == from.DateTime.AddDays(1), o =>
+            {
+                Raise(Find(o, "stbVacation"), "OnSelectClick");
+                from.DateTime = DateTime.Today.AddDays(20);
+                to.DateTime = DateTime.Today.AddDays(22);
+                UiSession.Press(o, "tsVacationOrderItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationOrderList", "btnAdd");
+            UiSession.Until(() => Rows<VacationOrderVO>(list, "gcVacationOrderList").Any(o => o.Employee?.Name == "Sara" && o.VacationDays == 3));
+        }, () => { NewEmployee("Sara"); NewVacation("Sara sick", VacationVO.VacationKinds.Sick); });
+    }
+
+    [Fact]
+    public void A_vacation_request_for_an_employee_is_saved_and_listed() =>
+        Work("frmVacationRequestList", "frmVacationRequestList", list =>
+        {
+            using var picks = Picks("Omar", "Omar sick");
+            using var timer = Dialog("frmVacationRequest", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                Raise(Find(o, "stbVacation"), "OnSelectClick");
+                ((DevDateEdit)Find(o, "dtRequestedFromDate")).DateTime = DateTime.Today.AddDays(10);
+                ((DevDateEdit)Find(o, "dtRequestedToDate")).DateTime = DateTime.Today.AddDays(12);
+                UiSession.Press(o, "tsVacationRrequestItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationRequestList", "btnAdd");
+            UiSession.Until(() => Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Omar" && o.RequestDays == 3));
+        }, () => { NewEmployee("Omar"); NewVacation("Omar sick", VacationVO.VacationKinds.Sick); });
+
     // --- helpers ---
 
     /// <summary>Whether a screen has shown its "Done" message (a save).</summary>
@@ -246,6 +286,15 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Raises a control's own event, as its mouse or key handling would, through its protected On... method.</summary>
     static void Raise(Control control, string method) =>
         control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(EventArgs)], null)!.Invoke(control, [EventArgs.Empty]);
+
+    static void NewVacation(string name, VacationVO.VacationKinds kind)
+    {
+        var vacations = new VacationFDM();
+        var vacation = vacations.getNewVacation().GetAwaiter().GetResult();
+        vacation.EnglishName = name;
+        vacation.VacationKind = kind;
+        vacations.Persist(vacation).GetAwaiter().GetResult();
+    }
 
     static EmployeeVO NewEmployee(string name)
     {

@@ -12,7 +12,7 @@ public class DateEdit : DateTimePicker, BaseEdit
 {
     private readonly RepositoryItemDateEdit _properties;
     private object? _editValue;
-    private bool _updating, _loaded;
+    private bool _updating, _loaded, _loading;
     private IStyleController? _styleController;
 
     public DateEdit()
@@ -123,7 +123,11 @@ public class DateEdit : DateTimePicker, BaseEdit
         if (_loaded)
             return;
         _loaded = true;
-        OnLoaded();
+        // The value an editor takes while it loads (its starting date) raises no EditValueChanged: the form's
+        // other editors may not hold their values yet.
+        _loading = true;
+        try { OnLoaded(); }
+        finally { _loading = false; }
     }
 
     protected override void OnValueChanged(EventArgs eventargs)
@@ -194,7 +198,8 @@ public class DateEdit : DateTimePicker, BaseEdit
             return false;
         OldEditValue = _editValue;
         _editValue = e.NewValue;
-        OnEditValueChanged();
+        if (!_loading)
+            OnEditValueChanged();
         return true;
     }
 }
