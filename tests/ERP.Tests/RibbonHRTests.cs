@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AppMain;
 using Data;
 using Data.CommonMethods;
+using Data.DAO;
 using Data.DAO.Accounts;
 using Data.DAO.HR.Salary;
 using Data.VO.Accounts;
@@ -20,6 +21,7 @@ using Data.VO.HR.Salary;
 using Data.VO.HR.Vacation;
 using FDM.Accounts;
 using FDM.HR;
+using FDM.HR.HRCommon;
 using FDM.HR.Salaray;
 using FDM.HR.Vacation;
 using WinControls.DevExpressControls;
@@ -42,25 +44,19 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmSalaryDetailReport", "frmSalaryDetailReport")]
     [InlineData("frmSalaryMonthlyReport", "frmSalaryMonthlyReport")]
-    [InlineData("frmAttendanceList", "frmAttendanceList")]
     [InlineData("frmAttendanceEmployeeList", "frmAttendanceEmployeeList")]
-    [InlineData("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList")]
     [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
     [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
     [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
     [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
     [InlineData("frmReturnFromVacation", "frmReturnFromVacation")]
     [InlineData("frmVacationRedemption", "frmVacationRedemption")]
-    [InlineData("frmDocumentList", "frmDocumentList")]
     [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
     [InlineData("frmVacationSummaryBalance", "frmVacationSummaryBalance")]
     [InlineData("frmReturnFromVacationReport", "frmReturnFromVacationReport")]
     [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
     [InlineData("frmDocumentReport", "frmDocumentReport")]
-    [InlineData("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList")]
-    [InlineData("frmEmployeeRequestList", "frmEmployeeRequestList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -255,6 +251,88 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Omar" && o.RequestDays == 3));
         }, () => { NewEmployee("Omar"); NewVacation("Omar sick", VacationVO.VacationKinds.Sick); });
 
+    [Fact]
+    public void An_employee_request_type_added_on_the_list_is_saved_and_listed() =>
+        Work("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList", list =>
+        {
+            using var timer = Dialog("frmEmployeeRequestProperty", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Loan request";
+                UiSession.Press(o, "tsEmployeeRequestPropertyDetails1", "btnSave");
+            }));
+            UiSession.Press(list, "tsEmployeeRequestPropertyList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcEmployeeRequestPropertyList", "Loan request"));
+        });
+
+    [Fact]
+    public void The_employee_request_list_shows_a_stored_request() =>
+        Work("frmEmployeeRequestList", "frmEmployeeRequestList",
+            list => UiSession.Until(() => Rows<EmployeeRequestVO>(list, "gcEmployeeRequest").Any(o => o.Employee?.Name == "Hadi")), () =>
+            {
+                var types = new EmployeeRequestPropertyFDM();
+                var type = types.GetNewEmployeeRequestProperty(new List<StaticControl>()).GetAwaiter().GetResult();
+                type.EnglishName = "Advance";
+                types.Persist(type).GetAwaiter().GetResult();
+                var requests = new EmployeeRequestFDM();
+                var request = requests.GetNewEmployeeRequest(type).GetAwaiter().GetResult();
+                request.Employee = NewEmployee("Hadi");
+                requests.Persist(request).GetAwaiter().GetResult();
+            });
+
+    [Fact]
+    public void An_attendance_year_added_on_the_list_is_saved_and_listed() =>
+        Work("frmAttendanceList", "frmAttendanceList", list =>
+        {
+            using var timer = Dialog("frmAttendanceItem", (o => Find(o, "tbCode").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Attendance " + DateTime.Today.Year;
+                UiSession.Press(o, "tsAttendanceItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsAttendanceList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcAttendanceList", "Attendance " + DateTime.Today.Year));
+        });
+
+    [Fact]
+    public void A_time_sheet_for_an_employee_is_saved_and_listed() =>
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            var strip = "tsTimeSheetEmployeeItem";
+            using var picks = Picks("Zaid");
+            using var timer = Dialog("frmTimeSheetEmployeeItem",
+                (o => Find(o, "tbNumber").Text != "", o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
+                (o => Find(o, "stbEmployee").Text == "Zaid", o => UiSession.Press(o, strip, "btnSave")));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnAdd");
+            UiSession.Until(() => Rows<TimeSheetEmployeeVO>(list, "gcTimeSheetEmployeeList").Any(o => o.Employee?.Name == "Zaid"));
+        }, () => NewEmployee("Zaid"));
+
+    [Fact]
+    public void A_document_added_in_a_folder_is_saved_and_listed() =>
+        Work("frmDocumentList", "frmDocumentList", list =>
+        {
+            var folders = (DevExpress.XtraTreeList.TreeList)Find(list, "tvDocument");
+            UiSession.Until(() => folders.AllNodes().Any(o => (folders.GetDataRecordByNode(o) as DocumentVO)?.Name == "Passports"));
+            folders.FocusedNode = folders.AllNodes().First(o => (folders.GetDataRecordByNode(o) as DocumentVO)?.Name == "Passports");
+            AddNamed(list, "tsDocumentList", "frmDocumentItem", "tsEmployeeDocument", "Passport 1");
+            UiSession.Until(() => Shows(list, "gcDocumentList", "Passport 1"));
+        }, () =>
+        {
+            var documents = new DocumentFDM();
+            var folder = documents.GetNewDocument(null, null, AccountVO.NodeTypes.GROUP, null, null).GetAwaiter().GetResult();
+            folder.EnglishName = "Passports";
+            documents.Persist(folder).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void The_salary_detail_report_shows_a_calculated_months_net() =>
+        Work("frmSalaryDetailReport", "frmSalaryDetailReport",
+            report => UiSession.Until(() => Rows<SalaryCalcEmployeeVO>(report, "gcSalaryCalculationIndex").Any(o => o.Employee.Name == "Badr" && o.NetSalaryTotal == 4400m)),
+            () =>
+            {
+                var fdm = new SalaryCalculationFDM();
+                var employee = EmployeeWithSalary("Badr", 4000, 500, 100);
+                fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+            });
+
     // --- helpers ---
 
     /// <summary>Whether a screen has shown its "Done" message (a save).</summary>
@@ -355,6 +433,8 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }
         seed?.Invoke();
         UiSession.UseFormsContext();
+        // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).
+        AppServer.AppCode.AppHelper.Id = Guid.Empty;
         dialogs.Clear();
         string? error = null;
         ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
@@ -393,6 +473,8 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             Application.ThreadException -= thrown;
             foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
                 form.Dispose();
+            // The screens are gone: so are the records they held (and changed after saving) in the shared session.
+            RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
         }
     }
 

@@ -40,7 +40,9 @@ public class GridSummaryItem
             return "";
         if (string.IsNullOrEmpty(DisplayFormat))
             return value is IFormattable f && value is not int ? f.ToString("n2", null) : value.ToString() ?? "";
-        return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : value is IFormattable g ? g.ToString(DisplayFormat, null) : value.ToString() ?? "";
+        // A format the value's type does not take (a date format on a time span) shows the plain value.
+        try { return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : value is IFormattable g ? g.ToString(DisplayFormat, null) : value.ToString() ?? ""; }
+        catch (FormatException) { return value.ToString() ?? ""; }
     }
 
     /// <summary>Computes the summary of the given values (Custom is left to the caller).</summary>
