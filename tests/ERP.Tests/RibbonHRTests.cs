@@ -1,51 +1,533 @@
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using AppMain;
 using Data;
+using Data.CommonMethods;
+using Data.DAO;
+using Data.DAO.Accounts;
+using Data.DAO.HR.Salary;
+using Data.VO.Accounts;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Data.VO.HR;
+using Data.VO.HR.Attendance;
+using Data.VO.HR.HRCommon;
+using Data.VO.HR.Salary;
+using Data.VO.HR.Vacation;
+using FDM.Accounts;
+using FDM.HR;
+using FDM.HR.HRCommon;
+using FDM.HR.Salaray;
+using FDM.HR.Vacation;
+using WinControls.DevExpressControls;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The HR & Payroll and HR Reports jobs open from the ribbon.</summary>
+/// <summary>The HR & Payroll and HR Reports jobs, started from the ribbon.</summary>
 [Collection("database")]
 public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
 {
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmHRDictionaryTree_Department", "frmHRDictionaryTree")]
-    [InlineData("frmHRDictionaryList_Profession", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_Skills", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_DocumentType", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_Allowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_Deduction", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
-    [InlineData("frmEmpoyeeIndex", "frmEmpoyeeIndex")]
-    [InlineData("frmSalaryElementIndex", "frmSalaryElementIndex")]
-    [InlineData("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmSalaryCalculationIndex", "frmSalaryCalculationIndex")]
-    [InlineData("frmSalaryDetailReport", "frmSalaryDetailReport")]
     [InlineData("frmSalaryMonthlyReport", "frmSalaryMonthlyReport")]
-    [InlineData("frmAttendanceList", "frmAttendanceList")]
     [InlineData("frmAttendanceEmployeeList", "frmAttendanceEmployeeList")]
-    [InlineData("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList")]
     [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
     [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
-    [InlineData("frmShiftList", "frmShiftList")]
-    [InlineData("frmVacationList", "frmVacationList")]
     [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
-    [InlineData("frmVacationOrderList", "frmVacationOrderList")]
     [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
     [InlineData("frmReturnFromVacation", "frmReturnFromVacation")]
     [InlineData("frmVacationRedemption", "frmVacationRedemption")]
-    [InlineData("frmEmployeeServiceEndList", "frmEmployeeServiceEndList")]
-    [InlineData("frmDocumentList", "frmDocumentList")]
     [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
     [InlineData("frmVacationSummaryBalance", "frmVacationSummaryBalance")]
     [InlineData("frmReturnFromVacationReport", "frmReturnFromVacationReport")]
-    [InlineData("frmVacationRequestList", "frmVacationRequestList")]
     [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
     [InlineData("frmDocumentReport", "frmDocumentReport")]
-    [InlineData("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList")]
-    [InlineData("frmEmployeeRequestList", "frmEmployeeRequestList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    [Fact]
+    public void A_department_added_on_the_tree_is_saved_and_shown() =>
+        Work("frmHRDictionaryTree_Department", "frmHRDictionaryTree", tree =>
+        {
+            AddNamed(tree, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Sales");
+            UiSession.Until(() => Shows(tree, "treeListHRDictionary", "Sales"));
+        });
+
+    [Fact]
+    public void A_profession_added_on_the_list_is_saved_and_listed() =>
+        Work("frmHRDictionaryList_Profession", "frmHRDictionaryList", list =>
+        {
+            AddNamed(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Engineer");
+            UiSession.Until(() => Shows(list, "gcHRDictionary", "Engineer"));
+        });
+
+    [Fact]
+    public void An_employee_added_on_the_list_is_saved_and_listed() =>
+        Work("frmEmpoyeeIndex", "frmEmpoyeeIndex", list =>
+        {
+            AddNamed(list, "tsEmpoyeeIndex", "frmEmployeeItem", "tsEmployeeItem", "Sami");
+            UiSession.Until(() => Shows(list, "gcEmpoyeeIndex", "Sami"));
+        });
+
+    [Fact]
+    public void A_month_calculated_on_the_salary_screen_is_saved_with_the_employees_net()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryCalculationIndex", "frmSalaryCalculationIndex", list =>
+        {
+            var strip = "tsSalaryCalculationItem";
+            using var timer = Dialog("frmSalaryCalculationItem", (o => ((ToolStrip)Find(o, strip)).Items["btnCalculate"] != null, o =>
+            {
+                ((DevDateEdit)Find(o, "dtSalaryMonth")).DateTime = DateTime.Today;
+                ((CheckBox)Find(o, "cbAllEmployee")).Checked = true;
+                UiSession.Press(o, strip, "btnCalculate");
+            }), (o => ((ToolStrip)Find(o, strip)).Items["btnSave"].Enabled, o => UiSession.Press(o, strip, "btnSave")));
+            UiSession.Press(list, "tsSalaryCalculationIndex", "btnAdd");
+        }, () => employee = EmployeeWithSalary("Huda", 5000, 1000, 300));
+
+        var rows = new SalaryCalculationDAO().GetAll<SalaryCalcEmployeeVO>().GetAwaiter().GetResult();
+        var row = Assert.Single(rows, o => o.Employee.Id == employee.Id);
+        Assert.Equal((5000m, 1000m, 300m, 5700m), (row.BasicSalary, row.AllowanceTotal, row.DeductionTotal, row.NetSalaryTotal));
+    }
+
+    [Fact]
+    public void A_salary_element_with_a_basic_salary_is_saved_on_its_screen()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryElementIndex", "frmSalaryElementIndex", list =>
+        {
+            var strip = "tsSalaryElement";
+            using var picks = Picks("Rami", "Rami basic");
+            using var timer = Dialog("frmSalaryElement", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                var lines = (GridView)((GridControl)Find(o, "gcSalaryElement")).MainView;
+                lines.FocusedRowHandle = 0;
+                lines.SetRowCellValue(0, "Element.Name", null);
+                lines.SetRowCellValue(0, "Amount", 4000m);
+                UiSession.Press(o, strip, "btnSave");
+            }), (o => !Find(o, "stbEmployee").Enabled, o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsSalaryElementIndex", "btnAdd");
+        }, () =>
+        {
+            employee = NewEmployee("Rami");
+            Line(HRDictionaryVO.EntityKinds.Benefit, "Rami basic", 0, true);
+        });
+
+        var element = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryElementVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        var line = Assert.Single(element.SalaryElementItems, o => o.Element?.Id != null && o.Amount != 0);
+        Assert.Equal(("Rami basic", true, 4000m), (line.Element.Name, line.Element.IsBasicSalary, line.Amount));
+    }
+
+    [Fact]
+    public void A_once_off_allowance_for_an_employee_is_saved_on_its_screen()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            var strip = "tsSalaryElement";
+            using var picks = Picks("Lina", "Lina bonus");
+            using var timer = Dialog("frmSalaryOnceOffItem", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                var lines = (GridView)((GridControl)Find(o, "gcSalaryOnceOff")).MainView;
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["Employee.Name"];
+                typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Enter)]);
+                lines.SetRowCellValue(0, "Element.Name", null);
+                UiSession.Press(o, strip, "btnSave");
+            }), (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
+        }, () =>
+        {
+            employee = NewEmployee("Lina");
+            Line(HRDictionaryVO.EntityKinds.Benefit, "Lina bonus", 250);
+        });
+
+        var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        Assert.Equal(("Lina bonus", 250m, SalaryOnceOffVO.Kinds.Allow), (line.Element.Name, line.Amount, line.SalaryOnceOff.Kind));
+    }
+
+    [Fact]
+    public void A_shift_added_on_the_list_is_saved_with_its_hours_and_listed() =>
+        Work("frmShiftList", "frmShiftList", list =>
+        {
+            using var timer = Dialog("frmShift", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Morning";
+                ((DevDateEdit)Find(o, "dtFromTime")).DateTime = DateTime.Today.AddHours(8);
+                ((DevDateEdit)Find(o, "dtToTime")).DateTime = DateTime.Today.AddHours(16);
+                UiSession.Press(o, "tsShiftEmployee", "btnSave");
+            }));
+            UiSession.Press(list, "tsShiftList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcShiftList", "Morning"));
+            var shift = Rows<ShiftVO>(list, "gcShiftList").Single(o => o.Name == "Morning");
+            Assert.Equal((8, 16), (shift.FromTime.Hour, shift.ToTime.Hour));
+        });
+
+    [Fact]
+    public void A_vacation_type_added_on_the_list_is_saved_and_listed() =>
+        Work("frmVacationList", "frmVacationList", list =>
+        {
+            using var timer = Dialog("frmVacation", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Annual";
+                UiSession.Press(o, "tsVacation", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcHRDictionary", "Annual"));
+        });
+
+    [Fact]
+    public void An_end_of_service_for_an_employee_is_saved_and_ends_the_service()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmployeeServiceEndList", "frmEmployeeServiceEndList", list =>
+        {
+            using var picks = Picks("Noor");
+            using var timer = Dialog("frmEmployeeServiceEnd", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                ((DevDateEdit)Find(o, "dtServiceEndDate")).DateTime = DateTime.Today;
+                UiSession.Press(o, "tsServiceEnd", "btnSave");
+            }));
+            UiSession.Press(list, "tsServiceEndList", "btnAdd");
+            UiSession.Until(() => Rows<EmployeeServiceEndVO>(list, "gcServiceEndList").Any(o => o.Employee?.Name == "Noor"));
+        }, () => employee = NewEmployee("Noor"));
+
+        Assert.Equal(DateTime.Today, new EmployeeFDM().GetEmployeeBy(employee.Id).GetAwaiter().GetResult().ServiceEndDate);
+    }
+
+    [Fact]
+    public void A_vacation_order_for_an_employee_is_saved_with_its_days_and_listed()
+    {
+        Work("frmVacationOrderList", "frmVacationOrderList", list =>
+        {
+            using var picks = Picks("Sara", "Sara sick");
+            DevDateEdit from = null!, to = null!;
+            using var timer = Dialog("frmVacationOrder", (o => Find(o, "tbCode").Text != "", o =>
+            {
+                (from, to) = ((DevDateEdit)Find(o, "dtFromDate"), (DevDateEdit)Find(o, "dtToDate"));
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+            }), (o => to.DateTime == from.DateTime.AddDays(1), o =>
+            {
+                Raise(Find(o, "stbVacation"), "OnSelectClick");
+                from.DateTime = DateTime.Today.AddDays(20);
+                to.DateTime = DateTime.Today.AddDays(22);
+                UiSession.Press(o, "tsVacationOrderItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationOrderList", "btnAdd");
+            UiSession.Until(() => Rows<VacationOrderVO>(list, "gcVacationOrderList").Any(o => o.Employee?.Name == "Sara" && o.VacationDays == 3));
+        }, () => { NewEmployee("Sara"); NewVacation("Sara sick", VacationVO.VacationKinds.Sick); });
+    }
+
+    [Fact]
+    public void A_vacation_request_for_an_employee_is_saved_and_listed() =>
+        Work("frmVacationRequestList", "frmVacationRequestList", list =>
+        {
+            using var picks = Picks("Omar", "Omar sick");
+            using var timer = Dialog("frmVacationRequest", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                Raise(Find(o, "stbVacation"), "OnSelectClick");
+                ((DevDateEdit)Find(o, "dtRequestedFromDate")).DateTime = DateTime.Today.AddDays(10);
+                ((DevDateEdit)Find(o, "dtRequestedToDate")).DateTime = DateTime.Today.AddDays(12);
+                UiSession.Press(o, "tsVacationRrequestItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsVacationRequestList", "btnAdd");
+            UiSession.Until(() => Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Omar" && o.RequestDays == 3));
+        }, () => { NewEmployee("Omar"); NewVacation("Omar sick", VacationVO.VacationKinds.Sick); });
+
+    [Fact]
+    public void An_employee_request_type_added_on_the_list_is_saved_and_listed() =>
+        Work("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList", list =>
+        {
+            using var timer = Dialog("frmEmployeeRequestProperty", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Loan request";
+                UiSession.Press(o, "tsEmployeeRequestPropertyDetails1", "btnSave");
+            }));
+            UiSession.Press(list, "tsEmployeeRequestPropertyList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcEmployeeRequestPropertyList", "Loan request"));
+        });
+
+    [Fact]
+    public void The_employee_request_list_shows_a_stored_request() =>
+        Work("frmEmployeeRequestList", "frmEmployeeRequestList",
+            list => UiSession.Until(() => Rows<EmployeeRequestVO>(list, "gcEmployeeRequest").Any(o => o.Employee?.Name == "Hadi")), () =>
+            {
+                var types = new EmployeeRequestPropertyFDM();
+                var type = types.GetNewEmployeeRequestProperty(new List<StaticControl>()).GetAwaiter().GetResult();
+                type.EnglishName = "Advance";
+                types.Persist(type).GetAwaiter().GetResult();
+                var requests = new EmployeeRequestFDM();
+                var request = requests.GetNewEmployeeRequest(type).GetAwaiter().GetResult();
+                request.Employee = NewEmployee("Hadi");
+                requests.Persist(request).GetAwaiter().GetResult();
+            });
+
+    [Fact]
+    public void An_attendance_year_added_on_the_list_is_saved_and_listed() =>
+        Work("frmAttendanceList", "frmAttendanceList", list =>
+        {
+            using var timer = Dialog("frmAttendanceItem", (o => Find(o, "tbCode").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = "Attendance " + DateTime.Today.Year;
+                UiSession.Press(o, "tsAttendanceItem", "btnSave");
+            }));
+            UiSession.Press(list, "tsAttendanceList", "btnAdd");
+            UiSession.Until(() => Shows(list, "gcAttendanceList", "Attendance " + DateTime.Today.Year));
+        });
+
+    [Fact]
+    public void A_time_sheet_for_an_employee_is_saved_and_listed() =>
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            var strip = "tsTimeSheetEmployeeItem";
+            using var picks = Picks("Zaid");
+            using var timer = Dialog("frmTimeSheetEmployeeItem",
+                (o => Find(o, "tbNumber").Text != "", o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
+                (o => Find(o, "stbEmployee").Text == "Zaid", o => UiSession.Press(o, strip, "btnSave")));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnAdd");
+            UiSession.Until(() => Rows<TimeSheetEmployeeVO>(list, "gcTimeSheetEmployeeList").Any(o => o.Employee?.Name == "Zaid"));
+        }, () => NewEmployee("Zaid"));
+
+    [Fact]
+    public void A_document_added_in_a_folder_is_saved_and_listed() =>
+        Work("frmDocumentList", "frmDocumentList", list =>
+        {
+            var folders = (DevExpress.XtraTreeList.TreeList)Find(list, "tvDocument");
+            UiSession.Until(() => folders.AllNodes().Any(o => (folders.GetDataRecordByNode(o) as DocumentVO)?.Name == "Passports"));
+            folders.FocusedNode = folders.AllNodes().First(o => (folders.GetDataRecordByNode(o) as DocumentVO)?.Name == "Passports");
+            AddNamed(list, "tsDocumentList", "frmDocumentItem", "tsEmployeeDocument", "Passport 1");
+            UiSession.Until(() => Shows(list, "gcDocumentList", "Passport 1"));
+        }, () =>
+        {
+            var documents = new DocumentFDM();
+            var folder = documents.GetNewDocument(null, null, AccountVO.NodeTypes.GROUP, null, null).GetAwaiter().GetResult();
+            folder.EnglishName = "Passports";
+            documents.Persist(folder).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void The_salary_detail_report_shows_a_calculated_months_net() =>
+        Work("frmSalaryDetailReport", "frmSalaryDetailReport",
+            report => UiSession.Until(() => Rows<SalaryCalcEmployeeVO>(report, "gcSalaryCalculationIndex").Any(o => o.Employee.Name == "Badr" && o.NetSalaryTotal == 4400m)),
+            () =>
+            {
+                var fdm = new SalaryCalculationFDM();
+                var employee = EmployeeWithSalary("Badr", 4000, 500, 100);
+                fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+            });
+
+    // --- helpers ---
+
+    /// <summary>Whether a screen has shown its "Done" message (a save).</summary>
+    static bool Saved() => Application.OpenForms.OfType<AlertForm>().Any(o => o.Info.Caption == HelperName.Done);
+
+    /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named so.</summary>
+    static Timer Picks(params string[] names)
+    {
+        dialogs.Add("frmServerSelect");
+        int next = 0;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var form = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "frmServerSelect" && o.Visible);
+            if (form == null || next >= names.Length)
+                return;
+            var rows = (ColumnView)((GridControl)Find(form, "gcSelect")).MainView;
+            var row = Enumerable.Range(0, rows.RowCount).Where(h => rows.GetRow(h) is AppBaseEntity o && o.Name == names[next]).DefaultIfEmpty(-1).First();
+            if (row < 0)
+                return;
+            rows.FocusedRowHandle = row;
+            next++;
+            ((Button)Find(form, "btnSelect")).PerformClick();
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>Raises a control's own event, as its mouse or key handling would, through its protected On... method.</summary>
+    static void Raise(Control control, string method) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(EventArgs)], null)!.Invoke(control, [EventArgs.Empty]);
+
+    static void NewVacation(string name, VacationVO.VacationKinds kind)
+    {
+        var vacations = new VacationFDM();
+        var vacation = vacations.getNewVacation().GetAwaiter().GetResult();
+        vacation.EnglishName = name;
+        vacation.VacationKind = kind;
+        vacations.Persist(vacation).GetAwaiter().GetResult();
+    }
+
+    static EmployeeVO NewEmployee(string name)
+    {
+        var employees = new EmployeeFDM();
+        var employee = employees.GetNewEmployee(null).GetAwaiter().GetResult();
+        employee.EnglishName = name;
+        employee.JoiningDate = new DateTime(DateTime.Today.Year, 1, 1);
+        employees.Persist(employee).GetAwaiter().GetResult();
+        return employee;
+    }
+
+    /// <summary>An employee joined at the start of the year, with a salary element of a basic salary, an allowance and a deduction (FDM layer).</summary>
+    static EmployeeVO EmployeeWithSalary(string name, decimal basic, decimal allowance, decimal deduction)
+    {
+        var employee = NewEmployee(name);
+        var element = new SalaryElementFDM().GetNewSalaryElement().GetAwaiter().GetResult();
+        element.Employee = employee;
+        element.ElementDate = employee.JoiningDate;
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Benefit, name + " basic", basic, true));
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Benefit, name + " housing", allowance));
+        element.SalaryElementItems.Add(Line(HRDictionaryVO.EntityKinds.Deduction, name + " loan", deduction));
+        new SalaryElementFDM().Persist(element).GetAwaiter().GetResult();
+        return employee;
+    }
+
+    /// <summary>A salary element line; its dictionary entry, of the same default amount, saved first (FDM layer).</summary>
+    static SalaryElementItemVO Line(HRDictionaryVO.EntityKinds kind, string name, decimal amount, bool basic = false)
+    {
+        var dictionary = new HRDictionaryFDM();
+        var entry = dictionary.getNewHRDictionary(kind).GetAwaiter().GetResult();
+        entry.EnglishName = name;
+        entry.Amount = amount;
+        entry.IsBasicSalary = basic;
+        dictionary.Persist(entry).GetAwaiter().GetResult();
+        return new SalaryElementItemVO { Element = entry, Amount = amount,
+            ElementKind = kind == HRDictionaryVO.EntityKinds.Deduction ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Benefit };
+    }
+
+    // The modal item screens the job opens (worked by Dialog): any other modal form is a fault.
+    static readonly HashSet<string> dialogs = [];
+
+    /// <summary>
+    /// Opens the job from the ribbon as <see cref="Ribbon.Opens"/> does, then <paramref name="use"/> works it; its
+    /// item screens and their "Done" messages are part of the work, an error alert, a thread exception or another
+    /// modal form fails the test.
+    /// </summary>
+    static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
+    {
+        UiSession.SignInAdministrator();
+        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
+        {
+            var currencies = new CurrencyFDM();
+            var local = currencies.GetNew().GetAwaiter().GetResult();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            currencies.Persist(local).GetAwaiter().GetResult();
+        }
+        seed?.Invoke();
+        UiSession.UseFormsContext();
+        // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).
+        AppServer.AppCode.AppHelper.Id = Guid.Empty;
+        dialogs.Clear();
+        string? error = null;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList())
+                if (form is AlertForm alert && alert.Info.Caption != HelperName.Done)
+                    error ??= alert.Info.Caption + ": " + alert.Info.Text;
+                else if (form.Modal && !dialogs.Contains(form.GetType().Name))
+                {
+                    error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
+                    form.Close();
+                }
+        };
+        using var main = new frmDashBoard();
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            timer.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Form? opened = null;
+            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
+            Assert.True(error == null, error);
+            use(opened!);
+            Ribbon.Wait(0.5, () => error != null);
+            Assert.True(error == null, error);
+        }
+        finally
+        {
+            timer.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+            // The screens are gone: so are the records they held (and changed after saving) in the shared session.
+            RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        }
+    }
+
+    /// <summary>
+    /// Works the item screen <paramref name="dialog"/> once the screen opens it: each step acts once its condition
+    /// holds, in turn; after 30 s the screen is closed, so that the test fails on what is missing.
+    /// </summary>
+    static Timer Dialog(string dialog, params (Func<Form, bool> when, Action<Form> act)[] steps)
+    {
+        dialogs.Add(dialog);
+        var started = DateTime.Now;
+        int step = 0;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var form = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == dialog && o.Visible);
+            if (form == null)
+                return;
+            if (DateTime.Now - started > TimeSpan.FromSeconds(30))
+                form.Close();
+            else if (step < steps.Length && steps[step].when(form))
+                steps[step++].act(form);
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>
+    /// The list's Add opens the item screen, which is given the English name <paramref name="name"/> and saved; a saved
+    /// new entry gives way to a blank one, and the screen is closed.
+    /// </summary>
+    static void AddNamed(Form list, string listStrip, string dialog, string dialogStrip, string name, Action<Form>? fill = null)
+    {
+        using var timer = Dialog(dialog, (o => Find(o, "tbNumber").Text != "", o =>
+        {
+            Find(o, "tbEnglishName").Text = Find(o, "tbLocalName").Text = name;
+            fill?.Invoke(o);
+            UiSession.Press(o, dialogStrip, "btnSave");
+        }), (o => Find(o, "tbEnglishName").Text == "", o => UiSession.Press(o, dialogStrip, "btnExit")));
+        UiSession.Press(list, listStrip, "btnAdd");
+    }
+
+    static Control Find(Control form, string name) => form.Controls.Find(name, true)[0];
+
+    /// <summary>The rows of type <typeparamref name="T"/> the grid or tree <paramref name="control"/> of the screen shows.</summary>
+    static IEnumerable<T> Rows<T>(Form screen, string control) =>
+        (Find(screen, control) switch
+        {
+            GridControl grid => grid.DataSource,
+            DevExpress.XtraTreeList.TreeList tree => tree.DataSource,
+            _ => null,
+        }) is IEnumerable rows ? rows.OfType<T>() : [];
+
+    /// <summary>Whether the grid or tree <paramref name="control"/> of the screen lists a row named <paramref name="name"/>.</summary>
+    static bool Shows(Form screen, string control, string name) => Rows<AppBaseEntity>(screen, control).Any(o => o.Name == name);
 }
