@@ -1,26 +1,130 @@
+using System.Windows.Forms;
+using AccountsProj.Accounts;
+using AccountsProj.Accounts.taxs;
+using AppServer.Commons;
+using Data.VO.Commons;
+using FDM.Accounts;
 using Data;
+using Data.DAO.Accounts;
+using Data.VO.Accounts;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The Settings jobs and the main program's own screens open from the ribbon.</summary>
+/// <summary>The Settings jobs and the main program's own screens open from the ribbon and do their work.</summary>
 [Collection("database")]
 public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    public void Dispose()
+    {
+        foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            form.Dispose();
+        AppBaseEntity.Instance.UserCurrentStatic = null;
+    }
 
     [Theory]
     [InlineData("frmSettings_PageGroup", "frmSettings")]
     [InlineData("frmAccountDefaultIndex", "frmAccountDefaultIndex")]
-    [InlineData("frmCurrencyIndex", "frmCurrencyIndex")]
-    [InlineData("frmTaxIndex", "frmTaxIndex")]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmRecycleBin", "frmRecycleBin")]
-    [InlineData("frmNationalityIndex", "frmNationalityIndex")]
     [InlineData("frmUsersIndex", "frmUsersIndex")]
     [InlineData("frmPasswordChange", "frmPasswordChange")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
     [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    [Fact]
+    public void The_currency_list_adds_a_currency_saved_on_its_item_screen()
+    {
+        var list = Open<frmCurrencyIndex>();
+        Add<frmCurrencyItem>(list, "tsCurrency", "tsCurrencyItem", item => Text(item, "tbFraction") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Euro");
+            Set(item, "tbLocalName", "يورو");
+            Set(item, "tbPrice", "4");
+            Set(item, "tbFraction", "2");
+        });
+        UiSession.Until(() => Lists<CurrencyVO>(list, "gcCurrency", o => o.EnglishName == "Euro"));
+        Assert.Contains(new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult(), o => o.EnglishName == "Euro" && o.Price == 4 && o.Type == CurrencyVO.Types.Foreign);
+    }
+
+    [Fact]
+    public void The_tax_list_adds_a_tax_saved_on_its_item_screen()
+    {
+        var list = Open<frmTaxIndex>();
+        Add<frmTaxItem>(list, "tsTaxIndex", "tsTaxItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Sales tax");
+            Set(item, "tbLocalName", "ضريبة المبيعات");
+            Set(item, "tbPercentageTax", "15");
+        });
+        UiSession.Until(() => Lists<TaxVO>(list, "gcTaxIndex", o => o.EnglishName == "Sales tax"));
+        Assert.Contains(new TaxFDM().GetTaxs("").GetAwaiter().GetResult(), o => o.EnglishName == "Sales tax" && o.PercentageTax == 15);
+    }
+
+    [Fact]
+    public void The_nationality_list_adds_a_nationality_saved_on_its_item_screen()
+    {
+        var list = Open<frmNationalityIndex>();
+        Add<frmNationalityItem>(list, "tsNationalityIndex", "tsNationality", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Omani");
+            Set(item, "tbLocalName", "عماني");
+        });
+        UiSession.Until(() => Lists<NationalityVO>(list, "gcNationality", o => o.EnglishName == "Omani"));
+    }
+
+    /// <summary>Signs in and shows the screen as frmRunForm shows it for its ribbon item.</summary>
+    private static T Open<T>() where T : Form, new()
+    {
+        UiSession.SignInAdministrator();
+        UiSession.UseFormsContext();
+        var form = new T();
+        form.Show();
+        return form;
+    }
+
+    /// <summary>
+    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
+    /// after saving, or is closed once its save has come back.
+    /// </summary>
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    {
+        var end = DateTime.Now.AddSeconds(20);
+        TItem? saving = null;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            if (saving == null && loaded(item))
+            {
+                saving = item;
+                fill(item);
+                UiSession.Press(item, itemToolStrip, "btnSave");
+                end = DateTime.Now.AddSeconds(2);
+            }
+            else if (DateTime.Now > end)
+                item.Close();
+        };
+        timer.Start();
+        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
+        Assert.NotNull(saving);
+    }
+
+    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
+    {
+        var view = (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
+        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is TRow row && match(row));
+    }
+
+    private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
+
+    private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
 }
