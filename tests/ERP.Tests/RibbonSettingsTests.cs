@@ -1,7 +1,9 @@
 using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
+using AppMain.Admin;
 using AppServer.Commons;
+using FDM;
 using Data.VO.Commons;
 using FDM.Accounts;
 using Data;
@@ -31,7 +33,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmRecycleBin", "frmRecycleBin")]
-    [InlineData("frmUsersIndex", "frmUsersIndex")]
     [InlineData("frmPasswordChange", "frmPasswordChange")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
     [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
@@ -76,6 +77,21 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             Set(item, "tbLocalName", "عماني");
         });
         UiSession.Until(() => Lists<NationalityVO>(list, "gcNationality", o => o.EnglishName == "Omani"));
+    }
+
+    [Fact]
+    public void The_users_list_adds_a_user_who_then_signs_in()
+    {
+        var list = Open<frmUsersIndex>();
+        Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Cashier");
+            Set(item, "tbLocalName", "أمين الصندوق");
+            Set(item, "tbUserName", "cashier");
+            Set(item, "tbPassword", "till");
+        });
+        UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "cashier"));
+        Assert.Equal("cashier", UserSessionManager.LogIn("cashier", "till").GetAwaiter().GetResult()?.UserName);
     }
 
     /// <summary>Signs in and shows the screen as frmRunForm shows it for its ribbon item.</summary>
