@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
 using AppMain.Admin;
+using AppServer.BaseForm;
 using AppServer.Commons;
 using FDM;
 using Data.VO.Commons;
@@ -33,7 +34,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmRecycleBin", "frmRecycleBin")]
-    [InlineData("frmPasswordChange", "frmPasswordChange")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
     [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -94,10 +94,32 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal("cashier", UserSessionManager.LogIn("cashier", "till").GetAwaiter().GetResult()?.UserName);
     }
 
-    /// <summary>Signs in and shows the screen as frmRunForm shows it for its ribbon item.</summary>
-    private static T Open<T>() where T : Form, new()
+    [Fact]
+    public void The_password_change_screen_changes_the_signed_in_users_password()
     {
         UiSession.SignInAdministrator();
+        var users = new UserFDM();
+        var clerk = users.GetNewUser().GetAwaiter().GetResult();
+        clerk.LocalName = clerk.EnglishName = clerk.UserName = "clerk";
+        clerk.Password = "old";
+        users.Persist(clerk, null).GetAwaiter().GetResult();
+        Assert.NotNull(UserSessionManager.LogIn("clerk", "old").GetAwaiter().GetResult());
+
+        var screen = Open<frmPasswordChange>();
+        Ribbon.Wait(1, () => false);
+        Set(screen, "tbOldPassword", "old");
+        Set(screen, "tbNewPassword", "new");
+        Set(screen, "tbConfirmPass", "new");
+        UiSession.Press(screen, "tsUserItem", "btnSave");
+        UiSession.Until(() => screen.IsDisposed);
+        Assert.NotNull(UserSessionManager.LogIn("clerk", "new").GetAwaiter().GetResult());
+    }
+
+    /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
+    private static T Open<T>() where T : Form, new()
+    {
+        if (AppBaseEntity.Instance.UserCurrentStatic == null)
+            UiSession.SignInAdministrator();
         UiSession.UseFormsContext();
         var form = new T();
         form.Show();
