@@ -30,7 +30,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 
     [Theory]
     [InlineData("frmSettings_PageGroup", "frmSettings")]
-    [InlineData("frmAccountDefaultIndex", "frmAccountDefaultIndex")]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmRecycleBin", "frmRecycleBin")]
@@ -113,6 +112,21 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsUserItem", "btnSave");
         UiSession.Until(() => screen.IsDisposed);
         Assert.NotNull(UserSessionManager.LogIn("clerk", "new").GetAwaiter().GetResult());
+    }
+
+    [Fact]
+    public void The_default_accounts_screen_saves_the_account_chosen_for_a_role()
+    {
+        var cash = TestAccounts.New("Main cash").GetAwaiter().GetResult();
+        var screen = Open<frmAccountDefaultIndex>();
+        var view = (ColumnView)((GridControl)screen.Controls.Find("gcAccountDefault", true)[0]).MainView;
+        UiSession.Until(() => view.RowCount > 0);
+        // The account search dialog hands the picked account to the focused row.
+        var row = (AccountDefaultVO)view.GetRow(0);
+        row.Account = cash;
+        UiSession.Press(screen, "tsAccountDefault", "btnSave");
+        UiSession.Until(() => new AccountDefaultFDM().GetDefaultAccounts().GetAwaiter().GetResult()
+            .Any(o => o.DefaultAccountType == row.DefaultAccountType && o.Account?.Id == cash.Id));
     }
 
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
