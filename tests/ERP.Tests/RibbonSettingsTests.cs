@@ -2,7 +2,9 @@ using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
 using AppMain.Admin;
+using AppMain.Commons;
 using AppServer.BaseForm;
+using Data.VO.Settings;
 using AppServer.Commons;
 using FDM;
 using Data.VO.Commons;
@@ -32,7 +34,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmSettings_PageGroup", "frmSettings")]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    [InlineData("frmRecycleBin", "frmRecycleBin")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
     [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -129,15 +130,54 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             .Any(o => o.DefaultAccountType == row.DefaultAccountType && o.Account?.Id == cash.Id));
     }
 
+    [Fact]
+    public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
+    {
+        SignIn();
+        var property = new VoucherPropertiesFDM().GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Journal";
+        new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
+        var vouchers = new VoucherFDM();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Rent").GetAwaiter().GetResult(), InputDebit = 50 });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Bank").GetAwaiter().GetResult(), InputCredit = 50 });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.RemoveToRecycle(voucher).GetAwaiter().GetResult();
+
+        var bin = Open<frmRecycleBin>();
+        UiSession.Until(() => Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        // The user ticks the row's select box.
+        var view = (ColumnView)((GridControl)bin.Controls.Find("gcRecycleBin", true)[0]).MainView;
+        ((TransactionVO)view.GetRow(0)).IsSelected = true;
+        UiSession.Press(bin, "tsRecycleBin", "btnRestore");
+        UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
+    }
+
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
     private static T Open<T>() where T : Form, new()
     {
         if (AppBaseEntity.Instance.UserCurrentStatic == null)
-            UiSession.SignInAdministrator();
+            SignIn();
         UiSession.UseFormsContext();
         var form = new T();
         form.Show();
         return form;
+    }
+
+    /// <summary>Signs in the administrator; the local currency is made as the first currency screen makes it.</summary>
+    private static void SignIn()
+    {
+        UiSession.SignInAdministrator();
+        var currencies = new CurrencyFDM();
+        if (new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult() == null)
+        {
+            var local = currencies.GetNew().GetAwaiter().GetResult();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            currencies.Persist(local).GetAwaiter().GetResult();
+        }
     }
 
     /// <summary>
