@@ -5,6 +5,10 @@ using AppMain.Admin;
 using AppMain.Commons;
 using AppServer.BaseForm;
 using Data.VO.Settings;
+using Data.VO.UserAccess;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using FDM.UserAccess;
 using AppServer.Commons;
 using FDM;
 using Data.VO.Commons;
@@ -35,7 +39,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
-    [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -152,6 +155,26 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(bin, "tsRecycleBin", "btnRestore");
         UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
         Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
+    }
+
+    [Fact]
+    public void The_user_type_screen_saves_the_rights_of_a_type()
+    {
+        SignIn();
+        // The menu entries the main window stores on its first start.
+        var menus = new UserMenuFDM();
+        if (menus.GetMenu(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult().Count == 0)
+            menus.Persist(new RibbonMenu().createMenu()).GetAwaiter().GetResult();
+
+        var screen = Open<frmUserTypeAuthentication>();
+        var tree = (TreeList)screen.Controls.Find("treeListMenu", true)[0];
+        ((LookUpEdit)screen.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
+        UiSession.Until(() => tree.DataSource is IList<UserMenuVO> { Count: > 0 } rows && rows[0].Menu != null);
+        var row = ((IList<UserMenuVO>)tree.DataSource)[0];
+        row.IsShow = row.AllowAdd = true;
+        UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
+        UiSession.Until(() => new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Employee).GetAwaiter().GetResult()?.UserMenus
+            .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
     }
 
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
