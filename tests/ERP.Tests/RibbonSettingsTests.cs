@@ -6,7 +6,10 @@ using AppMain.Commons;
 using AppServer.BaseForm;
 using Data.VO.Settings;
 using Data.VO.UserAccess;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
+using Settings;
 using DevExpress.XtraTreeList;
 using FDM.UserAccess;
 using AppServer.Commons;
@@ -35,7 +38,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Theory]
-    [InlineData("frmSettings_PageGroup", "frmSettings")]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     [InlineData("frmMenuIndex", "frmMenuIndex")]
@@ -119,6 +121,24 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_settings_window_pages_save_their_settings_and_show_them_again()
+    {
+        var settings = Open<frmSettings>();
+        var said = Answer();
+        SavesAndShowsAgain(settings, "CompanySetting", "tbSelectionRowHeight", "31");
+        SavesAndShowsAgain(settings, "Tax", "tbPercentageTax", "15", "tbEnglishName", "VAT", "tbLocalName", "ضريبة",
+            "tbEnglishNamePurchase", "Input VAT", "tbLocalNamePurchase", "ضريبة المشتريات", "tbPercentagePurchase", "5");
+        SavesAndShowsAgain(settings, "Customers", "tbnCustomerShowLimit", "40");
+        SavesAndShowsAgain(settings, "StoringPolicy", "tbEarnPoint", "3");
+        SavesAndShowsAgain(settings, "controlItemSetting", "tbnItemShowLimit", "60");
+        SavesAndShowsAgain(settings, "ItemQR", "tbDigitsCount", "13");
+        SavesAndShowsAgain(settings, "RealEstatePolicy", "tbSettlementLessThan", "25");
+        SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
+        SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
+        Assert.DoesNotContain(said, o => o.StartsWith("Error"));
+    }
+
+    [Fact]
     public void The_default_accounts_screen_saves_the_account_chosen_for_a_role()
     {
         var cash = TestAccounts.New("Main cash").GetAwaiter().GetResult();
@@ -188,6 +208,53 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         return form;
     }
 
+    /// <summary>Opens the settings page of the side menu entry: the page the entry adds to the main area.</summary>
+    private static Control Page(Form settings, string entry)
+    {
+        IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) => elements.SelectMany(o => All(o.Elements).Prepend(o));
+        var menu = (AccordionControl)settings.Controls.Find("accordionControl1", true)[0];
+        var area = settings.Controls.Find("mainContainer", true)[0];
+        area.Controls.Clear();
+        All(menu.Elements).First(o => o.Name == entry).PerformClick();
+        return area.Controls[0];
+    }
+
+    /// <summary>
+    /// Types the values into the page's boxes (box, value, box, value, ...), saves the page, and opens the page again:
+    /// the first box shows its stored value.
+    /// </summary>
+    private static void SavesAndShowsAgain(Form settings, string entry, string box, string value, params string[] more)
+    {
+        var page = Page(settings, entry);
+        Ribbon.Wait(0.5, () => false);
+        Set(page, box, value);
+        for (int i = 0; i < more.Length; i += 2)
+            Set(page, more[i], more[i + 1]);
+        var saved = Application.OpenForms.Count;
+        // The invoice page names its save button button1.
+        ((Button)page.Controls.Find("btnSave", true).Concat(page.Controls.Find("button1", true)).First()).PerformClick();
+        Ribbon.Wait(2, () => Application.OpenForms.Count > saved);
+        page = Page(settings, entry);
+        UiSession.Until(() => Text(page, box) == value);
+    }
+
+    /// <summary>Closes each message box and alert the screens show, keeping their texts ("caption: text").</summary>
+    private static List<string> Answer()
+    {
+        var said = new List<string>();
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (_, _) =>
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => o.Modal || o is AlertForm).ToList())
+            {
+                said.Add(form is AlertForm alert ? alert.Info.Caption + ": " + alert.Info.Text : form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text)));
+                form.Close();
+            }
+        };
+        timer.Start();
+        return said;
+    }
+
     /// <summary>Signs in the administrator; the local currency is made as the first currency screen makes it.</summary>
     private static void SignIn()
     {
@@ -241,5 +308,11 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 
     private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
 
-    private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
+    private static void Set(Control parent, string name, string text)
+    {
+        if (parent.Controls.Find(name, true)[0] is NumericUpDown number)
+            number.Value = decimal.Parse(text);
+        else
+            parent.Controls.Find(name, true)[0].Text = text;
+    }
 }

@@ -30,8 +30,14 @@ public class TaxFDM : FDMBase
             throw new BEException(tax.Code, BEException.MessageNumber.NameIsEmpty);
         if (tax.PercentageTax < 0)
             throw new BEException($"{tax.PercentageTax}", BEException.MessageNumber.MustBeGreaterThanZero);
+        // A new tax is numbered on saving; the code proposed from its old number follows the new one.
         if (tax.Id == Guid.Empty || tax.Number == 0)
+        {
+            var proposed = tax.Number.ToString();
             tax.Number = await _dao.getLastNumber();
+            if (tax.Code == proposed)
+                tax.Code = tax.Number.ToString();
+        }
         if (string.IsNullOrWhiteSpace(tax.Code))
             tax.Code = tax.Number.ToString();
         if (await _dao.IsCodeExist(typeof(TaxVO), tax.Id, tax.Code))
