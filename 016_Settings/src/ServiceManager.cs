@@ -45,12 +45,13 @@ namespace Settings
             }
         }
 
-        private const string _starterDestinationPath = @"C:\BrilliantService";
+        // Mono on Unix takes no backslash as a separator: there the folder is C:/BrilliantService under the working folder.
+        private static readonly string _starterDestinationPath = @"C:\BrilliantService".Replace('\\', Path.DirectorySeparatorChar);
         /// <summary>
-        /// This always ends with a backslash, so callers append "config.xml" with no separator. For
+        /// This always ends with a directory separator, so callers append "config.xml" with no separator. For
         /// example, it gives C:\BrilliantService\Sales\Mailer\.
         /// </summary>
-        private string DefaultDestinationPath { get { return $"{_starterDestinationPath}\\{Connection.CurrentConnection.DataBaseName}\\{DestinationFolder}\\"; } }
+        private string DefaultDestinationPath { get { return Path.Combine(_starterDestinationPath, Connection.CurrentConnection.DataBaseName, DestinationFolder) + Path.DirectorySeparatorChar; } }
         private string _destinationPath = "";
 
         public string DestinationPath
@@ -77,7 +78,7 @@ namespace Settings
 
             _serviceRootFolder = serviceRootFolder;
             _serviceDestinationFolder = serviceDestinationFolder;
-            _sourcePath = AppDomain.CurrentDomain.BaseDirectory + _serviceRootFolder;
+            _sourcePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, _serviceRootFolder);
             // The constructor blocks on the async load. It only loads connections when the service
             // already exists.
             if (ServiceIsInstalled())
@@ -223,7 +224,8 @@ namespace Settings
 
         public bool ServiceIsInstalled()
         {
-            var Services = ServiceController.GetServices();
+            // Under Mono on Unix there is no service manager to ask (GetServices is not implemented): no service is installed.
+            var Services = Environment.OSVersion.Platform == PlatformID.Unix ? new ServiceController[0] : ServiceController.GetServices();
             foreach (var s in Services)
             {
                 if (s.ServiceName == ServiceName)
@@ -330,13 +332,13 @@ namespace Settings
             _destinationPath = _starterDestinationPath;
             if (!File.Exists(_destinationPath))
                 Directory.CreateDirectory(_destinationPath);
-            _destinationPath += $"\\{Connection.CurrentConnection.DataBaseName}";
+            _destinationPath = Path.Combine(_destinationPath, Connection.CurrentConnection.DataBaseName);
             Directory.CreateDirectory(_destinationPath);
-            _destinationPath += $"\\{DestinationFolder}\\";
+            _destinationPath = Path.Combine(_destinationPath, DestinationFolder) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(_destinationPath);
-            Directory.CreateDirectory(_destinationPath + "\\EntityEmailTemplate");
+            Directory.CreateDirectory(Path.Combine(_destinationPath, "EntityEmailTemplate"));
 
-            new EntityEmailTemplate().CreateTemplate(_destinationPath + "\\EntityEmailTemplate");
+            new EntityEmailTemplate().CreateTemplate(Path.Combine(_destinationPath, "EntityEmailTemplate"));
 
             // Directories are created before files are copied, so every target folder exists.
             // Replace maps the source prefix onto the destination.
@@ -359,7 +361,7 @@ namespace Settings
             var connectionService = new Data.ConnectionService(Data.Connection.CurrentConnection);
             connectionService.SetServiceParameters(serviceParameters);
             var xmlf = new XmlSerializer(typeof(Data.ConnectionService));
-            using StreamWriter sw = new(serviceParameters.DestinationPath + @"\config.xml");
+            using StreamWriter sw = new(Path.Combine(serviceParameters.DestinationPath, "config.xml"));
             xmlf.Serialize(sw, connectionService);
         }
 

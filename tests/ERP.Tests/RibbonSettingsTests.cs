@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
@@ -136,6 +137,36 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
         SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
         Assert.DoesNotContain(said, o => o.StartsWith("Error"));
+    }
+
+    [Fact]
+    public void Registering_the_reminder_service_writes_the_settings_file_the_service_reads()
+    {
+        // The program ships each service in a folder of the service's name beside it.
+        var shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService");
+        Directory.CreateDirectory(shipped);
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService.exe"), Path.Combine(shipped, "ReminderService.exe"), true);
+        var settings = Open<frmSettings>();
+        // Registering with the system's service manager (sc on Windows) follows the settings file and fails here.
+        Answer();
+        var page = Page(settings, "ReminderSystem");
+        Ribbon.Wait(0.5, () => false);
+        Set(page, "tbInterval", "15");
+        ((Button)page.Controls.Find("btnRegisterService", true)[0]).PerformClick();
+        var folder = page.Controls.Find("stbReminderPath", true)[0];
+        UiSession.Until(() => File.Exists(Path.Combine(folder.Text, ConnectionService.FileName)));
+        try
+        {
+            // The service reads its settings file from its own folder on start.
+            var read = new ConnectionService().GetConnectionService(folder.Text);
+            Assert.Equal(("15", Connection.CurrentConnection.DataBaseName), (read.DefaultExpiration, read.DataBaseName));
+            Assert.True(File.Exists(Path.Combine(folder.Text, "ReminderService.exe")));
+        }
+        finally
+        {
+            // The service folder of this database.
+            Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder.Text)), true);
+        }
     }
 
     [Fact]
