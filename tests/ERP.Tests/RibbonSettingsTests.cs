@@ -2,9 +2,11 @@ using System.IO;
 using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
+using AppMain;
 using AppMain.Admin;
 using AppMain.Commons;
 using AppServer.BaseForm;
+using AppServer.DashBoard;
 using Data.VO.Settings;
 using Data.VO.UserAccess;
 using DevExpress.XtraBars.Alerter;
@@ -41,7 +43,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Theory]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    [InlineData("frmMenuIndex", "frmMenuIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -209,14 +210,31 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_menu_list_adds_an_entry_saved_on_its_item_screen()
+    {
+        StoredMenus();
+        // The item screen opens inside the main window.
+        new frmDashBoard().Show();
+        var list = Open<frmMenuIndex>();
+        var tree = (TreeList)list.Controls.Find("treeListMenu", true)[0];
+        UiSession.Until(() => tree.DataSource is IList<MenuVO> { Count: > 0 });
+        UiSession.Press(list, "tsMenuIndex", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<frmMenuItem>().FirstOrDefault() is { } opened && Text(opened, "tbNumber") != "");
+        var item = Application.OpenForms.OfType<frmMenuItem>().First();
+        Set(item, "tbNumber", "500");
+        Set(item, "tbEnglishName", "Stock report");
+        Set(item, "tbLocalName", "تقرير المخزون");
+        Set(item, "stbFormId", "frmStockReport");
+        UiSession.Press(item, "tsMenuItem", "btnSave");
+        UiSession.Until(() => item.IsDisposed);
+        UiSession.Press(list, "tsMenuIndex", "btnRefresh");
+        UiSession.Until(() => ((IList<MenuVO>)tree.DataSource).Any(o => o.FormID == "frmStockReport" && o.Number == 500));
+    }
+
+    [Fact]
     public void The_user_type_screen_saves_the_rights_of_a_type()
     {
-        SignIn();
-        // The menu entries the main window stores on its first start.
-        var menus = new UserMenuFDM();
-        if (menus.GetMenu(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult().Count == 0)
-            menus.Persist(new RibbonMenu().createMenu()).GetAwaiter().GetResult();
-
+        StoredMenus();
         var screen = Open<frmUserTypeAuthentication>();
         var tree = (TreeList)screen.Controls.Find("treeListMenu", true)[0];
         ((LookUpEdit)screen.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
@@ -237,6 +255,15 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         var form = new T();
         form.Show();
         return form;
+    }
+
+    /// <summary>Signs in; the menu entries are stored as the main window stores them on its first start.</summary>
+    private static void StoredMenus()
+    {
+        SignIn();
+        var menus = new UserMenuFDM();
+        if (menus.GetMenu(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult().Count == 0)
+            menus.Persist(new RibbonMenu().createMenu()).GetAwaiter().GetResult();
     }
 
     /// <summary>Opens the settings page of the side menu entry: the page the entry adds to the main area.</summary>
