@@ -33,8 +33,12 @@ namespace ERP.Tests;
 [Collection("database")]
 public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
+    private Timer? _answering;
+    private readonly List<string> _said = [];
+
     public void Dispose()
     {
+        _answering?.Dispose();
         foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
             form.Dispose();
         AppBaseEntity.Instance.UserCurrentStatic = null;
@@ -281,26 +285,27 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// Types the values into the page's boxes (box, value, box, value, ...), saves the page, and opens the page again:
     /// the first box shows its stored value.
     /// </summary>
-    private static void SavesAndShowsAgain(Form settings, string entry, string box, string value, params string[] more)
+    private void SavesAndShowsAgain(Form settings, string entry, string box, string value, params string[] more)
     {
         var page = Page(settings, entry);
         Ribbon.Wait(0.5, () => false);
         Set(page, box, value);
         for (int i = 0; i < more.Length; i += 2)
             Set(page, more[i], more[i + 1]);
-        var saved = Application.OpenForms.Count;
+        var saved = _said.Count;
         // The invoice page names its save button button1.
         ((Button)page.Controls.Find("btnSave", true).Concat(page.Controls.Find("button1", true)).First()).PerformClick();
-        Ribbon.Wait(2, () => Application.OpenForms.Count > saved);
+        // Each page tells of its save in a message box or an alert.
+        UiSession.Until(() => _said.Count > saved);
         page = Page(settings, entry);
         UiSession.Until(() => Text(page, box) == value);
     }
 
     /// <summary>Closes each message box and alert the screens show, keeping their texts ("caption: text").</summary>
-    private static List<string> Answer()
+    private List<string> Answer()
     {
-        var said = new List<string>();
-        var timer = new Timer { Interval = 50 };
+        var said = _said;
+        var timer = _answering = new Timer { Interval = 50 };
         timer.Tick += (_, _) =>
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(o => o.Modal || o is AlertForm).ToList())
