@@ -1,10 +1,12 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using AccountsProj.Accounts;
 using AccountsProj.Accounts.taxs;
 using AppMain;
 using AppMain.Admin;
 using AppMain.Commons;
+using AppMain.SQLMaintenance;
 using AppServer.BaseForm;
 using AppServer.DashBoard;
 using Data.VO.Settings;
@@ -175,6 +177,24 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_sql_backup_shows_the_connection_error_it_meets()
+    {
+        SignIn();
+        var said = Answer();
+        var server = new Connection { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", DataBaseKind = Connection.DataBaseKinds.MsSql,
+            ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
+        var backup = new frmSQLBackup(server);
+        backup.Show();
+        // The folder the user picks in the folder dialog.
+        ((FolderBrowserDialog)typeof(frmSQLBackup).GetField("fbd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).SelectedPath = Path.GetTempPath();
+        ((Button)backup.Controls.Find("btnSave", true)[0]).PerformClick();
+        UiSession.Until(() => said.Count > 0);
+        // The message box tells of the server it could not reach; the screen stays open.
+        Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
+        Assert.False(backup.IsDisposed);
+    }
+
+    [Fact]
     public void The_default_accounts_screen_saves_the_account_chosen_for_a_role()
     {
         var cash = TestAccounts.New("Main cash").GetAwaiter().GetResult();
@@ -310,7 +330,9 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(o => o.Modal || o is AlertForm).ToList())
             {
-                said.Add(form is AlertForm alert ? alert.Info.Caption + ": " + alert.Info.Text : form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text)));
+                // Mono's message box keeps its text in a field of its own.
+                said.Add(form is AlertForm alert ? alert.Info.Caption + ": " + alert.Info.Text
+                    : form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form));
                 form.Close();
             }
         };
