@@ -1,26 +1,403 @@
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using AccountsProj.Accounts;
+using AccountsProj.Accounts.taxs;
+using AppMain;
+using AppMain.Admin;
+using AppMain.Commons;
+using AppMain.SQLMaintenance;
+using AppServer.BaseForm;
+using AppServer.DashBoard;
+using Data.VO.Settings;
+using Data.VO.UserAccess;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using Settings;
+using DevExpress.XtraTreeList;
+using FDM.UserAccess;
+using AppServer.Commons;
+using FDM;
+using Data.VO.Commons;
+using FDM.Accounts;
 using Data;
+using Data.DAO.Accounts;
+using Data.VO.Accounts;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The Settings jobs and the main program's own screens open from the ribbon.</summary>
+/// <summary>The Settings jobs and the main program's own screens open from the ribbon and do their work.</summary>
 [Collection("database")]
 public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    private Timer? _answering;
+    private readonly List<string> _said = [];
+
+    public void Dispose()
+    {
+        _answering?.Dispose();
+        foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            form.Dispose();
+        AppBaseEntity.Instance.UserCurrentStatic = null;
+    }
 
     [Theory]
-    [InlineData("frmSettings_PageGroup", "frmSettings")]
-    [InlineData("frmAccountDefaultIndex", "frmAccountDefaultIndex")]
-    [InlineData("frmCurrencyIndex", "frmCurrencyIndex")]
-    [InlineData("frmTaxIndex", "frmTaxIndex")]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    [InlineData("frmRecycleBin", "frmRecycleBin")]
-    [InlineData("frmNationalityIndex", "frmNationalityIndex")]
-    [InlineData("frmUsersIndex", "frmUsersIndex")]
-    [InlineData("frmPasswordChange", "frmPasswordChange")]
-    [InlineData("frmMenuIndex", "frmMenuIndex")]
-    [InlineData("frmUserTypeAuthentication", "frmUserTypeAuthentication")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    [Fact]
+    public void The_currency_list_adds_a_currency_saved_on_its_item_screen()
+    {
+        var list = Open<frmCurrencyIndex>();
+        Add<frmCurrencyItem>(list, "tsCurrency", "tsCurrencyItem", item => Text(item, "tbFraction") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Euro");
+            Set(item, "tbLocalName", "يورو");
+            Set(item, "tbPrice", "4");
+            Set(item, "tbFraction", "2");
+        });
+        UiSession.Until(() => Lists<CurrencyVO>(list, "gcCurrency", o => o.EnglishName == "Euro"));
+        Assert.Contains(new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult(), o => o.EnglishName == "Euro" && o.Price == 4 && o.Type == CurrencyVO.Types.Foreign);
+    }
+
+    [Fact]
+    public void The_tax_list_adds_a_tax_saved_on_its_item_screen()
+    {
+        var list = Open<frmTaxIndex>();
+        Add<frmTaxItem>(list, "tsTaxIndex", "tsTaxItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Sales tax");
+            Set(item, "tbLocalName", "ضريبة المبيعات");
+            Set(item, "tbPercentageTax", "15");
+        });
+        UiSession.Until(() => Lists<TaxVO>(list, "gcTaxIndex", o => o.EnglishName == "Sales tax"));
+        Assert.Contains(new TaxFDM().GetTaxs("").GetAwaiter().GetResult(), o => o.EnglishName == "Sales tax" && o.PercentageTax == 15);
+    }
+
+    [Fact]
+    public void The_nationality_list_adds_a_nationality_saved_on_its_item_screen()
+    {
+        var list = Open<frmNationalityIndex>();
+        Add<frmNationalityItem>(list, "tsNationalityIndex", "tsNationality", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Omani");
+            Set(item, "tbLocalName", "عماني");
+        });
+        UiSession.Until(() => Lists<NationalityVO>(list, "gcNationality", o => o.EnglishName == "Omani"));
+    }
+
+    [Fact]
+    public void The_users_list_adds_a_user_who_then_signs_in()
+    {
+        var list = Open<frmUsersIndex>();
+        Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Cashier");
+            Set(item, "tbLocalName", "أمين الصندوق");
+            Set(item, "tbUserName", "cashier");
+            Set(item, "tbPassword", "till");
+        });
+        UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "cashier"));
+        Assert.Equal("cashier", UserSessionManager.LogIn("cashier", "till").GetAwaiter().GetResult()?.UserName);
+    }
+
+    [Fact]
+    public void The_password_change_screen_changes_the_signed_in_users_password()
+    {
+        UiSession.SignInAdministrator();
+        var users = new UserFDM();
+        var clerk = users.GetNewUser().GetAwaiter().GetResult();
+        clerk.LocalName = clerk.EnglishName = clerk.UserName = "clerk";
+        clerk.Password = "old";
+        users.Persist(clerk, null).GetAwaiter().GetResult();
+        Assert.NotNull(UserSessionManager.LogIn("clerk", "old").GetAwaiter().GetResult());
+
+        var screen = Open<frmPasswordChange>();
+        Ribbon.Wait(1, () => false);
+        Set(screen, "tbOldPassword", "old");
+        Set(screen, "tbNewPassword", "new");
+        Set(screen, "tbConfirmPass", "new");
+        UiSession.Press(screen, "tsUserItem", "btnSave");
+        UiSession.Until(() => screen.IsDisposed);
+        Assert.NotNull(UserSessionManager.LogIn("clerk", "new").GetAwaiter().GetResult());
+    }
+
+    [Fact]
+    public void The_settings_window_pages_save_their_settings_and_show_them_again()
+    {
+        var settings = Open<frmSettings>();
+        var said = Answer();
+        SavesAndShowsAgain(settings, "CompanySetting", "tbSelectionRowHeight", "31");
+        SavesAndShowsAgain(settings, "Tax", "tbPercentageTax", "15", "tbEnglishName", "VAT", "tbLocalName", "ضريبة",
+            "tbEnglishNamePurchase", "Input VAT", "tbLocalNamePurchase", "ضريبة المشتريات", "tbPercentagePurchase", "5");
+        SavesAndShowsAgain(settings, "Customers", "tbnCustomerShowLimit", "40");
+        SavesAndShowsAgain(settings, "StoringPolicy", "tbEarnPoint", "3");
+        SavesAndShowsAgain(settings, "controlItemSetting", "tbnItemShowLimit", "60");
+        SavesAndShowsAgain(settings, "ItemQR", "tbDigitsCount", "13");
+        SavesAndShowsAgain(settings, "RealEstatePolicy", "tbSettlementLessThan", "25");
+        SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
+        SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
+        Assert.DoesNotContain(said, o => o.StartsWith("Error"));
+    }
+
+    [Fact]
+    public void Registering_the_reminder_service_writes_the_settings_file_the_service_reads()
+    {
+        // The program ships each service in a folder of the service's name beside it.
+        var shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService");
+        Directory.CreateDirectory(shipped);
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService.exe"), Path.Combine(shipped, "ReminderService.exe"), true);
+        var settings = Open<frmSettings>();
+        // Registering with the system's service manager (sc on Windows) follows the settings file and fails here.
+        Answer();
+        var page = Page(settings, "ReminderSystem");
+        Ribbon.Wait(0.5, () => false);
+        Set(page, "tbInterval", "15");
+        ((Button)page.Controls.Find("btnRegisterService", true)[0]).PerformClick();
+        var folder = page.Controls.Find("stbReminderPath", true)[0];
+        UiSession.Until(() => File.Exists(Path.Combine(folder.Text, ConnectionService.FileName)));
+        try
+        {
+            // The service reads its settings file from its own folder on start.
+            var read = new ConnectionService().GetConnectionService(folder.Text);
+            Assert.Equal(("15", Connection.CurrentConnection.DataBaseName), (read.DefaultExpiration, read.DataBaseName));
+            Assert.True(File.Exists(Path.Combine(folder.Text, "ReminderService.exe")));
+        }
+        finally
+        {
+            // The service folder of this database.
+            Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder.Text)), true);
+        }
+    }
+
+    [Fact]
+    public void The_sql_backup_shows_the_connection_error_it_meets()
+    {
+        SignIn();
+        var said = Answer();
+        var server = new Connection { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", DataBaseKind = Connection.DataBaseKinds.MsSql,
+            ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
+        var backup = new frmSQLBackup(server);
+        backup.Show();
+        // The folder the user picks in the folder dialog.
+        ((FolderBrowserDialog)typeof(frmSQLBackup).GetField("fbd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).SelectedPath = Path.GetTempPath();
+        ((Button)backup.Controls.Find("btnSave", true)[0]).PerformClick();
+        UiSession.Until(() => said.Count > 0);
+        // The message box tells of the server it could not reach; the screen stays open.
+        Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
+        Assert.False(backup.IsDisposed);
+    }
+
+    [Fact]
+    public void The_default_accounts_screen_saves_the_account_chosen_for_a_role()
+    {
+        var cash = TestAccounts.New("Main cash").GetAwaiter().GetResult();
+        var screen = Open<frmAccountDefaultIndex>();
+        var view = (ColumnView)((GridControl)screen.Controls.Find("gcAccountDefault", true)[0]).MainView;
+        UiSession.Until(() => view.RowCount > 0);
+        // The account search dialog hands the picked account to the focused row.
+        var row = (AccountDefaultVO)view.GetRow(0);
+        row.Account = cash;
+        UiSession.Press(screen, "tsAccountDefault", "btnSave");
+        UiSession.Until(() => new AccountDefaultFDM().GetDefaultAccounts().GetAwaiter().GetResult()
+            .Any(o => o.DefaultAccountType == row.DefaultAccountType && o.Account?.Id == cash.Id));
+    }
+
+    [Fact]
+    public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
+    {
+        SignIn();
+        var property = new VoucherPropertiesFDM().GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Journal";
+        new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
+        var vouchers = new VoucherFDM();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Rent").GetAwaiter().GetResult(), InputDebit = 50 });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Bank").GetAwaiter().GetResult(), InputCredit = 50 });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.RemoveToRecycle(voucher).GetAwaiter().GetResult();
+
+        var bin = Open<frmRecycleBin>();
+        UiSession.Until(() => Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        // The user ticks the row's select box.
+        var view = (ColumnView)((GridControl)bin.Controls.Find("gcRecycleBin", true)[0]).MainView;
+        ((TransactionVO)view.GetRow(0)).IsSelected = true;
+        UiSession.Press(bin, "tsRecycleBin", "btnRestore");
+        UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
+    }
+
+    [Fact]
+    public void The_menu_list_adds_an_entry_saved_on_its_item_screen()
+    {
+        StoredMenus();
+        // The item screen opens inside the main window.
+        new frmDashBoard().Show();
+        var list = Open<frmMenuIndex>();
+        var tree = (TreeList)list.Controls.Find("treeListMenu", true)[0];
+        UiSession.Until(() => tree.DataSource is IList<MenuVO> { Count: > 0 });
+        UiSession.Press(list, "tsMenuIndex", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<frmMenuItem>().FirstOrDefault() is { } opened && Text(opened, "tbNumber") != "");
+        var item = Application.OpenForms.OfType<frmMenuItem>().First();
+        Set(item, "tbNumber", "500");
+        Set(item, "tbEnglishName", "Stock report");
+        Set(item, "tbLocalName", "تقرير المخزون");
+        Set(item, "stbFormId", "frmStockReport");
+        UiSession.Press(item, "tsMenuItem", "btnSave");
+        UiSession.Until(() => item.IsDisposed);
+        UiSession.Press(list, "tsMenuIndex", "btnRefresh");
+        UiSession.Until(() => ((IList<MenuVO>)tree.DataSource).Any(o => o.FormID == "frmStockReport" && o.Number == 500));
+    }
+
+    [Fact]
+    public void The_user_type_screen_saves_the_rights_of_a_type()
+    {
+        StoredMenus();
+        var screen = Open<frmUserTypeAuthentication>();
+        var tree = (TreeList)screen.Controls.Find("treeListMenu", true)[0];
+        ((LookUpEdit)screen.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
+        UiSession.Until(() => tree.DataSource is IList<UserMenuVO> { Count: > 0 } rows && rows[0].Menu != null);
+        var row = ((IList<UserMenuVO>)tree.DataSource)[0];
+        row.IsShow = row.AllowAdd = true;
+        UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
+        UiSession.Until(() => new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Employee).GetAwaiter().GetResult()?.UserMenus
+            .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
+    }
+
+    /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
+    private static T Open<T>() where T : Form, new()
+    {
+        if (AppBaseEntity.Instance.UserCurrentStatic == null)
+            SignIn();
+        UiSession.UseFormsContext();
+        var form = new T();
+        form.Show();
+        return form;
+    }
+
+    /// <summary>Signs in; the menu entries are stored as the main window stores them on its first start.</summary>
+    private static void StoredMenus()
+    {
+        SignIn();
+        var menus = new UserMenuFDM();
+        if (menus.GetMenu(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult().Count == 0)
+            menus.Persist(new RibbonMenu().createMenu()).GetAwaiter().GetResult();
+    }
+
+    /// <summary>Opens the settings page of the side menu entry: the page the entry adds to the main area.</summary>
+    private static Control Page(Form settings, string entry)
+    {
+        IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) => elements.SelectMany(o => All(o.Elements).Prepend(o));
+        var menu = (AccordionControl)settings.Controls.Find("accordionControl1", true)[0];
+        var area = settings.Controls.Find("mainContainer", true)[0];
+        area.Controls.Clear();
+        All(menu.Elements).First(o => o.Name == entry).PerformClick();
+        return area.Controls[0];
+    }
+
+    /// <summary>
+    /// Types the values into the page's boxes (box, value, box, value, ...), saves the page, and opens the page again:
+    /// the first box shows its stored value.
+    /// </summary>
+    private void SavesAndShowsAgain(Form settings, string entry, string box, string value, params string[] more)
+    {
+        var page = Page(settings, entry);
+        Ribbon.Wait(0.5, () => false);
+        Set(page, box, value);
+        for (int i = 0; i < more.Length; i += 2)
+            Set(page, more[i], more[i + 1]);
+        var saved = _said.Count;
+        // The invoice page names its save button button1.
+        ((Button)page.Controls.Find("btnSave", true).Concat(page.Controls.Find("button1", true)).First()).PerformClick();
+        // Each page tells of its save in a message box or an alert.
+        UiSession.Until(() => _said.Count > saved);
+        page = Page(settings, entry);
+        UiSession.Until(() => Text(page, box) == value);
+    }
+
+    /// <summary>Closes each message box and alert the screens show, keeping their texts ("caption: text").</summary>
+    private List<string> Answer()
+    {
+        var said = _said;
+        var timer = _answering = new Timer { Interval = 50 };
+        timer.Tick += (_, _) =>
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => o.Modal || o is AlertForm).ToList())
+            {
+                // Mono's message box keeps its text in a field of its own.
+                said.Add(form is AlertForm alert ? alert.Info.Caption + ": " + alert.Info.Text
+                    : form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form));
+                form.Close();
+            }
+        };
+        timer.Start();
+        return said;
+    }
+
+    /// <summary>Signs in the administrator; the local currency is made as the first currency screen makes it.</summary>
+    private static void SignIn()
+    {
+        UiSession.SignInAdministrator();
+        var currencies = new CurrencyFDM();
+        if (new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult() == null)
+        {
+            var local = currencies.GetNew().GetAwaiter().GetResult();
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            currencies.Persist(local).GetAwaiter().GetResult();
+        }
+    }
+
+    /// <summary>
+    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
+    /// after saving, or is closed once its save has come back.
+    /// </summary>
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    {
+        var end = DateTime.Now.AddSeconds(20);
+        TItem? saving = null;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            if (saving == null && loaded(item))
+            {
+                saving = item;
+                fill(item);
+                UiSession.Press(item, itemToolStrip, "btnSave");
+                end = DateTime.Now.AddSeconds(2);
+            }
+            else if (DateTime.Now > end)
+                item.Close();
+        };
+        timer.Start();
+        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
+        Assert.NotNull(saving);
+    }
+
+    private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
+    {
+        var view = (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
+        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is TRow row && match(row));
+    }
+
+    private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
+
+    private static void Set(Control parent, string name, string text)
+    {
+        if (parent.Controls.Find(name, true)[0] is NumericUpDown number)
+            number.Value = decimal.Parse(text);
+        else
+            parent.Controls.Find(name, true)[0].Text = text;
+    }
 }
