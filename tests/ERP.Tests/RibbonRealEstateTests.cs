@@ -1,5 +1,18 @@
+using System.Windows.Forms;
+using AppMain;
 using Data;
+using Data.CommonMethods;
+using Data.DAO.Accounts;
+using Data.VO.Accounts.Representative;
+using Data.VO.Accounts;
+using Data.VO.RealEstate;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
+using FDM.Accounts;
+using FDM.RealEstate;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -10,12 +23,9 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmRealEstateList", "frmRealEstateList")]
-    [InlineData("frmRealEstateUnitList", "frmRealEstateUnitList")]
     [InlineData("frmRealEstateTemplateIndex", "frmRealEstateTemplateIndex")]
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
-    [InlineData("frmLandlordList", "frmRepresentativeList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
     [InlineData("frmLeaseItem", "frmLeaseItem")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
@@ -44,4 +54,145 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmEnrollmentList", "frmEnrollmentList")]
     [InlineData("frmEnrollmentItem", "frmEnrollmentItem")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    [Fact]
+    public void A_property_added_on_the_real_estate_list_is_saved()
+    {
+        Work("frmRealEstateList",
+            On("frmRealEstateList", f => Press(f, "tsRealEstateIndex", "btnAdd")),
+            On("frmRealEstateItem", f => { Fill(f, ("tbEnglishName", "Tower"), ("tbLocalName", "برج")); Press(f, "winToolStripItm1", "btnSave"); },
+                f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+            Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
+    }
+
+    [Fact]
+    public void A_unit_added_to_a_building_on_the_unit_list_is_saved()
+    {
+        var building = Building("Tower B");
+        Work("frmRealEstateUnitList", [
+            On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            ..SavedOnItem("frmRealEstateUnitList", "tsRealEstateIndex", "frmRealEstateUnit", "tsRealEstateUnit", "107",
+                () => Query(new RealEstateUnitFDM().GetRealEstateUnitListBy(new() { ParentId = building.Id })).Any(o => o.LocalName == "107"))]);
+    }
+
+    [Fact]
+    public void A_landlord_added_on_the_landlord_list_is_saved() => Work("frmLandlordList", SavedOnItem("frmRepresentativeList", "tsRepresentative",
+        "frmRepresentativeItem", "tsRepresentativeItem", "Owner",
+        () => Query(new RepresentativeDAO().GetBy(RepresentativeVO.Kinds.Landlord, "", Guid.Empty)).Any(o => o.LocalName == "Owner")));
+
+    /// <summary>New on the list, the names filled on its item screen, Save (the screen turns blank for the next), Exit.</summary>
+    private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
+    [
+        On(list, f => Press(f, listStrip, "btnAdd")),
+        On(item, f => { Fill(f, ("tbEnglishName", name), ("tbLocalName", name)); Press(f, itemStrip, "btnSave"); },
+            f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+        On(item, f => Press(f, itemStrip, "btnExit"), f => f.Controls.Find("tbLocalName", true)[0].Text == ""),
+        Until(saved),
+    ];
+
+    private static RealEstateVO Building(string name)
+    {
+        var buildings = new RealEstateFDM();
+        var building = Query(buildings.GetNewRealEstate(null));
+        building.LocalName = building.EnglishName = name;
+        Query(buildings.Persist(building));
+        return building;
+    }
+
+    // ---- helpers: a screen worked as the user works it, opened from the main window's ribbon ----
+
+    /// <summary>One step: when a form of the type is open (and ready), act on it once.</summary>
+    private class Step(string form, Action<Form> act, Func<Form, bool>? ready)
+    {
+        public string Form => form;
+        public Action<Form> Act => act;
+        public Func<Form, bool>? Ready => ready;
+    }
+
+    private static Step On(string form, Action<Form> act, Func<Form, bool>? ready = null) => new(form, act, ready);
+
+    private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
+
+    private static T Query<T>(Task<T> task) => task.GetAwaiter().GetResult();
+
+    private static void Press(Form form, string toolStrip, string item) => UiSession.Press(form, toolStrip, item);
+
+    private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+    /// <summary>Selects the tree node of the record, as a click on it does.</summary>
+    private static void Select(Form form, string tree, Guid id) =>
+        Find<TreeView>(form, tree).SelectedNode = Find<TreeView>(form, tree).Nodes.Find(id.ToString(), true)[0];
+
+    private static void Fill(Form form, params (string control, string text)[] values)
+    {
+        foreach (var (control, text) in values)
+            form.Controls.Find(control, true)[0].Text = text;
+    }
+
+    /// <summary>
+    /// Clicks the ribbon item and takes the steps in order as their forms appear (a dialog's steps run inside its own
+    /// loop); an error alert, a message box or a thread exception fails the test.
+    /// </summary>
+    private static void Work(string formId, params Step[] steps)
+    {
+        UiSession.SignInAdministrator();
+        if (!Query(new CurrencyDAO().GetCurrencies()).Any())
+        {
+            var currencies = new CurrencyFDM();
+            var local = Query(currencies.GetNew());
+            local.LocalName = local.EnglishName = "Riyal";
+            local.Price = 1;
+            local.Type = CurrencyVO.Types.Local;
+            Query(currencies.Persist(local));
+        }
+        UiSession.UseFormsContext();
+        string? error = null;
+        int next = 0;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        var end = DateTime.Now.AddSeconds(30);
+        using var main = new frmDashBoard();
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
+            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption == HelperName.AlertInfo) is { } alert)
+                error ??= alert.Info.Text;
+            error ??= forms.FirstOrDefault(o => o.Modal && o.GetType().Name is "XtraMessageBoxForm" or "MessageBoxForm")?.Controls.Cast<Control>()
+                .Aggregate("message box:", (s, o) => s + " " + o.Text);
+            if (error != null || DateTime.Now > end || next == steps.Length)
+            {
+                foreach (var form in forms.Where(o => o.Modal))
+                    form.Close();
+                return;
+            }
+            var step = steps[next];
+            var target = step.Form == "" ? null : forms.LastOrDefault(o => o.GetType().Name == step.Form);
+            if ((step.Form == "" || target is { IsHandleCreated: true }) && (step.Ready?.Invoke(target!) ?? true))
+            {
+                next++;
+                // Posted, so that a dialog the step opens runs its loop outside this tick (Mono does not tick a busy timer).
+                main.BeginInvoke(() => step.Act(target!));
+            }
+        };
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            timer.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            UiSession.Until(() => next == steps.Length || error != null || DateTime.Now > end);
+            Assert.True(error == null, error);
+            Assert.True(next == steps.Length, $"stopped before step {next + 1} ({steps[Math.Min(next, steps.Length - 1)].Form})");
+        }
+        finally
+        {
+            timer.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+        }
+    }
 }

@@ -295,7 +295,7 @@ namespace AppServer.Commons
         #region RealEstate
         public async static void RealEstate_PopulateTreeView(this TreeView tvRealEstateIndex)
         {
-            var path = Path.GetDirectoryName(Application.ExecutablePath) + @"\images\building.png";
+            var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "building.png");
 
             ImageList imgLst = new ImageList();
             imgLst.TransparentColor = Color.Transparent;

@@ -69,7 +69,7 @@ public class RealEstateVO : EntityBase
     public virtual CostCenterVO CostCenterMain { get; set; }
     public virtual bool CreateCostCenter { get; set; }
     public virtual TaxVO ExemptItem { get; set; }
-    public virtual Kinds? Kind { get; set; }
+    public virtual Kinds Kind { get; set; }
     public virtual bool ManagementRevenueFxied { get; set; }
     public virtual ItemVO ManagementRevenueItem { get; set; }
     public virtual ManagementRevenueKinds ManagementRevenueKind { get; set; }

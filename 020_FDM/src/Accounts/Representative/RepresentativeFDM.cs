@@ -35,6 +35,7 @@ public class RepresentativeFDM : FDMBase
             Parent = parent,
             NodeType = AccountVO.NodeTypes.Detail,
             Branch = parent?.Branch,
+            Contact = new Data.VO.Commons.ContactVO(),
             Number = await _dao.getLastNumber(kind),
         };
         representative.Code = representative.Number.ToString();
