@@ -11,6 +11,12 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using FDM.Accounts;
 using FDM.RealEstate;
+using FDM.Store;
+using FDM.Maintenance;
+using FDM.School;
+using Data.VO.Maintenance;
+using Data.DAO.Store;
+using Data.VO.Store;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -33,7 +39,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmRealEstateUnitList_report", "frmRealEstateUnitList")]
     [InlineData("frmLeaseVoucherReport", "frmLeaseVoucherReport")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
-    [InlineData("frmMaintenancekind", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceModel", "frmMaintenanceModuleIndex")]
@@ -49,11 +54,19 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenanceRequestList", "frmMaintenanceRequestList")]
     [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
     [InlineData("frmMaintenanceJobs", "frmMaintenanceJobs")]
-    [InlineData("frmBusList", "frmBusList")]
     [InlineData("frmGradeFeeList", "frmGradeFeeList")]
     [InlineData("frmEnrollmentList", "frmEnrollmentList")]
-    [InlineData("frmEnrollmentItem", "frmEnrollmentItem")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    /// <summary>The enrolment's fee invoice takes the sales invoice property (the school's, else the default).</summary>
+    [Fact]
+    public void Enrollment() => Ribbon.Opens("frmEnrollmentItem", "frmEnrollmentItem", SalesProperty);
+
+    private static void SalesProperty()
+    {
+        if (!Query(new InvoicePropertiesDAO().GetBy("")).Any(o => o.InvoiceKind == InvoiceVO.Kinds.Sales))
+            Query(new InvoiceFDM().Persist(new InvoicePropertiesVO { LocalName = "Sales", EnglishName = "Sales", InvoiceKind = InvoiceVO.Kinds.Sales }));
+    }
 
     [Fact]
     public void A_property_added_on_the_real_estate_list_is_saved()
@@ -80,13 +93,21 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         "frmRepresentativeItem", "tsRepresentativeItem", "Owner",
         () => Query(new RepresentativeDAO().GetBy(RepresentativeVO.Kinds.Landlord, "", Guid.Empty)).Any(o => o.LocalName == "Owner")));
 
-    /// <summary>New on the list, the names filled on its item screen, Save (the screen turns blank for the next), Exit.</summary>
+    [Fact]
+    public void A_maintenance_kind_added_on_its_list_is_saved() => Work("frmMaintenancekind", SavedOnItem("frmMaintenanceModuleIndex", "tsModules",
+        "frmMaintenanceModuleItem", "tsAccountItem", "Air conditioning",
+        () => Query(new MaintenancekindFDM().GetModules(MaintenanceModuleVO.ModuleTypes.Kind)).Any(o => o.LocalName == "Air conditioning")));
+
+    [Fact]
+    public void A_bus_added_on_the_bus_list_is_saved() => Work("frmBusList", SavedOnItem("frmBusList", "tsBus", "frmBusItem", "tsBusItem", "Bus 1",
+        () => Query(new BusFDM().GetBusBy(new())).Any(o => o.LocalName == "Bus 1")));
+
+    /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
     [
         On(list, f => Press(f, listStrip, "btnAdd")),
         On(item, f => { Fill(f, ("tbEnglishName", name), ("tbLocalName", name)); Press(f, itemStrip, "btnSave"); },
-            f => f.Controls.Find("tbNumber", true)[0].Text != ""),
-        On(item, f => Press(f, itemStrip, "btnExit"), f => f.Controls.Find("tbLocalName", true)[0].Text == ""),
+            f => f.Controls.Find("tbCode", true)[0].Text != ""),
         Until(saved),
     ];
 
