@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using AppMain;
 using Data;
@@ -12,6 +13,10 @@ using DevExpress.XtraBars.Ribbon;
 using FDM.Accounts;
 using FDM.RealEstate;
 using FDM.Store;
+using Data.DAO.RealEstate;
+using DevExpress.XtraGrid;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid.Views.Base;
 using FDM.Maintenance;
 using FDM.School;
 using Data.VO.Maintenance;
@@ -33,7 +38,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
-    [InlineData("frmLeaseItem", "frmLeaseItem")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
     [InlineData("frmLeaseList_report", "frmLeaseList")]
     [InlineData("frmRealEstateUnitList_report", "frmRealEstateUnitList")]
@@ -111,11 +115,52 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Until(saved),
     ];
 
-    private static RealEstateVO Building(string name)
+    /// <summary>
+    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its rent typed, then
+    /// Create: the lease is stored approved with its entry voucher, and its unit leased.
+    /// </summary>
+    [Fact]
+    public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
+    {
+        new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
+        var building = Building("Tower L", Query(TestAccounts.New("Rent revenue")), Query(TestAccounts.New("Unearned revenue")));
+        var units = new RealEstateUnitFDM();
+        var unit = Query(units.GetNewRealEstateUnit(building));
+        unit.LocalName = unit.EnglishName = "Flat L1";
+        Query(units.Persist(unit));
+        var customers = new CustomerSupplierFDM();
+        var tenant = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        tenant.LocalName = tenant.EnglishName = "Tenant L";
+        tenant.Account = Query(TestAccounts.New("Tenant L"));
+        customers.Persist(tenant, false).GetAwaiter().GetResult();
+
+        Work("frmLeaseItem",
+            On("frmLeaseItem", f => Raise(Find<Control>(f, "stbRealEstateUnit"), "OnSelectClick"), f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
+            Pick("frmLeaseSelect", "gcRealEstateUnits", "Flat L1", f => Find<Button>(f, "btnSelect").PerformClick()),
+            On("frmLeaseItem", f => Raise(Find<Control>(f, "stbLeaseTenant1"), "OnSelectClick"), f => f.Controls.Find("stbRealEstateUnit", true)[0].Text != ""),
+            Pick("frmAccountingShow", "gcSelect", "Tenant L", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
+            On("frmLeaseItem", f =>
+            {
+                var rent = Find<Control>(f, "tbLeaseTotalRentalFee");
+                // The rent is read as the user types it in its box, on the lease page.
+                Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                rent.Focus();
+                rent.Text = "12000";
+                Press(f, "tsLeaseItem", "btnLeaseCreate");
+            }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
+            Until(() => Query(units.GetById(unit.Id)).Status == RealEstateUnitVO.Statuses.Leased));
+        var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
+        Assert.Equal(LeaseVO.Statuses.Approved, lease.Status);
+        Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+    }
+
+    private static RealEstateVO Building(string name, AccountVO? revenue = null, AccountVO? unearned = null)
     {
         var buildings = new RealEstateFDM();
         var building = Query(buildings.GetNewRealEstate(null));
         building.LocalName = building.EnglishName = name;
+        building.PropertyRevenue = revenue;
+        building.UnearnedRevenue = unearned;
         Query(buildings.Persist(building));
         return building;
     }
@@ -143,6 +188,27 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Selects the tree node of the record, as a click on it does.</summary>
     private static void Select(Form form, string tree, Guid id) =>
         Find<TreeView>(form, tree).SelectedNode = Find<TreeView>(form, tree).Nodes.Find(id.ToString(), true)[0];
+
+    /// <summary>On a selection screen: the row of the name focused once listed, then chosen by <paramref name="choose"/>.</summary>
+    private static Step Pick(string form, string grid, string name, Action<Form> choose) => On(form, f =>
+    {
+        var view = (ColumnView)Find<GridControl>(f, grid).MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => (view.GetRow(h) as AppBaseEntity)?.Name == name);
+        choose(f);
+    }, f => Enumerable.Range(0, ((ColumnView)Find<GridControl>(f, grid).MainView).RowCount)
+        .Any(h => (((ColumnView)Find<GridControl>(f, grid).MainView).GetRow(h) as AppBaseEntity)?.Name == name));
+
+    /// <summary>Raises a control's own event as the user's click would (a button edit's select button, a grid's double click).</summary>
+    private static void Raise(Control control, string method)
+    {
+        for (var type = control.GetType(); type != null; type = type.BaseType)
+            if (type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, [typeof(EventArgs)], null) is { } m)
+            {
+                m.Invoke(control, [EventArgs.Empty]);
+                return;
+            }
+        throw new MissingMethodException(control.GetType().Name, method);
+    }
 
     private static void Fill(Form form, params (string control, string text)[] values)
     {

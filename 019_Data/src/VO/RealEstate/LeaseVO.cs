@@ -165,7 +165,7 @@ public class LeaseVO : EntityBase
     public virtual int DaysNumberActual => (int)((CheckOutDate ?? EndDate).Date - StartDate.Date).TotalDays;
     public virtual VoucherVO EntryVoucher { get; set; }
     public virtual VoucherVO EntryVoucherCheckOut { get; set; }
-    public virtual Kinds Kind { get; set; }
+    public virtual Kinds Kind { get; set; } = Kinds.New;
     public virtual IList<LeaseAdditionalFeeVO> LeaseAdditionalFees { get; set; } = new List<LeaseAdditionalFeeVO>();
     public virtual IList<LeaseInvoiceVO> LeaseInvoices { get; set; } = new List<LeaseInvoiceVO>();
     public virtual IList<LeaseOrderVO> LeaseOrders { get; set; } = new List<LeaseOrderVO>();
