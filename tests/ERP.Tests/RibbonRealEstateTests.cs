@@ -39,7 +39,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
-    [InlineData("frmLeaseList_report", "frmLeaseList")]
     [InlineData("frmRealEstateUnitList_report", "frmRealEstateUnitList")]
     [InlineData("frmLeaseVoucherReport", "frmLeaseVoucherReport")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
@@ -122,17 +121,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
     {
-        new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
-        var building = Building("Tower L", Query(TestAccounts.New("Rent revenue")), Query(TestAccounts.New("Unearned revenue")));
+        var (unit, tenant) = LeaseParts("L");
         var units = new RealEstateUnitFDM();
-        var unit = Query(units.GetNewRealEstateUnit(building));
-        unit.LocalName = unit.EnglishName = "Flat L1";
-        Query(units.Persist(unit));
-        var customers = new CustomerSupplierFDM();
-        var tenant = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
-        tenant.LocalName = tenant.EnglishName = "Tenant L";
-        tenant.Account = Query(TestAccounts.New("Tenant L"));
-        customers.Persist(tenant, false).GetAwaiter().GetResult();
 
         Work("frmLeaseItem",
             On("frmLeaseItem", f => Raise(Find<Control>(f, "stbRealEstateUnit"), "OnSelectClick"), f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
@@ -152,6 +142,42 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
         Assert.Equal(LeaseVO.Statuses.Approved, lease.Status);
         Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+    }
+
+    [Fact]
+    public void The_lease_report_lists_an_approved_lease()
+    {
+        var (unit, tenant) = LeaseParts("R");
+        var fdm = new LeaseFDM();
+        var lease = Query(fdm.GetNewLease());
+        lease.Tenant = tenant;
+        lease.RealEstateUnit = unit;
+        lease.RentalValue = 6000;
+        lease.UnearnedRevenue = unit.RealEstate.UnearnedRevenue;
+        lease.PropertyRevenue = unit.RealEstate.PropertyRevenue;
+        fdm.CalculateDailyRentalFee(ref lease);
+        Query(fdm.CreateLease(lease));
+        Work("frmLeaseList_report",
+            On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+    }
+
+    /// <summary>A unit of a building with its revenue accounts, and a tenant with an account, named by the tag; the default voucher properties.</summary>
+    private static (RealEstateUnitVO unit, CustomerSupplierVO tenant) LeaseParts(string tag)
+    {
+        LocalCurrency();
+        new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
+        var building = Building("Tower " + tag, Query(TestAccounts.New("Rent revenue " + tag)), Query(TestAccounts.New("Unearned revenue " + tag)));
+        var units = new RealEstateUnitFDM();
+        var unit = Query(units.GetNewRealEstateUnit(building));
+        unit.LocalName = unit.EnglishName = "Flat " + tag + "1";
+        Query(units.Persist(unit));
+        var customers = new CustomerSupplierFDM();
+        var tenant = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        tenant.LocalName = tenant.EnglishName = "Tenant " + tag;
+        tenant.Account = Query(TestAccounts.New("Tenant " + tag));
+        customers.Persist(tenant, false).GetAwaiter().GetResult();
+        return (unit, tenant);
     }
 
     private static RealEstateVO Building(string name, AccountVO? revenue = null, AccountVO? unearned = null)
@@ -189,6 +215,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     private static void Select(Form form, string tree, Guid id) =>
         Find<TreeView>(form, tree).SelectedNode = Find<TreeView>(form, tree).Nodes.Find(id.ToString(), true)[0];
 
+    /// <summary>Waits until the grid of the form shows a row that matches.</summary>
+    private static Step Shows(string form, string grid, Func<object, bool> row) => On(form, _ => { }, f =>
+    {
+        var view = (ColumnView)Find<GridControl>(f, grid).MainView;
+        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is { } o && row(o));
+    });
+
     /// <summary>On a selection screen: the row of the name focused once listed, then chosen by <paramref name="choose"/>.</summary>
     private static Step Pick(string form, string grid, string name, Action<Form> choose) => On(form, f =>
     {
@@ -216,22 +249,27 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             form.Controls.Find(control, true)[0].Text = text;
     }
 
+    /// <summary>The signed-in administrator and the local currency the screens and postings read.</summary>
+    private static void LocalCurrency()
+    {
+        UiSession.SignInAdministrator();
+        if (Query(new CurrencyDAO().GetCurrencies()).Any())
+            return;
+        var currencies = new CurrencyFDM();
+        var local = Query(currencies.GetNew());
+        local.LocalName = local.EnglishName = "Riyal";
+        local.Price = 1;
+        local.Type = CurrencyVO.Types.Local;
+        Query(currencies.Persist(local));
+    }
+
     /// <summary>
     /// Clicks the ribbon item and takes the steps in order as their forms appear (a dialog's steps run inside its own
     /// loop); an error alert, a message box or a thread exception fails the test.
     /// </summary>
     private static void Work(string formId, params Step[] steps)
     {
-        UiSession.SignInAdministrator();
-        if (!Query(new CurrencyDAO().GetCurrencies()).Any())
-        {
-            var currencies = new CurrencyFDM();
-            var local = Query(currencies.GetNew());
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            Query(currencies.Persist(local));
-        }
+        LocalCurrency();
         UiSession.UseFormsContext();
         string? error = null;
         int next = 0;
