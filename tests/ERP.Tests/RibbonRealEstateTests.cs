@@ -61,9 +61,25 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmEnrollmentList", "frmEnrollmentList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
-    /// <summary>The enrolment's fee invoice takes the sales invoice property (the school's, else the default).</summary>
+    /// <summary>
+    /// An enrolment made on its screen: the student picked on the customer selection screen, then Save. (The
+    /// enrolment's fee invoice takes the sales invoice property: the school's, else the default.)
+    /// </summary>
     [Fact]
-    public void Enrollment() => Ribbon.Opens("frmEnrollmentItem", "frmEnrollmentItem", SalesProperty);
+    public void An_enrollment_made_on_its_screen_is_saved()
+    {
+        SalesProperty();
+        LocalCurrency();
+        var customers = new CustomerSupplierFDM();
+        var student = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        student.LocalName = student.EnglishName = "Student A";
+        customers.Persist(student, false).GetAwaiter().GetResult();
+        Work("frmEnrollmentItem",
+            On("frmEnrollmentItem", f => Raise(Find<Control>(f, "stbStudent"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Pick("frmAccountingShow", "gcSelect", "Student A", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
+            On("frmEnrollmentItem", f => Press(f, "tsEnrollmentItem", "btnSave"), f => f.Controls.Find("stbStudent", true)[0].Text != ""),
+            Until(() => Query(new EnrollmentManagementFDM().GetEnrollmentsBy(new())).Any(o => o.Student?.Id == student.Id)));
+    }
 
     private static void SalesProperty()
     {
