@@ -39,7 +39,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
-    [InlineData("frmRealEstateUnitList_report", "frmRealEstateUnitList")]
     [InlineData("frmLeaseVoucherReport", "frmLeaseVoucherReport")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
@@ -163,7 +162,24 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_lease_report_lists_an_approved_lease()
     {
-        var (unit, tenant) = LeaseParts("R");
+        var lease = ApprovedLease("R");
+        Work("frmLeaseList_report",
+            On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+    }
+
+    [Fact]
+    public void The_unit_report_shows_a_leased_unit()
+    {
+        var unit = ApprovedLease("U").RealEstateUnit;
+        Work("frmRealEstateUnitList_report",
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+    }
+
+    /// <summary>A lease of a year's rent made and approved through the lease layer, as the lease screen's Create does.</summary>
+    private static LeaseVO ApprovedLease(string tag)
+    {
+        var (unit, tenant) = LeaseParts(tag);
         var fdm = new LeaseFDM();
         var lease = Query(fdm.GetNewLease());
         lease.Tenant = tenant;
@@ -173,9 +189,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         lease.PropertyRevenue = unit.RealEstate.PropertyRevenue;
         fdm.CalculateDailyRentalFee(ref lease);
         Query(fdm.CreateLease(lease));
-        Work("frmLeaseList_report",
-            On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
-            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+        return lease;
     }
 
     /// <summary>A unit of a building with its revenue accounts, and a tenant with an account, named by the tag; the default voucher properties.</summary>
