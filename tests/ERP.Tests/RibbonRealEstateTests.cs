@@ -15,6 +15,7 @@ using FDM.RealEstate;
 using FDM.Store;
 using Data.DAO.RealEstate;
 using DevExpress.XtraGrid;
+using DevExpress.XtraPivotGrid;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
 using FDM.Maintenance;
@@ -39,7 +40,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
-    [InlineData("frmLeaseVoucherReport", "frmLeaseVoucherReport")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
@@ -174,6 +174,21 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var unit = ApprovedLease("U").RealEstateUnit;
         Work("frmRealEstateUnitList_report",
             Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+    }
+
+    [Fact]
+    public void The_lease_payments_report_shows_a_receipt_paid_on_a_lease()
+    {
+        var lease = ApprovedLease("V");
+        var vouchers = new VoucherFDM();
+        var receipt = Query(vouchers.GetNew(VoucherVO.VoucherKinds.Receipt, Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt))));
+        receipt.Lease = lease;
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New("Cash V")), InputDebit = 1000 });
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = 1000 });
+        Query(vouchers.Persist(receipt));
+        Work("frmLeaseVoucherReport",
+            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
+            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list && list.Any(o => o.Id == receipt.Id)));
     }
 
     /// <summary>A lease of a year's rent made and approved through the lease layer, as the lease screen's Create does.</summary>
