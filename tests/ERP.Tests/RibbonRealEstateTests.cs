@@ -35,7 +35,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmRealEstateTemplateIndex", "frmRealEstateTemplateIndex")]
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
@@ -105,6 +104,10 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             ..SavedOnItem("frmRealEstateUnitList", "tsRealEstateIndex", "frmRealEstateUnit", "tsRealEstateUnit", "107",
                 () => Query(new RealEstateUnitFDM().GetRealEstateUnitListBy(new() { ParentId = building.Id })).Any(o => o.LocalName == "107"))]);
     }
+
+    [Fact]
+    public void A_property_type_added_on_its_list_is_saved() => Work("frmRealEstateTemplateIndex", SavedOnItem("frmRealEstateTemplateIndex", "tsTemplate",
+        "frmRealEstateTemplate", "tsTemplate", "Villa", () => Query(new RealEstateTemplateFDM().GetBy("")).Any(o => o.LocalName == "Villa")));
 
     [Fact]
     public void A_landlord_added_on_the_landlord_list_is_saved() => Work("frmLandlordList", SavedOnItem("frmRepresentativeList", "tsRepresentative",
