@@ -47,7 +47,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
     [InlineData("frmMaintenanceContractProperties", "frmMaintenanceContractProperties")]
-    [InlineData("frmMaintenanceRequestProperties", "frmMaintenanceRequestProperties")]
     [InlineData("frmMaintenanceJobProperties", "frmMaintenanceJobProperties")]
     [InlineData("frmMaintenanceContractList", "frmMaintenanceContractList")]
     [InlineData("frmContractCancel", "frmContractCancel")]
@@ -122,6 +121,11 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void A_bus_added_on_the_bus_list_is_saved() => Work("frmBusList", SavedOnItem("frmBusList", "tsBus", "frmBusItem", "tsBusItem", "Bus 1",
         () => Query(new BusFDM().GetBusBy(new())).Any(o => o.LocalName == "Bus 1")));
+
+    [Fact]
+    public void A_maintenance_request_property_added_on_its_list_is_saved() => Work("frmMaintenanceRequestProperties", SavedOnItem(
+        "frmMaintenanceRequestProperties", "tsMaintenanceRequestProperties", "frmMaintenanceRequestProperty", "tsMaintenanceRequestProperty", "Home visits",
+        () => Query(new MaintenanceRequestPropertyFDM().GetMaintenanceRequestsBy(new())).Any(o => o.LocalName == "Home visits")));
 
     /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
