@@ -46,8 +46,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
-    [InlineData("frmMaintenanceContractProperties", "frmMaintenanceContractProperties")]
-    [InlineData("frmMaintenanceJobProperties", "frmMaintenanceJobProperties")]
     [InlineData("frmMaintenanceContractList", "frmMaintenanceContractList")]
     [InlineData("frmContractCancel", "frmContractCancel")]
     [InlineData("frmContractCancelList", "frmContractCancelList")]
@@ -126,6 +124,16 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_maintenance_request_property_added_on_its_list_is_saved() => Work("frmMaintenanceRequestProperties", SavedOnItem(
         "frmMaintenanceRequestProperties", "tsMaintenanceRequestProperties", "frmMaintenanceRequestProperty", "tsMaintenanceRequestProperty", "Home visits",
         () => Query(new MaintenanceRequestPropertyFDM().GetMaintenanceRequestsBy(new())).Any(o => o.LocalName == "Home visits")));
+
+    [Fact]
+    public void A_maintenance_contract_property_added_on_its_list_is_saved() => Work("frmMaintenanceContractProperties", SavedOnItem(
+        "frmMaintenanceContractProperties", "tsMaintenanceContractPropertyList", "frmMaintenanceContractProperty", "tsMaintenanceContractProperty", "Yearly care",
+        () => Query(new MaintenanceContractPropertyFDM().GetMaintenanceContractsBy(new())).Any(o => o.LocalName == "Yearly care")));
+
+    [Fact]
+    public void A_maintenance_job_property_added_on_its_list_is_saved() => Work("frmMaintenanceJobProperties", SavedOnItem(
+        "frmMaintenanceJobProperties", "tsMaintenanceJobProperties", "frmMaintenanceJobProperty", "tsMaintenanceJobProperty", "Workshop jobs",
+        () => Query(new MaintenanceJobPropertyFDM().GetMaintenanceJobsBy(new())).Any(o => o.LocalName == "Workshop jobs")));
 
     /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
