@@ -53,7 +53,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
     [InlineData("frmMaintenanceJobs", "frmMaintenanceJobs")]
     [InlineData("frmGradeFeeList", "frmGradeFeeList")]
-    [InlineData("frmEnrollmentList", "frmEnrollmentList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>
@@ -64,16 +63,33 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void An_enrollment_made_on_its_screen_is_saved()
     {
         SalesProperty();
-        LocalCurrency();
-        var customers = new CustomerSupplierFDM();
-        var student = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
-        student.LocalName = student.EnglishName = "Student A";
-        customers.Persist(student, false).GetAwaiter().GetResult();
+        var student = Customer("Student A");
         Work("frmEnrollmentItem",
             On("frmEnrollmentItem", f => Raise(Find<Control>(f, "stbStudent"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
             Pick("frmAccountingShow", "gcSelect", "Student A", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
             On("frmEnrollmentItem", f => Press(f, "tsEnrollmentItem", "btnSave"), f => f.Controls.Find("stbStudent", true)[0].Text != ""),
             Until(() => Query(new EnrollmentManagementFDM().GetEnrollmentsBy(new())).Any(o => o.Student?.Id == student.Id)));
+    }
+
+    [Fact]
+    public void The_enrollment_list_shows_a_stored_enrollment()
+    {
+        var fdm = new EnrollmentManagementFDM();
+        var enrollment = Query(fdm.GetNewEnrollment());
+        enrollment.Student = Customer("Student B");
+        Query(fdm.Persist(enrollment));
+        Work("frmEnrollmentList", Shows("frmEnrollmentList", "gcEnrollment", row => ((Data.VO.School.EnrollmentManagementVO)row).Id == enrollment.Id));
+    }
+
+    /// <summary>A customer of the name (the local currency stored first).</summary>
+    private static CustomerSupplierVO Customer(string name)
+    {
+        LocalCurrency();
+        var customers = new CustomerSupplierFDM();
+        var customer = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        customer.LocalName = customer.EnglishName = name;
+        customers.Persist(customer, false).GetAwaiter().GetResult();
+        return customer;
     }
 
     private static void SalesProperty()
