@@ -114,6 +114,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var building = Building("Tower B");
         Work("frmRealEstateUnitList", [
             On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            // The list loads the building's units, and their lease payments on a worker thread, before the user goes on.
+            Wait(1),
             ..SavedOnItem("frmRealEstateUnitList", "tsRealEstateIndex", "frmRealEstateUnit", "tsRealEstateUnit", "107",
                 () => Query(new RealEstateUnitFDM().GetRealEstateUnitListBy(new() { ParentId = building.Id })).Any(o => o.LocalName == "107"))]);
     }
@@ -278,6 +280,12 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     private static Step On(string form, Action<Form> act, Func<Form, bool>? ready = null) => new(form, act, ready);
+
+    private static Step Wait(double seconds)
+    {
+        DateTime? start = null;
+        return Until(() => DateTime.Now > (start ??= DateTime.Now).AddSeconds(seconds));
+    }
 
     private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
 
