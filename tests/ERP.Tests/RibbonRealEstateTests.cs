@@ -1,5 +1,30 @@
+using System.Reflection;
+using System.Windows.Forms;
+using AppMain;
 using Data;
+using Data.CommonMethods;
+using Data.DAO.Accounts;
+using Data.VO.Accounts.Representative;
+using Data.VO.Accounts;
+using Data.VO.RealEstate;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
+using FDM.Accounts;
+using FDM.RealEstate;
+using FDM.Store;
+using Data.DAO.RealEstate;
+using DevExpress.XtraGrid;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid.Views.Base;
+using FDM.Maintenance;
+using FDM.School;
+using Data.VO.Maintenance;
+using Data.DAO.Store;
+using Data.VO.Store;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -10,38 +35,373 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmRealEstateList", "frmRealEstateList")]
-    [InlineData("frmRealEstateUnitList", "frmRealEstateUnitList")]
-    [InlineData("frmRealEstateTemplateIndex", "frmRealEstateTemplateIndex")]
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
-    [InlineData("frmLandlordList", "frmRepresentativeList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
-    [InlineData("frmLeaseItem", "frmLeaseItem")]
     [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
-    [InlineData("frmLeaseList_report", "frmLeaseList")]
-    [InlineData("frmRealEstateUnitList_report", "frmRealEstateUnitList")]
-    [InlineData("frmLeaseVoucherReport", "frmLeaseVoucherReport")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
-    [InlineData("frmMaintenancekind", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceModel", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
-    [InlineData("frmMaintenanceContractProperties", "frmMaintenanceContractProperties")]
-    [InlineData("frmMaintenanceRequestProperties", "frmMaintenanceRequestProperties")]
-    [InlineData("frmMaintenanceJobProperties", "frmMaintenanceJobProperties")]
     [InlineData("frmMaintenanceContractList", "frmMaintenanceContractList")]
     [InlineData("frmContractCancel", "frmContractCancel")]
     [InlineData("frmContractCancelList", "frmContractCancelList")]
     [InlineData("frmMaintenanceRequestList", "frmMaintenanceRequestList")]
     [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
     [InlineData("frmMaintenanceJobs", "frmMaintenanceJobs")]
-    [InlineData("frmBusList", "frmBusList")]
     [InlineData("frmGradeFeeList", "frmGradeFeeList")]
-    [InlineData("frmEnrollmentList", "frmEnrollmentList")]
-    [InlineData("frmEnrollmentItem", "frmEnrollmentItem")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    /// <summary>
+    /// An enrolment made on its screen: the student picked on the customer selection screen, then Save. (The
+    /// enrolment's fee invoice takes the sales invoice property: the school's, else the default.)
+    /// </summary>
+    [Fact]
+    public void An_enrollment_made_on_its_screen_is_saved()
+    {
+        SalesProperty();
+        var student = Customer("Student A");
+        Work("frmEnrollmentItem",
+            On("frmEnrollmentItem", f => Raise(Find<Control>(f, "stbStudent"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Pick("frmAccountingShow", "gcSelect", "Student A", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
+            On("frmEnrollmentItem", f => Press(f, "tsEnrollmentItem", "btnSave"), f => f.Controls.Find("stbStudent", true)[0].Text != ""),
+            Until(() => Query(new EnrollmentManagementFDM().GetEnrollmentsBy(new())).Any(o => o.Student?.Id == student.Id)));
+    }
+
+    [Fact]
+    public void The_enrollment_list_shows_a_stored_enrollment()
+    {
+        var fdm = new EnrollmentManagementFDM();
+        var enrollment = Query(fdm.GetNewEnrollment());
+        enrollment.Student = Customer("Student B");
+        Query(fdm.Persist(enrollment));
+        Work("frmEnrollmentList", Shows("frmEnrollmentList", "gcEnrollment", row => ((Data.VO.School.EnrollmentManagementVO)row).Id == enrollment.Id));
+    }
+
+    /// <summary>A customer of the name (the local currency stored first).</summary>
+    private static CustomerSupplierVO Customer(string name)
+    {
+        LocalCurrency();
+        var customers = new CustomerSupplierFDM();
+        var customer = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        customer.LocalName = customer.EnglishName = name;
+        customers.Persist(customer, false).GetAwaiter().GetResult();
+        return customer;
+    }
+
+    private static void SalesProperty()
+    {
+        if (!Query(new InvoicePropertiesDAO().GetBy("")).Any(o => o.InvoiceKind == InvoiceVO.Kinds.Sales))
+            Query(new InvoiceFDM().Persist(new InvoicePropertiesVO { LocalName = "Sales", EnglishName = "Sales", InvoiceKind = InvoiceVO.Kinds.Sales }));
+    }
+
+    [Fact]
+    public void A_property_added_on_the_real_estate_list_is_saved()
+    {
+        Work("frmRealEstateList",
+            On("frmRealEstateList", f => Press(f, "tsRealEstateIndex", "btnAdd")),
+            On("frmRealEstateItem", f => { Fill(f, ("tbEnglishName", "Tower"), ("tbLocalName", "برج")); Press(f, "winToolStripItm1", "btnSave"); },
+                f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+            Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
+    }
+
+    [Fact]
+    public void A_unit_added_to_a_building_on_the_unit_list_is_saved()
+    {
+        var building = Building("Tower B");
+        Work("frmRealEstateUnitList", [
+            On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            // The list loads the building's units, and their lease payments on a worker thread, before the user goes on.
+            Wait(1),
+            ..SavedOnItem("frmRealEstateUnitList", "tsRealEstateIndex", "frmRealEstateUnit", "tsRealEstateUnit", "107",
+                () => Query(new RealEstateUnitFDM().GetRealEstateUnitListBy(new() { ParentId = building.Id })).Any(o => o.LocalName == "107"))]);
+    }
+
+    [Fact]
+    public void A_property_type_added_on_its_list_is_saved() => Work("frmRealEstateTemplateIndex", SavedOnItem("frmRealEstateTemplateIndex", "tsTemplate",
+        "frmRealEstateTemplate", "tsTemplate", "Villa", () => Query(new RealEstateTemplateFDM().GetBy("")).Any(o => o.LocalName == "Villa")));
+
+    [Fact]
+    public void A_landlord_added_on_the_landlord_list_is_saved() => Work("frmLandlordList", SavedOnItem("frmRepresentativeList", "tsRepresentative",
+        "frmRepresentativeItem", "tsRepresentativeItem", "Owner",
+        () => Query(new RepresentativeDAO().GetBy(RepresentativeVO.Kinds.Landlord, "", Guid.Empty)).Any(o => o.LocalName == "Owner")));
+
+    [Fact]
+    public void A_maintenance_kind_added_on_its_list_is_saved() => Work("frmMaintenancekind", SavedOnItem("frmMaintenanceModuleIndex", "tsModules",
+        "frmMaintenanceModuleItem", "tsAccountItem", "Air conditioning",
+        () => Query(new MaintenancekindFDM().GetModules(MaintenanceModuleVO.ModuleTypes.Kind)).Any(o => o.LocalName == "Air conditioning")));
+
+    [Fact]
+    public void A_bus_added_on_the_bus_list_is_saved() => Work("frmBusList", SavedOnItem("frmBusList", "tsBus", "frmBusItem", "tsBusItem", "Bus 1",
+        () => Query(new BusFDM().GetBusBy(new())).Any(o => o.LocalName == "Bus 1")));
+
+    [Fact]
+    public void A_maintenance_request_property_added_on_its_list_is_saved() => Work("frmMaintenanceRequestProperties", SavedOnItem(
+        "frmMaintenanceRequestProperties", "tsMaintenanceRequestProperties", "frmMaintenanceRequestProperty", "tsMaintenanceRequestProperty", "Home visits",
+        () => Query(new MaintenanceRequestPropertyFDM().GetMaintenanceRequestsBy(new())).Any(o => o.LocalName == "Home visits")));
+
+    [Fact]
+    public void A_maintenance_contract_property_added_on_its_list_is_saved() => Work("frmMaintenanceContractProperties", SavedOnItem(
+        "frmMaintenanceContractProperties", "tsMaintenanceContractPropertyList", "frmMaintenanceContractProperty", "tsMaintenanceContractProperty", "Yearly care",
+        () => Query(new MaintenanceContractPropertyFDM().GetMaintenanceContractsBy(new())).Any(o => o.LocalName == "Yearly care")));
+
+    [Fact]
+    public void A_maintenance_job_property_added_on_its_list_is_saved() => Work("frmMaintenanceJobProperties", SavedOnItem(
+        "frmMaintenanceJobProperties", "tsMaintenanceJobProperties", "frmMaintenanceJobProperty", "tsMaintenanceJobProperty", "Workshop jobs",
+        () => Query(new MaintenanceJobPropertyFDM().GetMaintenanceJobsBy(new())).Any(o => o.LocalName == "Workshop jobs")));
+
+    /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
+    private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
+    [
+        On(list, f => Press(f, listStrip, "btnAdd")),
+        On(item, f => { Fill(f, ("tbEnglishName", name), ("tbLocalName", name)); Press(f, itemStrip, "btnSave"); },
+            f => f.Controls.Find("tbCode", true)[0].Text != ""),
+        Until(saved),
+    ];
+
+    /// <summary>
+    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its rent typed, then
+    /// Create: the lease is stored approved with its entry voucher, and its unit leased.
+    /// </summary>
+    [Fact]
+    public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
+    {
+        var (unit, tenant) = LeaseParts("L");
+        var units = new RealEstateUnitFDM();
+
+        Work("frmLeaseItem",
+            On("frmLeaseItem", f => Raise(Find<Control>(f, "stbRealEstateUnit"), "OnSelectClick"), f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
+            Pick("frmLeaseSelect", "gcRealEstateUnits", "Flat L1", f => Find<Button>(f, "btnSelect").PerformClick()),
+            On("frmLeaseItem", f => Raise(Find<Control>(f, "stbLeaseTenant1"), "OnSelectClick"), f => f.Controls.Find("stbRealEstateUnit", true)[0].Text != ""),
+            Pick("frmAccountingShow", "gcSelect", "Tenant L", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
+            On("frmLeaseItem", f =>
+            {
+                var rent = Find<Control>(f, "tbLeaseTotalRentalFee");
+                // The rent is read as the user types it in its box, on the lease page.
+                Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                rent.Focus();
+                rent.Text = "12000";
+                Press(f, "tsLeaseItem", "btnLeaseCreate");
+            }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
+            Until(() => Query(units.GetById(unit.Id)).Status == RealEstateUnitVO.Statuses.Leased));
+        var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
+        Assert.Equal(LeaseVO.Statuses.Approved, lease.Status);
+        Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+    }
+
+    [Fact]
+    public void The_lease_report_lists_an_approved_lease()
+    {
+        var lease = ApprovedLease("R");
+        Work("frmLeaseList_report",
+            On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
+            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+    }
+
+    [Fact]
+    public void The_unit_report_shows_a_leased_unit()
+    {
+        var unit = ApprovedLease("U").RealEstateUnit;
+        Work("frmRealEstateUnitList_report",
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+    }
+
+    [Fact]
+    public void The_lease_payments_report_shows_a_receipt_paid_on_a_lease()
+    {
+        var lease = ApprovedLease("V");
+        var vouchers = new VoucherFDM();
+        var receipt = Query(vouchers.GetNew(VoucherVO.VoucherKinds.Receipt, Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt))));
+        receipt.Lease = lease;
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New("Cash V")), InputDebit = 1000 });
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = 1000 });
+        Query(vouchers.Persist(receipt));
+        Work("frmLeaseVoucherReport",
+            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
+            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list && list.Any(o => o.Id == receipt.Id)));
+    }
+
+    /// <summary>A lease of a year's rent made and approved through the lease layer, as the lease screen's Create does.</summary>
+    private static LeaseVO ApprovedLease(string tag)
+    {
+        var (unit, tenant) = LeaseParts(tag);
+        var fdm = new LeaseFDM();
+        var lease = Query(fdm.GetNewLease());
+        lease.Tenant = tenant;
+        lease.RealEstateUnit = unit;
+        lease.RentalValue = 6000;
+        lease.UnearnedRevenue = unit.RealEstate.UnearnedRevenue;
+        lease.PropertyRevenue = unit.RealEstate.PropertyRevenue;
+        fdm.CalculateDailyRentalFee(ref lease);
+        Query(fdm.CreateLease(lease));
+        return lease;
+    }
+
+    /// <summary>A unit of a building with its revenue accounts, and a tenant with an account, named by the tag; the default voucher properties.</summary>
+    private static (RealEstateUnitVO unit, CustomerSupplierVO tenant) LeaseParts(string tag)
+    {
+        LocalCurrency();
+        new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
+        var building = Building("Tower " + tag, Query(TestAccounts.New("Rent revenue " + tag)), Query(TestAccounts.New("Unearned revenue " + tag)));
+        var units = new RealEstateUnitFDM();
+        var unit = Query(units.GetNewRealEstateUnit(building));
+        unit.LocalName = unit.EnglishName = "Flat " + tag + "1";
+        Query(units.Persist(unit));
+        var customers = new CustomerSupplierFDM();
+        var tenant = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        tenant.LocalName = tenant.EnglishName = "Tenant " + tag;
+        tenant.Account = Query(TestAccounts.New("Tenant " + tag));
+        customers.Persist(tenant, false).GetAwaiter().GetResult();
+        return (unit, tenant);
+    }
+
+    private static RealEstateVO Building(string name, AccountVO? revenue = null, AccountVO? unearned = null)
+    {
+        var buildings = new RealEstateFDM();
+        var building = Query(buildings.GetNewRealEstate(null));
+        building.LocalName = building.EnglishName = name;
+        building.PropertyRevenue = revenue;
+        building.UnearnedRevenue = unearned;
+        Query(buildings.Persist(building));
+        return building;
+    }
+
+    // ---- helpers: a screen worked as the user works it, opened from the main window's ribbon ----
+
+    /// <summary>One step: when a form of the type is open (and ready), act on it once.</summary>
+    private class Step(string form, Action<Form> act, Func<Form, bool>? ready)
+    {
+        public string Form => form;
+        public Action<Form> Act => act;
+        public Func<Form, bool>? Ready => ready;
+    }
+
+    private static Step On(string form, Action<Form> act, Func<Form, bool>? ready = null) => new(form, act, ready);
+
+    private static Step Wait(double seconds)
+    {
+        DateTime? start = null;
+        return Until(() => DateTime.Now > (start ??= DateTime.Now).AddSeconds(seconds));
+    }
+
+    private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
+
+    private static T Query<T>(Task<T> task) => task.GetAwaiter().GetResult();
+
+    private static void Press(Form form, string toolStrip, string item) => UiSession.Press(form, toolStrip, item);
+
+    private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+    /// <summary>Selects the tree node of the record, as a click on it does.</summary>
+    private static void Select(Form form, string tree, Guid id) =>
+        Find<TreeView>(form, tree).SelectedNode = Find<TreeView>(form, tree).Nodes.Find(id.ToString(), true)[0];
+
+    /// <summary>Waits until the grid of the form shows a row that matches.</summary>
+    private static Step Shows(string form, string grid, Func<object, bool> row) => On(form, _ => { }, f =>
+    {
+        var view = (ColumnView)Find<GridControl>(f, grid).MainView;
+        return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is { } o && row(o));
+    });
+
+    /// <summary>On a selection screen: the row of the name focused once listed, then chosen by <paramref name="choose"/>.</summary>
+    private static Step Pick(string form, string grid, string name, Action<Form> choose) => On(form, f =>
+    {
+        var view = (ColumnView)Find<GridControl>(f, grid).MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => (view.GetRow(h) as AppBaseEntity)?.Name == name);
+        choose(f);
+    }, f => Enumerable.Range(0, ((ColumnView)Find<GridControl>(f, grid).MainView).RowCount)
+        .Any(h => (((ColumnView)Find<GridControl>(f, grid).MainView).GetRow(h) as AppBaseEntity)?.Name == name));
+
+    /// <summary>Raises a control's own event as the user's click would (a button edit's select button, a grid's double click).</summary>
+    private static void Raise(Control control, string method)
+    {
+        for (var type = control.GetType(); type != null; type = type.BaseType)
+            if (type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, [typeof(EventArgs)], null) is { } m)
+            {
+                m.Invoke(control, [EventArgs.Empty]);
+                return;
+            }
+        throw new MissingMethodException(control.GetType().Name, method);
+    }
+
+    private static void Fill(Form form, params (string control, string text)[] values)
+    {
+        foreach (var (control, text) in values)
+            form.Controls.Find(control, true)[0].Text = text;
+    }
+
+    /// <summary>The signed-in administrator and the local currency the screens and postings read.</summary>
+    private static void LocalCurrency()
+    {
+        UiSession.SignInAdministrator();
+        if (Query(new CurrencyDAO().GetCurrencies()).Any())
+            return;
+        var currencies = new CurrencyFDM();
+        var local = Query(currencies.GetNew());
+        local.LocalName = local.EnglishName = "Riyal";
+        local.Price = 1;
+        local.Type = CurrencyVO.Types.Local;
+        Query(currencies.Persist(local));
+    }
+
+    /// <summary>
+    /// Clicks the ribbon item and takes the steps in order as their forms appear (a dialog's steps run inside its own
+    /// loop); an error alert, a message box or a thread exception fails the test.
+    /// </summary>
+    private static void Work(string formId, params Step[] steps)
+    {
+        LocalCurrency();
+        UiSession.UseFormsContext();
+        string? error = null;
+        int next = 0;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        var end = DateTime.Now.AddSeconds(30);
+        using var main = new frmDashBoard();
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
+            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption == HelperName.AlertInfo) is { } alert)
+                error ??= alert.Info.Text;
+            error ??= forms.FirstOrDefault(o => o.Modal && o.GetType().Name is "XtraMessageBoxForm" or "MessageBoxForm")?.Controls.Cast<Control>()
+                .Aggregate("message box:", (s, o) => s + " " + o.Text);
+            if (error != null || DateTime.Now > end || next == steps.Length)
+            {
+                foreach (var form in forms.Where(o => o.Modal))
+                    form.Close();
+                return;
+            }
+            var step = steps[next];
+            var target = step.Form == "" ? null : forms.LastOrDefault(o => o.GetType().Name == step.Form);
+            if ((step.Form == "" || target is { IsHandleCreated: true }) && (step.Ready?.Invoke(target!) ?? true))
+            {
+                next++;
+                // Posted, so that a dialog the step opens runs its loop outside this tick (Mono does not tick a busy timer).
+                main.BeginInvoke(() => step.Act(target!));
+            }
+        };
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            timer.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            UiSession.Until(() => next == steps.Length || error != null || DateTime.Now > end);
+            Assert.True(error == null, error);
+            Assert.True(next == steps.Length, $"stopped before step {next + 1} ({steps[Math.Min(next, steps.Length - 1)].Form})");
+        }
+        finally
+        {
+            timer.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+        }
+    }
 }
