@@ -452,6 +452,8 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                     form.Close();
                 }
         };
+        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
         using var main = new frmDashBoard();
         try
         {

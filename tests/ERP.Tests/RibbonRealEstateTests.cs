@@ -361,6 +361,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Application.ThreadException += thrown;
         var before = Application.OpenForms.Cast<Form>().ToList();
         var end = DateTime.Now.AddSeconds(30);
+        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
         using var main = new frmDashBoard();
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>

@@ -238,7 +238,9 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         StoredMenus();
         // The item screen opens inside the main window.
-        new frmDashBoard().Show();
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        main.Show();
         var list = Open<frmMenuIndex>();
         var tree = (TreeList)list.Controls.Find("treeListMenu", true)[0];
         UiSession.Until(() => tree.DataSource is IList<MenuVO> { Count: > 0 });
