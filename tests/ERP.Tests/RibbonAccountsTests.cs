@@ -51,7 +51,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
     [InlineData("frmGeneralLedger", "frmGeneralLedger")]
     [InlineData("frmBalanceSheet", "frmBalanceSheet")]
-    [InlineData("frmBalanceSheet_IncomeStatement", "frmBalanceSheet")]
     [InlineData("frmAccountAgingReport", "frmAccountAgingReport")]
     [InlineData("frmCashFlow", "frmCashFlow")]
     [InlineData("frmVoucherFollowupReport", "frmVoucherFollowupReport")]

@@ -13,6 +13,9 @@ public static class UiSession
     /// <summary>Signs in the administrator "a" (password "a"), made first on a fresh database as the main program makes it.</summary>
     public static void SignInAdministrator()
     {
+        // The last screens' fonts are finalized now, not on the finalizer thread while the next screen paints (libgdiplus is not thread-safe).
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         if (new UserDAO().GetUserAdmin() == null)
         {
             var admin = new UserVO { LocalName = "a", UserName = "a", Password = "a", Code = "a", Number = 1 };
