@@ -45,7 +45,7 @@ namespace Settings
             }
         }
 
-        // Mono on Unix takes no backslash as a separator: there the folder is C:/BrilliantService under the working folder.
+        // Mono on Unix takes no backslash as a separator: there the folder is made, slashes for backslashes, under the working folder.
         private static readonly string _starterDestinationPath = @"C:\BrilliantService".Replace('\\', Path.DirectorySeparatorChar);
         /// <summary>
         /// This always ends with a directory separator, so callers append "config.xml" with no separator. For
