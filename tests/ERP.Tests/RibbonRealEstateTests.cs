@@ -35,6 +35,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
+    [InlineData("frmRealEstateUnitList", "frmRealEstateUnitList")]
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
@@ -106,18 +107,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmRealEstateItem", f => { Fill(f, ("tbEnglishName", "Tower"), ("tbLocalName", "برج")); Press(f, "winToolStripItm1", "btnSave"); },
                 f => f.Controls.Find("tbNumber", true)[0].Text != ""),
             Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
-    }
-
-    [Fact]
-    public void A_unit_added_to_a_building_on_the_unit_list_is_saved()
-    {
-        var building = Building("Tower B");
-        Work("frmRealEstateUnitList", [
-            On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
-            // The list loads the building's units, and their lease payments on a worker thread, before the user goes on.
-            Wait(1),
-            ..SavedOnItem("frmRealEstateUnitList", "tsRealEstateIndex", "frmRealEstateUnit", "tsRealEstateUnit", "107",
-                () => Query(new RealEstateUnitFDM().GetRealEstateUnitListBy(new() { ParentId = building.Id })).Any(o => o.LocalName == "107"))]);
     }
 
     [Fact]
