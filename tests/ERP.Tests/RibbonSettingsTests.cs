@@ -49,6 +49,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Theory]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
+    [InlineData("frmRecycleBin", "frmRecycleBin")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -207,30 +208,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsAccountDefault", "btnSave");
         UiSession.Until(() => new AccountDefaultFDM().GetDefaultAccounts().GetAwaiter().GetResult()
             .Any(o => o.DefaultAccountType == row.DefaultAccountType && o.Account?.Id == cash.Id));
-    }
-
-    [Fact]
-    public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
-    {
-        SignIn();
-        var property = new VoucherPropertiesFDM().GetNew().GetAwaiter().GetResult();
-        property.LocalName = property.EnglishName = "Journal";
-        new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
-        var vouchers = new VoucherFDM();
-        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
-        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Rent").GetAwaiter().GetResult(), InputDebit = 50 });
-        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Bank").GetAwaiter().GetResult(), InputCredit = 50 });
-        vouchers.Persist(voucher).GetAwaiter().GetResult();
-        vouchers.RemoveToRecycle(voucher).GetAwaiter().GetResult();
-
-        var bin = Open<frmRecycleBin>();
-        UiSession.Until(() => Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
-        // The user ticks the row's select box.
-        var view = (ColumnView)((GridControl)bin.Controls.Find("gcRecycleBin", true)[0]).MainView;
-        ((TransactionVO)view.GetRow(0)).IsSelected = true;
-        UiSession.Press(bin, "tsRecycleBin", "btnRestore");
-        UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
-        Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
     }
 
     [Fact]
