@@ -22,17 +22,7 @@ public static class Ribbon
     /// </summary>
     public static void Opens(string formId, string screen, Action? seed = null, Action<Form>? use = null)
     {
-        UiSession.SignInAdministrator();
-        // The screens read the local currency.
-        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
-        {
-            var currencies = new CurrencyFDM();
-            var local = currencies.GetNew().GetAwaiter().GetResult();
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            currencies.Persist(local).GetAwaiter().GetResult();
-        }
+        SignIn();
         seed?.Invoke();
         UiSession.UseFormsContext();
         string? error = null;
@@ -84,6 +74,20 @@ public static class Ribbon
             foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
                 form.Dispose();
         }
+    }
+
+    /// <summary>Signs in the administrator, with the local currency the screens read.</summary>
+    public static void SignIn()
+    {
+        UiSession.SignInAdministrator();
+        if (new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
+            return;
+        var currencies = new CurrencyFDM();
+        var local = currencies.GetNew().GetAwaiter().GetResult();
+        local.LocalName = local.EnglishName = "Riyal";
+        local.Price = 1;
+        local.Type = CurrencyVO.Types.Local;
+        currencies.Persist(local).GetAwaiter().GetResult();
     }
 
     /// <summary>Runs the message loop for up to <paramref name="seconds"/>, stopping early once <paramref name="done"/> holds.</summary>

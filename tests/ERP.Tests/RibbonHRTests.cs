@@ -421,16 +421,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     /// </summary>
     static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
     {
-        UiSession.SignInAdministrator();
-        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
-        {
-            var currencies = new CurrencyFDM();
-            var local = currencies.GetNew().GetAwaiter().GetResult();
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            currencies.Persist(local).GetAwaiter().GetResult();
-        }
+        Ribbon.SignIn();
         seed?.Invoke();
         UiSession.UseFormsContext();
         // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).

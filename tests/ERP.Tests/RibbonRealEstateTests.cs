@@ -85,7 +85,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>A customer of the name (the local currency stored first).</summary>
     private static CustomerSupplierVO Customer(string name)
     {
-        LocalCurrency();
+        Ribbon.SignIn();
         var customers = new CustomerSupplierFDM();
         var customer = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
         customer.LocalName = customer.EnglishName = name;
@@ -232,7 +232,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>A unit of a building with its revenue accounts, and a tenant with an account, named by the tag; the default voucher properties.</summary>
     private static (RealEstateUnitVO unit, CustomerSupplierVO tenant) LeaseParts(string tag)
     {
-        LocalCurrency();
+        Ribbon.SignIn();
         new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
         var building = Building("Tower " + tag, Query(TestAccounts.New("Rent revenue " + tag)), Query(TestAccounts.New("Unearned revenue " + tag)));
         var units = new RealEstateUnitFDM();
@@ -322,27 +322,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             form.Controls.Find(control, true)[0].Text = text;
     }
 
-    /// <summary>The signed-in administrator and the local currency the screens and postings read.</summary>
-    private static void LocalCurrency()
-    {
-        UiSession.SignInAdministrator();
-        if (Query(new CurrencyDAO().GetCurrencies()).Any())
-            return;
-        var currencies = new CurrencyFDM();
-        var local = Query(currencies.GetNew());
-        local.LocalName = local.EnglishName = "Riyal";
-        local.Price = 1;
-        local.Type = CurrencyVO.Types.Local;
-        Query(currencies.Persist(local));
-    }
-
     /// <summary>
     /// Clicks the ribbon item and takes the steps in order as their forms appear (a dialog's steps run inside its own
     /// loop); an error alert, a message box or a thread exception fails the test.
     /// </summary>
     private static void Work(string formId, params Step[] steps)
     {
-        LocalCurrency();
+        Ribbon.SignIn();
         UiSession.UseFormsContext();
         string? error = null;
         int next = 0;

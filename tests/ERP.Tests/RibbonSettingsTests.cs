@@ -180,7 +180,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_sql_backup_shows_the_connection_error_it_meets()
     {
-        SignIn();
+        Ribbon.SignIn();
         var said = Answer();
         var server = new Connection { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", DataBaseKind = Connection.DataBaseKinds.MsSql,
             ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
@@ -253,7 +253,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     private static T Open<T>() where T : Form, new()
     {
         if (AppBaseEntity.Instance.UserCurrentStatic == null)
-            SignIn();
+            Ribbon.SignIn();
         UiSession.UseFormsContext();
         var form = new T();
         form.Show();
@@ -263,7 +263,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Signs in; the menu entries are stored as the main window stores them on its first start.</summary>
     private static void StoredMenus()
     {
-        SignIn();
+        Ribbon.SignIn();
         var menus = new UserMenuFDM();
         if (menus.GetMenu(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult().Count == 0)
             menus.Persist(new RibbonMenu().createMenu()).GetAwaiter().GetResult();
@@ -317,21 +317,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         };
         timer.Start();
         return said;
-    }
-
-    /// <summary>Signs in the administrator; the local currency is made as the first currency screen makes it.</summary>
-    private static void SignIn()
-    {
-        UiSession.SignInAdministrator();
-        var currencies = new CurrencyFDM();
-        if (new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult() == null)
-        {
-            var local = currencies.GetNew().GetAwaiter().GetResult();
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            currencies.Persist(local).GetAwaiter().GetResult();
-        }
     }
 
     /// <summary>

@@ -362,16 +362,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Signs in with the local currency and shows a main window (by the name the screens find it).</summary>
     private static Form Main()
     {
-        UiSession.SignInAdministrator();
-        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
-        {
-            var currencies = new CurrencyFDM();
-            var local = currencies.GetNew().GetAwaiter().GetResult();
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            currencies.Persist(local).GetAwaiter().GetResult();
-        }
+        Ribbon.SignIn();
         UiSession.UseFormsContext();
         var main = new Form { Name = "frmDashBoard", IsMdiContainer = true, Width = 1400, Height = 900 };
         main.Show();
