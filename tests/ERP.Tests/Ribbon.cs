@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using AppMain;
 using Data.DAO.Accounts;
+using Data.CommonMethods;
 using Data.DAO.Commons;
 using Data.VO.Accounts;
 using DevExpress.XtraBars;
@@ -17,14 +18,18 @@ public static class Ribbon
 {
     /// <summary>
     /// Signs in, clicks the ribbon item <paramref name="formId"/> and waits for a form named <paramref name="screen"/>;
-    /// <paramref name="use"/> then works the screen. An error alert (AppHelper.ShowException), a message box or a
-    /// thread exception fails the test; dialogs are closed so that the click returns.
+    /// <paramref name="use"/> then works the screen, with its item screens named in <see cref="Dialogs"/> and the "Done"
+    /// alerts of its saves. An error alert (AppHelper.ShowException), any other dialog or a thread exception fails the
+    /// test; dialogs are closed so that the click returns.
     /// </summary>
     public static void Opens(string formId, string screen, Action? seed = null, Action<Form>? use = null)
     {
         SignIn();
         seed?.Invoke();
         UiSession.UseFormsContext();
+        // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).
+        AppServer.AppCode.AppHelper.Id = Guid.Empty;
+        Dialogs.Clear();
         string? error = null;
         ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
         Application.ThreadException += thrown;
@@ -34,10 +39,10 @@ public static class Ribbon
         timer.Tick += (_, _) =>
         {
             var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
-            if (forms.OfType<AlertForm>().FirstOrDefault() is { } alert)
+            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption != HelperName.Done) is { } alert)
                 error ??= alert.Info.Caption + ": " + alert.Info.Text;
             opened ??= forms.FirstOrDefault(o => o.GetType().Name == screen);
-            foreach (var form in forms.Where(o => o.Modal))
+            foreach (var form in forms.Where(o => o.Modal && !Dialogs.Contains(o.GetType().Name)))
             {
                 if (form.GetType().Name != screen)
                     error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
@@ -51,19 +56,15 @@ public static class Ribbon
         using var main = new frmDashBoard();
         try
         {
-            main.Show();
-            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
-            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            timer.Start();
-            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Ribbon.Click(main, formId, timer);
             UiSession.Until(() => opened != null || error != null);
             // The screen loads its data once shown: give a late error the time to appear.
-            Wait(2, () => error != null);
+            Wait(use == null ? 2 : 1, () => error != null);
             Assert.True(error == null, error);
             if (use == null)
                 return;
             use(opened!);
-            Wait(1, () => error != null);
+            Wait(0.5, () => error != null);
             Assert.True(error == null, error);
         }
         finally
@@ -75,6 +76,19 @@ public static class Ribbon
                 form.Dispose();
         }
     }
+
+    /// <summary>Shows the main window and, once its ribbon has the item <paramref name="formId"/>, starts <paramref name="watch"/> and clicks the item.</summary>
+    public static void Click(Form main, string formId, Timer watch)
+    {
+        main.Show();
+        var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+        UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+        watch.Start();
+        ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+    }
+
+    /// <summary>The modal item screens the job opens and the test works: any other modal form is a fault.</summary>
+    public static readonly HashSet<string> Dialogs = [];
 
     /// <summary>Signs in the administrator, with the local currency the screens read.</summary>
     public static void SignIn()

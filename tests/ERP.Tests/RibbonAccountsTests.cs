@@ -294,69 +294,17 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Opens the job from the ribbon as the user does and works its screen with <paramref name="use"/> (none: the screen
-    /// only opens, a dialog screen is closed); the item screens
-    /// it shows as dialogs are worked by <see cref="OnDialog"/>. An error alert, any other dialog or a thread exception fails.
-    /// As <see cref="Ribbon.Opens"/>, on the company <see cref="NewCompany"/> makes.
+    /// Opens the job from the ribbon (<see cref="Ribbon.Opens"/>) on the company <see cref="NewCompany"/> makes and works
+    /// its screen with <paramref name="use"/> (none: the screen only opens); the item screens it shows as dialogs are
+    /// worked by <see cref="OnDialog"/>.
     /// </summary>
-    static void Works(string formId, string screen, Action<Form>? use, Action? seed = null)
-    {
-        _dialog = null;
-        UiSession.SignInAdministrator();
-        NewCompany();
-        seed?.Invoke();
-        UiSession.UseFormsContext();
-        string? error = null;
-        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
-        Application.ThreadException += thrown;
-        var before = Application.OpenForms.Cast<Form>().ToList();
-        using var watch = new Timer { Interval = 100 };
-        watch.Tick += (_, _) =>
-        {
-            var forms = Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList();
-            if (forms.OfType<AlertForm>().FirstOrDefault(o => o.Info.Caption != HelperName.Done) is { } alert)
-                error ??= alert.Info.Caption + ": " + alert.Info.Text;
-            foreach (var form in forms.Where(o => o.Modal && o.GetType().Name != _dialog && (use == null || o.GetType().Name != screen)))
-            {
-                if (form.GetType().Name != screen)
-                    error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
-                form.Close();
-            }
-        };
-        // The recurring tasks are held by another runner (their lock), so that they do not share the screens' session.
-        using var recurringTasks = new RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
-        using var main = new frmDashBoard();
-        try
-        {
-            main.Show();
-            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
-            UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            watch.Start();
-            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
-            Form? opened = null;
-            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
-            Ribbon.Wait(1, () => error != null);
-            Assert.True(error == null, error);
-            use?.Invoke(opened!);
-            Ribbon.Wait(0.5, () => error != null);
-            Assert.True(error == null, error);
-        }
-        finally
-        {
-            watch.Stop();
-            Application.ThreadException -= thrown;
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
-                form.Dispose();
-        }
-    }
-
-    /// <summary>The dialog <see cref="OnDialog"/> works, which <see cref="Works"/> lets open.</summary>
-    static string? _dialog;
+    static void Works(string formId, string screen, Action<Form>? use, Action? seed = null) =>
+        Ribbon.Opens(formId, screen, () => { NewCompany(); seed?.Invoke(); }, use);
 
     /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once it has loaded, <paramref name="work"/> works it, and it is closed.</summary>
     static void OnDialog(string screen, Action<Form> work, Action open)
     {
-        _dialog = screen;
+        Ribbon.Dialogs.Add(screen);
         using var timer = new Timer { Interval = 100 };
         DateTime? shown = null;
         timer.Tick += (_, _) =>

@@ -341,7 +341,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named so.</summary>
     static Timer Picks(params string[] names)
     {
-        dialogs.Add("frmServerSelect");
+        Ribbon.Dialogs.Add("frmServerSelect");
         int next = 0;
         var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
@@ -411,61 +411,18 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             ElementKind = kind == HRDictionaryVO.EntityKinds.Deduction ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Benefit };
     }
 
-    // The modal item screens the job opens (worked by Dialog): any other modal form is a fault.
-    static readonly HashSet<string> dialogs = [];
-
     /// <summary>
-    /// Opens the job from the ribbon as <see cref="Ribbon.Opens"/> does, then <paramref name="use"/> works it; its
-    /// item screens and their "Done" messages are part of the work, an error alert, a thread exception or another
-    /// modal form fails the test.
+    /// Opens the job from the ribbon (<see cref="Ribbon.Opens"/>), then <paramref name="use"/> works it, its item screens
+    /// worked by <see cref="Dialog"/>.
     /// </summary>
     static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
     {
-        Ribbon.SignIn();
-        seed?.Invoke();
-        UiSession.UseFormsContext();
-        // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).
-        AppServer.AppCode.AppHelper.Id = Guid.Empty;
-        dialogs.Clear();
-        string? error = null;
-        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
-        Application.ThreadException += thrown;
-        var before = Application.OpenForms.Cast<Form>().ToList();
-        using var timer = new Timer { Interval = 100 };
-        timer.Tick += (_, _) =>
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).ToList())
-                if (form is AlertForm alert && alert.Info.Caption != HelperName.Done)
-                    error ??= alert.Info.Caption + ": " + alert.Info.Text;
-                else if (form.Modal && !dialogs.Contains(form.GetType().Name))
-                {
-                    error ??= form.GetType().Name + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(o => o.Text));
-                    form.Close();
-                }
-        };
-        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
-        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
-        using var main = new frmDashBoard();
         try
         {
-            main.Show();
-            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
-            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            timer.Start();
-            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
-            Form? opened = null;
-            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null || error != null);
-            Assert.True(error == null, error);
-            use(opened!);
-            Ribbon.Wait(0.5, () => error != null);
-            Assert.True(error == null, error);
+            Ribbon.Opens(formId, screen, seed, use);
         }
         finally
         {
-            timer.Stop();
-            Application.ThreadException -= thrown;
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
-                form.Dispose();
             // The screens are gone: so are the records they held (and changed after saving) in the shared session.
             RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
         }
@@ -477,7 +434,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     /// </summary>
     static Timer Dialog(string dialog, params (Func<Form, bool> when, Action<Form> act)[] steps)
     {
-        dialogs.Add(dialog);
+        Ribbon.Dialogs.Add(dialog);
         var started = DateTime.Now;
         int step = 0;
         var timer = new Timer { Interval = 100 };

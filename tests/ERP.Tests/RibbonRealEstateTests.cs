@@ -364,11 +364,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         };
         try
         {
-            main.Show();
-            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
-            UiSession.Until(() => ribbon.Pages.Count > 0 && ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            timer.Start();
-            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Ribbon.Click(main, formId, timer);
             UiSession.Until(() => next == steps.Length || error != null || DateTime.Now > end);
             Assert.True(error == null, error);
             Assert.True(next == steps.Length, $"stopped before step {next + 1} ({steps[Math.Min(next, steps.Length - 1)].Form})");
