@@ -21,6 +21,7 @@ using Data.VO.HR.Salary;
 using Data.VO.HR.Vacation;
 using FDM.Accounts;
 using FDM.HR;
+using FDM.HR.Attendance;
 using FDM.HR.HRCommon;
 using FDM.HR.Salaray;
 using FDM.HR.Vacation;
@@ -40,21 +41,10 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_Skills", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_DocumentType", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_Allowance", "frmHRDictionaryList")]
-    [InlineData("frmHRDictionaryList_Deduction", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmSalaryMonthlyReport", "frmSalaryMonthlyReport")]
-    [InlineData("frmAttendanceEmployeeList", "frmAttendanceEmployeeList")]
-    [InlineData("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport")]
-    [InlineData("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary")]
-    [InlineData("frmVacationEmployeeIndex", "frmVacationEmployeeIndex")]
-    [InlineData("frmVacationBalanceReport", "frmVacationBalanceReport")]
-    [InlineData("frmReturnFromVacation", "frmReturnFromVacation")]
-    [InlineData("frmVacationRedemption", "frmVacationRedemption")]
     [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
-    [InlineData("frmVacationSummaryBalance", "frmVacationSummaryBalance")]
-    [InlineData("frmReturnFromVacationReport", "frmReturnFromVacationReport")]
     [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
     [InlineData("frmDocumentReport", "frmDocumentReport")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -326,19 +316,195 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_salary_detail_report_shows_a_calculated_months_net() =>
         Work("frmSalaryDetailReport", "frmSalaryDetailReport",
             report => UiSession.Until(() => Rows<SalaryCalcEmployeeVO>(report, "gcSalaryCalculationIndex").Any(o => o.Employee.Name == "Badr" && o.NetSalaryTotal == 4400m)),
-            () =>
+            () => CalculatedMonth("Badr", 4000, 500, 100));
+
+    [Fact]
+    public void A_deduction_added_on_the_list_is_saved_with_its_amount() =>
+        Work("frmHRDictionaryList_Deduction", "frmHRDictionaryList", list =>
+        {
+            AddNamed(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Absence", o => Find(o, "tbAmount").Text = "75");
+            UiSession.Until(() => Rows<HRDictionaryVO>(list, "gcHRDictionary").Any(o => o.Name == "Absence" && o.Amount == 75m && o.EntityKind == HRDictionaryVO.EntityKinds.Deduction));
+        });
+
+    [Fact]
+    public void The_salary_monthly_report_shows_a_calculated_months_basic_salary() =>
+        Work("frmSalaryMonthlyReport", "frmSalaryMonthlyReport",
+            report => UiSession.Until(() => Rows<SalaryMonthlyReportVO>(report, "pivotGridControl1").Any(o => o.Employee.Name == "Maha" && o.Element.Name == "Maha basic" && o.Amount == 3000m)),
+            () => CalculatedMonth("Maha", 3000, 200, 50));
+
+    [Fact]
+    public void An_attendance_schedule_for_a_department_is_saved_and_listed() =>
+        Work("frmAttendanceEmployeeList", "frmAttendanceEmployeeList", list =>
+        {
+            using var picks = Picks("Calendar", "Stores");
+            using var timer = Dialog("frmAttendanceEmployeeItem", (o => Find(o, "tbNumber").Text != "", o =>
             {
-                var fdm = new SalaryCalculationFDM();
-                var employee = EmployeeWithSalary("Badr", 4000, 500, 100);
-                fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+                Raise(Find(o, "stbAttendanceYear"), "OnSelectClick");
+                Raise(Find(o, "stbDepartment"), "OnSelectClick");
+            }), (o => Rows<AttendanceEmployeeVO>(o, "gcEmpoyeeIndex").Any(), o => UiSession.Press(o, "tsAttendanceEmployeeItem", "btnSave")));
+            UiSession.Press(list, "tsAttendanceEmployeeList", "btnAdd");
+            UiSession.Until(() => Rows<AttendanceEmployeeYearVO>(list, "gcAttendanceEmployeeList").Any(o => o.AttendanceYear?.Name == "Calendar" && o.AttendanceEmployees.Any(e => e.Employee.Name == "Yara")));
+        }, () =>
+        {
+            var years = new AttendanceYearFDM();
+            var year = years.GetNewAttendanceYear().GetAwaiter().GetResult();
+            year.EnglishName = "Calendar";
+            years.Persist(year).GetAwaiter().GetResult();
+            var dictionary = new HRDictionaryFDM();
+            var department = dictionary.getNewHRDictionary(HRDictionaryVO.EntityKinds.Department).GetAwaiter().GetResult();
+            department.EnglishName = "Stores";
+            dictionary.Persist(department).GetAwaiter().GetResult();
+            var employee = NewEmployee("Yara");
+            employee.Department = department;
+            new EmployeeFDM().Persist(employee).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void The_attendance_employee_report_shows_a_time_sheets_hours() =>
+        Work("frmAttendanceEmployeeReport", "frmAttendanceEmployeeReport", report =>
+        {
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddDays(1);
+            UiSession.Press(report, "tsAttendanceEmployeeReport", "btnRefresh");
+            UiSession.Until(() => Rows<TimeSheetEmployeeLogVO>(report, "pivotGridControl1").Any(o => o.TimeSheetEmployee.Employee.Name == "Ali" && o.Hours == 4));
+        }, () => TimeSheet("Ali", 8, 12));
+
+    [Fact]
+    public void The_attendance_employee_summary_shows_a_time_sheets_hours() =>
+        Work("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary", report =>
+        {
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddDays(1);
+            UiSession.Press(report, "tsTimeSheetEmployeeList", "btnRefresh");
+            UiSession.Until(() => Rows<AttendanceEmployeeSummaryVO>(report, "gcTimeSheetEmployeeList").Any(o => o.Employee.Name == "Reem" && o.ActualHoursNumber == 5));
+        }, () => TimeSheet("Reem", 9, 14));
+
+    [Fact]
+    public void A_vacation_calculation_for_all_employees_is_saved_and_listed() =>
+        Work("frmVacationEmployeeIndex", "frmVacationEmployeeIndex", list =>
+        {
+            var strip = "tsSalaryCalculationItem";
+            using var picks = Picks("Hala annual");
+            using var timer = Dialog("frmVacationCalculation", (o => Find(o, "tbCode").Text != "", o =>
+            {
+                Raise(Find(o, "stbVacation"), "OnSelectClick");
+                ((CheckBox)Find(o, "cbAllEmployee")).Checked = true;
+                UiSession.Press(o, strip, "btnCalculate");
+            }), (o => Rows<VacationEmployeeDetailVO>(o, "gcVacationEmployeeDetail").Any(), o => UiSession.Press(o, strip, "btnSave")));
+            UiSession.Press(list, "tsVacationEmployeeList", "btnAdd");
+            UiSession.Until(() => Rows<VacationEmployeeDetailVO>(list, "gcVacationEmployeeList").Any(o => o.Employee?.Name == "Hala" && o.VacationDays > 0));
+        }, () => { NewEmployee("Hala"); NewVacation("Hala annual", VacationVO.VacationKinds.Annual); });
+
+    [Fact]
+    public void The_vacation_balance_report_shows_a_calculated_balance() =>
+        Work("frmVacationBalanceReport", "frmVacationBalanceReport",
+            report => UiSession.Until(() => Rows<VacationBalanceReportVO>(report, "gcVacationOrderList").Any(o => o.Employee.Name == "Kamal" && o.VacationDaysBalance > 0)),
+            () => VacationCalculated("Kamal"));
+
+    [Fact]
+    public void The_vacation_summary_balance_shows_a_calculated_balance() =>
+        Work("frmVacationSummaryBalance", "frmVacationSummaryBalance",
+            report => UiSession.Until(() => Rows<VacationBalanceReportVO>(report, "gcVacationSummaryList").Any(o => o.Employee.Name == "Wafa" && o.VacationDaysBalance > 0)),
+            () => VacationCalculated("Wafa"));
+
+    [Fact]
+    public void A_return_from_vacation_is_saved_on_its_order()
+    {
+        VacationOrderVO order = null!;
+        Timer picks = null!, screen = null!;
+        // The screen is modal: it is worked while the ribbon click waits on it, and has closed once the click returns.
+        Work("frmReturnFromVacation", nameof(frmDashBoard), _ => Assert.True(Saved()), () =>
+        {
+            order = VacationOrder("Basel");
+            picks = Picks("Basel", order.Code);
+            screen = Modal("frmReturnFromVacation", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                Raise(Find(o, "stbVacationOrder"), "OnSelectClick");
+                UiSession.Press(o, "tsReturnVacationItem", "btnSave");
+            }));
+        });
+        picks.Dispose();
+        screen.Dispose();
+
+        Assert.Equal(DateTime.Today, new VacationOrderFDM().GetById(order.Id).GetAwaiter().GetResult().ReturnDate);
+    }
+
+    [Fact]
+    public void A_vacation_redemption_is_saved_with_its_days()
+    {
+        Work("frmVacationRedemption", "frmVacationRedemption", form =>
+        {
+            using var picks = Picks("Tariq", "Tariq annual");
+            Raise(Find(form, "stbEmployee"), "OnSelectClick");
+            Raise(Find(form, "stbVacation"), "OnSelectClick");
+            UiSession.Until(() => Find(form, "tbBalance").Text is not ("" or "0"));
+            Find(form, "tbVacationDays").Text = "5";
+            UiSession.Press(form, "tsVacationRedemption", "btnSave");
+            UiSession.Until(Saved);
+        }, () => VacationCalculated("Tariq"));
+
+        var redemption = new VacationRedemptionFDM().GetLastVacationRedemption().GetAwaiter().GetResult();
+        Assert.Equal(("Tariq", 5m), (redemption.Employee.Name, redemption.VacationDays));
+    }
+
+    [Fact]
+    public void The_return_from_vacation_report_shows_a_stored_return() =>
+        Work("frmReturnFromVacationReport", "frmReturnFromVacationReport",
+            report => UiSession.Until(() => Rows<ReturnVacationVO>(report, "gcReturnVacationList").Any(o => o.Employee?.Name == "Rana")), () =>
+            {
+                var returns = new ReturnVacationFDM();
+                var back = returns.GetNew(null).GetAwaiter().GetResult();
+                back.VacationOrder = VacationOrder("Rana");
+                returns.Persist(back).GetAwaiter().GetResult();
             });
 
     // --- helpers ---
 
+    /// <summary>A new employee's sick leave order of the three days before today (FDM layer).</summary>
+    static VacationOrderVO VacationOrder(string name)
+    {
+        var orders = new VacationOrderFDM();
+        var order = orders.GetNewVacationOrder().GetAwaiter().GetResult();
+        order.Employee = NewEmployee(name);
+        order.Vacation = NewVacation(name + " sick", VacationVO.VacationKinds.Sick);
+        (order.FromDate, order.ToDate) = (DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-1));
+        orders.Persist(order).GetAwaiter().GetResult();
+        return order;
+    }
+
+    /// <summary>A new employee's annual vacation days, calculated to today and saved (FDM layer).</summary>
+    static void VacationCalculated(string name)
+    {
+        var fdm = new VacationEmployeeFDM();
+        var calculation = fdm.GetNewVacationCalculation().GetAwaiter().GetResult();
+        calculation.Employee = NewEmployee(name);
+        calculation.CalcAllEmployees = false;
+        calculation.Vacation = NewVacation(name + " annual", VacationVO.VacationKinds.Annual);
+        fdm.CalculateVacationEmployee(calculation).GetAwaiter().GetResult();
+        fdm.Persist(calculation).GetAwaiter().GetResult();
+    }
+
+    /// <summary>A time sheet of today for a new employee, with one log from one hour to another (FDM layer).</summary>
+    static void TimeSheet(string name, int from, int to)
+    {
+        var fdm = new TimeSheetEmployeeFDM();
+        var sheet = new TimeSheetEmployeeVO { Employee = NewEmployee(name) };
+        fdm.GetNewTimeSheetEmployee(sheet).GetAwaiter().GetResult();
+        sheet.TimeSheetEmployeeLogs.Add(new TimeSheetEmployeeLogVO { TimeSheetEmployee = sheet, TimeLogIn = TimeSpan.FromHours(from), TimeLogOut = TimeSpan.FromHours(to) });
+        fdm.Persist(sheet).GetAwaiter().GetResult();
+    }
+
+    /// <summary>A month calculated and saved for an employee with a salary (FDM layer).</summary>
+    static void CalculatedMonth(string name, decimal basic, decimal allowance, decimal deduction)
+    {
+        var fdm = new SalaryCalculationFDM();
+        var employee = EmployeeWithSalary(name, basic, allowance, deduction);
+        fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+    }
+
     /// <summary>Whether a screen has shown its "Done" message (a save).</summary>
     static bool Saved() => Application.OpenForms.OfType<AlertForm>().Any(o => o.Info.Caption == HelperName.Done);
 
-    /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named so.</summary>
+    /// <summary>Picks in turn, on each select dialog (frmServerSelect) the screen opens, the row named (or coded) so.</summary>
     static Timer Picks(params string[] names)
     {
         dialogs.Add("frmServerSelect");
@@ -350,7 +516,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             if (form == null || next >= names.Length)
                 return;
             var rows = (ColumnView)((GridControl)Find(form, "gcSelect")).MainView;
-            var row = Enumerable.Range(0, rows.RowCount).Where(h => rows.GetRow(h) is AppBaseEntity o && o.Name == names[next]).DefaultIfEmpty(-1).First();
+            var row = Enumerable.Range(0, rows.RowCount).Where(h => Named(rows.GetRow(h)) == names[next]).DefaultIfEmpty(-1).First();
             if (row < 0)
                 return;
             rows.FocusedRowHandle = row;
@@ -361,17 +527,34 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         return timer;
     }
 
+    /// <summary>
+    /// <see cref="Dialog"/> for a modal screen the ribbon item itself opens (made in the seed, before the click): it keeps
+    /// the dialogs allowed so far (such as <see cref="Picks"/>) allowed, as the runner clears them after the seed.
+    /// </summary>
+    static Timer Modal(string screen, params (Func<Form, bool> when, Action<Form> act)[] steps)
+    {
+        var allowed = dialogs.Append(screen).ToList();
+        var timer = Dialog(screen, steps.Select(o => ((Func<Form, bool>)(f => { dialogs.UnionWith(allowed); return o.when(f); }), o.act)).ToArray());
+        timer.Interval = 10;
+        timer.Tick += (_, _) => dialogs.UnionWith(allowed);
+        return timer;
+    }
+
+    /// <summary>A select row's name, or its code where it has no name.</summary>
+    static string? Named(object row) => row is AppBaseEntity { Name: { Length: > 0 } name } ? name : row?.GetType().GetProperty("Code")?.GetValue(row) as string;
+
     /// <summary>Raises a control's own event, as its mouse or key handling would, through its protected On... method.</summary>
     static void Raise(Control control, string method) =>
         control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(EventArgs)], null)!.Invoke(control, [EventArgs.Empty]);
 
-    static void NewVacation(string name, VacationVO.VacationKinds kind)
+    static VacationVO NewVacation(string name, VacationVO.VacationKinds kind)
     {
         var vacations = new VacationFDM();
         var vacation = vacations.getNewVacation().GetAwaiter().GetResult();
         vacation.EnglishName = name;
         vacation.VacationKind = kind;
         vacations.Persist(vacation).GetAwaiter().GetResult();
+        return vacation;
     }
 
     static EmployeeVO NewEmployee(string name)
@@ -517,6 +700,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         (Find(screen, control) switch
         {
             GridControl grid => grid.DataSource,
+            DevExpress.XtraPivotGrid.PivotGridControl pivot => pivot.DataSource,
             DevExpress.XtraTreeList.TreeList tree => tree.DataSource,
             _ => null,
         }) is IEnumerable rows ? rows.OfType<T>() : [];

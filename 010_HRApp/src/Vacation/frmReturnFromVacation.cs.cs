@@ -208,6 +208,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
             // The expected date always follows the selected order's end date and cannot be edited.
             _ReturnVacation.ExpectedDate = _ReturnVacation.VacationOrder.ToDate;
             dtExpectedDate.DateTime = _ReturnVacation.ExpectedDate.Value;
+            stbVacationOrder.Text = _ReturnVacation.VacationOrder.Vacation?.Name;
         }
     }
 

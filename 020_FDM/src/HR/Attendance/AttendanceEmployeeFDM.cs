@@ -264,7 +264,7 @@ public class AttendanceEmployeeFDM : FDMBase
         var rows = new List<AttendanceShiftEmployeeVO>();
         foreach (var timeSheet in timeSheets)
         {
-            var row = new AttendanceShiftEmployeeVO { Id = timeSheet.Id };
+            var row = new AttendanceShiftEmployeeVO { Id = timeSheet.Id, Employee = timeSheet.Employee, Date = timeSheet.AttendanceDate, ShiftFromTime = search.shift?.FromTime, ShiftToTime = search.shift?.ToTime };
             foreach (var log in timeSheet.TimeSheetEmployeeLogs.OrderBy(o => o.TimeLogIn ?? o.TimeLogOut))
                 row.ShiftList.Add(new AttendanceShiftEmployeeVO.ShiftLog { ShiftLogIn = log.TimeLogIn, ShiftLogOut = log.TimeLogOut });
             if (search.shift != null)
