@@ -22,6 +22,7 @@ using FDM.Maintenance;
 using FDM.School;
 using Data.VO.Maintenance;
 using Data.DAO.Store;
+using Data.DAO.Maintenance;
 using Data.VO.Store;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -47,13 +48,9 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
-    [InlineData("frmMaintenanceContractList", "frmMaintenanceContractList")]
     [InlineData("frmContractCancel", "frmContractCancel")]
     [InlineData("frmContractCancelList", "frmContractCancelList")]
-    [InlineData("frmMaintenanceRequestList", "frmMaintenanceRequestList")]
     [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
-    [InlineData("frmMaintenanceJobs", "frmMaintenanceJobs")]
-    [InlineData("frmGradeFeeList", "frmGradeFeeList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>
@@ -82,13 +79,28 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Work("frmEnrollmentList", Shows("frmEnrollmentList", "gcEnrollment", row => ((Data.VO.School.EnrollmentManagementVO)row).Id == enrollment.Id));
     }
 
-    /// <summary>A customer of the name (the local currency stored first).</summary>
-    private static CustomerSupplierVO Customer(string name)
+    /// <summary>A grade's fees added on the grade fee list: the grade (a group of customers) picked on the selection screen, then Save.</summary>
+    [Fact]
+    public void A_grade_fee_added_on_its_list_is_saved()
+    {
+        var grade = Customer("Grade G", group: true);
+        Work("frmGradeFeeList",
+            On("frmGradeFeeList", f => Press(f, "tsGradeFeeList", "btnAdd")),
+            On("frmGradeFee", f => Raise(Find<Control>(f, "stbStudentGrade"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Choose("Grade G"),
+            On("frmGradeFee", f => Press(f, "tsGradeFee", "btnSave"), f => f.Controls.Find("stbStudentGrade", true)[0].Text != ""),
+            Until(() => Query(new GradeFeeFDM().GetGradeFeeBy("", Data.VO.School.GradeFeeVO.Kinds.Enroll)).Any(o => o.Grade?.Id == grade.Id)));
+    }
+
+    /// <summary>A customer of the name (the local currency stored first); a group of customers if so asked.</summary>
+    private static CustomerSupplierVO Customer(string name, CustomerSupplierVO? parent = null, bool group = false)
     {
         Ribbon.SignIn();
         var customers = new CustomerSupplierFDM();
-        var customer = Query(customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer));
+        var customer = Query(customers.GetNewCustSupp(parent, CustomerSupplierVO.Kinds.Customer));
         customer.LocalName = customer.EnglishName = name;
+        if (group)
+            customer.NodeType = CustomerSupplierVO.NodeTypes.Group;
         customers.Persist(customer, false).GetAwaiter().GetResult();
         return customer;
     }
@@ -141,6 +153,66 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_maintenance_job_property_added_on_its_list_is_saved() => Work("frmMaintenanceJobProperties", SavedOnItem(
         "frmMaintenanceJobProperties", "tsMaintenanceJobProperties", "frmMaintenanceJobProperty", "tsMaintenanceJobProperty", "Workshop jobs",
         () => Query(new MaintenanceJobPropertyFDM().GetMaintenanceJobsBy(new())).Any(o => o.LocalName == "Workshop jobs")));
+
+    /// <summary>
+    /// A contract added on the contract list: its customer picked on the selection screen, an instalment's amount typed
+    /// in the instalment grid, then Save: the contract is stored with its instalments.
+    /// </summary>
+    [Fact]
+    public void A_maintenance_contract_added_on_its_list_is_saved_with_its_instalments()
+    {
+        var customer = Customer("Customer C");
+        RequestProperty();
+        Work("frmMaintenanceContractList", CustomerSaved("frmMaintenanceContractList", "tsMaintenanceContractList", "frmMaintenanceContract", "tsMaintenanceContract",
+            "Customer C", f => ((ColumnView)Find<GridControl>(f, "gcInstallmentList").MainView).SetRowCellValue(0, "Amount", 500m),
+            () => Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Any(o => o.Customer?.Id == customer.Id)));
+        var contract = Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Customer?.Id == customer.Id);
+        Assert.Contains(contract.InstallmentList, o => o.Amount == 500m);
+    }
+
+    [Fact]
+    public void A_maintenance_request_added_on_its_list_is_saved()
+    {
+        var customer = Customer("Customer R");
+        RequestProperty();
+        Work("frmMaintenanceRequestList", CustomerSaved("frmMaintenanceRequestList", "tsMaintenanceRequestList", "frmMaintenanceRequest", "tsMaintenanceRequest",
+            "Customer R", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceRequestVO>()).Any(o => o.Customer?.Id == customer.Id)));
+    }
+
+    [Fact]
+    public void A_maintenance_job_added_on_its_list_is_saved()
+    {
+        var customer = Customer("Customer J");
+        RequestProperty();
+        Work("frmMaintenanceJobs", CustomerSaved("frmMaintenanceJobs", "tsMaintenanceJobs", "frmMaintenanceJob", "tsMaintenanceJob",
+            "Customer J", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceJobVO>()).Any(o => o.Customer?.Id == customer.Id)));
+    }
+
+    /// <summary>New on the list; on the item screen the customer picked on the selection screen, the rest filled, Save.</summary>
+    private static Step[] CustomerSaved(string list, string listStrip, string item, string itemStrip, string customer, Action<Form>? fill, Func<bool> saved) =>
+    [
+        On(list, f => Press(f, listStrip, "btnAdd")),
+        On(item, f => Raise(Find<Control>(f, "stbCustomer"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+        Choose(customer),
+        On(item, f => { fill?.Invoke(f); Press(f, itemStrip, "btnSave"); }, f => f.Controls.Find("stbCustomer", true)[0].Text != ""),
+        Until(saved),
+    ];
+
+    /// <summary>An order property of items, which the maintenance screens take for their request grid.</summary>
+    private static void RequestProperty()
+    {
+        var orders = new OrderFDM();
+        if (Query(orders.GetProbertyBy("")).Any(o => o.OrderKind == OrderVO.Kinds.Item))
+            return;
+        var property = Query(orders.GetNew());
+        property.LocalName = property.EnglishName = "Requests";
+        property.OrderKind = OrderVO.Kinds.Item;
+        property.OrderType = OrderVO.OrderTypes.Stock;
+        Query(orders.Persist(property));
+    }
+
+    /// <summary>On the selection screen (frmServerSelect): the row of the name chosen with its Select button.</summary>
+    private static Step Choose(string name) => Pick("frmServerSelect", "gcSelect", name, f => Find<Button>(f, "btnSelect").PerformClick());
 
     /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>

@@ -490,6 +490,9 @@ namespace AppServer.BaseForm
                     gcSelect.DataSource = buss;
                     break;
                 case SearchKinds.Customer:
+                case SearchKinds.CustomerSupplierCustomerSelect:
+                case SearchKinds.زبون:
+                case SearchKinds.InsuranceCompany:
                     IList<CustomerSupplierVO> customers = await _fdm.GetCustomerSupplier(tbSearch.Text, CustomerSupplierVO.Kinds.Customer,
                     CustomerSupplierVO.NodeTypes.Detail, account, _includeLeads: true);
                     gcSelect.DataSource = customers;
@@ -511,6 +514,9 @@ namespace AppServer.BaseForm
                         customerLeads = await Task.Run(async () => await _fdm.GetCustomerBalance(customerLeads));
                         gvSelect.RefreshData();
                     }
+                    break;
+                case SearchKinds.StudentGrade:
+                    gcSelect.DataSource = await _fdm.GetCustomerSupplier(tbSearch.Text, CustomerSupplierVO.Kinds.Customer, CustomerSupplierVO.NodeTypes.Group);
                     break;
                 case SearchKinds.ParentCustomer:
                     IList<CustomerSupplierVO> parentcustomers = await _fdm.GetCustomerSupplier(tbSearch.Text, CustomerSupplierVO.Kinds.Customer,

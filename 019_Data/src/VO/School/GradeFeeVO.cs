@@ -9,8 +9,9 @@ public class GradeFeeVO : EntityBase
         Prices,
         Student,
         Employee,
-        Enroll,
-        Pricing,
+        // The ribbon's names of the kinds above (the enrolment fees and the price plans).
+        Enroll = Student,
+        Pricing = Prices,
     }
 
     public virtual string Code { get; set; }
