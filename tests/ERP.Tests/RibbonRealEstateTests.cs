@@ -36,7 +36,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmRealEstateUnitList", "frmRealEstateUnitList")]
     [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
@@ -54,19 +53,60 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>
-    /// An enrolment made on its screen: the student picked on the customer selection screen, then Save. (The
-    /// enrolment's fee invoice takes the sales invoice property: the school's, else the default.)
+    /// An enrolment made on its screen: the student (of a division of a grade with its fees) picked on the customer
+    /// selection screen, the grade's fees coming into the enrolment's invoice, then Save: the enrolment is stored with its
+    /// invoice. (The invoice takes the sales invoice property: the school's, else the default.)
     /// </summary>
     [Fact]
-    public void An_enrollment_made_on_its_screen_is_saved()
+    public void An_enrollment_made_on_its_screen_is_saved_with_its_fee_invoice()
     {
         SalesProperty();
-        var student = Customer("Student A");
+        var grade = Customer("Grade E", group: true);
+        var student = Customer("Student A", Customer("Division E", grade, group: true));
+        var fees = new GradeFeeFDM();
+        var fee = Query(fees.GetNewGradeFee(Data.VO.School.GradeFeeVO.Kinds.Student));
+        fee.Grade = grade;
+        fee.GradeFeeItems[0].Item = Item("Tuition");
+        fee.GradeFeeItems[0].ItemPrice = 900;
+        Query(fees.Persist(fee));
         Work("frmEnrollmentItem",
             On("frmEnrollmentItem", f => Raise(Find<Control>(f, "stbStudent"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
             Pick("frmAccountingShow", "gcSelect", "Student A", f => Raise(Find<GridControl>(f, "gcSelect").Grid, "OnDoubleClick")),
-            On("frmEnrollmentItem", f => Press(f, "tsEnrollmentItem", "btnSave"), f => f.Controls.Find("stbStudent", true)[0].Text != ""),
+            On("frmEnrollmentItem", f => Press(f, "tsEnrollmentItem", "btnSave"),
+                f => Find<GridControl>(f, "gcEnrollmentFee").DataSource is IList<InvoiceItemVO> rows && rows.Any(o => o.Item?.EnglishName == "Tuition")),
             Until(() => Query(new EnrollmentManagementFDM().GetEnrollmentsBy(new())).Any(o => o.Student?.Id == student.Id)));
+        var enrollment = Query(new EnrollmentManagementFDM().GetEnrollmentsBy(new())).Single(o => o.Student?.Id == student.Id);
+        Assert.Equal(900m, enrollment.Invoice.InvoiceItems.Single(o => o.Item.EnglishName == "Tuition").ItemPrice);
+    }
+
+    /// <summary>An item of its own group, with the unit and class an item takes and a main store (made once).</summary>
+    private static ItemVO Item(string name)
+    {
+        var attributes = new ItemAttributeFDM();
+        foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })
+            if (!Query(new ItemAttributeDAO().GetBy(kind)).Any())
+            {
+                var attribute = Query(attributes.GetNewItemAttribute(kind));
+                attribute.LocalName = attribute.EnglishName = kind.ToString();
+                attribute.StockEffect = true;
+                Query(attributes.Persist(attribute));
+            }
+        var stores = new StoreFDM();
+        if (!Query(new StoreDAO().GetBy(StoreVO.Kinds.Store)).Any(o => o.IsMain))
+        {
+            var store = Query(stores.GetNewStore(StoreVO.Kinds.Store));
+            store.LocalName = store.EnglishName = "Main store";
+            store.IsMain = true;
+            Query(stores.Persist(store));
+        }
+        var group = Query(stores.GetNewStore(StoreVO.Kinds.ItemGroup));
+        group.LocalName = group.EnglishName = name + " group";
+        Query(stores.Persist(group));
+        var items = new ItemFDM();
+        var item = Query(items.GetNewItem(group.Id));
+        item.LocalName = item.EnglishName = name;
+        Query(items.Persist(item));
+        return item;
     }
 
     [Fact]
@@ -119,6 +159,54 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmRealEstateItem", f => { Fill(f, ("tbEnglishName", "Tower"), ("tbLocalName", "برج")); Press(f, "winToolStripItm1", "btnSave"); },
                 f => f.Controls.Find("tbNumber", true)[0].Text != ""),
             Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
+    }
+
+    /// <summary>
+    /// A unit added on the unit list under the building chosen in its tree: its names typed (they take digits
+    /// only), Save, Exit. The list loads
+    /// the lease payments on a worker thread over the screens' session after each load, so each step waits for it.
+    /// </summary>
+    [Fact]
+    public void A_unit_added_on_the_unit_list_is_saved()
+    {
+        var building = Building("Tower N");
+        IdleWorkers();
+        Work("frmRealEstateUnitList",
+            On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), Loaded),
+            On("frmRealEstateUnitList", f => Press(f, "tsRealEstateIndex", "btnAdd"), Loaded),
+            On("frmRealEstateUnit", f => { Fill(f, ("tbEnglishName", "101"), ("tbLocalName", "101")); Press(f, "tsRealEstateUnit", "btnSave"); },
+                f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            On("frmRealEstateUnit", f => Press(f, "tsRealEstateUnit", "btnExit"), f => f.Controls.Find("tbLocalName", true)[0].Text == ""),
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).RealEstate?.Id == building.Id),
+            On("frmRealEstateUnitList", _ => { }, Loaded));
+    }
+
+    /// <summary>The unit list is loaded (its last toolbar button added) and no worker thread is busy, for a while.</summary>
+    private static bool Loaded(Form form) =>
+        ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization") && Quiet();
+
+    private static DateTime _busy;
+    private static int _idleWorkers = -1;
+
+    /// <summary>
+    /// No more thread-pool workers busy than before the first screen opened (the test host keeps some), for the last
+    /// 300 ms: a screen's worker-thread load is over.
+    /// </summary>
+    private static bool Quiet()
+    {
+        ThreadPool.GetAvailableThreads(out var free, out _);
+        ThreadPool.GetMaxThreads(out var max, out _);
+        if (max - free > _idleWorkers)
+            _busy = DateTime.Now;
+        return DateTime.Now - _busy > TimeSpan.FromMilliseconds(300);
+    }
+
+    /// <summary>Takes the number of thread-pool workers the test host keeps busy, before any screen opens.</summary>
+    private static void IdleWorkers()
+    {
+        ThreadPool.GetAvailableThreads(out var free, out _);
+        ThreadPool.GetMaxThreads(out var max, out _);
+        _idleWorkers = max - free;
     }
 
     [Fact]
