@@ -533,10 +533,10 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     /// </summary>
     static Timer Modal(string screen, params (Func<Form, bool> when, Action<Form> act)[] steps)
     {
-        var allowed = dialogs.Append(screen).ToList();
-        var timer = Dialog(screen, steps.Select(o => ((Func<Form, bool>)(f => { dialogs.UnionWith(allowed); return o.when(f); }), o.act)).ToArray());
+        var allowed = Ribbon.Dialogs.Append(screen).ToList();
+        var timer = Dialog(screen, steps.Select(o => ((Func<Form, bool>)(f => { Ribbon.Dialogs.UnionWith(allowed); return o.when(f); }), o.act)).ToArray());
         timer.Interval = 10;
-        timer.Tick += (_, _) => dialogs.UnionWith(allowed);
+        timer.Tick += (_, _) => Ribbon.Dialogs.UnionWith(allowed);
         return timer;
     }
 
