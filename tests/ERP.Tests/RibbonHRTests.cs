@@ -44,9 +44,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails")]
     [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
-    [InlineData("frmDocumentReport", "frmDocumentReport")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -296,6 +294,36 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => NewEmployee("Zaid"));
 
     [Fact]
+    public void Time_sheets_imported_from_a_workbook_file_are_saved()
+    {
+        var file = Path.Combine(Path.GetTempPath(), $"timesheets-{Guid.NewGuid()}.xlsx");
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            using var picker = Dialog("DialogForm", (o => true, o =>
+            {
+                Descendants(o).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Descendants(o).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            }));
+            var grid = "gcEntryVoucherImport";
+            using var import = Dialog("frmImportFromExcel",
+                (o => true, o => Nav(o, "btnOpenExcel").PerformClick()),
+                (o => ((GridControl)Find(o, grid)).DataSource != null, o => Nav(o, "btnImport").PerformClick()));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnImport");
+        }, () =>
+        {
+            var table = new System.Data.DataTable();
+            foreach (var column in new[] { "EmployeeNumber", "AttendanceDate", "TimeLogIn", "TimeLogOut" })
+                table.Columns.Add(column);
+            table.Rows.Add(NewEmployee("Ziad").Number, DateTime.Today.ToString("yyyy-MM-dd"), "08:00", "15:00");
+            FDM.ExcelWorkbook.Save(table, file);
+        });
+        File.Delete(file);
+
+        var sheets = new TimeSheetEmployeeFDM().GetTimeSheetEmployeeList(new() { From = DateTime.Today, To = DateTime.Today }).GetAwaiter().GetResult();
+        Assert.Equal(7m, Assert.Single(sheets, o => o.Employee?.Name == "Ziad").Hours);
+    }
+
+    [Fact]
     public void A_document_added_in_a_folder_is_saved_and_listed() =>
         Work("frmDocumentList", "frmDocumentList", list =>
         {
@@ -456,6 +484,39 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                 back.VacationOrder = VacationOrder("Rana");
                 returns.Persist(back).GetAwaiter().GetResult();
             });
+
+    [Fact]
+    public void The_salary_once_off_details_show_a_stored_allowance_line() =>
+        Work("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails", report =>
+        {
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddDays(1);
+            ((DevExpress.XtraEditors.LookUpEdit)Find(report, "cbOnceOffKind")).EditValue = SalaryOnceOffVO.Kinds.Allow;
+            UiSession.Press(report, "tsSalaryOnceOffIndex", "btnRefresh");
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(report, "gcSalaryOnceOffIndex").Any(o => o.Employee?.Name == "Samir" && o.Amount == 120m));
+        }, () =>
+        {
+            var fdm = new SalaryOnceOffFDM();
+            var onceOff = fdm.GetNewSalaryOnceOff(SalaryOnceOffVO.Kinds.Allow).GetAwaiter().GetResult();
+            var line = Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Samir bonus", 120);
+            onceOff.SalaryOnceOffItems.Add(new SalaryOnceOffItemVO { SalaryOnceOff = onceOff, Employee = NewEmployee("Samir"), Element = line.Element, Amount = 120 });
+            fdm.Persist(onceOff).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void The_document_report_shows_an_employees_document_by_its_expiry() =>
+        Work("frmDocumentReport", "frmDocumentReport", report =>
+        {
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddMonths(1);
+            UiSession.Press(report, "tsDocumentReport", "btnRefresh");
+            UiSession.Until(() => Shows(report, "gcDocumentList", "Nada passport"));
+        }, () =>
+        {
+            var documents = new DocumentFDM();
+            var document = documents.GetNewDocument(NewEmployee("Nada"), null, AccountVO.NodeTypes.None, null, null).GetAwaiter().GetResult();
+            document.EnglishName = "Nada passport";
+            document.ExpiryDate = DateTime.Today.AddDays(10);
+            documents.Persist(document).GetAwaiter().GetResult();
+        });
 
     // --- helpers ---
 
@@ -694,6 +755,12 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     static Control Find(Control form, string name) => form.Controls.Find(name, true)[0];
+
+    static IEnumerable<Control> Descendants(Control control) => control.Controls.Cast<Control>().SelectMany(o => Descendants(o).Prepend(o));
+
+    /// <summary>The screen's navigation button (a field of the screen: such buttons are no controls).</summary>
+    static DevExpress.XtraBars.Navigation.NavButton Nav(Form screen, string name) =>
+        (DevExpress.XtraBars.Navigation.NavButton)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(screen);
 
     /// <summary>The rows of type <typeparamref name="T"/> the grid or tree <paramref name="control"/> of the screen shows.</summary>
     static IEnumerable<T> Rows<T>(Form screen, string control) =>
