@@ -44,7 +44,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
-    [InlineData("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -501,6 +500,12 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             onceOff.SalaryOnceOffItems.Add(new SalaryOnceOffItemVO { SalaryOnceOff = onceOff, Employee = NewEmployee("Samir"), Element = line.Element, Amount = 120 });
             fdm.Persist(onceOff).GetAwaiter().GetResult();
         });
+
+    [Fact]
+    public void The_attendance_shift_report_shows_a_time_sheets_employee_and_hours() =>
+        Work("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee",
+            report => UiSession.Until(() => Rows<AttendanceShiftEmployeeVO>(report, "gcTimeSheetShiftEmployeeList").Any(o => o.Employee?.Name == "Fadi" && o.ActualHours == TimeSpan.FromHours(6))),
+            () => TimeSheet("Fadi", 7, 13));
 
     [Fact]
     public void The_document_report_shows_an_employees_document_by_its_expiry() =>
