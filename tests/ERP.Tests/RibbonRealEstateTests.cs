@@ -20,6 +20,10 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
 using FDM.Maintenance;
 using FDM.School;
+using FDM.Commons;
+using FDM.HR;
+using Data.VO.Commons;
+using Data.VO.HR;
 using Data.VO.Maintenance;
 using Data.DAO.Store;
 using Data.DAO.Maintenance;
@@ -36,10 +40,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmLeaseList", "frmLeaseList")]
-    [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
     [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
@@ -47,9 +49,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
-    [InlineData("frmContractCancel", "frmContractCancel")]
-    [InlineData("frmContractCancelList", "frmContractCancelList")]
-    [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>
@@ -276,6 +275,41 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             "Customer J", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceJobVO>()).Any(o => o.Customer?.Id == customer.Id)));
     }
 
+    /// <summary>A contract cancelled on the cancelling screen: the contract picked on the selection screen, Save: the contract is cancelled.</summary>
+    [Fact]
+    public void A_maintenance_contract_cancelled_on_its_screen_is_cancelled()
+    {
+        var contract = Contract("Contract X");
+        Work("frmContractCancel",
+            On("frmContractCancel", f => Raise(Find<Control>(f, "stbContract"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Choose("Contract X"),
+            On("frmContractCancel", f => Press(f, "tsContractCancel", "btnSave"), f => f.Controls.Find("stbContract", true)[0].Text != ""),
+            Until(() => Query(new MaintenanceDAO().GetAll<ContractCancelVO>()).Any(o => o.MaintenanceContract?.Id == contract.Id)));
+        Assert.Equal(MaintenanceContractVO.Statuses.Cancelled, Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Id == contract.Id).Status);
+    }
+
+    [Fact]
+    public void The_contract_cancel_report_lists_a_cancelled_contract()
+    {
+        var cancels = new ContractCancelFDM();
+        var cancel = Query(cancels.GetNew(null));
+        cancel.MaintenanceContract = Contract("Contract Y");
+        Query(cancels.Persist(cancel));
+        Work("frmContractCancelList", Shows("frmContractCancelList", "gcContractCancelList", row => ((ContractCancelVO)row).Id == cancel.Id));
+    }
+
+    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it.</summary>
+    private static MaintenanceContractVO Contract(string name)
+    {
+        var customer = Customer("Customer of " + name);
+        var contracts = new MaintenanceContractFDM();
+        var contract = Query(contracts.GetNew(Query(contracts.GetDefaultProperty()), null));
+        contract.LocalName = contract.EnglishName = name;
+        contract.Customer = customer;
+        Query(contracts.Persist(contract));
+        return contract;
+    }
+
     /// <summary>New on the list; on the item screen the customer picked on the selection screen, the rest filled, Save.</summary>
     private static Step[] CustomerSaved(string list, string listStrip, string item, string itemStrip, string customer, Action<Form>? fill, Func<bool> saved) =>
     [
@@ -301,6 +335,25 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>On the selection screen (frmServerSelect): the row of the name chosen with its Select button.</summary>
     private static Step Choose(string name) => Pick("frmServerSelect", "gcSelect", name, f => Find<Button>(f, "btnSelect").PerformClick());
+
+    [Fact]
+    public void A_maintenance_stage_added_on_its_list_is_saved() => Work("frmMaintenanceStages", SavedOnItem(
+        "frmMaintenanceStages", "tsMaintenanceStages", "frmMaintenanceStage", "tsMaintenanceStage", "Diagnosis",
+        () => Query(new MaintenanceStageFDM().GetMaintenanceStagesBy(new())).Any(o => o.LocalName == "Diagnosis")));
+
+    [Fact]
+    public void A_unit_classification_added_on_its_list_is_saved() => Work("frmClassificationList_Unit", SavedOnItem(
+        "frmClassificationList", "tsClassification", "frmClassification", "tsClassification", "Furnished",
+        () => Query(new ClassificationFDM().GetClassificationsBy(ClassificationVO.ClassificationTypes.RealEstateStatus, "")).Any(o => o.LocalName == "Furnished")));
+
+    /// <summary>New on the fee list, the names filled on the dictionary screen, Save (the screen clears for the next), Exit.</summary>
+    [Fact]
+    public void A_lease_additional_fee_added_on_its_list_is_saved() => Work("frmHRDictionaryList_LeaseAdditionalFee",
+        On("frmHRDictionaryList", f => Press(f, "tsHRDictionaryTree", "btnAdd")),
+        On("frmHRDictionary", f => { Fill(f, ("tbEnglishName", "Parking"), ("tbLocalName", "Parking")); Press(f, "tsHRDictionary", "btnSave"); },
+            f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+        Until(() => Query(new HRDictionaryFDM().GetBy(HRDictionaryVO.EntityKinds.RealEstateAdditionalFees, "")).Any(o => o.LocalName == "Parking")),
+        On("frmHRDictionary", f => Press(f, "tsHRDictionary", "btnExit"), f => f.Controls.Find("tbEnglishName", true)[0].Text == ""));
 
     /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
