@@ -41,8 +41,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     [Theory]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
-    [InlineData("frmLeaseList", "frmLeaseList")]
-    [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceModel", "frmMaintenanceModuleIndex")]
@@ -169,7 +167,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_unit_added_on_the_unit_list_is_saved()
     {
         var building = Building("Tower N");
-        IdleWorkers();
         Work("frmRealEstateUnitList",
             On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), Loaded),
             On("frmRealEstateUnitList", f => Press(f, "tsRealEstateIndex", "btnAdd"), Loaded),
@@ -185,11 +182,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization") && Quiet();
 
     private static DateTime _busy;
-    private static int _idleWorkers = -1;
+    private static int _idleWorkers = int.MaxValue;
+
+    public RibbonRealEstateTests() => IdleWorkers();
 
     /// <summary>
-    /// No more thread-pool workers busy than before the first screen opened (the test host keeps some), for the last
-    /// 300 ms: a screen's worker-thread load is over.
+    /// No more thread-pool workers busy than the test host keeps, for the last 300 ms: a screen's worker-thread load or
+    /// save is over.
     /// </summary>
     private static bool Quiet()
     {
@@ -200,12 +199,12 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         return DateTime.Now - _busy > TimeSpan.FromMilliseconds(300);
     }
 
-    /// <summary>Takes the number of thread-pool workers the test host keeps busy, before any screen opens.</summary>
+    /// <summary>Takes the number of thread-pool workers the test host keeps busy (the fewest seen before a test).</summary>
     private static void IdleWorkers()
     {
         ThreadPool.GetAvailableThreads(out var free, out _);
         ThreadPool.GetMaxThreads(out var max, out _);
-        _idleWorkers = max - free;
+        _idleWorkers = Math.Min(_idleWorkers, max - free);
     }
 
     [Fact]
@@ -394,6 +393,45 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
     }
 
+    /// <summary>
+    /// A payment added on the lease list: the lease focused, Add Payment, on the receipt it opens (the tenant's line
+    /// filled from the lease) the amount typed, Save: the receipt is stored on the lease.
+    /// </summary>
+    [Fact]
+    public void A_payment_added_on_the_lease_list_is_a_receipt_of_the_lease()
+    {
+        var lease = ApprovedLease("P");
+        var cash = Query(TestAccounts.New("Cash P"));
+        var receipt = Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt));
+        receipt.AccountOpposite = cash;
+        Query(new VoucherPropertiesFDM().Persist(receipt));
+        Work("frmLeaseList",
+            On("frmLeaseList", f =>
+            {
+                var view = (ColumnView)Find<GridControl>(f, "gcLease").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((LeaseVO)view.GetRow(h)).Id == lease.Id);
+                Press(f, "tsLeaseList", "btnAddPayment");
+            }, f => Enumerable.Range(0, ((ColumnView)Find<GridControl>(f, "gcLease").MainView).RowCount)
+                .Any(h => (((ColumnView)Find<GridControl>(f, "gcLease").MainView).GetRow(h) as LeaseVO)?.Id == lease.Id)),
+            On("frmVoucher", f =>
+            {
+                ((IList<VoucherItemVO>)Find<GridControl>(f, "gcVoucher").DataSource)[0].InputCredit = 1500;
+                Press(f, "tsVoucher", "btnSave");
+            }, f => Find<GridControl>(f, "gcVoucher").DataSource is IList<VoucherItemVO> lines && lines.FirstOrDefault()?.Account?.Id == lease.Tenant.Account.Id),
+            Until(() => Query(new VoucherDAO().GetAll<VoucherVO>()).Any(o => o.Lease?.Id == lease.Id && o.VoucherKind == VoucherVO.VoucherKinds.Receipt)));
+        var voucher = Query(new VoucherDAO().GetAll<VoucherVO>()).Single(o => o.Lease?.Id == lease.Id && o.VoucherKind == VoucherVO.VoucherKinds.Receipt);
+        Assert.Equal((cash.Id, lease.Tenant.Account.Id, 1500m), (voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().LocalCredit));
+    }
+
+    [Fact]
+    public void The_real_estate_dashboard_counts_a_leased_unit()
+    {
+        ApprovedLease("D");
+        Work("frmDashboardRealestate", On("frmDashboardRealestate", _ => { },
+            f => Find<DevExpress.XtraCharts.ChartControl>(f, "chartLeasesStatus").DataSource is IList<RealEstateUnitVO> points
+                && points.Any(o => o.Status == RealEstateUnitVO.Statuses.Leased && o.Number > 0)));
+    }
+
     [Fact]
     public void The_lease_report_lists_an_approved_lease()
     {
@@ -489,7 +527,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         return Until(() => DateTime.Now > (start ??= DateTime.Now).AddSeconds(seconds));
     }
 
-    private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
+    /// <summary>Once no worker thread is busy (some screens save or load on one, over the screens' session), until done.</summary>
+    private static Step Until(Func<bool> done) => new("", _ => { }, _ => Quiet() && done());
 
     private static T Query<T>(Task<T> task) => task.GetAwaiter().GetResult();
 
