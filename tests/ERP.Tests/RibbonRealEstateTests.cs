@@ -446,7 +446,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var unit = ApprovedLease("U").RealEstateUnit;
         Work("frmRealEstateUnitList_report",
-            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased),
+            On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
     [Fact]
