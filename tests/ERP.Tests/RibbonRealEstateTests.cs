@@ -20,6 +20,10 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
 using FDM.Maintenance;
 using FDM.School;
+using FDM.Commons;
+using FDM.HR;
+using Data.VO.Commons;
+using Data.VO.HR;
 using Data.VO.Maintenance;
 using Data.DAO.Store;
 using Data.DAO.Maintenance;
@@ -36,20 +40,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmClassificationList_Unit", "frmClassificationList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
-    [InlineData("frmLeaseList", "frmLeaseList")]
-    [InlineData("frmHRDictionaryList_LeaseAdditionalFee", "frmHRDictionaryList")]
-    [InlineData("frmDashboardRealestate", "frmDashboardRealestate")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceModel", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
     [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
-    [InlineData("frmContractCancel", "frmContractCancel")]
-    [InlineData("frmContractCancelList", "frmContractCancelList")]
-    [InlineData("frmMaintenanceStages", "frmMaintenanceStages")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>
@@ -170,7 +167,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_unit_added_on_the_unit_list_is_saved()
     {
         var building = Building("Tower N");
-        IdleWorkers();
         Work("frmRealEstateUnitList",
             On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), Loaded),
             On("frmRealEstateUnitList", f => Press(f, "tsRealEstateIndex", "btnAdd"), Loaded),
@@ -186,11 +182,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization") && Quiet();
 
     private static DateTime _busy;
-    private static int _idleWorkers = -1;
+    private static int _idleWorkers = int.MaxValue;
+
+    public RibbonRealEstateTests() => IdleWorkers();
 
     /// <summary>
-    /// No more thread-pool workers busy than before the first screen opened (the test host keeps some), for the last
-    /// 300 ms: a screen's worker-thread load is over.
+    /// No more thread-pool workers busy than the test host keeps, for the last 300 ms: a screen's worker-thread load or
+    /// save is over.
     /// </summary>
     private static bool Quiet()
     {
@@ -201,12 +199,12 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         return DateTime.Now - _busy > TimeSpan.FromMilliseconds(300);
     }
 
-    /// <summary>Takes the number of thread-pool workers the test host keeps busy, before any screen opens.</summary>
+    /// <summary>Takes the number of thread-pool workers the test host keeps busy (the fewest seen before a test).</summary>
     private static void IdleWorkers()
     {
         ThreadPool.GetAvailableThreads(out var free, out _);
         ThreadPool.GetMaxThreads(out var max, out _);
-        _idleWorkers = max - free;
+        _idleWorkers = Math.Min(_idleWorkers, max - free);
     }
 
     [Fact]
@@ -276,6 +274,41 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             "Customer J", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceJobVO>()).Any(o => o.Customer?.Id == customer.Id)));
     }
 
+    /// <summary>A contract cancelled on the cancelling screen: the contract picked on the selection screen, Save: the contract is cancelled.</summary>
+    [Fact]
+    public void A_maintenance_contract_cancelled_on_its_screen_is_cancelled()
+    {
+        var contract = Contract("Contract X");
+        Work("frmContractCancel",
+            On("frmContractCancel", f => Raise(Find<Control>(f, "stbContract"), "OnSelectClick"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Choose("Contract X"),
+            On("frmContractCancel", f => Press(f, "tsContractCancel", "btnSave"), f => f.Controls.Find("stbContract", true)[0].Text != ""),
+            Until(() => Query(new MaintenanceDAO().GetAll<ContractCancelVO>()).Any(o => o.MaintenanceContract?.Id == contract.Id)));
+        Assert.Equal(MaintenanceContractVO.Statuses.Cancelled, Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Id == contract.Id).Status);
+    }
+
+    [Fact]
+    public void The_contract_cancel_report_lists_a_cancelled_contract()
+    {
+        var cancels = new ContractCancelFDM();
+        var cancel = Query(cancels.GetNew(null));
+        cancel.MaintenanceContract = Contract("Contract Y");
+        Query(cancels.Persist(cancel));
+        Work("frmContractCancelList", Shows("frmContractCancelList", "gcContractCancelList", row => ((ContractCancelVO)row).Id == cancel.Id));
+    }
+
+    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it.</summary>
+    private static MaintenanceContractVO Contract(string name)
+    {
+        var customer = Customer("Customer of " + name);
+        var contracts = new MaintenanceContractFDM();
+        var contract = Query(contracts.GetNew(Query(contracts.GetDefaultProperty()), null));
+        contract.LocalName = contract.EnglishName = name;
+        contract.Customer = customer;
+        Query(contracts.Persist(contract));
+        return contract;
+    }
+
     /// <summary>New on the list; on the item screen the customer picked on the selection screen, the rest filled, Save.</summary>
     private static Step[] CustomerSaved(string list, string listStrip, string item, string itemStrip, string customer, Action<Form>? fill, Func<bool> saved) =>
     [
@@ -301,6 +334,25 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>On the selection screen (frmServerSelect): the row of the name chosen with its Select button.</summary>
     private static Step Choose(string name) => Pick("frmServerSelect", "gcSelect", name, f => Find<Button>(f, "btnSelect").PerformClick());
+
+    [Fact]
+    public void A_maintenance_stage_added_on_its_list_is_saved() => Work("frmMaintenanceStages", SavedOnItem(
+        "frmMaintenanceStages", "tsMaintenanceStages", "frmMaintenanceStage", "tsMaintenanceStage", "Diagnosis",
+        () => Query(new MaintenanceStageFDM().GetMaintenanceStagesBy(new())).Any(o => o.LocalName == "Diagnosis")));
+
+    [Fact]
+    public void A_unit_classification_added_on_its_list_is_saved() => Work("frmClassificationList_Unit", SavedOnItem(
+        "frmClassificationList", "tsClassification", "frmClassification", "tsClassification", "Furnished",
+        () => Query(new ClassificationFDM().GetClassificationsBy(ClassificationVO.ClassificationTypes.RealEstateStatus, "")).Any(o => o.LocalName == "Furnished")));
+
+    /// <summary>New on the fee list, the names filled on the dictionary screen, Save (the screen clears for the next), Exit.</summary>
+    [Fact]
+    public void A_lease_additional_fee_added_on_its_list_is_saved() => Work("frmHRDictionaryList_LeaseAdditionalFee",
+        On("frmHRDictionaryList", f => Press(f, "tsHRDictionaryTree", "btnAdd")),
+        On("frmHRDictionary", f => { Fill(f, ("tbEnglishName", "Parking"), ("tbLocalName", "Parking")); Press(f, "tsHRDictionary", "btnSave"); },
+            f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+        Until(() => Query(new HRDictionaryFDM().GetBy(HRDictionaryVO.EntityKinds.RealEstateAdditionalFees, "")).Any(o => o.LocalName == "Parking")),
+        On("frmHRDictionary", f => Press(f, "tsHRDictionary", "btnExit"), f => f.Controls.Find("tbEnglishName", true)[0].Text == ""));
 
     /// <summary>New on the list, the names filled on its item screen, Save; the item screen is closed once the record is stored.</summary>
     private static Step[] SavedOnItem(string list, string listStrip, string item, string itemStrip, string name, Func<bool> saved) =>
@@ -341,6 +393,45 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
     }
 
+    /// <summary>
+    /// A payment added on the lease list: the lease focused, Add Payment, on the receipt it opens (the tenant's line
+    /// filled from the lease) the amount typed, Save: the receipt is stored on the lease.
+    /// </summary>
+    [Fact]
+    public void A_payment_added_on_the_lease_list_is_a_receipt_of_the_lease()
+    {
+        var lease = ApprovedLease("P");
+        var cash = Query(TestAccounts.New("Cash P"));
+        var receipt = Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt));
+        receipt.AccountOpposite = cash;
+        Query(new VoucherPropertiesFDM().Persist(receipt));
+        Work("frmLeaseList",
+            On("frmLeaseList", f =>
+            {
+                var view = (ColumnView)Find<GridControl>(f, "gcLease").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((LeaseVO)view.GetRow(h)).Id == lease.Id);
+                Press(f, "tsLeaseList", "btnAddPayment");
+            }, f => Enumerable.Range(0, ((ColumnView)Find<GridControl>(f, "gcLease").MainView).RowCount)
+                .Any(h => (((ColumnView)Find<GridControl>(f, "gcLease").MainView).GetRow(h) as LeaseVO)?.Id == lease.Id)),
+            On("frmVoucher", f =>
+            {
+                ((IList<VoucherItemVO>)Find<GridControl>(f, "gcVoucher").DataSource)[0].InputCredit = 1500;
+                Press(f, "tsVoucher", "btnSave");
+            }, f => Find<GridControl>(f, "gcVoucher").DataSource is IList<VoucherItemVO> lines && lines.FirstOrDefault()?.Account?.Id == lease.Tenant.Account.Id),
+            Until(() => Query(new VoucherDAO().GetAll<VoucherVO>()).Any(o => o.Lease?.Id == lease.Id && o.VoucherKind == VoucherVO.VoucherKinds.Receipt)));
+        var voucher = Query(new VoucherDAO().GetAll<VoucherVO>()).Single(o => o.Lease?.Id == lease.Id && o.VoucherKind == VoucherVO.VoucherKinds.Receipt);
+        Assert.Equal((cash.Id, lease.Tenant.Account.Id, 1500m), (voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().LocalCredit));
+    }
+
+    [Fact]
+    public void The_real_estate_dashboard_counts_a_leased_unit()
+    {
+        ApprovedLease("D");
+        Work("frmDashboardRealestate", On("frmDashboardRealestate", _ => { },
+            f => Find<DevExpress.XtraCharts.ChartControl>(f, "chartLeasesStatus").DataSource is IList<RealEstateUnitVO> points
+                && points.Any(o => o.Status == RealEstateUnitVO.Statuses.Leased && o.Number > 0)));
+    }
+
     [Fact]
     public void The_lease_report_lists_an_approved_lease()
     {
@@ -355,7 +446,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var unit = ApprovedLease("U").RealEstateUnit;
         Work("frmRealEstateUnitList_report",
-            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased),
+            On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
     [Fact]
@@ -436,7 +528,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         return Until(() => DateTime.Now > (start ??= DateTime.Now).AddSeconds(seconds));
     }
 
-    private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
+    /// <summary>Once no worker thread is busy (some screens save or load on one, over the screens' session), until done.</summary>
+    private static Step Until(Func<bool> done) => new("", _ => { }, _ => Quiet() && done());
 
     private static T Query<T>(Task<T> task) => task.GetAwaiter().GetResult();
 
