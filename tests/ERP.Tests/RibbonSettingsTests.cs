@@ -7,6 +7,10 @@ using AppMain;
 using AppMain.Admin;
 using AppMain.Commons;
 using AppMain.SQLMaintenance;
+using AppMain.NewDatabase;
+using AppServer.AppCode;
+using Data.DAO.Commons;
+using Data.DAO.Settings;
 using AppServer.BaseForm;
 using AppServer.DashBoard;
 using Data.VO.Settings;
@@ -49,7 +53,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Theory]
     [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    [InlineData("frmRecycleBin", "frmRecycleBin")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -211,6 +214,34 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
+    {
+        Ribbon.SignIn();
+        var property = new VoucherPropertiesFDM().GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Journal";
+        new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
+        var vouchers = new VoucherFDM();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Rent").GetAwaiter().GetResult(), InputDebit = 50 });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Bank").GetAwaiter().GetResult(), InputCredit = 50 });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.RemoveToRecycle(voucher).GetAwaiter().GetResult();
+
+        var bin = Open<frmRecycleBin>();
+        // Once loaded, the bin shows the first currency's rows: the user picks the voucher's currency and refreshes.
+        UiSession.Until(() => bin.Controls.Find("gcRecycleBin", true).FirstOrDefault() is GridControl { DataSource: not null });
+        ((LookUpEdit)bin.Controls.Find("cbCurrency", true)[0]).EditValue = voucher.Currency.Id;
+        UiSession.Press(bin, "tsRecycleBin", "btnRefresh");
+        UiSession.Until(() => Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        // The user ticks the row's select box.
+        var view = (ColumnView)((GridControl)bin.Controls.Find("gcRecycleBin", true)[0]).MainView;
+        Enumerable.Range(0, view.RowCount).Select(view.GetRow).OfType<TransactionVO>().First(o => o.Id == voucher.Id).IsSelected = true;
+        UiSession.Press(bin, "tsRecycleBin", "btnRestore");
+        UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
+    }
+
+    [Fact]
     public void The_menu_list_adds_an_entry_saved_on_its_item_screen()
     {
         StoredMenus();
@@ -247,6 +278,58 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
         UiSession.Until(() => new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Employee).GetAwaiter().GetResult()?.UserMenus
             .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
+    }
+
+    [Fact]
+    public void The_new_company_wizard_makes_a_company_and_its_financial_year_on_mariadb()
+    {
+        Ribbon.SignIn();
+        var own = Connection.CurrentConnection;
+        var connections = Config.GetConnections();
+        var name = "erp_t_company_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        var said = Answer();
+        try
+        {
+            var wizard = Open<frmNewCompany>();
+            // The database page is ready once its list of company files (an empty company first) has loaded.
+            UiSession.Until(() => wizard.Controls.Find("gcBackupFiles", true)[0] is GridControl { DataSource: not null });
+            Next(wizard);
+            ((LookUpEdit)wizard.Controls.Find("cbDBType", true)[0]).EditValue = 4;
+            Set(wizard, "cbServer", "127.0.0.1");
+            Set(wizard, "tbUser", "erp");
+            Set(wizard, "tbPassword", "erp");
+            Set(wizard, "tbDataBase", name);
+            // The empty company: the database is made (its schema too, which takes a while) and the company page loads what it holds.
+            Next(wizard);
+            Func<bool> made = () => said.Any(o => o.Contains(name)) && Field<BranchVO>(wizard, "_company").Contact != null;
+            Ribbon.Wait(120, made);
+            UiSession.Until(made);
+            Set(wizard, "tbEnglishName", "Gulf Trading");
+            Set(wizard, "tbLocalName", "الخليج للتجارة");
+            Next(wizard);
+            ((DateEdit)wizard.Controls.Find("dtStart", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+            ((DateEdit)wizard.Controls.Find("dtEnd", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 12, 31);
+            Next(wizard);
+            Set(wizard, "tbLocalCurrencyEnglishName", "Riyal");
+            Set(wizard, "tbLocalNameCurrency", "ريال");
+            Set(wizard, "tbMainPrice", "3.75");
+            Next(wizard);
+            UiSession.Until(() => Field<UserVO>(wizard, "_user").UserName == "admin");
+            Next(wizard);
+            // Finish saves the administrator, the company, its financial year and the currencies, the main currency last.
+            Next(wizard);
+            UiSession.Until(() => Field<CurrencyVO>(wizard, "MainCurrency").Id != Guid.Empty);
+            Assert.Equal("Gulf Trading", new BranchDAO().GetCompany().GetAwaiter().GetResult()?.EnglishName);
+            Assert.Contains(new FinancialYearDAO().GetAll(FinancialYearVO.Kinds.Accounts).GetAwaiter().GetResult(),
+                o => o.IsCurrent && o.FinancialYearStart == new DateTime(DateTime.Today.Year, 1, 1));
+            Assert.Contains(Config.GetConnections(), o => o.DataBaseName == name && o.DataBaseKind == Connection.DataBaseKinds.MySql);
+            Assert.DoesNotContain(said, o => !o.Contains(name));
+        }
+        finally
+        {
+            Config.Save(new Config { Connections = connections });
+            new Connection().SessionConnect(own);
+        }
     }
 
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
@@ -348,6 +431,17 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
         Assert.NotNull(saving);
     }
+
+    /// <summary>Presses the wizard's Next button (Finish on its last page).</summary>
+    private static void Next(Control wizard)
+    {
+        IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
+        UiSession.Until(() => All(wizard).OfType<Button>().Any(o => o.Text is "Next >" or "Finish" && o.Enabled));
+        All(wizard).OfType<Button>().First(o => o.Text is "Next >" or "Finish").PerformClick();
+    }
+
+    /// <summary>What the screen holds in its field (what it loaded or saved).</summary>
+    private static T Field<T>(object screen, string name) => (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
 
     private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
     {

@@ -1169,7 +1169,8 @@ namespace AppServer.AppCode
             return await Task.Run(() =>
             {
                 var DataSources = new string[0];
-                using (var table = SqlDataSourceEnumerator.Instance.GetDataSources())
+                // Under Mono on Unix there is no SQL Server enumeration (not implemented): no server is found.
+                using (var table = Environment.OSVersion.Platform == PlatformID.Unix ? new DataTable() : SqlDataSourceEnumerator.Instance.GetDataSources())
                 {
                     if (table.Rows.Count == 0)
                     {

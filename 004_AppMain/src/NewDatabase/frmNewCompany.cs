@@ -373,6 +373,8 @@ namespace AppMain.NewDatabase
                 string messege = "The Database is Exist, Please type another name";
                 connectionString = "Data Source=" + cbServer.Text + ";" + "User ID="
                     + tbUser.Text + ";" + "Password=" + tbPassword.Text;
+                // On MariaDB (MySql) an empty company needs no SQL Server: DataBaseUpdate below creates the database.
+                if ((int)cbDBType.EditValue != 4 || databaseFile.BackupFileName != "EmptyCompany")
                 using (con = new SqlConnection(connectionString))
                 {
                     con.Open();
@@ -431,10 +433,12 @@ namespace AppMain.NewDatabase
                     User = tbUser.Text,
                     Password = tbPassword.Text,
                     IntegratedSecurity = MSIntergatedSecurity.Checked,
-                    DataBaseKind = Connection.DataBaseKinds.Main,
-                    Dialect = "NHibernate.Dialect.MsSql2005Dialect",
-                    Driver = "NHibernate.Driver.SqlClientDriver",
-                    ConnectionString = $"Data Source={cbServer.Text};Initial Catalog={DatabaseName};User ID={tbUser.Text};Password={tbPassword.Text}"
+                    DataBaseKind = (int)cbDBType.EditValue == 4 ? Connection.DataBaseKinds.MySql : Connection.DataBaseKinds.Main,
+                    Dialect = (int)cbDBType.EditValue == 4 ? Connection.MySqlDialect : "NHibernate.Dialect.MsSql2005Dialect",
+                    Driver = (int)cbDBType.EditValue == 4 ? Connection.MySqlDriver : "NHibernate.Driver.SqlClientDriver",
+                    // MariaDB (MySql) is kept as the MySql branch of frmConnection keeps it.
+                    ConnectionString = (int)cbDBType.EditValue == 4 ? $"server = {cbServer.Text}; port = 3306; user id = {tbUser.Text}; pooling = true; password={tbPassword.Text};database={DatabaseName}"
+                        : $"Data Source={cbServer.Text};Initial Catalog={DatabaseName};User ID={tbUser.Text};Password={tbPassword.Text}"
                 };
                 #region Save config 
                 // Existing connections are loaded and the new one is appended, so each successful
