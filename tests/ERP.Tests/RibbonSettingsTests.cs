@@ -25,6 +25,9 @@ using AppServer.Commons;
 using FDM;
 using Data.VO.Commons;
 using FDM.Accounts;
+using FDM.Store;
+using Data.VO.Store;
+using Data.VO.HR.Attendance;
 using Data;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
@@ -50,8 +53,34 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         AppBaseEntity.Instance.UserCurrentStatic = null;
     }
 
+    [Fact]
+    public void The_qr_display_reads_the_fields_set_up_for_the_items_out_of_a_scanned_code() =>
+        Ribbon.Opens("frmQRDisplay", "frmQRDisplay",
+            () => new ItemFDM().Persist(new List<ItemQRVO>
+            {
+                new() { FieldId = "Batch", StartReadingFrom = "3", DigitsCount = 4, IsShow = true, SequenceOrder = 1 },
+                new() { FieldId = "Expiry", StartReadingFrom = "EXP", DigitsCount = 6, IsShow = true, SequenceOrder = 2 },
+            }).GetAwaiter().GetResult(),
+            screen =>
+            {
+                // The user scans the code into the box; the grid shows each field's part of it (beside the fields the settings window set up).
+                screen.Controls.OfType<TextBox>().First().Text = "AB1234XYEXP202712";
+                UiSession.Until(() => screen.Controls.OfType<GridControl>().First().DataSource is IList<KeyValuePair<string, string>> fields
+                    && fields.Contains(new("Batch", "1234")) && fields.Contains(new("Expiry", "202712")));
+            });
+
+    [Fact]
+    public void The_user_tracker_lists_what_the_users_did() =>
+        Ribbon.Opens("frmUserTracker", "frmUserTracker",
+            () => new UserTrackerDAO().PersistAsync(new UserTrackerVO
+            {
+                ClassName = nameof(CurrencyVO), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = "Price 4",
+                TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
+                UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
+            }).GetAwaiter().GetResult(),
+            screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
+
     [Theory]
-    [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
@@ -151,6 +180,25 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_settings_window_adds_an_attendance_machine_saved_on_its_dialog()
+    {
+        var settings = Open<frmSettings>();
+        Page(settings, "AttendanceMachineList");
+        UiSession.Until(() => settings.Controls.Find("gcAttendanceMachine", true)[0] is GridControl { DataSource: not null });
+        using var filling = WhenShown<Settings.AttendanceMachine.frmAttendanceMachine>(dialog =>
+        {
+            Field<TextBox>(dialog, "tbCode").Text = "M1";
+            Field<TextBox>(dialog, "tbEnglishName").Text = "Main gate";
+            Field<TextBox>(dialog, "tbLocalName").Text = "البوابة الرئيسية";
+            Field<TextBox>(dialog, "tbIpAddress").Text = "192.168.1.201";
+            All(dialog).OfType<Button>().First(o => o.Text == "Save").PerformClick();
+        });
+        // The dialog is modal: Add returns once it has saved and closed.
+        UiSession.Press(settings, "tsAttendanceMachine", "btnAdd");
+        UiSession.Until(() => Lists<AttendanceMachineVO>(settings, "gcAttendanceMachine", o => o.IpAddress == "192.168.1.201" && o.Port == 4370));
+    }
+
+    [Fact]
     public void Registering_the_reminder_service_writes_the_settings_file_the_service_reads()
     {
         // The program ships each service in a folder of the service's name beside it.
@@ -185,9 +233,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         Ribbon.SignIn();
         var said = Answer();
-        var server = new Connection { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", DataBaseKind = Connection.DataBaseKinds.MsSql,
-            ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
-        var backup = new frmSQLBackup(server);
+        var backup = new frmSQLBackup(SqlServer());
         backup.Show();
         // The folder the user picks in the folder dialog.
         ((FolderBrowserDialog)typeof(frmSQLBackup).GetField("fbd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).SelectedPath = Path.GetTempPath();
@@ -196,6 +242,37 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         // The message box tells of the server it could not reach; the screen stays open.
         Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
         Assert.False(backup.IsDisposed);
+    }
+
+    [Fact]
+    public void The_sql_restore_shows_the_connection_error_it_meets()
+    {
+        Ribbon.SignIn();
+        var said = Answer();
+        var restore = new frmSQLRestore(SqlServer());
+        restore.Show();
+        // The backup file the user picks in the file dialog.
+        typeof(frmSQLRestore).GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(restore, Path.Combine(Path.GetTempPath(), "erp.bak"));
+        ((Button)restore.Controls.Find("btnRestore", true)[0]).PerformClick();
+        UiSession.Until(() => said.Count > 0);
+        // The message box tells of the server it could not reach.
+        Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
+    }
+
+    [Fact]
+    public void The_users_list_copies_a_user_who_then_signs_in_with_the_same_rights()
+    {
+        var list = Open<frmUsersIndex>();
+        UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "a"));
+        Add<frmUserCopy>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Second administrator");
+            Set(item, "tbLocalName", "المدير الثاني");
+            Set(item, "tbUserName", "second");
+            Set(item, "tbPassword", "admin2");
+        }, "btnUserCopy");
+        var copy = UserSessionManager.LogIn("second", "admin2").GetAwaiter().GetResult();
+        Assert.Equal(UserVO.UserTypes.Administrator, copy?.UserType);
     }
 
     [Fact]
@@ -403,10 +480,10 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
+    /// Presses Add (or the given button) on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
     /// after saving, or is closed once its save has come back.
     /// </summary>
-    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill, string button = "btnAdd") where TItem : Form
     {
         var end = DateTime.Now.AddSeconds(20);
         TItem? saving = null;
@@ -427,17 +504,37 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
                 item.Close();
         };
         timer.Start();
-        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Press(list, toolStrip, button);
         UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
         Assert.NotNull(saving);
     }
 
+    /// <summary>A SQL Server the program keeps a connection to (none can be had here).</summary>
+    private static Connection SqlServer() => new() { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", User = "sa", Password = "sa",
+        DataBaseKind = Connection.DataBaseKinds.MsSql, ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
+
     /// <summary>Presses the wizard's Next button (Finish on its last page).</summary>
     private static void Next(Control wizard)
     {
-        IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
         UiSession.Until(() => All(wizard).OfType<Button>().Any(o => o.Text is "Next >" or "Finish" && o.Enabled));
         All(wizard).OfType<Button>().First(o => o.Text is "Next >" or "Finish").PerformClick();
+    }
+
+    private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
+
+    /// <summary>Works the dialog once, when it is shown (a modal dialog holds the click that opened it until it closes).</summary>
+    private static Timer WhenShown<TDialog>(Action<TDialog> work) where TDialog : Form
+    {
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.OfType<TDialog>().FirstOrDefault(o => o.Visible) is not { } dialog)
+                return;
+            timer.Stop();
+            work(dialog);
+        };
+        timer.Start();
+        return timer;
     }
 
     /// <summary>What the screen holds in its field (what it loaded or saved).</summary>

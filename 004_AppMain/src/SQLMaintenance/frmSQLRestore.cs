@@ -122,6 +122,8 @@ namespace AppMain.SQLMaintenance
                     // this sets it back to multi-user before the error is shown.
                     new SqlCommand("ALTER DATABASE [" + _connection.DataBaseName?.Replace("]", "]]") + "] SET Multi_User", conn).ExecuteNonQuery();
                 }
+                // A server that can't be reached fails here too: the error below is the one the user sees.
+                catch (Exception) { }
                 finally { conn?.Dispose(); }
                 progressPanel1.Hide();
                 MessageBox.Show(r.Message);
