@@ -15,7 +15,9 @@ using AppServer.BaseForm;
 using AppServer.DashBoard;
 using Data.VO.Settings;
 using Data.VO.UserAccess;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using Settings;
@@ -159,6 +161,30 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsUserItem", "btnSave");
         UiSession.Until(() => screen.IsDisposed);
         Assert.NotNull(UserSessionManager.LogIn("clerk", "new").GetAwaiter().GetResult());
+    }
+
+    [Fact]
+    public void The_language_entry_switches_the_menu_to_the_local_names_and_back()
+    {
+        StoredMenus();
+        UiSession.UseFormsContext();
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        main.Show();
+        var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+        bool Shows(string caption) => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == "Language" && o.Caption == caption);
+        try
+        {
+            UiSession.Until(() => Shows("Language"));
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
+            UiSession.Until(() => Shows("اللغة") && AppHelper.RightToLeft);
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
+            UiSession.Until(() => Shows("Language") && !AppHelper.RightToLeft);
+        }
+        finally
+        {
+            AppBaseEntity.RightToLeft = AppHelper.RightToLeft = false;
+        }
     }
 
     [Fact]
