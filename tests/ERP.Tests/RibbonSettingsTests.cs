@@ -7,11 +7,17 @@ using AppMain;
 using AppMain.Admin;
 using AppMain.Commons;
 using AppMain.SQLMaintenance;
+using AppMain.NewDatabase;
+using AppServer.AppCode;
+using Data.DAO.Commons;
+using Data.DAO.Settings;
 using AppServer.BaseForm;
 using AppServer.DashBoard;
 using Data.VO.Settings;
 using Data.VO.UserAccess;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using Settings;
@@ -21,6 +27,9 @@ using AppServer.Commons;
 using FDM;
 using Data.VO.Commons;
 using FDM.Accounts;
+using FDM.Store;
+using Data.VO.Store;
+using Data.VO.HR.Attendance;
 using Data;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
@@ -46,10 +55,35 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         AppBaseEntity.Instance.UserCurrentStatic = null;
     }
 
+    [Fact]
+    public void The_qr_display_reads_the_fields_set_up_for_the_items_out_of_a_scanned_code() =>
+        Ribbon.Opens("frmQRDisplay", "frmQRDisplay",
+            () => new ItemFDM().Persist(new List<ItemQRVO>
+            {
+                new() { FieldId = "Batch", StartReadingFrom = "3", DigitsCount = 4, IsShow = true, SequenceOrder = 1 },
+                new() { FieldId = "Expiry", StartReadingFrom = "EXP", DigitsCount = 6, IsShow = true, SequenceOrder = 2 },
+            }).GetAwaiter().GetResult(),
+            screen =>
+            {
+                // The user scans the code into the box; the grid shows each field's part of it (beside the fields the settings window set up).
+                screen.Controls.OfType<TextBox>().First().Text = "AB1234XYEXP202712";
+                UiSession.Until(() => screen.Controls.OfType<GridControl>().First().DataSource is IList<KeyValuePair<string, string>> fields
+                    && fields.Contains(new("Batch", "1234")) && fields.Contains(new("Expiry", "202712")));
+            });
+
+    [Fact]
+    public void The_user_tracker_lists_what_the_users_did() =>
+        Ribbon.Opens("frmUserTracker", "frmUserTracker",
+            () => new UserTrackerDAO().PersistAsync(new UserTrackerVO
+            {
+                ClassName = nameof(CurrencyVO), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = "Price 4",
+                TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
+                UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
+            }).GetAwaiter().GetResult(),
+            screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
+
     [Theory]
-    [InlineData("frmQRDisplay", "frmQRDisplay")]
     [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    [InlineData("frmRecycleBin", "frmRecycleBin")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
@@ -130,6 +164,30 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_language_entry_switches_the_menu_to_the_local_names_and_back()
+    {
+        StoredMenus();
+        UiSession.UseFormsContext();
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        main.Show();
+        var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+        bool Shows(string caption) => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == "Language" && o.Caption == caption);
+        try
+        {
+            UiSession.Until(() => Shows("Language"));
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
+            UiSession.Until(() => Shows("اللغة") && AppHelper.RightToLeft);
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
+            UiSession.Until(() => Shows("Language") && !AppHelper.RightToLeft);
+        }
+        finally
+        {
+            AppBaseEntity.RightToLeft = AppHelper.RightToLeft = false;
+        }
+    }
+
+    [Fact]
     public void The_settings_window_pages_save_their_settings_and_show_them_again()
     {
         var settings = Open<frmSettings>();
@@ -145,6 +203,25 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
         SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
         Assert.DoesNotContain(said, o => o.StartsWith("Error"));
+    }
+
+    [Fact]
+    public void The_settings_window_adds_an_attendance_machine_saved_on_its_dialog()
+    {
+        var settings = Open<frmSettings>();
+        Page(settings, "AttendanceMachineList");
+        UiSession.Until(() => settings.Controls.Find("gcAttendanceMachine", true)[0] is GridControl { DataSource: not null });
+        using var filling = WhenShown<Settings.AttendanceMachine.frmAttendanceMachine>(dialog =>
+        {
+            Field<TextBox>(dialog, "tbCode").Text = "M1";
+            Field<TextBox>(dialog, "tbEnglishName").Text = "Main gate";
+            Field<TextBox>(dialog, "tbLocalName").Text = "البوابة الرئيسية";
+            Field<TextBox>(dialog, "tbIpAddress").Text = "192.168.1.201";
+            All(dialog).OfType<Button>().First(o => o.Text == "Save").PerformClick();
+        });
+        // The dialog is modal: Add returns once it has saved and closed.
+        UiSession.Press(settings, "tsAttendanceMachine", "btnAdd");
+        UiSession.Until(() => Lists<AttendanceMachineVO>(settings, "gcAttendanceMachine", o => o.IpAddress == "192.168.1.201" && o.Port == 4370));
     }
 
     [Fact]
@@ -182,9 +259,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         Ribbon.SignIn();
         var said = Answer();
-        var server = new Connection { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", DataBaseKind = Connection.DataBaseKinds.MsSql,
-            ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
-        var backup = new frmSQLBackup(server);
+        var backup = new frmSQLBackup(SqlServer());
         backup.Show();
         // The folder the user picks in the folder dialog.
         ((FolderBrowserDialog)typeof(frmSQLBackup).GetField("fbd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).SelectedPath = Path.GetTempPath();
@@ -193,6 +268,37 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         // The message box tells of the server it could not reach; the screen stays open.
         Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
         Assert.False(backup.IsDisposed);
+    }
+
+    [Fact]
+    public void The_sql_restore_shows_the_connection_error_it_meets()
+    {
+        Ribbon.SignIn();
+        var said = Answer();
+        var restore = new frmSQLRestore(SqlServer());
+        restore.Show();
+        // The backup file the user picks in the file dialog.
+        typeof(frmSQLRestore).GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(restore, Path.Combine(Path.GetTempPath(), "erp.bak"));
+        ((Button)restore.Controls.Find("btnRestore", true)[0]).PerformClick();
+        UiSession.Until(() => said.Count > 0);
+        // The message box tells of the server it could not reach.
+        Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
+    }
+
+    [Fact]
+    public void The_users_list_copies_a_user_who_then_signs_in_with_the_same_rights()
+    {
+        var list = Open<frmUsersIndex>();
+        UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "a"));
+        Add<frmUserCopy>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Second administrator");
+            Set(item, "tbLocalName", "المدير الثاني");
+            Set(item, "tbUserName", "second");
+            Set(item, "tbPassword", "admin2");
+        }, "btnUserCopy");
+        var copy = UserSessionManager.LogIn("second", "admin2").GetAwaiter().GetResult();
+        Assert.Equal(UserVO.UserTypes.Administrator, copy?.UserType);
     }
 
     [Fact]
@@ -208,6 +314,34 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsAccountDefault", "btnSave");
         UiSession.Until(() => new AccountDefaultFDM().GetDefaultAccounts().GetAwaiter().GetResult()
             .Any(o => o.DefaultAccountType == row.DefaultAccountType && o.Account?.Id == cash.Id));
+    }
+
+    [Fact]
+    public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
+    {
+        Ribbon.SignIn();
+        var property = new VoucherPropertiesFDM().GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Journal";
+        new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
+        var vouchers = new VoucherFDM();
+        var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Rent").GetAwaiter().GetResult(), InputDebit = 50 });
+        voucher.VoucherItems.Add(new VoucherItemVO { Account = TestAccounts.New("Bank").GetAwaiter().GetResult(), InputCredit = 50 });
+        vouchers.Persist(voucher).GetAwaiter().GetResult();
+        vouchers.RemoveToRecycle(voucher).GetAwaiter().GetResult();
+
+        var bin = Open<frmRecycleBin>();
+        // Once loaded, the bin shows the first currency's rows: the user picks the voucher's currency and refreshes.
+        UiSession.Until(() => bin.Controls.Find("gcRecycleBin", true).FirstOrDefault() is GridControl { DataSource: not null });
+        ((LookUpEdit)bin.Controls.Find("cbCurrency", true)[0]).EditValue = voucher.Currency.Id;
+        UiSession.Press(bin, "tsRecycleBin", "btnRefresh");
+        UiSession.Until(() => Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        // The user ticks the row's select box.
+        var view = (ColumnView)((GridControl)bin.Controls.Find("gcRecycleBin", true)[0]).MainView;
+        Enumerable.Range(0, view.RowCount).Select(view.GetRow).OfType<TransactionVO>().First(o => o.Id == voucher.Id).IsSelected = true;
+        UiSession.Press(bin, "tsRecycleBin", "btnRestore");
+        UiSession.Until(() => !Lists<TransactionVO>(bin, "gcRecycleBin", o => o.Id == voucher.Id));
+        Assert.False(vouchers.GetVoucherBy(voucher.Number, property.Id, true).GetAwaiter().GetResult().IsDeleted);
     }
 
     [Fact]
@@ -247,6 +381,58 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
         UiSession.Until(() => new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Employee).GetAwaiter().GetResult()?.UserMenus
             .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
+    }
+
+    [Fact]
+    public void The_new_company_wizard_makes_a_company_and_its_financial_year_on_mariadb()
+    {
+        Ribbon.SignIn();
+        var own = Connection.CurrentConnection;
+        var connections = Config.GetConnections();
+        var name = "erp_t_company_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        var said = Answer();
+        try
+        {
+            var wizard = Open<frmNewCompany>();
+            // The database page is ready once its list of company files (an empty company first) has loaded.
+            UiSession.Until(() => wizard.Controls.Find("gcBackupFiles", true)[0] is GridControl { DataSource: not null });
+            Next(wizard);
+            ((LookUpEdit)wizard.Controls.Find("cbDBType", true)[0]).EditValue = 4;
+            Set(wizard, "cbServer", "127.0.0.1");
+            Set(wizard, "tbUser", "erp");
+            Set(wizard, "tbPassword", "erp");
+            Set(wizard, "tbDataBase", name);
+            // The empty company: the database is made (its schema too, which takes a while) and the company page loads what it holds.
+            Next(wizard);
+            Func<bool> made = () => said.Any(o => o.Contains(name)) && Field<BranchVO>(wizard, "_company").Contact != null;
+            Ribbon.Wait(120, made);
+            UiSession.Until(made);
+            Set(wizard, "tbEnglishName", "Gulf Trading");
+            Set(wizard, "tbLocalName", "الخليج للتجارة");
+            Next(wizard);
+            ((DateEdit)wizard.Controls.Find("dtStart", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+            ((DateEdit)wizard.Controls.Find("dtEnd", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 12, 31);
+            Next(wizard);
+            Set(wizard, "tbLocalCurrencyEnglishName", "Riyal");
+            Set(wizard, "tbLocalNameCurrency", "ريال");
+            Set(wizard, "tbMainPrice", "3.75");
+            Next(wizard);
+            UiSession.Until(() => Field<UserVO>(wizard, "_user").UserName == "admin");
+            Next(wizard);
+            // Finish saves the administrator, the company, its financial year and the currencies, the main currency last.
+            Next(wizard);
+            UiSession.Until(() => Field<CurrencyVO>(wizard, "MainCurrency").Id != Guid.Empty);
+            Assert.Equal("Gulf Trading", new BranchDAO().GetCompany().GetAwaiter().GetResult()?.EnglishName);
+            Assert.Contains(new FinancialYearDAO().GetAll(FinancialYearVO.Kinds.Accounts).GetAwaiter().GetResult(),
+                o => o.IsCurrent && o.FinancialYearStart == new DateTime(DateTime.Today.Year, 1, 1));
+            Assert.Contains(Config.GetConnections(), o => o.DataBaseName == name && o.DataBaseKind == Connection.DataBaseKinds.MySql);
+            Assert.DoesNotContain(said, o => !o.Contains(name));
+        }
+        finally
+        {
+            Config.Save(new Config { Connections = connections });
+            new Connection().SessionConnect(own);
+        }
     }
 
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
@@ -320,10 +506,10 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>
-    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
+    /// Presses Add (or the given button) on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
     /// after saving, or is closed once its save has come back.
     /// </summary>
-    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
+    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill, string button = "btnAdd") where TItem : Form
     {
         var end = DateTime.Now.AddSeconds(20);
         TItem? saving = null;
@@ -344,10 +530,41 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
                 item.Close();
         };
         timer.Start();
-        UiSession.Press(list, toolStrip, "btnAdd");
+        UiSession.Press(list, toolStrip, button);
         UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
         Assert.NotNull(saving);
     }
+
+    /// <summary>A SQL Server the program keeps a connection to (none can be had here).</summary>
+    private static Connection SqlServer() => new() { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", User = "sa", Password = "sa",
+        DataBaseKind = Connection.DataBaseKinds.MsSql, ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
+
+    /// <summary>Presses the wizard's Next button (Finish on its last page).</summary>
+    private static void Next(Control wizard)
+    {
+        UiSession.Until(() => All(wizard).OfType<Button>().Any(o => o.Text is "Next >" or "Finish" && o.Enabled));
+        All(wizard).OfType<Button>().First(o => o.Text is "Next >" or "Finish").PerformClick();
+    }
+
+    private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
+
+    /// <summary>Works the dialog once, when it is shown (a modal dialog holds the click that opened it until it closes).</summary>
+    private static Timer WhenShown<TDialog>(Action<TDialog> work) where TDialog : Form
+    {
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.OfType<TDialog>().FirstOrDefault(o => o.Visible) is not { } dialog)
+                return;
+            timer.Stop();
+            work(dialog);
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>What the screen holds in its field (what it loaded or saved).</summary>
+    private static T Field<T>(object screen, string name) => (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
 
     private static bool Lists<TRow>(Form form, string grid, Func<TRow, bool> match)
     {
