@@ -10,7 +10,9 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using Data.VO.CRM;
 using FDM.Accounts;
+using FDM.CRM;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -23,8 +25,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmTaskEventList", "frmTaskEventList")]
-    [InlineData("frmTaskEventDashboard", "frmTaskEventDashboard")]
     [InlineData("frmFixedAssetIndex", "frmFixedAssetIndex")]
     [InlineData("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc")]
     [InlineData("frmAmortizationIndex", "frmAmortizationIndex")]
@@ -51,6 +51,17 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists(list, "gcTaskList", "Follow up"));
     });
 
+    [Fact]
+    public void A_task_event_edited_on_its_item_screen_is_listed_changed() => Work("frmTaskEventList", "frmTaskEventList", seed: () => Event("Measure the site"), use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Measure the site"));
+        OnItem("frmTaskEvent", "tsTaskEvent", item => Type(item, "tbSubject", "Measure the site again"), () => UiSession.Press(list, "tsTaskEventList", "btnEdit"));
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Measure the site again"));
+    });
+
+    [Fact]
+    public void The_task_event_dashboard_shows_a_stored_event() => Work("frmTaskEventDashboard", "frmTaskEventDashboard", seed: () => Event("Measure the site"),
+        use: board => UiSession.Until(() => Grid(board, "gcTaskEventList").GetRow(0) is TaskEventVO { Subject: "Measure the site" }));
     // ---- helpers ----
 
     /// <summary>
@@ -117,7 +128,11 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     /// Presses Add on the list's toolbar; the item screen it opens as a dialog is filled once loaded, saved
     /// (its "Done" alert), and closed.
     /// </summary>
-    static void AddOnItem(Form list, string listStrip, string itemScreen, string itemStrip, Action<Form> fill, string add = "btnAdd") =>
+    static void AddOnItem(Form list, string listStrip, string itemScreen, string itemStrip, Action<Form> fill) =>
+        OnItem(itemScreen, itemStrip, fill, () => UiSession.Press(list, listStrip, "btnAdd"));
+
+    /// <summary>Runs <paramref name="open"/>, which shows the item screen as a dialog, then fills, saves and closes it.</summary>
+    static void OnItem(string itemScreen, string itemStrip, Action<Form> fill, Action open) =>
         OnDialog(itemScreen, o => o.Controls.Find("tbNumber", true)[0].Text != "", item =>
         {
             var alerts = Application.OpenForms.OfType<AlertForm>().ToList();
@@ -125,15 +140,23 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(item, itemStrip, "btnSave");
             UiSession.Until(() => item.IsDisposed || !item.Visible || Application.OpenForms.OfType<AlertForm>().Any(o => !alerts.Contains(o)));
             Ribbon.Wait(0.3, () => false);
-        }, () => UiSession.Press(list, listStrip, add));
+        }, open);
 
     /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once ready, <paramref name="work"/> works it, and it is closed.</summary>
     static void OnDialog(string screen, Func<Form, bool> ready, Action<Form> work, Action open)
     {
         using var timer = new Timer { Interval = 100 };
+        var end = DateTime.Now.AddSeconds(20);
         timer.Tick += (_, _) =>
         {
-            if (Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible && ready(o)) is not { } dialog)
+            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible);
+            if (dialog != null && DateTime.Now > end)
+            {
+                timer.Stop();
+                dialog.Close();
+                throw new TimeoutException(screen + " did not get ready");
+            }
+            if (dialog == null || !ready(dialog))
                 return;
             timer.Stop();
             work(dialog);
@@ -145,12 +168,15 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>Picks the entity named <paramref name="name"/> for the button editor <paramref name="edit"/> in the select dialog its button opens.</summary>
-    static void Pick(Form form, string edit, string name) => OnDialog("frmServerSelect", o => Row(o, "gcSelect", name) >= 0, select =>
+    static void Pick(Form form, string edit, string name) => Select(name, () => Invoke(form.Controls.Find(edit, true)[0], "OnSelectClick"));
+
+    /// <summary>Runs <paramref name="open"/>, which shows the select dialog, and picks the entity named <paramref name="name"/> there.</summary>
+    static void Select(string name, Action open) => OnDialog("frmServerSelect", o => Row(o, "gcSelect", name) >= 0, select =>
     {
         Grid(select, "gcSelect").FocusedRowHandle = Row(select, "gcSelect", name);
         Invoke(select.Controls.Find("btnSelect", true)[0], "OnClick");
         UiSession.Until(() => !select.Visible);
-    }, () => Invoke(form.Controls.Find(edit, true)[0], "OnSelectClick"));
+    }, open);
 
     static void Invoke(Control control, string method) =>
         control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [EventArgs.Empty]);
@@ -173,6 +199,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     static bool Lists(Form form, string grid, string text) => Row(form, grid, text) >= 0;
+
+    static void Event(string subject)
+    {
+        var events = new TaskEventFDM();
+        var visit = events.NewTaskEvent(Task("Site survey")).GetAwaiter().GetResult();
+        visit.LocalName = visit.EnglishName = "First visit";
+        visit.Subject = subject;
+        events.Persist(visit).GetAwaiter().GetResult();
+    }
+
+    static TaskVO Task(string name)
+    {
+        var tasks = new TaskFDM();
+        var task = tasks.NewTask().GetAwaiter().GetResult();
+        task.LocalName = task.EnglishName = name;
+        task.Customer = Customer("Gulf Trading");
+        tasks.Persist(task).GetAwaiter().GetResult();
+        return task;
+    }
 
     static CustomerSupplierVO Customer(string name)
     {
