@@ -11,8 +11,10 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Data.VO.CRM;
+using Data.VO.FixedAsset;
 using FDM.Accounts;
 using FDM.CRM;
+using FDM.FixedAsset;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -25,7 +27,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmFixedAssetIndex", "frmFixedAssetIndex")]
     [InlineData("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc")]
     [InlineData("frmAmortizationIndex", "frmAmortizationIndex")]
     [InlineData("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc")]
@@ -62,6 +63,19 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_task_event_dashboard_shows_a_stored_event() => Work("frmTaskEventDashboard", "frmTaskEventDashboard", seed: () => Event("Measure the site"),
         use: board => UiSession.Until(() => Grid(board, "gcTaskEventList").GetRow(0) is TaskEventVO { Subject: "Measure the site" }));
+    [Fact]
+    public void A_fixed_asset_added_on_its_item_screen_is_listed() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", list =>
+    {
+        AddOnItem(list, "tsFixedAssetIndex", "frmFixedAsset", "winToolStripItm1", item =>
+        {
+            Name(item, "Truck");
+            Type(item, "tbAmount", "36500");
+            Type(item, "tbDepPercentage", "10");
+        });
+        UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Truck"));
+        Assert.Equal(36500m, new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck").Amount);
+    });
+
     // ---- helpers ----
 
     /// <summary>
