@@ -3,11 +3,13 @@ using System.Windows.Forms;
 using AppMain;
 using Data;
 using Data.CommonMethods;
+using Data.DAO;
 using Data.DAO.Accounts;
 using Data.VO.Accounts;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Data.VO.CRM;
@@ -27,7 +29,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc")]
     [InlineData("frmAmortizationIndex", "frmAmortizationIndex")]
     [InlineData("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc")]
     [InlineData("frmDepreciationReport", "frmDepreciationReport")]
@@ -74,6 +75,24 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         });
         UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Truck"));
         Assert.Equal(36500m, new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck").Amount);
+    });
+
+    [Fact]
+    public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Truck"), use: calc =>
+    {
+        Date(calc, "dtToDate", DateTime.Today);
+        Date(calc, "dtToDateDepreciation", DateTime.Today);
+        ((LookUpEdit)calc.Controls.Find("cbDepreciationKinds", true)[0]).EditValue = AssetStatuses.Active;
+        UiSession.Press(calc, "tsTrialBalance", "btnRefresh");
+        UiSession.Until(() => Lists(calc, "gcAssetsDepreciation", "Truck"));
+        Done(() => UiSession.Press(calc, "tsTrialBalance", "btnCalc"));
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck");
+        // 36,500 at 10% a year for 73 days.
+        Assert.Equal(730m, asset.AccumulatedDepreciation);
+        var voucher = Assert.Single(asset.Depreciations).Voucher;
+        Assert.True(voucher.IsPost);
+        Assert.Equal(730m, voucher.VoucherItems.Sum(o => o.LocalDebit));
     });
 
     // ---- helpers ----
@@ -199,6 +218,39 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         Type(item, "tbEnglishName", name);
         Type(item, "tbLocalName", name);
+    }
+
+    static void Date(Form form, string control, DateTime date) => ((DateEdit)form.Controls.Find(control, true)[0]).DateTime = date;
+
+    /// <summary>Runs <paramref name="action"/> and waits for the "Done" alert it ends with.</summary>
+    static void Done(Action action)
+    {
+        var alerts = Application.OpenForms.OfType<AlertForm>().ToList();
+        action();
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any(o => !alerts.Contains(o)));
+        Assert.Equal(HelperName.Done, Application.OpenForms.OfType<AlertForm>().Last(o => !alerts.Contains(o)).Info.Caption);
+    }
+
+    /// <summary>
+    /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; entry vouchers
+    /// (which the depreciations post with) are set to post on save.
+    /// </summary>
+    static void Asset(string name)
+    {
+        var properties = new VoucherPropertiesFDM();
+        properties.CreateDefualtVouchers().GetAwaiter().GetResult();
+        var entry = properties.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        entry.IsPost = true;
+        properties.Persist(entry).GetAwaiter().GetResult();
+        var fdm = new FixedAssetFDM();
+        var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
+        asset.LocalName = asset.EnglishName = name;
+        asset.Amount = 36500;
+        asset.DepreciationAnnualPercentage = 10;
+        asset.PurchaseDate = asset.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        asset.AccountDebit = TestAccounts.New("Depreciation expense").GetAwaiter().GetResult();
+        asset.AccountCredit = TestAccounts.New("Accumulated depreciation").GetAwaiter().GetResult();
+        fdm.Persist(asset).GetAwaiter().GetResult();
     }
 
     static void Type(Form form, string control, string text) => form.Controls.Find(control, true)[0].Text = text;
