@@ -29,7 +29,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmAmortizationIndex", "frmAmortizationIndex")]
     [InlineData("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc")]
     [InlineData("frmDepreciationReport", "frmDepreciationReport")]
     [InlineData("frmProjectList", "frmProjectList")]
@@ -93,6 +92,17 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         var voucher = Assert.Single(asset.Depreciations).Voucher;
         Assert.True(voucher.IsPost);
         Assert.Equal(730m, voucher.VoucherItems.Sum(o => o.LocalDebit));
+    });
+
+    [Fact]
+    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
+    {
+        AddOnItem(list, "tsAmortizationIndex", "frmAmortization", "winToolStripItm1", item =>
+        {
+            Name(item, "Prepaid rent");
+            Type(item, "tbAmount", "12000");
+        });
+        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid rent"));
     });
 
     // ---- helpers ----
