@@ -29,7 +29,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc")]
     [InlineData("frmDepreciationReport", "frmDepreciationReport")]
     [InlineData("frmProjectList", "frmProjectList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -79,19 +78,11 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Truck"), use: calc =>
     {
-        Date(calc, "dtToDate", DateTime.Today);
-        Date(calc, "dtToDateDepreciation", DateTime.Today);
-        ((LookUpEdit)calc.Controls.Find("cbDepreciationKinds", true)[0]).EditValue = AssetStatuses.Active;
-        UiSession.Press(calc, "tsTrialBalance", "btnRefresh");
-        UiSession.Until(() => Lists(calc, "gcAssetsDepreciation", "Truck"));
-        Done(() => UiSession.Press(calc, "tsTrialBalance", "btnCalc"));
-        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        Calculate(calc, AssetStatuses.Active, "Truck");
         var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck");
         // 36,500 at 10% a year for 73 days.
         Assert.Equal(730m, asset.AccumulatedDepreciation);
-        var voucher = Assert.Single(asset.Depreciations).Voucher;
-        Assert.True(voucher.IsPost);
-        Assert.Equal(730m, voucher.VoucherItems.Sum(o => o.LocalDebit));
+        Posted(Assert.Single(asset.Depreciations), 730m);
     });
 
     [Fact]
@@ -103,6 +94,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             Type(item, "tbAmount", "12000");
         });
         UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid rent"));
+    });
+
+    [Fact]
+    public void The_allocation_calculation_posts_a_listed_allocations_due_amount_with_its_voucher() => Work("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc", seed: () =>
+    {
+        var fdm = new AmortizationFDM();
+        var rent = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
+        rent.LocalName = rent.EnglishName = "Prepaid rent";
+        rent.Amount = 36500;
+        rent.StartingDate = rent.FirstDepreciation = rent.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        rent.DepreciateToDate = rent.StartingDate.AddDays(365);
+        (rent.AccountDebit, rent.AccountCredit) = Accounts();
+        fdm.Persist(rent).GetAwaiter().GetResult();
+    }, use: calc =>
+    {
+        Calculate(calc, AssetStatuses.Running, "Prepaid rent");
+        var rent = new AmortizationFDM().GetAll(AmortizationVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Prepaid rent");
+        // 36,500 over 365 days, 73 of them due.
+        Posted(Assert.Single(rent.Depreciations), 7300m);
     });
 
     // ---- helpers ----
@@ -241,26 +251,46 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(HelperName.Done, Application.OpenForms.OfType<AlertForm>().Last(o => !alerts.Contains(o)).Info.Caption);
     }
 
-    /// <summary>
-    /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; entry vouchers
-    /// (which the depreciations post with) are set to post on save.
-    /// </summary>
+    /// <summary>An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts.</summary>
     static void Asset(string name)
     {
-        var properties = new VoucherPropertiesFDM();
-        properties.CreateDefualtVouchers().GetAwaiter().GetResult();
-        var entry = properties.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
-        entry.IsPost = true;
-        properties.Persist(entry).GetAwaiter().GetResult();
         var fdm = new FixedAssetFDM();
         var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
         asset.LocalName = asset.EnglishName = name;
         asset.Amount = 36500;
         asset.DepreciationAnnualPercentage = 10;
         asset.PurchaseDate = asset.LastDepreciationDate = DateTime.Today.AddDays(-73);
-        asset.AccountDebit = TestAccounts.New("Depreciation expense").GetAwaiter().GetResult();
-        asset.AccountCredit = TestAccounts.New("Accumulated depreciation").GetAwaiter().GetResult();
+        (asset.AccountDebit, asset.AccountCredit) = Accounts();
         fdm.Persist(asset).GetAwaiter().GetResult();
+    }
+
+    /// <summary>The debit and credit accounts of a depreciation; entry vouchers (which depreciations post with) are set to post on save.</summary>
+    static (AccountVO, AccountVO) Accounts()
+    {
+        var properties = new VoucherPropertiesFDM();
+        properties.CreateDefualtVouchers().GetAwaiter().GetResult();
+        var entry = properties.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        entry.IsPost = true;
+        properties.Persist(entry).GetAwaiter().GetResult();
+        return (TestAccounts.New("Depreciation expense").GetAwaiter().GetResult(), TestAccounts.New("Accumulated depreciation").GetAwaiter().GetResult());
+    }
+
+    /// <summary>Lists the items of the calculation screen in the status, due by today, and calculates them (its "Done" alert).</summary>
+    static void Calculate(Form calc, object status, string name)
+    {
+        Date(calc, "dtToDate", DateTime.Today);
+        Date(calc, "dtToDateDepreciation", DateTime.Today);
+        ((LookUpEdit)calc.Controls.Find("cbDepreciationKinds", true)[0]).EditValue = status;
+        UiSession.Press(calc, "tsTrialBalance", "btnRefresh");
+        UiSession.Until(() => Lists(calc, "gcAssetsDepreciation", name));
+        Done(() => UiSession.Press(calc, "tsTrialBalance", "btnCalc"));
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+    }
+
+    static void Posted(DepreciationVO depreciation, decimal amount)
+    {
+        Assert.True(depreciation.Voucher.IsPost);
+        Assert.Equal(amount, depreciation.Voucher.VoucherItems.Sum(o => o.LocalDebit));
     }
 
     static void Type(Form form, string control, string text) => form.Controls.Find(control, true)[0].Text = text;
