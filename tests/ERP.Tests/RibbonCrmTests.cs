@@ -12,6 +12,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraPivotGrid;
 using Data.VO.CRM;
 using Data.VO.FixedAsset;
 using FDM.Accounts;
@@ -29,7 +30,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmDepreciationReport", "frmDepreciationReport")]
     [InlineData("frmProjectList", "frmProjectList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
@@ -113,6 +113,22 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         var rent = new AmortizationFDM().GetAll(AmortizationVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Prepaid rent");
         // 36,500 over 365 days, 73 of them due.
         Posted(Assert.Single(rent.Depreciations), 7300m);
+    });
+
+    [Fact]
+    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
+    {
+        Asset("Truck");
+        var fdm = new FixedAssetFDM();
+        var assets = fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult();
+        assets.Single(o => o.EnglishName == "Truck").IsDepreciate = true;
+        fdm.Persist(assets, DateTime.Today).GetAwaiter().GetResult();
+    }, use: report =>
+    {
+        Date(report, "dtToDate", DateTime.Today);
+        UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
+        var pivot = (PivotGridControl)report.Controls.Find("pivotGridControl1", true)[0];
+        UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Truck")));
     });
 
     // ---- helpers ----
