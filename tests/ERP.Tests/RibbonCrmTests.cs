@@ -29,10 +29,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 {
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
-    [Theory]
-    [InlineData("frmProjectList", "frmProjectList")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
-
     [Fact]
     public void A_task_type_added_on_its_item_screen_is_listed() => Work("frmTaskTypeList", "frmHRDictionaryList", list =>
     {
@@ -131,6 +127,15 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Truck")));
     });
 
+    [Fact]
+    public void A_project_added_on_its_item_screen_is_listed() => Work("frmProjectList", "frmProjectList", list =>
+    {
+        AddOnItem(list, "tsProjectList", "frmProjectItem", "tsProjectItem", item => Name(item, "Villa"));
+        // The item screen opens as a window: the list shows the new project once refreshed.
+        UiSession.Press(list, "tsProjectList", "btnRefresh");
+        UiSession.Until(() => Lists(list, "tvProjectList", "Villa"));
+    });
+
     // ---- helpers ----
 
     /// <summary>
@@ -211,11 +216,12 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             Ribbon.Wait(0.3, () => false);
         }, open);
 
-    /// <summary>Runs <paramref name="open"/>, which shows the dialog <paramref name="screen"/>; once ready, <paramref name="work"/> works it, and it is closed.</summary>
+    /// <summary>Runs <paramref name="open"/>, which shows the screen <paramref name="screen"/> (mostly a dialog); once ready, <paramref name="work"/> works it, and it is closed.</summary>
     static void OnDialog(string screen, Func<Form, bool> ready, Action<Form> work, Action open)
     {
         using var timer = new Timer { Interval = 100 };
         var end = DateTime.Now.AddSeconds(20);
+        bool done = false;
         timer.Tick += (_, _) =>
         {
             var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible);
@@ -231,9 +237,12 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             work(dialog);
             if (!dialog.IsDisposed && dialog.Visible)
                 dialog.Close();
+            done = true;
         };
         timer.Start();
         open();
+        // A screen opened as a window (not a dialog) is worked after the click returns.
+        UiSession.Until(() => done);
     }
 
     /// <summary>Picks the entity named <paramref name="name"/> for the button editor <paramref name="edit"/> in the select dialog its button opens.</summary>
