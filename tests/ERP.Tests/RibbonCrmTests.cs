@@ -72,10 +72,10 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Truck"), use: calc =>
+    public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
     {
-        Calculate(calc, AssetStatuses.Active, "Truck");
-        var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck");
+        Calculate(calc, AssetStatuses.Active, "Van");
+        var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Van");
         // 36,500 at 10% a year for 73 days.
         Assert.Equal(730m, asset.AccumulatedDepreciation);
         Posted(Assert.Single(asset.Depreciations), 730m);
@@ -86,10 +86,10 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         AddOnItem(list, "tsAmortizationIndex", "frmAmortization", "winToolStripItm1", item =>
         {
-            Name(item, "Prepaid rent");
+            Name(item, "Prepaid insurance");
             Type(item, "tbAmount", "12000");
         });
-        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid rent"));
+        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid insurance"));
     });
 
     [Fact]
@@ -114,17 +114,15 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
     {
-        Asset("Truck");
+        Asset("Crane");
         var fdm = new FixedAssetFDM();
-        var assets = fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult();
-        assets.Single(o => o.EnglishName == "Truck").IsDepreciate = true;
-        fdm.Persist(assets, DateTime.Today).GetAwaiter().GetResult();
+        fdm.Persist([fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Crane")], DateTime.Today).GetAwaiter().GetResult();
     }, use: report =>
     {
         Date(report, "dtToDate", DateTime.Today);
         UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
         var pivot = (PivotGridControl)report.Controls.Find("pivotGridControl1", true)[0];
-        UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Truck")));
+        UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Crane")));
     });
 
     [Fact]
@@ -145,16 +143,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     /// </summary>
     static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
     {
-        UiSession.SignInAdministrator();
-        if (!new CurrencyDAO().GetCurrencies().GetAwaiter().GetResult().Any())
-        {
-            var currencies = new CurrencyFDM();
-            var local = currencies.GetNew().GetAwaiter().GetResult();
-            local.LocalName = local.EnglishName = "Riyal";
-            local.Price = 1;
-            local.Type = CurrencyVO.Types.Local;
-            currencies.Persist(local).GetAwaiter().GetResult();
-        }
+        Ribbon.SignIn();
         seed?.Invoke();
         UiSession.UseFormsContext();
         string? error = null;
@@ -167,6 +156,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             if (Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => !before.Contains(o) && o.Info.Caption != HelperName.Done) is { } alert)
                 error ??= alert.Info.Caption + ": " + alert.Info.Text;
         };
+        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
         using var main = new frmDashBoard();
         try
         {
@@ -308,7 +299,11 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         ((LookUpEdit)calc.Controls.Find("cbDepreciationKinds", true)[0]).EditValue = status;
         UiSession.Press(calc, "tsTrialBalance", "btnRefresh");
         UiSession.Until(() => Lists(calc, "gcAssetsDepreciation", name));
+        var grid = (GridControl)calc.Controls.Find("gcAssetsDepreciation", true)[0];
+        var listed = grid.DataSource;
         Done(() => UiSession.Press(calc, "tsTrialBalance", "btnCalc"));
+        // The screen lists the items again on a worker thread: the session is let go once it has.
+        UiSession.Until(() => grid.DataSource != listed);
         RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
     }
 
