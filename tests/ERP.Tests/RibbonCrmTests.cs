@@ -14,9 +14,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPivotGrid;
 using Data.VO.CRM;
+using Data.VO.Commons;
 using Data.VO.FixedAsset;
 using FDM.Accounts;
 using FDM.CRM;
+using FDM.Commons;
 using FDM.FixedAsset;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -74,12 +76,63 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
     {
+        // The screen lists the assets once loaded: that listing ends before another starts (under Mono a second
+        // "please wait" window shown while the first is being mapped waits for ever).
+        UiSession.Until(() => ((GridControl)calc.Controls.Find("gcAssetsDepreciation", true)[0]).DataSource != null);
         Calculate(calc, AssetStatuses.Active, "Van");
         var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Van");
         // 36,500 at 10% a year for 73 days.
         Assert.Equal(730m, asset.AccumulatedDepreciation);
         Posted(Assert.Single(asset.Depreciations), 730m);
     });
+
+    [Fact]
+    public void The_main_window_runs_an_assets_due_recurring_depreciation_and_posts_its_voucher()
+    {
+        Ribbon.SignIn();
+        Asset("Loader", DateTime.Today);
+        var task = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Loader").ScheduleRecurring.RecurringTasks.Single().Id;
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        // Read on a session of its own: the run uses the screens' session from a worker thread.
+        var sessions = RepositoryBase.Session.SessionFactory;
+        bool Done()
+        {
+            using var session = sessions.OpenSession();
+            return session.Get<RecurringTaskVO>(task).IsDone;
+        }
+        UiSession.UseFormsContext();
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        // A failed run shows its message box: closed, so that the test fails on the alert before it.
+        using var boxes = new Timer { Interval = 100 };
+        boxes.Tick += (_, _) => Application.OpenForms.Cast<Form>().Where(o => o.Modal && !before.Contains(o)).ToList().ForEach(o => o.Close());
+        boxes.Start();
+        // Once signed in, the main window runs the due recurring tasks (BackgroundTasks); the lock is free again once the run is over.
+        using (var main = new frmDashBoard())
+        {
+            try
+            {
+                main.Show();
+                UiSession.Until(Done);
+                UiSession.Until(() =>
+                {
+                    using var free = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+                    return free != null;
+                });
+                var error = Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => !before.Contains(o) && o.Info.Caption != HelperName.Done);
+                Assert.True(error == null, error?.Info.Caption + ": " + error?.Info.Text);
+            }
+            finally
+            {
+                boxes.Stop();
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                    form.Dispose();
+            }
+        }
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var loader = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Loader");
+        Assert.Equal(730m, loader.AccumulatedDepreciation);
+        Posted(Assert.Single(loader.Depreciations), 730m);
+    }
 
     [Fact]
     public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
@@ -267,8 +320,11 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(HelperName.Done, Application.OpenForms.OfType<AlertForm>().Last(o => !alerts.Contains(o)).Info.Caption);
     }
 
-    /// <summary>An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts.</summary>
-    static void Asset(string name)
+    /// <summary>
+    /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; with <paramref name="task"/>,
+    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it).
+    /// </summary>
+    static void Asset(string name, DateTime? task = null)
     {
         var fdm = new FixedAssetFDM();
         var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
@@ -277,6 +333,11 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         asset.DepreciationAnnualPercentage = 10;
         asset.PurchaseDate = asset.LastDepreciationDate = DateTime.Today.AddDays(-73);
         (asset.AccountDebit, asset.AccountCredit) = Accounts();
+        if (task != null)
+        {
+            asset.ScheduleRecurring = new ScheduleRecurringVO { Kind = ScheduleRecurringVO.Kinds.OneTime, StartDate = task.Value, OccurrenceNumber = 1 };
+            asset.ScheduleRecurring.RecurringTasks = new ScheduleRecurringFDM().CreateTaskRecurring(asset.ScheduleRecurring).GetAwaiter().GetResult();
+        }
         fdm.Persist(asset).GetAwaiter().GetResult();
     }
 
