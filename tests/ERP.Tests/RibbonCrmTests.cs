@@ -76,8 +76,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
     {
-        // The screen lists the assets once loaded: that listing ends before another starts (under Mono a second
-        // "please wait" window shown while the first is being mapped waits for ever).
+        // The screen lists the assets once loaded, on a worker thread with the shared session: that ends before the test lists again.
         UiSession.Until(() => ((GridControl)calc.Controls.Find("gcAssetsDepreciation", true)[0]).DataSource != null);
         Calculate(calc, AssetStatuses.Active, "Van");
         var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Van");

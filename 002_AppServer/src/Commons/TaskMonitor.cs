@@ -236,7 +236,9 @@ namespace AppServer.Commons
                     }
                     else
                     {
-                        SafeCloseAndDispose(form);
+                        // Dispose mostly runs on a worker thread, and a form still being created has no handle
+                        // yet: it is closed on the thread that created it all the same.
+                        _uiContext.Post(_ => SafeCloseAndDispose(form), null);
                     }
                 }
                 catch (ObjectDisposedException)
