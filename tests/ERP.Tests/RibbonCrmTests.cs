@@ -1,24 +1,417 @@
+using System.Reflection;
+using System.Windows.Forms;
+using AppMain;
 using Data;
+using Data.CommonMethods;
+using Data.DAO;
+using Data.DAO.Accounts;
+using Data.VO.Accounts;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraPivotGrid;
+using Data.VO.CRM;
+using Data.VO.Commons;
+using Data.VO.FixedAsset;
+using FDM.Accounts;
+using FDM.CRM;
+using FDM.Commons;
+using FDM.FixedAsset;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
-/// <summary>The CRM, Fixed Asset and Construction jobs open from the ribbon.</summary>
+/// <summary>The CRM, Fixed Asset and Construction jobs, started from the ribbon.</summary>
 [Collection("database")]
 public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 {
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
-    [Theory]
-    [InlineData("frmTaskList", "frmTaskList")]
-    [InlineData("frmTaskEventList", "frmTaskEventList")]
-    [InlineData("frmTaskTypeList", "frmHRDictionaryList")]
-    [InlineData("frmTaskEventDashboard", "frmTaskEventDashboard")]
-    [InlineData("frmFixedAssetIndex", "frmFixedAssetIndex")]
-    [InlineData("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc")]
-    [InlineData("frmAmortizationIndex", "frmAmortizationIndex")]
-    [InlineData("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc")]
-    [InlineData("frmDepreciationReport", "frmDepreciationReport")]
-    [InlineData("frmProjectList", "frmProjectList")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+    [Fact]
+    public void A_task_type_added_on_its_item_screen_is_listed() => Work("frmTaskTypeList", "frmHRDictionaryList", list =>
+    {
+        AddOnItem(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", item => Name(item, "Phone call"));
+        UiSession.Until(() => Lists(list, "gcHRDictionary", "Phone call"));
+    });
+
+    [Fact]
+    public void A_task_added_on_its_item_screen_is_listed() => Work("frmTaskList", "frmTaskList", seed: () => Customer("Gulf Trading"), use: list =>
+    {
+        AddOnItem(list, "tsTaskList", "frmTask", "tsCampaign", item =>
+        {
+            Name(item, "Follow up");
+            Pick(item, "stbCustomer", "Gulf Trading");
+        });
+        UiSession.Until(() => Lists(list, "gcTaskList", "Follow up"));
+    });
+
+    [Fact]
+    public void A_task_event_edited_on_its_item_screen_is_listed_changed() => Work("frmTaskEventList", "frmTaskEventList", seed: () => Event("Measure the site"), use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Measure the site"));
+        OnItem("frmTaskEvent", "tsTaskEvent", item => Type(item, "tbSubject", "Measure the site again"), () => UiSession.Press(list, "tsTaskEventList", "btnEdit"));
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Measure the site again"));
+    });
+
+    [Fact]
+    public void The_task_event_dashboard_shows_a_stored_event() => Work("frmTaskEventDashboard", "frmTaskEventDashboard", seed: () => Event("Measure the site"),
+        use: board => UiSession.Until(() => Grid(board, "gcTaskEventList").GetRow(0) is TaskEventVO { Subject: "Measure the site" }));
+    [Fact]
+    public void A_fixed_asset_added_on_its_item_screen_is_listed() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", list =>
+    {
+        AddOnItem(list, "tsFixedAssetIndex", "frmFixedAsset", "winToolStripItm1", item =>
+        {
+            Name(item, "Truck");
+            Type(item, "tbAmount", "36500");
+            Type(item, "tbDepPercentage", "10");
+        });
+        UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Truck"));
+        Assert.Equal(36500m, new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck").Amount);
+    });
+
+    [Fact]
+    public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
+    {
+        // The screen lists the assets once loaded, on a worker thread with the shared session: that ends before the test lists again.
+        UiSession.Until(() => ((GridControl)calc.Controls.Find("gcAssetsDepreciation", true)[0]).DataSource != null);
+        Calculate(calc, AssetStatuses.Active, "Van");
+        var asset = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Van");
+        // 36,500 at 10% a year for 73 days.
+        Assert.Equal(730m, asset.AccumulatedDepreciation);
+        Posted(Assert.Single(asset.Depreciations), 730m);
+    });
+
+    [Fact]
+    public void The_main_window_runs_an_assets_due_recurring_depreciation_and_posts_its_voucher()
+    {
+        Ribbon.SignIn();
+        Asset("Loader", DateTime.Today);
+        var task = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Loader").ScheduleRecurring.RecurringTasks.Single().Id;
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        // Read on a session of its own: the run uses the screens' session from a worker thread.
+        var sessions = RepositoryBase.Session.SessionFactory;
+        bool Done()
+        {
+            using var session = sessions.OpenSession();
+            return session.Get<RecurringTaskVO>(task).IsDone;
+        }
+        UiSession.UseFormsContext();
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        // A failed run shows its message box: closed, so that the test fails on the alert before it.
+        using var boxes = new Timer { Interval = 100 };
+        boxes.Tick += (_, _) => Application.OpenForms.Cast<Form>().Where(o => o.Modal && !before.Contains(o)).ToList().ForEach(o => o.Close());
+        boxes.Start();
+        // Once signed in, the main window runs the due recurring tasks (BackgroundTasks); the lock is free again once the run is over.
+        using (var main = new frmDashBoard())
+        {
+            try
+            {
+                main.Show();
+                UiSession.Until(Done);
+                UiSession.Until(() =>
+                {
+                    using var free = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+                    return free != null;
+                });
+                var error = Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => !before.Contains(o) && o.Info.Caption != HelperName.Done);
+                Assert.True(error == null, error?.Info.Caption + ": " + error?.Info.Text);
+            }
+            finally
+            {
+                boxes.Stop();
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                    form.Dispose();
+            }
+        }
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var loader = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Loader");
+        Assert.Equal(730m, loader.AccumulatedDepreciation);
+        Posted(Assert.Single(loader.Depreciations), 730m);
+    }
+
+    [Fact]
+    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
+    {
+        AddOnItem(list, "tsAmortizationIndex", "frmAmortization", "winToolStripItm1", item =>
+        {
+            Name(item, "Prepaid insurance");
+            Type(item, "tbAmount", "12000");
+        });
+        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid insurance"));
+    });
+
+    [Fact]
+    public void The_allocation_calculation_posts_a_listed_allocations_due_amount_with_its_voucher() => Work("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc", seed: () =>
+    {
+        var fdm = new AmortizationFDM();
+        var rent = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
+        rent.LocalName = rent.EnglishName = "Prepaid rent";
+        rent.Amount = 36500;
+        rent.StartingDate = rent.FirstDepreciation = rent.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        rent.DepreciateToDate = rent.StartingDate.AddDays(365);
+        (rent.AccountDebit, rent.AccountCredit) = Accounts();
+        fdm.Persist(rent).GetAwaiter().GetResult();
+    }, use: calc =>
+    {
+        Calculate(calc, AssetStatuses.Running, "Prepaid rent");
+        var rent = new AmortizationFDM().GetAll(AmortizationVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Prepaid rent");
+        // 36,500 over 365 days, 73 of them due.
+        Posted(Assert.Single(rent.Depreciations), 7300m);
+    });
+
+    [Fact]
+    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
+    {
+        Asset("Crane");
+        var fdm = new FixedAssetFDM();
+        fdm.Persist([fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Crane")], DateTime.Today).GetAwaiter().GetResult();
+    }, use: report =>
+    {
+        Date(report, "dtToDate", DateTime.Today);
+        UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
+        var pivot = (PivotGridControl)report.Controls.Find("pivotGridControl1", true)[0];
+        UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Crane")));
+    });
+
+    [Fact]
+    public void A_project_added_on_its_item_screen_is_listed() => Work("frmProjectList", "frmProjectList", list =>
+    {
+        AddOnItem(list, "tsProjectList", "frmProjectItem", "tsProjectItem", item => Name(item, "Villa"));
+        // The item screen opens as a window: the list shows the new project once refreshed.
+        UiSession.Press(list, "tsProjectList", "btnRefresh");
+        UiSession.Until(() => Lists(list, "tvProjectList", "Villa"));
+    });
+
+    // ---- helpers ----
+
+    /// <summary>
+    /// Signs in, clicks the ribbon item <paramref name="formId"/> of the main window and works the screen
+    /// <paramref name="screen"/> it opens; an error alert or a thread exception fails the test. Unlike
+    /// <see cref="Ribbon.Opens"/>, the screen's dialogs and "Done" alerts are part of the work.
+    /// </summary>
+    static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
+    {
+        Ribbon.SignIn();
+        seed?.Invoke();
+        UiSession.UseFormsContext();
+        string? error = null;
+        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
+        Application.ThreadException += thrown;
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        using var watch = new Timer { Interval = 100 };
+        watch.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => !before.Contains(o) && o.Info.Caption != HelperName.Done) is { } alert)
+                error ??= alert.Info.Caption + ": " + alert.Info.Text;
+        };
+        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        try
+        {
+            main.Show();
+            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+            UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
+            watch.Start();
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
+            Form? opened = null;
+            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null);
+            Ribbon.Wait(1, () => error != null);
+            Assert.True(error == null, error);
+            try
+            {
+                use(opened!);
+            }
+            catch when (error != null)
+            {
+            }
+            Ribbon.Wait(0.5, () => error != null);
+            Assert.True(error == null, error);
+        }
+        finally
+        {
+            watch.Stop();
+            Application.ThreadException -= thrown;
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
+                form.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Presses Add on the list's toolbar; the item screen it opens as a dialog is filled once loaded, saved
+    /// (its "Done" alert), and closed.
+    /// </summary>
+    static void AddOnItem(Form list, string listStrip, string itemScreen, string itemStrip, Action<Form> fill) =>
+        OnItem(itemScreen, itemStrip, fill, () => UiSession.Press(list, listStrip, "btnAdd"));
+
+    /// <summary>Runs <paramref name="open"/>, which shows the item screen as a dialog, then fills, saves and closes it.</summary>
+    static void OnItem(string itemScreen, string itemStrip, Action<Form> fill, Action open) =>
+        OnDialog(itemScreen, o => o.Controls.Find("tbNumber", true)[0].Text != "", item =>
+        {
+            var alerts = Application.OpenForms.OfType<AlertForm>().ToList();
+            fill(item);
+            UiSession.Press(item, itemStrip, "btnSave");
+            UiSession.Until(() => item.IsDisposed || !item.Visible || Application.OpenForms.OfType<AlertForm>().Any(o => !alerts.Contains(o)));
+            Ribbon.Wait(0.3, () => false);
+        }, open);
+
+    /// <summary>Runs <paramref name="open"/>, which shows the screen <paramref name="screen"/> (mostly a dialog); once ready, <paramref name="work"/> works it, and it is closed.</summary>
+    static void OnDialog(string screen, Func<Form, bool> ready, Action<Form> work, Action open)
+    {
+        using var timer = new Timer { Interval = 100 };
+        var end = DateTime.Now.AddSeconds(20);
+        bool done = false;
+        timer.Tick += (_, _) =>
+        {
+            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen && o.Visible);
+            if (dialog != null && DateTime.Now > end)
+            {
+                timer.Stop();
+                dialog.Close();
+                throw new TimeoutException(screen + " did not get ready");
+            }
+            if (dialog == null || !ready(dialog))
+                return;
+            timer.Stop();
+            work(dialog);
+            if (!dialog.IsDisposed && dialog.Visible)
+                dialog.Close();
+            done = true;
+        };
+        timer.Start();
+        open();
+        // A screen opened as a window (not a dialog) is worked after the click returns.
+        UiSession.Until(() => done);
+    }
+
+    /// <summary>Picks the entity named <paramref name="name"/> for the button editor <paramref name="edit"/> in the select dialog its button opens.</summary>
+    static void Pick(Form form, string edit, string name) => Select(name, () => Invoke(form.Controls.Find(edit, true)[0], "OnSelectClick"));
+
+    /// <summary>Runs <paramref name="open"/>, which shows the select dialog, and picks the entity named <paramref name="name"/> there.</summary>
+    static void Select(string name, Action open) => OnDialog("frmServerSelect", o => Row(o, "gcSelect", name) >= 0, select =>
+    {
+        Grid(select, "gcSelect").FocusedRowHandle = Row(select, "gcSelect", name);
+        Invoke(select.Controls.Find("btnSelect", true)[0], "OnClick");
+        UiSession.Until(() => !select.Visible);
+    }, open);
+
+    static void Invoke(Control control, string method) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [EventArgs.Empty]);
+
+    static void Name(Form item, string name)
+    {
+        Type(item, "tbEnglishName", name);
+        Type(item, "tbLocalName", name);
+    }
+
+    static void Date(Form form, string control, DateTime date) => ((DateEdit)form.Controls.Find(control, true)[0]).DateTime = date;
+
+    /// <summary>Runs <paramref name="action"/> and waits for the "Done" alert it ends with.</summary>
+    static void Done(Action action)
+    {
+        var alerts = Application.OpenForms.OfType<AlertForm>().ToList();
+        action();
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any(o => !alerts.Contains(o)));
+        Assert.Equal(HelperName.Done, Application.OpenForms.OfType<AlertForm>().Last(o => !alerts.Contains(o)).Info.Caption);
+    }
+
+    /// <summary>
+    /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; with <paramref name="task"/>,
+    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it).
+    /// </summary>
+    static void Asset(string name, DateTime? task = null)
+    {
+        var fdm = new FixedAssetFDM();
+        var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
+        asset.LocalName = asset.EnglishName = name;
+        asset.Amount = 36500;
+        asset.DepreciationAnnualPercentage = 10;
+        asset.PurchaseDate = asset.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        (asset.AccountDebit, asset.AccountCredit) = Accounts();
+        if (task != null)
+        {
+            asset.ScheduleRecurring = new ScheduleRecurringVO { Kind = ScheduleRecurringVO.Kinds.OneTime, StartDate = task.Value, OccurrenceNumber = 1 };
+            asset.ScheduleRecurring.RecurringTasks = new ScheduleRecurringFDM().CreateTaskRecurring(asset.ScheduleRecurring).GetAwaiter().GetResult();
+        }
+        fdm.Persist(asset).GetAwaiter().GetResult();
+    }
+
+    /// <summary>The debit and credit accounts of a depreciation; entry vouchers (which depreciations post with) are set to post on save.</summary>
+    static (AccountVO, AccountVO) Accounts()
+    {
+        var properties = new VoucherPropertiesFDM();
+        properties.CreateDefualtVouchers().GetAwaiter().GetResult();
+        var entry = properties.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        entry.IsPost = true;
+        properties.Persist(entry).GetAwaiter().GetResult();
+        return (TestAccounts.New("Depreciation expense").GetAwaiter().GetResult(), TestAccounts.New("Accumulated depreciation").GetAwaiter().GetResult());
+    }
+
+    /// <summary>Lists the items of the calculation screen in the status, due by today, and calculates them (its "Done" alert).</summary>
+    static void Calculate(Form calc, object status, string name)
+    {
+        Date(calc, "dtToDate", DateTime.Today);
+        Date(calc, "dtToDateDepreciation", DateTime.Today);
+        ((LookUpEdit)calc.Controls.Find("cbDepreciationKinds", true)[0]).EditValue = status;
+        UiSession.Press(calc, "tsTrialBalance", "btnRefresh");
+        UiSession.Until(() => Lists(calc, "gcAssetsDepreciation", name));
+        var grid = (GridControl)calc.Controls.Find("gcAssetsDepreciation", true)[0];
+        var listed = grid.DataSource;
+        Done(() => UiSession.Press(calc, "tsTrialBalance", "btnCalc"));
+        // The screen lists the items again on a worker thread: the session is let go once it has.
+        UiSession.Until(() => grid.DataSource != listed);
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+    }
+
+    static void Posted(DepreciationVO depreciation, decimal amount)
+    {
+        Assert.True(depreciation.Voucher.IsPost);
+        Assert.Equal(amount, depreciation.Voucher.VoucherItems.Sum(o => o.LocalDebit));
+    }
+
+    static void Type(Form form, string control, string text) => form.Controls.Find(control, true)[0].Text = text;
+
+    static ColumnView Grid(Form form, string grid) => (ColumnView)((GridControl)form.Controls.Find(grid, true)[0]).MainView;
+
+    /// <summary>The first row of the form's grid holding <paramref name="text"/> in a column, or -1.</summary>
+    static int Row(Form form, string grid, string text)
+    {
+        var view = Grid(form, grid);
+        return Enumerable.Range(0, view.RowCount).Where(h => view.Columns.Any(c => Convert.ToString(view.GetRowCellValue(h, c)) == text)).DefaultIfEmpty(-1).First();
+    }
+
+    static bool Lists(Form form, string grid, string text) => Row(form, grid, text) >= 0;
+
+    static void Event(string subject)
+    {
+        var events = new TaskEventFDM();
+        var visit = events.NewTaskEvent(Task("Site survey")).GetAwaiter().GetResult();
+        visit.LocalName = visit.EnglishName = "First visit";
+        visit.Subject = subject;
+        events.Persist(visit).GetAwaiter().GetResult();
+    }
+
+    static TaskVO Task(string name)
+    {
+        var tasks = new TaskFDM();
+        var task = tasks.NewTask().GetAwaiter().GetResult();
+        task.LocalName = task.EnglishName = name;
+        task.Customer = Customer("Gulf Trading");
+        tasks.Persist(task).GetAwaiter().GetResult();
+        return task;
+    }
+
+    static CustomerSupplierVO Customer(string name)
+    {
+        var customers = new CustomerSupplierFDM();
+        var customer = customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+        customer.LocalName = customer.EnglishName = name;
+        customer.Account = TestAccounts.New(name).GetAwaiter().GetResult();
+        customers.Persist(customer, false).GetAwaiter().GetResult();
+        return customer;
+    }
 }
