@@ -65,14 +65,11 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmStockTransferIndex", "frmStockTransferIndex")]
     [InlineData("frmSerialNumberReport", "frmSerialNumberReport")]
     [InlineData("frmItemMovementDetails", "frmItemMovementDetails")]
-    [InlineData("frmItemMovementSummary", "frmItemMovementSummary")]
-    [InlineData("frmItemBalance", "frmItemBalance")]
     [InlineData("frmSubscriptionReport", "frmSubscriptionReport")]
     [InlineData("frmInvoiceVoucherReport", "frmInvoiceVoucherReport")]
     [InlineData("frmInvoiceOrderReport", "frmInvoiceOrderReport")]
     [InlineData("frmInvoiceAgingReport", "frmInvoiceAgingReport")]
     [InlineData("frmInvoicePaymentSummary", "frmInvoicePaymentSummary")]
-    [InlineData("DeliveryNotesSource", "frmConvertedInvoice")]
     [InlineData("GoodsReceiptNoteSource", "frmConvertedInvoice")]
     [InlineData("frmItemExpiryDateReport", "frmItemExpiryDateReport")]
     [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
@@ -232,18 +229,17 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
     [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
+    [InlineData(InvoiceVO.Kinds.SalesReturn, 13, -60)]
+    [InlineData(InvoiceVO.Kinds.PurchaseReturn, 7, 60)]
     public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
         var item = NewItem(kind + " item");
         var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
         var other = TestAccounts.New(kind + " account").GetAwaiter().GetResult();
-        if (kind == InvoiceVO.Kinds.Sales)
-            Property(kind, party, other);
-        else
-            Property(kind, other, party);
+        var property = kind is InvoiceVO.Kinds.Sales or InvoiceVO.Kinds.SalesReturn ? Property(kind, party, other) : Property(kind, other, party);
         Main();
         var invoice = new frmInvoice();
-        invoice.InvoiceShow(kind);
+        invoice.InvoiceShow(kind, property);
         Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
@@ -270,6 +266,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
+    /// <summary>The item movement and stock reports show the item of a posted purchase (the movement summary's default kind).</summary>
+    [Theory]
+    [InlineData(typeof(AccountsProj.Store.Reports.frmItemMovementSummary), "tsGeneralInventory", "gcItemMovementSummary")]
+    [InlineData(typeof(AccountsProj.Store.Reports.frmItemBalance), "tsItemBalance", "gcItemBalance")]
+    public void A_stock_report_shows_the_item_of_a_posted_purchase(Type screen, string toolStrip, string grid)
+    {
+        var item = NewItem(screen.Name + " item");
+        Saved(InvoiceVO.Kinds.Purchases, item, null);
+        var report = (Form)typeof(RibbonStoreTests).GetMethod(nameof(Open), BindingFlags.NonPublic | BindingFlags.Static)!.MakeGenericMethod(screen).Invoke(null, null)!;
+        Ribbon.Wait(2, () => false);
+        UiSession.Press(report, toolStrip, "btnRefresh");
+        UiSession.Until(() => Lists<InvoiceItemMovementVO>(report, grid, o => o.Item?.Code == item.Code) || Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.True(Lists<InvoiceItemMovementVO>(report, grid, o => o.Item?.Code == item.Code));
+    }
+
+    /// <summary>A delivery note taken into a sale invoice (as the invoice screen imports it) is listed as a source.</summary>
+    [Fact]
+    public void The_delivery_notes_source_lists_a_note_converted_to_a_sale()
+    {
+        Ribbon.SignIn();
+        var item = NewItem("Delivered item");
+        var note = Saved(InvoiceVO.Kinds.DeliveryNote, item, null);
+        Saved(InvoiceVO.Kinds.Sales, item, sale =>
+        {
+            note.Invoice = sale;
+            note.IsImported = true;
+            sale.DeliveryNotes.Add(note);
+        });
+        Ribbon.Opens("DeliveryNotesSource", "frmConvertedInvoice", null, report => UiSession.Until(() =>
+            Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceVO> rows } && rows.Any(o => o.Id == note.Id)));
+    }
+
     /// <summary>A sale of 2 of a new item, posted through the FDM layer as the invoice screen posts it.</summary>
     private static InvoiceVO PostedSale(string itemName)
     {
@@ -279,6 +308,19 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var invoice = fdm.GetNewInvoice(property).GetAwaiter().GetResult();
         invoice.InvoiceItems.Clear();
         invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fdm.Persist(invoice).GetAwaiter().GetResult();
+        return invoice;
+    }
+
+    /// <summary>An invoice of the kind selling or buying 2 of the item in the local currency, saved through the FDM layer as its screen saves it.</summary>
+    private static InvoiceVO Saved(InvoiceVO.Kinds kind, ItemVO item, Action<InvoiceVO>? fill)
+    {
+        var fdm = new InvoiceFDM();
+        var invoice = fdm.GetNewInvoice(Property(kind, TestAccounts.New(kind + " debit").GetAwaiter().GetResult(), TestAccounts.New(kind + " credit").GetAwaiter().GetResult())).GetAwaiter().GetResult();
+        invoice.Currency = new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult();
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fill?.Invoke(invoice);
         fdm.Persist(invoice).GetAwaiter().GetResult();
         return invoice;
     }
