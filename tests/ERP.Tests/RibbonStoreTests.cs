@@ -36,7 +36,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
-    [InlineData("PricePlanList", "frmGradeFeeList")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
     [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
     [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
@@ -164,6 +163,30 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_price_plan_list_adds_a_plan_pricing_an_item_saved_on_its_screen()
+    {
+        var item = NewItem("Priced item");
+        var list = Open<AppServer.Commons.School.frmGradeFeeList>();
+        Add<AppServer.Commons.School.frmGradeFee>(list, "tsGradeFeeList", "tsGradeFee", plan => Text(plan, "tbCode") != "", plan =>
+        {
+            Set(plan, "tbEnglishName", "Wholesale");
+            Set(plan, "tbLocalName", "جملة");
+            var view = (GridView)Member(plan, "gvGradeFeeItem");
+            UiSession.Until(() => view.DataSource is IList { Count: > 0 });
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(o => o.Name == "Code");
+            view.ShowEditor();
+            view.EditingValue = item.Code;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+            UiSession.Until(() => (view.GetRow(0) as Data.VO.School.GradeFeeItemVO)?.Item?.Id == item.Id);
+            view.SetRowCellValue(0, "ItemPrice", 3m);
+        });
+        UiSession.Until(() => Lists<Data.VO.School.GradeFeeVO>(list, "gcGradeFeeList", o => o.EnglishName == "Wholesale"));
+        Assert.Contains(new FDM.School.GradeFeeFDM().GetGradeFeeBy("", Data.VO.School.GradeFeeVO.Kinds.Pricing).GetAwaiter().GetResult().Single(o => o.EnglishName == "Wholesale").GradeFeeItems,
+            o => o.Item.Id == item.Id && o.ItemPrice == 3m);
+    }
+
+    [Fact]
     public void The_order_list_adds_an_order_of_one_line_saved_on_its_screen()
     {
         var item = NewItem("Order item");
@@ -225,12 +248,14 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 
-    /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
+    /// <summary>A sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
     [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
     [InlineData(InvoiceVO.Kinds.SalesReturn, 13, -60)]
     [InlineData(InvoiceVO.Kinds.PurchaseReturn, 7, 60)]
+    [InlineData(InvoiceVO.Kinds.DeliveryNote, 7, 0)]
+    [InlineData(InvoiceVO.Kinds.GoodsReceiptNote, 13, 0)]
     public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
         var item = NewItem(kind + " item");

@@ -10,7 +10,7 @@ public class GradeFeeVO : EntityBase
         Student,
         Employee,
         Enroll,
-        Pricing,
+        Pricing = Prices,
     }
 
     public virtual string Code { get; set; }
