@@ -37,7 +37,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
-    [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
     [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
     [InlineData("frmOrderIndexDisplay", "frmOrderIndexDisplay")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
@@ -47,7 +46,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmInvoicePropertyIndex", "frmInvoicePropertyIndex")]
     [InlineData("frmStockTransferPropertyIndex", "frmStockTransferPropertyIndex")]
     [InlineData("frmOrderItemStatus", "frmOrderItemStatus")]
-    [InlineData("frmCashUpProperties", "frmCashUpProperties")]
     [InlineData("frmCashUpIndex", "frmCashUpIndex")]
     [InlineData("frmFloorPlan", "frmFloorPlan")]
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
@@ -72,8 +70,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("GoodsReceiptNoteSource", "frmConvertedInvoice")]
     [InlineData("frmItemExpiryDateReport", "frmItemExpiryDateReport")]
     [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
-    [InlineData("frmManufacturingProperties", "frmManufacturingProperties")]
-    [InlineData("frmManufacturingStageList", "frmManufacturingStageList")]
     [InlineData("frmRawItemReport", "frmRawItemReport")]
     [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -184,6 +180,40 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists<Data.VO.School.GradeFeeVO>(list, "gcGradeFeeList", o => o.EnglishName == "Wholesale"));
         Assert.Contains(new FDM.School.GradeFeeFDM().GetGradeFeeBy("", Data.VO.School.GradeFeeVO.Kinds.Pricing).GetAwaiter().GetResult().Single(o => o.EnglishName == "Wholesale").GradeFeeItems,
             o => o.Item.Id == item.Id && o.ItemPrice == 3m);
+    }
+
+    [Fact]
+    public void The_order_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Orders.frmOrderPropertyIndex, AccountsProj.Orders.frmOrderProperty, OrderPropertiesVO>(
+            "tsOrderPropertyIndex", "tsOrderProperty", "gcOrderPropertyIndex", "Take away", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    [Fact]
+    public void The_cash_up_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.PointOfSale.frmCashUpProperties, AccountsProj.PointOfSale.frmCashUpProperty, Data.VO.Accounts.Cashup.CashUpPropertyVO>(
+            "tsCashUpProperties", "tsfrmCashUpProperty", "gcCashUpProperties", "Evening shift", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    [Fact]
+    public void The_manufacturing_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingProperties, AccountsProj.Store.Manufacturing.frmManufacturingProperty, Data.VO.Store.Manufacturing.ManufacturingPropertyVO>(
+            "tsManufacturingProperties", "tsManufacturingProperty", "gcManufacturingProperties", "Assembly", item => Member(item, "_manufacturingProperty") != null, o => o.EnglishName);
+
+    [Fact]
+    public void The_manufacturing_stage_list_adds_a_stage_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingStageList, AccountsProj.Store.Manufacturing.frmManufacturingStage, Data.VO.Store.Manufacturing.ManufacturingStageVO>(
+            "tsManufacturingStageList", "tsManufacturingStage", "gcMaintenanceStages", "Cutting", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    /// <summary>Opens the list, adds a record of the name on its item screen and waits for the list to show it.</summary>
+    private static void AddsNamed<TList, TItem, TRow>(string toolStrip, string itemToolStrip, string grid, string name, Func<TItem, bool> loaded, Func<TRow, string> englishName)
+        where TList : Form, new() where TItem : Form where TRow : class
+    {
+        var list = Open<TList>();
+        Add<TItem>(list, toolStrip, itemToolStrip, loaded, item =>
+        {
+            Set(item, "tbEnglishName", name);
+            Set(item, "tbLocalName", name);
+        });
+        UiSession.Press(list, toolStrip, "btnRefresh");
+        UiSession.Until(() => Lists<TRow>(list, grid, o => englishName(o) == name));
     }
 
     [Fact]
