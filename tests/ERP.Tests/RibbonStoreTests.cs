@@ -36,9 +36,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
-    [InlineData("PricePlanList", "frmGradeFeeList")]
     [InlineData("frmShelfQuantity", "frmShelfQuantity")]
-    [InlineData("frmOrderPropertyIndex", "frmOrderPropertyIndex")]
     [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
     [InlineData("frmOrderIndexDisplay", "frmOrderIndexDisplay")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
@@ -48,7 +46,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmInvoicePropertyIndex", "frmInvoicePropertyIndex")]
     [InlineData("frmStockTransferPropertyIndex", "frmStockTransferPropertyIndex")]
     [InlineData("frmOrderItemStatus", "frmOrderItemStatus")]
-    [InlineData("frmCashUpProperties", "frmCashUpProperties")]
     [InlineData("frmCashUpIndex", "frmCashUpIndex")]
     [InlineData("frmFloorPlan", "frmFloorPlan")]
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
@@ -65,19 +62,14 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmStockTransferIndex", "frmStockTransferIndex")]
     [InlineData("frmSerialNumberReport", "frmSerialNumberReport")]
     [InlineData("frmItemMovementDetails", "frmItemMovementDetails")]
-    [InlineData("frmItemMovementSummary", "frmItemMovementSummary")]
-    [InlineData("frmItemBalance", "frmItemBalance")]
     [InlineData("frmSubscriptionReport", "frmSubscriptionReport")]
     [InlineData("frmInvoiceVoucherReport", "frmInvoiceVoucherReport")]
     [InlineData("frmInvoiceOrderReport", "frmInvoiceOrderReport")]
     [InlineData("frmInvoiceAgingReport", "frmInvoiceAgingReport")]
     [InlineData("frmInvoicePaymentSummary", "frmInvoicePaymentSummary")]
-    [InlineData("DeliveryNotesSource", "frmConvertedInvoice")]
     [InlineData("GoodsReceiptNoteSource", "frmConvertedInvoice")]
     [InlineData("frmItemExpiryDateReport", "frmItemExpiryDateReport")]
     [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
-    [InlineData("frmManufacturingProperties", "frmManufacturingProperties")]
-    [InlineData("frmManufacturingStageList", "frmManufacturingStageList")]
     [InlineData("frmRawItemReport", "frmRawItemReport")]
     [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -167,6 +159,64 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_price_plan_list_adds_a_plan_pricing_an_item_saved_on_its_screen()
+    {
+        var item = NewItem("Priced item");
+        var list = Open<AppServer.Commons.School.frmGradeFeeList>();
+        Add<AppServer.Commons.School.frmGradeFee>(list, "tsGradeFeeList", "tsGradeFee", plan => Text(plan, "tbCode") != "", plan =>
+        {
+            Set(plan, "tbEnglishName", "Wholesale");
+            Set(plan, "tbLocalName", "جملة");
+            var view = (GridView)Member(plan, "gvGradeFeeItem");
+            UiSession.Until(() => view.DataSource is IList { Count: > 0 });
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(o => o.Name == "Code");
+            view.ShowEditor();
+            view.EditingValue = item.Code;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+            UiSession.Until(() => (view.GetRow(0) as Data.VO.School.GradeFeeItemVO)?.Item?.Id == item.Id);
+            view.SetRowCellValue(0, "ItemPrice", 3m);
+        });
+        UiSession.Until(() => Lists<Data.VO.School.GradeFeeVO>(list, "gcGradeFeeList", o => o.EnglishName == "Wholesale"));
+        Assert.Contains(new FDM.School.GradeFeeFDM().GetGradeFeeBy("", Data.VO.School.GradeFeeVO.Kinds.Pricing).GetAwaiter().GetResult().Single(o => o.EnglishName == "Wholesale").GradeFeeItems,
+            o => o.Item.Id == item.Id && o.ItemPrice == 3m);
+    }
+
+    [Fact]
+    public void The_order_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Orders.frmOrderPropertyIndex, AccountsProj.Orders.frmOrderProperty, OrderPropertiesVO>(
+            "tsOrderPropertyIndex", "tsOrderProperty", "gcOrderPropertyIndex", "Take away", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    [Fact]
+    public void The_cash_up_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.PointOfSale.frmCashUpProperties, AccountsProj.PointOfSale.frmCashUpProperty, Data.VO.Accounts.Cashup.CashUpPropertyVO>(
+            "tsCashUpProperties", "tsfrmCashUpProperty", "gcCashUpProperties", "Evening shift", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    [Fact]
+    public void The_manufacturing_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingProperties, AccountsProj.Store.Manufacturing.frmManufacturingProperty, Data.VO.Store.Manufacturing.ManufacturingPropertyVO>(
+            "tsManufacturingProperties", "tsManufacturingProperty", "gcManufacturingProperties", "Assembly", item => Member(item, "_manufacturingProperty") != null, o => o.EnglishName);
+
+    [Fact]
+    public void The_manufacturing_stage_list_adds_a_stage_saved_on_its_item_screen() =>
+        AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingStageList, AccountsProj.Store.Manufacturing.frmManufacturingStage, Data.VO.Store.Manufacturing.ManufacturingStageVO>(
+            "tsManufacturingStageList", "tsManufacturingStage", "gcMaintenanceStages", "Cutting", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    /// <summary>Opens the list, adds a record of the name on its item screen and waits for the list to show it.</summary>
+    private static void AddsNamed<TList, TItem, TRow>(string toolStrip, string itemToolStrip, string grid, string name, Func<TItem, bool> loaded, Func<TRow, string> englishName)
+        where TList : Form, new() where TItem : Form where TRow : class
+    {
+        var list = Open<TList>();
+        Add<TItem>(list, toolStrip, itemToolStrip, loaded, item =>
+        {
+            Set(item, "tbEnglishName", name);
+            Set(item, "tbLocalName", name);
+        });
+        UiSession.Press(list, toolStrip, "btnRefresh");
+        UiSession.Until(() => Lists<TRow>(list, grid, o => englishName(o) == name));
+    }
+
+    [Fact]
     public void The_order_list_adds_an_order_of_one_line_saved_on_its_screen()
     {
         var item = NewItem("Order item");
@@ -228,22 +278,23 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 
-    /// <summary>A sale takes the item out of stock and charges the customer; a purchase brings it in and credits the supplier.</summary>
+    /// <summary>A sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
     [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
+    [InlineData(InvoiceVO.Kinds.SalesReturn, 13, -60)]
+    [InlineData(InvoiceVO.Kinds.PurchaseReturn, 7, 60)]
+    [InlineData(InvoiceVO.Kinds.DeliveryNote, 7, 0)]
+    [InlineData(InvoiceVO.Kinds.GoodsReceiptNote, 13, 0)]
     public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
         var item = NewItem(kind + " item");
         var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
         var other = TestAccounts.New(kind + " account").GetAwaiter().GetResult();
-        if (kind == InvoiceVO.Kinds.Sales)
-            Property(kind, party, other);
-        else
-            Property(kind, other, party);
+        var property = kind is InvoiceVO.Kinds.Sales or InvoiceVO.Kinds.SalesReturn ? Property(kind, party, other) : Property(kind, other, party);
         Main();
         var invoice = new frmInvoice();
-        invoice.InvoiceShow(kind);
+        invoice.InvoiceShow(kind, property);
         Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
@@ -270,6 +321,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
+    /// <summary>The item movement and stock reports show the item of a posted purchase (the movement summary's default kind).</summary>
+    [Theory]
+    [InlineData(typeof(AccountsProj.Store.Reports.frmItemMovementSummary), "tsGeneralInventory", "gcItemMovementSummary")]
+    [InlineData(typeof(AccountsProj.Store.Reports.frmItemBalance), "tsItemBalance", "gcItemBalance")]
+    public void A_stock_report_shows_the_item_of_a_posted_purchase(Type screen, string toolStrip, string grid)
+    {
+        var item = NewItem(screen.Name + " item");
+        Saved(InvoiceVO.Kinds.Purchases, item, null);
+        var report = (Form)typeof(RibbonStoreTests).GetMethod(nameof(Open), BindingFlags.NonPublic | BindingFlags.Static)!.MakeGenericMethod(screen).Invoke(null, null)!;
+        Ribbon.Wait(2, () => false);
+        UiSession.Press(report, toolStrip, "btnRefresh");
+        UiSession.Until(() => Lists<InvoiceItemMovementVO>(report, grid, o => o.Item?.Code == item.Code) || Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.True(Lists<InvoiceItemMovementVO>(report, grid, o => o.Item?.Code == item.Code));
+    }
+
+    /// <summary>A delivery note taken into a sale invoice (as the invoice screen imports it) is listed as a source.</summary>
+    [Fact]
+    public void The_delivery_notes_source_lists_a_note_converted_to_a_sale()
+    {
+        Ribbon.SignIn();
+        var item = NewItem("Delivered item");
+        var note = Saved(InvoiceVO.Kinds.DeliveryNote, item, null);
+        Saved(InvoiceVO.Kinds.Sales, item, sale =>
+        {
+            note.Invoice = sale;
+            note.IsImported = true;
+            sale.DeliveryNotes.Add(note);
+        });
+        Ribbon.Opens("DeliveryNotesSource", "frmConvertedInvoice", null, report => UiSession.Until(() =>
+            Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceVO> rows } && rows.Any(o => o.Id == note.Id)));
+    }
+
     /// <summary>A sale of 2 of a new item, posted through the FDM layer as the invoice screen posts it.</summary>
     private static InvoiceVO PostedSale(string itemName)
     {
@@ -279,6 +363,19 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var invoice = fdm.GetNewInvoice(property).GetAwaiter().GetResult();
         invoice.InvoiceItems.Clear();
         invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fdm.Persist(invoice).GetAwaiter().GetResult();
+        return invoice;
+    }
+
+    /// <summary>An invoice of the kind selling or buying 2 of the item in the local currency, saved through the FDM layer as its screen saves it.</summary>
+    private static InvoiceVO Saved(InvoiceVO.Kinds kind, ItemVO item, Action<InvoiceVO>? fill)
+    {
+        var fdm = new InvoiceFDM();
+        var invoice = fdm.GetNewInvoice(Property(kind, TestAccounts.New(kind + " debit").GetAwaiter().GetResult(), TestAccounts.New(kind + " credit").GetAwaiter().GetResult())).GetAwaiter().GetResult();
+        invoice.Currency = new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult();
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+        fill?.Invoke(invoice);
         fdm.Persist(invoice).GetAwaiter().GetResult();
         return invoice;
     }
