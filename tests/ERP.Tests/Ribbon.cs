@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using AppMain;
-using Data.DAO.Accounts;
 using Data.CommonMethods;
+using Data.DAO.Accounts;
 using Data.DAO.Commons;
 using Data.VO.Accounts;
 using DevExpress.XtraBars;
@@ -102,6 +102,36 @@ public static class Ribbon
         local.Price = 1;
         local.Type = CurrencyVO.Types.Local;
         currencies.Persist(local).GetAwaiter().GetResult();
+    }
+
+    /// <summary>
+    /// Presses Add (or the given button) on the list: once its item dialog has loaded, fills it and presses Save; the dialog
+    /// closes itself after saving, or is closed once its save has answered (an alert) or 2 s after.
+    /// </summary>
+    public static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill, string button = "btnAdd") where TItem : Form
+    {
+        var end = DateTime.Now.AddSeconds(20);
+        TItem? saving = null;
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
+            if (item == null)
+                return;
+            if (saving == null && loaded(item))
+            {
+                saving = item;
+                fill(item);
+                UiSession.Press(item, itemToolStrip, "btnSave");
+                end = DateTime.Now.AddSeconds(2);
+            }
+            else if (saving != null && Application.OpenForms.OfType<AlertForm>().Any() || DateTime.Now > end)
+                item.Close();
+        };
+        timer.Start();
+        UiSession.Press(list, toolStrip, button);
+        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
+        Assert.NotNull(saving);
     }
 
     /// <summary>Runs the message loop for up to <paramref name="seconds"/>, stopping early once <paramref name="done"/> holds.</summary>

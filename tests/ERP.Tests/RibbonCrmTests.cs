@@ -188,58 +188,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 
     // ---- helpers ----
 
-    /// <summary>
-    /// Signs in, clicks the ribbon item <paramref name="formId"/> of the main window and works the screen
-    /// <paramref name="screen"/> it opens; an error alert or a thread exception fails the test. Unlike
-    /// <see cref="Ribbon.Opens"/>, the screen's dialogs and "Done" alerts are part of the work.
-    /// </summary>
-    static void Work(string formId, string screen, Action<Form> use, Action? seed = null)
-    {
-        Ribbon.SignIn();
-        seed?.Invoke();
-        UiSession.UseFormsContext();
-        string? error = null;
-        ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();
-        Application.ThreadException += thrown;
-        var before = Application.OpenForms.Cast<Form>().ToList();
-        using var watch = new Timer { Interval = 100 };
-        watch.Tick += (_, _) =>
-        {
-            if (Application.OpenForms.OfType<AlertForm>().FirstOrDefault(o => !before.Contains(o) && o.Info.Caption != HelperName.Done) is { } alert)
-                error ??= alert.Info.Caption + ": " + alert.Info.Text;
-        };
-        // The main window's recurring tasks skip while held (they would share the screens' session from a worker thread).
-        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
-        using var main = new frmDashBoard();
-        try
-        {
-            main.Show();
-            var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
-            UiSession.Until(() => ribbon.Items.OfType<BarButtonItem>().Any(o => o.Name == formId));
-            watch.Start();
-            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == formId).PerformClick();
-            Form? opened = null;
-            UiSession.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == screen)) != null);
-            Ribbon.Wait(1, () => error != null);
-            Assert.True(error == null, error);
-            try
-            {
-                use(opened!);
-            }
-            catch when (error != null)
-            {
-            }
-            Ribbon.Wait(0.5, () => error != null);
-            Assert.True(error == null, error);
-        }
-        finally
-        {
-            watch.Stop();
-            Application.ThreadException -= thrown;
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(o => !before.Contains(o)).Reverse().ToList())
-                form.Dispose();
-        }
-    }
+    /// <summary>Clicks the ribbon item <paramref name="formId"/> (<see cref="Ribbon.Opens"/>) and works its screen, the dialogs worked by <see cref="OnDialog"/>.</summary>
+    static void Work(string formId, string screen, Action<Form> use, Action? seed = null) => Ribbon.Opens(formId, screen, seed, use);
 
     /// <summary>
     /// Presses Add on the list's toolbar; the item screen it opens as a dialog is filled once loaded, saved
@@ -262,6 +212,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Runs <paramref name="open"/>, which shows the screen <paramref name="screen"/> (mostly a dialog); once ready, <paramref name="work"/> works it, and it is closed.</summary>
     static void OnDialog(string screen, Func<Form, bool> ready, Action<Form> work, Action open)
     {
+        Ribbon.Dialogs.Add(screen);
         using var timer = new Timer { Interval = 100 };
         var end = DateTime.Now.AddSeconds(20);
         bool done = false;

@@ -177,35 +177,9 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
-    /// <summary>The unit list is loaded (its last toolbar button added) and no worker thread is busy, for a while.</summary>
+    /// <summary>The unit list is loaded (its last toolbar button added).</summary>
     private static bool Loaded(Form form) =>
-        ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization") && Quiet();
-
-    private static DateTime _busy;
-    private static int _idleWorkers = int.MaxValue;
-
-    public RibbonRealEstateTests() => IdleWorkers();
-
-    /// <summary>
-    /// No more thread-pool workers busy than the test host keeps, for the last 300 ms: a screen's worker-thread load or
-    /// save is over.
-    /// </summary>
-    private static bool Quiet()
-    {
-        ThreadPool.GetAvailableThreads(out var free, out _);
-        ThreadPool.GetMaxThreads(out var max, out _);
-        if (max - free > _idleWorkers)
-            _busy = DateTime.Now;
-        return DateTime.Now - _busy > TimeSpan.FromMilliseconds(300);
-    }
-
-    /// <summary>Takes the number of thread-pool workers the test host keeps busy (the fewest seen before a test).</summary>
-    private static void IdleWorkers()
-    {
-        ThreadPool.GetAvailableThreads(out var free, out _);
-        ThreadPool.GetMaxThreads(out var max, out _);
-        _idleWorkers = Math.Min(_idleWorkers, max - free);
-    }
+        ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization");
 
     [Fact]
     public void A_property_type_added_on_its_list_is_saved() => Work("frmRealEstateTemplateIndex", SavedOnItem("frmRealEstateTemplateIndex", "tsTemplate",
@@ -529,7 +503,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>Once no worker thread is busy (some screens save or load on one, over the screens' session), until done.</summary>
-    private static Step Until(Func<bool> done) => new("", _ => { }, _ => Quiet() && done());
+    private static Step Until(Func<bool> done) => new("", _ => { }, _ => done());
 
     private static T Query<T>(Task<T> task) => task.GetAwaiter().GetResult();
 

@@ -90,7 +90,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_currency_list_adds_a_currency_saved_on_its_item_screen()
     {
         var list = Open<frmCurrencyIndex>();
-        Add<frmCurrencyItem>(list, "tsCurrency", "tsCurrencyItem", item => Text(item, "tbFraction") != "", item =>
+        Ribbon.Add<frmCurrencyItem>(list, "tsCurrency", "tsCurrencyItem", item => Text(item, "tbFraction") != "", item =>
         {
             Set(item, "tbEnglishName", "Euro");
             Set(item, "tbLocalName", "يورو");
@@ -105,7 +105,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_tax_list_adds_a_tax_saved_on_its_item_screen()
     {
         var list = Open<frmTaxIndex>();
-        Add<frmTaxItem>(list, "tsTaxIndex", "tsTaxItem", item => Text(item, "tbNumber") != "", item =>
+        Ribbon.Add<frmTaxItem>(list, "tsTaxIndex", "tsTaxItem", item => Text(item, "tbNumber") != "", item =>
         {
             Set(item, "tbEnglishName", "Sales tax");
             Set(item, "tbLocalName", "ضريبة المبيعات");
@@ -119,7 +119,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_nationality_list_adds_a_nationality_saved_on_its_item_screen()
     {
         var list = Open<frmNationalityIndex>();
-        Add<frmNationalityItem>(list, "tsNationalityIndex", "tsNationality", item => Text(item, "tbCode") != "", item =>
+        Ribbon.Add<frmNationalityItem>(list, "tsNationalityIndex", "tsNationality", item => Text(item, "tbCode") != "", item =>
         {
             Set(item, "tbEnglishName", "Omani");
             Set(item, "tbLocalName", "عماني");
@@ -131,7 +131,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_users_list_adds_a_user_who_then_signs_in()
     {
         var list = Open<frmUsersIndex>();
-        Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
         {
             Set(item, "tbEnglishName", "Cashier");
             Set(item, "tbLocalName", "أمين الصندوق");
@@ -290,7 +290,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var list = Open<frmUsersIndex>();
         UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "a"));
-        Add<frmUserCopy>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        Ribbon.Add<frmUserCopy>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
         {
             Set(item, "tbEnglishName", "Second administrator");
             Set(item, "tbLocalName", "المدير الثاني");
@@ -503,36 +503,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         };
         timer.Start();
         return said;
-    }
-
-    /// <summary>
-    /// Presses Add (or the given button) on the list: once its item dialog has loaded, fills it and presses Save; the dialog closes itself
-    /// after saving, or is closed once its save has come back.
-    /// </summary>
-    private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill, string button = "btnAdd") where TItem : Form
-    {
-        var end = DateTime.Now.AddSeconds(20);
-        TItem? saving = null;
-        using var timer = new Timer { Interval = 100 };
-        timer.Tick += (_, _) =>
-        {
-            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
-            if (item == null)
-                return;
-            if (saving == null && loaded(item))
-            {
-                saving = item;
-                fill(item);
-                UiSession.Press(item, itemToolStrip, "btnSave");
-                end = DateTime.Now.AddSeconds(2);
-            }
-            else if (DateTime.Now > end)
-                item.Close();
-        };
-        timer.Start();
-        UiSession.Press(list, toolStrip, button);
-        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
-        Assert.NotNull(saving);
     }
 
     /// <summary>A SQL Server the program keeps a connection to (none can be had here).</summary>

@@ -466,33 +466,10 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         return main;
     }
 
-    /// <summary>
-    /// Presses Add on the list: once its item dialog has loaded, fills it and presses Save, then closes it once the
-    /// save has answered (an alert). An error alert fails the test.
-    /// </summary>
+    /// <summary><see cref="Ribbon.Add"/>, where an error alert fails the test.</summary>
     private static void Add<TItem>(Form list, string toolStrip, string itemToolStrip, Func<TItem, bool> loaded, Action<TItem> fill) where TItem : Form
     {
-        var end = DateTime.Now.AddSeconds(20);
-        TItem? saving = null;
-        using var timer = new Timer { Interval = 100 };
-        timer.Tick += (_, _) =>
-        {
-            var item = Application.OpenForms.OfType<TItem>().FirstOrDefault();
-            if (item == null)
-                return;
-            if (saving == null && loaded(item))
-            {
-                saving = item;
-                fill(item);
-                UiSession.Press(item, itemToolStrip, "btnSave");
-            }
-            else if (saving != null && Application.OpenForms.OfType<AlertForm>().Any() || DateTime.Now > end)
-                item.Close();
-        };
-        timer.Start();
-        UiSession.Press(list, toolStrip, "btnAdd");
-        UiSession.Until(() => Application.OpenForms.OfType<TItem>().FirstOrDefault() == null);
-        Assert.NotNull(saving);
+        Ribbon.Add(list, toolStrip, itemToolStrip, loaded, fill);
         NoError();
     }
 
