@@ -209,6 +209,9 @@ public static class SessionManager
         return AutoMap.Assembly(typeof(EntityBase).Assembly, new EntityMappingConfiguration())
             .IgnoreBase<AppBaseEntity>()
             .IgnoreBase<EntityBase>()
+            // A voucher's cheques (under their VoucherMain) and a cheque's vouchers (under their Cheque) are two lists, not one many-to-many.
+            .Override<VO.Accounts.VoucherVO>(m => m.HasMany(o => o.VoucherCheques))
+            .Override<VO.Accounts.VoucherChequeVO>(m => m.HasMany(o => o.Vouchers))
             .Conventions.Add(new EntityConventions());
     }
 }

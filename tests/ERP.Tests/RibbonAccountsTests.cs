@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using AppMain;
 using AppMain.Admin;
+using AppServer.BaseForm;
 using Data;
 using Data.CommonMethods;
 using Data.DAO;
@@ -27,16 +28,14 @@ namespace ERP.Tests;
 [Collection("database")]
 public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    /// <summary>Also clears the record the screens hand on (their closing clears it; the runner disposes them instead).</summary>
+    public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
 
     [Theory]
     [InlineData("frmPostIndex", "frmPostIndex")]
-    [InlineData("frmPaymentVoucher", "frmVoucher")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
     [InlineData("frmTemplateIndex", "frmTemplateIndex")]
-    [InlineData("frmChequesIndex", "frmChequesIndex")]
-    [InlineData("frmsupplierIndex", "frmCustSuppIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
@@ -128,12 +127,40 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
     }
 
+    /// <summary>Cheques list: the cheque of a saved voucher is listed; Edit, the status dialog sets it for transfer, Save: stored.</summary>
+    [Fact]
+    public void Cheques()
+    {
+        VoucherChequeVO cheque = null!;
+        Works("frmChequesIndex", "frmChequesIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcCheques", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<VoucherChequeVO> rows && rows.Any(o => o.Id == cheque.Id));
+            OnDialog("frmStatusChange", dialog =>
+            {
+                ((DevExpress.XtraEditors.BaseEdit)dialog.Controls.Find("cbchequeStatus", true)[0]).EditValue = VoucherChequeVO.ChequeStatuses.ForTransfer;
+                ((Button)dialog.Controls.Find("btnSave", true)[0]).PerformClick();
+            }, () => UiSession.Press(screen, "tsCheques", "btnEdit"));
+        }, () => PostedVoucher(40, o => o.VoucherCheques.Add(cheque = new VoucherChequeVO { ChequeNumber = 555, ChequeDate = DateTime.Today, LocalAmount = 40 })));
+        SessionManager.Session.Refresh(cheque);
+        Assert.Equal(VoucherChequeVO.ChequeStatuses.ForTransfer, cheque.chequeStatus);
+    }
+
     /// <summary>Clients list: New, the client's name in the item screen, Save: the client is stored.</summary>
     [Fact]
     public void Client()
     {
         AddOnItem("CustSuppIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Ahmed Trading");
-        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading" && o.Kind == CustomerSupplierVO.Kinds.Customer);
+    }
+
+    /// <summary>Supplier list: New, the supplier's name in the item screen, Save: the supplier is stored as a supplier.</summary>
+    [Fact]
+    public void Supplier()
+    {
+        AddOnItem("frmsupplierIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Gulf Supplies");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(),
+            o => o.LocalName == "Gulf Supplies" && o.Kind == CustomerSupplierVO.Kinds.Supplier);
     }
 
     /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
@@ -165,38 +192,52 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             var lines = Lines(screen);
             (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
             UiSession.Press(screen, "tsEntryVoucher", "btnSave");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Count == 1);
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash) != null);
             UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
             Ribbon.Wait(1, () => false);
             UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Single().IsPost);
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!.IsPost);
         });
-        var voucher = Vouchers(VoucherVO.VoucherKinds.Entry).Single();
+        var voucher = VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!;
         Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
     }
 
     /// <summary>Receipt voucher: its property receives into the cash box; one line credits a client's account; saved.</summary>
     [Fact]
-    public void ReceiptVoucher()
+    public void ReceiptVoucher() => CashVoucher("frmReceiveVoucher", VoucherVO.VoucherKinds.Receipt);
+
+    /// <summary>Payment voucher: its property pays from the cash box; one line debits a supplier's account; saved.</summary>
+    [Fact]
+    public void PaymentVoucher() => CashVoucher("frmPaymentVoucher", VoucherVO.VoucherKinds.Payment);
+
+    /// <summary>
+    /// A cash voucher of the kind (receipt: the line credits the other account; payment: debits it) from the cash box set on
+    /// the kind's default property, saved through the voucher screen the ribbon item opens.
+    /// </summary>
+    static void CashVoucher(string formId, VoucherVO.VoucherKinds kind)
     {
-        AccountVO cash = null!, client = null!;
-        Works("frmReceiveVoucher", "frmVoucher", screen =>
+        AccountVO cash = null!, other = null!;
+        var receipt = kind == VoucherVO.VoucherKinds.Receipt;
+        Works(formId, "frmVoucher", screen =>
         {
             var lines = Lines(screen);
-            (lines[0].Account, lines[0].InputCredit) = (client, 80);
+            lines[0].Account = other;
+            if (receipt)
+                lines[0].InputCredit = 80;
+            else
+                lines[0].InputDebit = 80;
             UiSession.Press(screen, "tsVoucher", "btnSave");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Receipt).Count == 1);
+            UiSession.Until(() => VoucherOn(kind, other) != null);
         }, () =>
         {
-            (cash, client) = (Account("Cash box"), Account("Client"));
-            var properties = new VoucherPropertiesFDM();
-            var receipt = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt).GetAwaiter().GetResult();
-            receipt.AccountOpposite = cash;
-            properties.Persist(receipt).GetAwaiter().GetResult();
+            (cash, other) = (Account("Cash box"), Account(receipt ? "Client" : "Supplier"));
+            var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind).GetAwaiter().GetResult();
+            property.AccountOpposite = cash;
+            new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
         });
-        var voucher = Vouchers(VoucherVO.VoucherKinds.Receipt).Single();
-        Assert.Equal((VoucherVO.VoucherKinds.Receipt, cash.Id, client.Id, 80m),
-            (voucher.VoucherKind, voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().InputCredit));
+        var voucher = VoucherOn(kind, other)!;
+        var line = voucher.VoucherItems.Single();
+        Assert.Equal((kind, cash.Id, 80m), (voucher.VoucherKind, voucher.OppositeAccount.Id, receipt ? line.InputCredit : line.InputDebit));
     }
 
     /// <summary>Trial balance: an entry voucher posted through the voucher layer shows on both of its accounts.</summary>
@@ -210,6 +251,25 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
                 && rows.Any(o => o.Id == debit.Id && o.Balance == 90) && rows.Any(o => o.Id == credit.Id && o.Balance == -90));
         }, () => (debit, credit) = PostedVoucher(90));
+    }
+
+    /// <summary>Income statement: the revenue of a posted voucher shows on its income account and as the net profit.</summary>
+    [Fact]
+    public void IncomeStatement()
+    {
+        AccountVO sales = null!;
+        Works("frmBalanceSheet_IncomeStatement", "frmBalanceSheet", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcBalanceSheet", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
+                && rows.Any(o => o.Id == sales.Id && o.Balance == -70) && rows.Last().IsBalanceSheetTotal && rows.Last().Balance == 70);
+            grid.Refresh();
+        }, () =>
+        {
+            sales = PostedVoucher(70).Credit;
+            sales.AccountType = AccountVO.AccountTypes.Income;
+            new AccountFDM().Persist(sales).GetAwaiter().GetResult();
+        });
     }
 
     /// <summary>
@@ -245,7 +305,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
-    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount)
+    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount, Action<VoucherVO>? fill = null)
     {
         var (debit, credit) = (Account("Bank"), Account("Sales"));
         var vouchers = new VoucherFDM();
@@ -253,6 +313,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
         voucher.VoucherItems.Add(new VoucherItemVO { Account = debit, InputDebit = amount });
         voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });
+        fill?.Invoke(voucher);
         vouchers.Persist(voucher).GetAwaiter().GetResult();
         vouchers.VoucherPost(voucher).GetAwaiter().GetResult();
         return (debit, credit);
@@ -272,6 +333,10 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>The stored vouchers of the kind.</summary>
     static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
         null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
+
+    /// <summary>The stored voucher of the kind with a line on the account (other tests' vouchers may be there too).</summary>
+    static VoucherVO? VoucherOn(VoucherVO.VoucherKinds kind, AccountVO account) =>
+        Vouchers(kind).SingleOrDefault(o => o.VoucherItems.Any(i => i.Account?.Id == account.Id));
 
     /// <summary>An account under a group (or of the type picked in the account screen), made as the account tree makes them.</summary>
     static AccountVO Account(string name, AccountVO.NodeTypes? type = null)

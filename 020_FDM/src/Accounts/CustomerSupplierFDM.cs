@@ -96,6 +96,7 @@ public class CustomerSupplierFDM : FDMBase
     /// <summary>A new customer or supplier of the kind under the parent, numbered on within its kind.</summary>
     public async Task<CustomerSupplierVO> GetNewCustSupp(CustomerSupplierVO parent, CustomerSupplierVO.Kinds kind)
     {
+        kind = CustomerSupplierDAO.StoredKind(kind);
         var setting = await _dao.GetCustomerSupplierSetting();
         var customerSupplier = new CustomerSupplierVO
         {

@@ -12,13 +12,13 @@ public class TextOptions
     /// <summary>Raised when an option changes.</summary>
     public event EventHandler? Changed;
 
-    public HorzAlignment HAlignment { get => _hAlignment; set { _hAlignment = value; OnChanged(); } }
+    public HorzAlignment HAlignment { get => _hAlignment; set { if (_hAlignment == value) return; _hAlignment = value; OnChanged(); } }
 
-    public VertAlignment VAlignment { get => _vAlignment; set { _vAlignment = value; OnChanged(); } }
+    public VertAlignment VAlignment { get => _vAlignment; set { if (_vAlignment == value) return; _vAlignment = value; OnChanged(); } }
 
-    public WordWrap WordWrap { get => _wordWrap; set { _wordWrap = value; OnChanged(); } }
+    public WordWrap WordWrap { get => _wordWrap; set { if (_wordWrap == value) return; _wordWrap = value; OnChanged(); } }
 
-    public Trimming Trimming { get => _trimming; set { _trimming = value; OnChanged(); } }
+    public Trimming Trimming { get => _trimming; set { if (_trimming == value) return; _trimming = value; OnChanged(); } }
 
     public HKeyPrefix HotkeyPrefix { get; set; }
 

@@ -33,8 +33,19 @@ public class CustomerSupplierDAO : RepositoryBase
         return await query.OrderBy(c => c.Number).ToListAsync();
     }
 
-    private IQueryable<CustomerSupplierVO> OfKind(CustomerSupplierVO.Kinds kind) =>
-        Session.Query<CustomerSupplierVO>().Where(c => c.Kind == kind);
+    /// <summary>The kind stored for a kind the lists name (the clients and supplier lists pass their index kinds).</summary>
+    public static CustomerSupplierVO.Kinds StoredKind(CustomerSupplierVO.Kinds kind) => kind switch
+    {
+        CustomerSupplierVO.Kinds.CustomerIndex => CustomerSupplierVO.Kinds.Customer,
+        CustomerSupplierVO.Kinds.SupplierIndex => CustomerSupplierVO.Kinds.Supplier,
+        _ => kind,
+    };
+
+    private IQueryable<CustomerSupplierVO> OfKind(CustomerSupplierVO.Kinds kind)
+    {
+        kind = StoredKind(kind);
+        return Session.Query<CustomerSupplierVO>().Where(c => c.Kind == kind);
+    }
 
     public async Task<int> getLastNumber(CustomerSupplierVO.Kinds kind) =>
         await GetMaxNumber<CustomerSupplierVO>("Number", "e.Kind = :p", kind) + 1;

@@ -19,7 +19,8 @@ public class GridColumn : Component
         Summary = new GridColumnSummaryItemCollection(this);
         OptionsColumn.Changed += (_, _) => OnChanged();
         DisplayFormat.Changed += (_, _) => OnChanged();
-        AppearanceCell.Changed += (_, _) => OnChanged();
+        // The cell appearance is read as each cell is formatted: a change (also one made while the grid paints) only redraws.
+        AppearanceCell.Changed += (_, _) => View?.Invalidate();
     }
 
     public string Name { get; set; } = "";
