@@ -32,10 +32,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
 
     [Theory]
-    [InlineData("frmPostIndex", "frmPostIndex")]
     [InlineData("frmVoucherIndex", "frmVoucherindex")]
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
-    [InlineData("frmTemplateIndex", "frmTemplateIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
@@ -44,7 +42,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
     [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmTeacher", "frmTeacher")]
     [InlineData("frmCustomerSupplierBalance", "frmCustomerSupplierBalance")]
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
     [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
@@ -125,6 +122,30 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         AddOnItem("frmBankIndex", "tsBankIndex", "frmBankItem", "tsBankItem", "National bank");
         Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
+    }
+
+    /// <summary>Post list: a saved voucher is listed unposted; selected, Post: the voucher is posted.</summary>
+    [Fact]
+    public void PostList()
+    {
+        VoucherVO voucher = null!;
+        Works("frmPostIndex", "frmPostIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gridControlPostIndex", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TransactionVO> rows && rows.Any(o => o.Id == voucher.Id && !o.IsPost));
+            ((IList<TransactionVO>)grid.DataSource).Single(o => o.Id == voucher.Id).IsSelected = true;
+            var pane = (DevExpress.XtraBars.Navigation.TileNavPane)screen.Controls.Find("tileNavPane1", true)[0];
+            pane.Buttons.Single(o => o.Name == "btnPost").PerformClick();
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, voucher.VoucherItems[0].Account)!.IsPost);
+        }, () => voucher = SavedVoucher(30));
+    }
+
+    /// <summary>Template list: New, the template's name in the item screen, Save: the template is stored.</summary>
+    [Fact]
+    public void Template()
+    {
+        AddOnItem("frmTemplateIndex", "tsTemplate", "frmTemplateItem", "tsTemplate", "Bank transfer");
+        Assert.Contains(new FDM.Commons.TemplateFDM().GetBy("").GetAwaiter().GetResult(), o => o.LocalName == "Bank transfer");
     }
 
     /// <summary>Cheques list: the cheque of a saved voucher is listed; Edit, the status dialog sets it for transfer, Save: stored.</summary>
@@ -272,6 +293,22 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         });
     }
 
+    /// <summary>Ledger: the code of a posted voucher's account typed in the account box, Select, Refresh: the voucher's line shows.</summary>
+    [Fact]
+    public void Ledger()
+    {
+        AccountVO debit = null!;
+        Works("frmTeacher", "frmTeacher", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
+            var accounts = (GridControl)screen.Controls.Find("gcSelectedAccounts", true)[0];
+            Select(screen, "stbAccount", debit.Code.ToString());
+            UiSession.Until(() => accounts.DataSource != null);
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.Account?.Id == debit.Id && o.LocalDebit == 60));
+        }, () => (debit, _) = PostedVoucher(60));
+    }
+
     /// <summary>
     /// Opening balance (in an opening balance voucher property made as the property screen makes it): amounts typed on two
     /// accounts of the tree, Save: the year's opening balance voucher holds them.
@@ -307,6 +344,14 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
     static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount, Action<VoucherVO>? fill = null)
     {
+        var voucher = SavedVoucher(amount, fill);
+        new VoucherFDM().VoucherPost(voucher).GetAwaiter().GetResult();
+        return (voucher.VoucherItems[0].Account, voucher.VoucherItems[1].Account);
+    }
+
+    /// <summary>An entry voucher of the amount from a new account to another, saved through the voucher layer.</summary>
+    static VoucherVO SavedVoucher(decimal amount, Action<VoucherVO>? fill = null)
+    {
         var (debit, credit) = (Account("Bank"), Account("Sales"));
         var vouchers = new VoucherFDM();
         var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
@@ -315,8 +360,16 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });
         fill?.Invoke(voucher);
         vouchers.Persist(voucher).GetAwaiter().GetResult();
-        vouchers.VoucherPost(voucher).GetAwaiter().GetResult();
-        return (debit, credit);
+        return voucher;
+    }
+
+    /// <summary>Types the text in the screen's select box and presses its select button (not its clear button).</summary>
+    static void Select(Form screen, string box, string text)
+    {
+        var edit = (WinControls.WinButtonEdit)screen.Controls.Find(box, true)[0];
+        edit.Text = text;
+        edit.PerformClick(edit.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
+            .First(o => o.Kind is not (DevExpress.XtraEditors.Controls.ButtonPredefines.Close or DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)));
     }
 
     /// <summary>The lines of the voucher screen's grid once it has loaded, with at least two.</summary>
