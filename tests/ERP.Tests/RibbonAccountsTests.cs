@@ -46,9 +46,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
     [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
     [InlineData("frmGeneralLedger", "frmGeneralLedger")]
-    [InlineData("frmBalanceSheet", "frmBalanceSheet")]
-    [InlineData("frmAccountAgingReport", "frmAccountAgingReport")]
-    [InlineData("frmCashFlow", "frmCashFlow")]
     [InlineData("frmVoucherFollowupReport", "frmVoucherFollowupReport")]
     [InlineData("frmUserTracker", "frmUserTracker")]
     [InlineData("frmSearch", "frmSearch")]
@@ -278,19 +275,35 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void IncomeStatement()
     {
-        AccountVO sales = null!;
-        Works("frmBalanceSheet_IncomeStatement", "frmBalanceSheet", screen =>
+        var rows = Statement("frmBalanceSheet_IncomeStatement", false, AccountVO.AccountTypes.Income, -70);
+        Assert.True(rows.Last().IsBalanceSheetTotal && rows.Last().Balance == 70);
+    }
+
+    /// <summary>Balance sheet: the asset of a posted voucher shows on its account.</summary>
+    [Fact]
+    public void BalanceSheet() => Statement("frmBalanceSheet", true, AccountVO.AccountTypes.Assets, 70);
+
+    /// <summary>
+    /// Opens the statement on a posted voucher of 70 whose debit (or credit) account is of the type; once that account shows
+    /// with the balance, the grid is painted; its rows are given back.
+    /// </summary>
+    static IList<TrialBalanceVO> Statement(string formId, bool debitSide, AccountVO.AccountTypes type, decimal balance)
+    {
+        AccountVO account = null!;
+        IList<TrialBalanceVO> rows = null!;
+        Works(formId, "frmBalanceSheet", screen =>
         {
             var grid = (GridControl)screen.Controls.Find("gcBalanceSheet", true)[0];
-            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
-                && rows.Any(o => o.Id == sales.Id && o.Balance == -70) && rows.Last().IsBalanceSheetTotal && rows.Last().Balance == 70);
+            UiSession.Until(() => (rows = (grid.DataSource as IList<TrialBalanceVO>)!) != null && rows.Any(o => o.Id == account.Id && o.Balance == balance));
             grid.Refresh();
         }, () =>
         {
-            sales = PostedVoucher(70).Credit;
-            sales.AccountType = AccountVO.AccountTypes.Income;
-            new AccountFDM().Persist(sales).GetAwaiter().GetResult();
+            var (debit, credit) = PostedVoucher(70);
+            account = debitSide ? debit : credit;
+            account.AccountType = type;
+            new AccountFDM().Persist(account).GetAwaiter().GetResult();
         });
+        return rows;
     }
 
     /// <summary>Ledger: the code of a posted voucher's account typed in the account box, Select, Refresh: the voucher's line shows.</summary>
@@ -307,6 +320,47 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(screen, "tsTeacher", "btnRefresh");
             UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.Account?.Id == debit.Id && o.LocalDebit == 60));
         }, () => (debit, _) = PostedVoucher(60));
+    }
+
+    /// <summary>Account aging: customers picked, Refresh: a client's posted debit of today shows in the first period.</summary>
+    [Fact]
+    public void AccountAging()
+    {
+        CustomerSupplierVO client = null!;
+        Works("frmAccountAgingReport", "frmAccountAgingReport", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbKind", true)[0]).EditValue = AccountVO.AccountTypes.Customer;
+            UiSession.Press(screen, "tsInvoiceVoucherReport", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<AccountAgingVO> rows
+                && rows.Any(o => o.CodeName == client.CodeName && o.PeriodOrder == 0 && o.BalancePeriod == 50));
+        }, () =>
+        {
+            var clients = new CustomerSupplierFDM();
+            client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+            client.LocalName = client.EnglishName = "Aging client";
+            clients.Persist(client, false).GetAwaiter().GetResult();
+            PostedVoucher(50, o => o.VoucherItems[0].CustomerSupplier = client);
+        });
+    }
+
+    /// <summary>Cash flow: the sales of a posted voucher, on an operating account, show as an operating inflow.</summary>
+    [Fact]
+    public void CashFlow()
+    {
+        AccountVO sales = null!;
+        Works("frmCashFlow", "frmCashFlow", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcCashFlow", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Accounts.Reports.CashFlowVO> rows
+                && rows.Any(o => o.Account?.Id == sales.Id && o.CashFlowBalance == 20));
+            grid.Refresh();
+        }, () =>
+        {
+            sales = PostedVoucher(20).Credit;
+            sales.CashFlow = AccountVO.CashFlows.Operating;
+            new AccountFDM().Persist(sales).GetAwaiter().GetResult();
+        });
     }
 
     /// <summary>
