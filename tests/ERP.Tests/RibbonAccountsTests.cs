@@ -50,7 +50,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmUserTracker", "frmUserTracker")]
     [InlineData("frmSearch", "frmSearch")]
     [InlineData("frmReconciliationIndex", "frmReconciliationIndex")]
-    [InlineData("frmReconciliation", "frmReconciliation")]
     [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
     public void Opens(string formId, string screen) => Works(formId, screen, null);
@@ -361,6 +360,36 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             sales.CashFlow = AccountVO.CashFlows.Operating;
             new AccountFDM().Persist(sales).GetAwaiter().GetResult();
         });
+    }
+
+    /// <summary>
+    /// Reconciliation: the bank account picked in the selection screen, Refresh loads its posted line, Select all, Save:
+    /// the stored reconciliation has the line reconciled.
+    /// </summary>
+    [Fact]
+    public void Reconciliation()
+    {
+        AccountVO bank = null!;
+        Works("frmReconciliation", "frmReconciliation", screen =>
+        {
+            OnDialog("frmServerSelect", dialog =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcSelect", true)[0]).MainView;
+                UiSession.Until(() => view.RowCount > 0 && Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AccountVO)?.Id == bank.Id));
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AccountVO)view.GetRow(o)).Id == bank.Id);
+                ((Button)dialog.Controls.Find("btnSelect", true)[0]).PerformClick();
+            }, () => Select(screen, "stbAccount", bank.Code.ToString()));
+            var debits = (GridControl)screen.Controls.Find("gcTeacherDebit", true)[0];
+            UiSession.Press(screen, "tsReconciliation", "btnRefresh");
+            UiSession.Until(() => debits.DataSource is System.Collections.ICollection { Count: 1 });
+            ((CheckBox)screen.Controls.Find("cbSelectAll", true)[0]).Checked = true;
+            var strip = (ToolStrip)screen.Controls.Find("tsReconciliation", true)[0];
+            UiSession.Press(screen, "tsReconciliation", "btnSave");
+            // The screen saves on a worker thread and turns its toolbar back on when done.
+            UiSession.Until(() => strip.Enabled);
+        }, () => bank = PostedVoucher(15).Debit);
+        var stored = new FDM.BankReconciliation.ReconciliationFDM().GetLast().GetAwaiter().GetResult();
+        Assert.True(stored.Account.Id == bank.Id && stored.ReconciliationTeachers.Single().IsReconciled);
     }
 
     /// <summary>
