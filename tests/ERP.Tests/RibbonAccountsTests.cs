@@ -32,7 +32,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
 
     [Theory]
-    [InlineData("frmVoucherIndex", "frmVoucherindex")]
     [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
     [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
@@ -50,7 +49,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmUserTracker", "frmUserTracker")]
     [InlineData("frmSearch", "frmSearch")]
     [InlineData("frmReconciliationIndex", "frmReconciliationIndex")]
-    [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
     public void Opens(string formId, string screen) => Works(formId, screen, null);
 
@@ -134,6 +132,24 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             pane.Buttons.Single(o => o.Name == "btnPost").PerformClick();
             UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, voucher.VoucherItems[0].Account)!.IsPost);
         }, () => voucher = SavedVoucher(30));
+    }
+
+    /// <summary>Voucher list: a saved voucher is listed; focused, Delete: it leaves the list for the recycle bin.</summary>
+    [Fact]
+    public void VoucherList()
+    {
+        VoucherVO voucher = null!;
+        Works("frmVoucherIndex", "frmVoucherindex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcVoucherIndex", true)[0];
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.Any(o => o.Id == voucher.Id));
+            view.FocusedRowHandle = view.GetRowHandle(((IList<VoucherVO>)grid.DataSource).IndexOf(((IList<VoucherVO>)grid.DataSource).First(o => o.Id == voucher.Id)));
+            UiSession.Press(screen, "tsVoucherIndex", "btnDelete");
+            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.All(o => o.Id != voucher.Id));
+        }, () => voucher = SavedVoucher(25));
+        SessionManager.Session.Refresh(voucher);
+        Assert.True(voucher.IsDeleted);
     }
 
     /// <summary>Template list: New, the template's name in the item screen, Save: the template is stored.</summary>
@@ -390,6 +406,25 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => bank = PostedVoucher(15).Debit);
         var stored = new FDM.BankReconciliation.ReconciliationFDM().GetLast().GetAwaiter().GetResult();
         Assert.True(stored.Account.Id == bank.Id && stored.ReconciliationTeachers.Single().IsReconciled);
+    }
+
+    /// <summary>Tax return total: Refresh shows the tax of a posted voucher on its VAT account.</summary>
+    [Fact]
+    public void TaxReturnTotal()
+    {
+        AccountVO vat = null!;
+        Works("frmTaxReturnTotal", "frmTaxReturnTotal", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTaxReturnTotal", true)[0];
+            UiSession.Press(screen, "tsTaxReturnTotal", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Id == vat.Id && o.BalanceCredit == 12));
+            grid.Refresh();
+        }, () =>
+        {
+            vat = PostedVoucher(12).Credit;
+            vat.AccountType = AccountVO.AccountTypes.Vat;
+            new AccountFDM().Persist(vat).GetAwaiter().GetResult();
+        });
     }
 
     /// <summary>
