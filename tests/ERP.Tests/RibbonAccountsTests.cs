@@ -32,8 +32,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
 
     [Theory]
-    [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
-    [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
     [InlineData("frmCostCenterAccountReport", "frmCostCenterAccountReport")]
@@ -152,6 +150,14 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(voucher.IsDeleted);
     }
 
+    /// <summary>Voucher property list: New, the property's name in the item screen, Save: the property is stored.</summary>
+    [Fact]
+    public void VoucherProperty()
+    {
+        AddOnItem("frmVoucherPropertyIndex", "tsVoucherPropertyIndex", "frmVoucherPropertyItem", "tsVoucherPropertyItem", "Petty cash");
+        Assert.Contains(new RepositoryBase().GetAll<VoucherPropertiesVO>().GetAwaiter().GetResult(), o => o.LocalName == "Petty cash");
+    }
+
     /// <summary>Template list: New, the template's name in the item screen, Save: the template is stored.</summary>
     [Fact]
     public void Template()
@@ -194,6 +200,22 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         AddOnItem("frmsupplierIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Gulf Supplies");
         Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(),
             o => o.LocalName == "Gulf Supplies" && o.Kind == CustomerSupplierVO.Kinds.Supplier);
+    }
+
+    /// <summary>Representative list: New, the representative's name in the item screen (not a dialog), Save: the representative is stored.</summary>
+    [Fact]
+    public void Representative()
+    {
+        Works("frmRepresentativeList", "frmRepresentativeList", screen =>
+        {
+            UiSession.Press(screen, "tsRepresentative", "btnAdd");
+            Form? item = null;
+            UiSession.Until(() => (item = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "frmRepresentativeItem")) != null);
+            Ribbon.Wait(0.5, () => false);
+            item!.Controls.Find("tbLocalName", true)[0].Text = item.Controls.Find("tbEnglishName", true)[0].Text = "Salem";
+            UiSession.Press(item, "tsRepresentativeItem", "btnSave");
+            UiSession.Until(() => new RepositoryBase().GetAll<Data.VO.Accounts.Representative.RepresentativeVO>().GetAwaiter().GetResult().Any(o => o.LocalName == "Salem"));
+        });
     }
 
     /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
