@@ -39,7 +39,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
     [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmCustomerSupplierBalance", "frmCustomerSupplierBalance")]
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
     [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
     [InlineData("frmGeneralLedger", "frmGeneralLedger")]
@@ -371,14 +370,33 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(screen, "tsInvoiceVoucherReport", "btnRefresh");
             UiSession.Until(() => pivot.DataSource is IList<AccountAgingVO> rows
                 && rows.Any(o => o.CodeName == client.CodeName && o.PeriodOrder == 0 && o.BalancePeriod == 50));
-        }, () =>
+        }, () => client = ClientVoucher(50));
+    }
+
+    /// <summary>Customer / supplier balances: customers, Refresh: a client's posted debit shows as its balance.</summary>
+    [Fact]
+    public void CustomerSupplierBalance()
+    {
+        CustomerSupplierVO client = null!;
+        Works("frmCustomerSupplierBalance", "frmCustomerSupplierBalance", screen =>
         {
-            var clients = new CustomerSupplierFDM();
-            client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
-            client.LocalName = client.EnglishName = "Aging client";
-            clients.Persist(client, false).GetAwaiter().GetResult();
-            PostedVoucher(50, o => o.VoucherItems[0].CustomerSupplier = client);
-        });
+            var grid = (GridControl)screen.Controls.Find("gcBalance", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbTypes", true)[0]).EditValue = CustomerSupplierVO.Kinds.Customer;
+            UiSession.Press(screen, "tsCustomerSupplierBalance", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Customer?.Id == client.Id && o.Balance == 35));
+            grid.Refresh();
+        }, () => client = ClientVoucher(35));
+    }
+
+    /// <summary>A new client, and a posted voucher of the amount whose debit line is the client's.</summary>
+    static CustomerSupplierVO ClientVoucher(decimal amount)
+    {
+        var clients = new CustomerSupplierFDM();
+        var client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+        client.LocalName = client.EnglishName = "Client " + amount;
+        clients.Persist(client, false).GetAwaiter().GetResult();
+        PostedVoucher(amount, o => o.VoucherItems[0].CustomerSupplier = client);
+        return client;
     }
 
     /// <summary>Cash flow: the sales of a posted voucher, on an operating account, show as an operating inflow.</summary>
