@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using AppMain;
 using AppMain.Admin;
+using AppServer.BaseForm;
 using Data;
 using Data.CommonMethods;
 using Data.DAO;
@@ -27,17 +28,10 @@ namespace ERP.Tests;
 [Collection("database")]
 public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
-    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
+    /// <summary>Also clears the record the screens hand on (their closing clears it; the runner disposes them instead).</summary>
+    public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
 
     [Theory]
-    [InlineData("frmPostIndex", "frmPostIndex")]
-    [InlineData("frmPaymentVoucher", "frmVoucher")]
-    [InlineData("frmVoucherIndex", "frmVoucherindex")]
-    [InlineData("frmVoucherPropertyIndex", "frmVoucherPropertyIndex")]
-    [InlineData("frmTemplateIndex", "frmTemplateIndex")]
-    [InlineData("frmChequesIndex", "frmChequesIndex")]
-    [InlineData("frmsupplierIndex", "frmCustSuppIndex")]
-    [InlineData("frmRepresentativeList", "frmRepresentativeList")]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
     [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
     [InlineData("frmCostCenterAccountReport", "frmCostCenterAccountReport")]
@@ -45,20 +39,13 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
     [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmTeacher", "frmTeacher")]
-    [InlineData("frmCustomerSupplierBalance", "frmCustomerSupplierBalance")]
     [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
     [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
     [InlineData("frmGeneralLedger", "frmGeneralLedger")]
-    [InlineData("frmBalanceSheet", "frmBalanceSheet")]
-    [InlineData("frmAccountAgingReport", "frmAccountAgingReport")]
-    [InlineData("frmCashFlow", "frmCashFlow")]
     [InlineData("frmVoucherFollowupReport", "frmVoucherFollowupReport")]
     [InlineData("frmUserTracker", "frmUserTracker")]
     [InlineData("frmSearch", "frmSearch")]
     [InlineData("frmReconciliationIndex", "frmReconciliationIndex")]
-    [InlineData("frmReconciliation", "frmReconciliation")]
-    [InlineData("frmTaxReturnTotal", "frmTaxReturnTotal")]
     [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
     public void Opens(string formId, string screen) => Works(formId, screen, null);
 
@@ -128,12 +115,106 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new BankDAO().GetBanks("").GetAwaiter().GetResult(), o => o.LocalName == "National bank");
     }
 
+    /// <summary>Post list: a saved voucher is listed unposted; selected, Post: the voucher is posted.</summary>
+    [Fact]
+    public void PostList()
+    {
+        VoucherVO voucher = null!;
+        Works("frmPostIndex", "frmPostIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gridControlPostIndex", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TransactionVO> rows && rows.Any(o => o.Id == voucher.Id && !o.IsPost));
+            ((IList<TransactionVO>)grid.DataSource).Single(o => o.Id == voucher.Id).IsSelected = true;
+            var pane = (DevExpress.XtraBars.Navigation.TileNavPane)screen.Controls.Find("tileNavPane1", true)[0];
+            pane.Buttons.Single(o => o.Name == "btnPost").PerformClick();
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, voucher.VoucherItems[0].Account)!.IsPost);
+        }, () => voucher = SavedVoucher(30));
+    }
+
+    /// <summary>Voucher list: a saved voucher is listed; focused, Delete: it leaves the list for the recycle bin.</summary>
+    [Fact]
+    public void VoucherList()
+    {
+        VoucherVO voucher = null!;
+        Works("frmVoucherIndex", "frmVoucherindex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcVoucherIndex", true)[0];
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.Any(o => o.Id == voucher.Id));
+            view.FocusedRowHandle = view.GetRowHandle(((IList<VoucherVO>)grid.DataSource).IndexOf(((IList<VoucherVO>)grid.DataSource).First(o => o.Id == voucher.Id)));
+            UiSession.Press(screen, "tsVoucherIndex", "btnDelete");
+            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.All(o => o.Id != voucher.Id));
+        }, () => voucher = SavedVoucher(25));
+        SessionManager.Session.Refresh(voucher);
+        Assert.True(voucher.IsDeleted);
+    }
+
+    /// <summary>Voucher property list: New, the property's name in the item screen, Save: the property is stored.</summary>
+    [Fact]
+    public void VoucherProperty()
+    {
+        AddOnItem("frmVoucherPropertyIndex", "tsVoucherPropertyIndex", "frmVoucherPropertyItem", "tsVoucherPropertyItem", "Petty cash");
+        Assert.Contains(new RepositoryBase().GetAll<VoucherPropertiesVO>().GetAwaiter().GetResult(), o => o.LocalName == "Petty cash");
+    }
+
+    /// <summary>Template list: New, the template's name in the item screen, Save: the template is stored.</summary>
+    [Fact]
+    public void Template()
+    {
+        AddOnItem("frmTemplateIndex", "tsTemplate", "frmTemplateItem", "tsTemplate", "Bank transfer");
+        Assert.Contains(new FDM.Commons.TemplateFDM().GetBy("").GetAwaiter().GetResult(), o => o.LocalName == "Bank transfer");
+    }
+
+    /// <summary>Cheques list: the cheque of a saved voucher is listed; Edit, the status dialog sets it for transfer, Save: stored.</summary>
+    [Fact]
+    public void Cheques()
+    {
+        VoucherChequeVO cheque = null!;
+        Works("frmChequesIndex", "frmChequesIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcCheques", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<VoucherChequeVO> rows && rows.Any(o => o.Id == cheque.Id));
+            OnDialog("frmStatusChange", dialog =>
+            {
+                ((DevExpress.XtraEditors.BaseEdit)dialog.Controls.Find("cbchequeStatus", true)[0]).EditValue = VoucherChequeVO.ChequeStatuses.ForTransfer;
+                ((Button)dialog.Controls.Find("btnSave", true)[0]).PerformClick();
+            }, () => UiSession.Press(screen, "tsCheques", "btnEdit"));
+        }, () => PostedVoucher(40, o => o.VoucherCheques.Add(cheque = new VoucherChequeVO { ChequeNumber = 555, ChequeDate = DateTime.Today, LocalAmount = 40 })));
+        SessionManager.Session.Refresh(cheque);
+        Assert.Equal(VoucherChequeVO.ChequeStatuses.ForTransfer, cheque.chequeStatus);
+    }
+
     /// <summary>Clients list: New, the client's name in the item screen, Save: the client is stored.</summary>
     [Fact]
     public void Client()
     {
         AddOnItem("CustSuppIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Ahmed Trading");
-        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(), o => o.LocalName == "Ahmed Trading" && o.Kind == CustomerSupplierVO.Kinds.Customer);
+    }
+
+    /// <summary>Supplier list: New, the supplier's name in the item screen, Save: the supplier is stored as a supplier.</summary>
+    [Fact]
+    public void Supplier()
+    {
+        AddOnItem("frmsupplierIndex", "frmCustSuppIndex", "tsCustSuppIndex", "frmCustSuppItem", "tsCustSupp", "Gulf Supplies");
+        Assert.Contains(new CustomerSupplierDAO().GetAll<CustomerSupplierVO>().GetAwaiter().GetResult(),
+            o => o.LocalName == "Gulf Supplies" && o.Kind == CustomerSupplierVO.Kinds.Supplier);
+    }
+
+    /// <summary>Representative list: New, the representative's name in the item screen (not a dialog), Save: the representative is stored.</summary>
+    [Fact]
+    public void Representative()
+    {
+        Works("frmRepresentativeList", "frmRepresentativeList", screen =>
+        {
+            UiSession.Press(screen, "tsRepresentative", "btnAdd");
+            Form? item = null;
+            UiSession.Until(() => (item = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "frmRepresentativeItem")) != null);
+            Ribbon.Wait(0.5, () => false);
+            item!.Controls.Find("tbLocalName", true)[0].Text = item.Controls.Find("tbEnglishName", true)[0].Text = "Salem";
+            UiSession.Press(item, "tsRepresentativeItem", "btnSave");
+            UiSession.Until(() => new RepositoryBase().GetAll<Data.VO.Accounts.Representative.RepresentativeVO>().GetAwaiter().GetResult().Any(o => o.LocalName == "Salem"));
+        });
     }
 
     /// <summary>Cost centre list: New, the cost centre's name in the item screen, Save: the cost centre is stored.</summary>
@@ -165,38 +246,52 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             var lines = Lines(screen);
             (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
             UiSession.Press(screen, "tsEntryVoucher", "btnSave");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Count == 1);
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash) != null);
             UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
             Ribbon.Wait(1, () => false);
             UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Entry).Single().IsPost);
+            UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!.IsPost);
         });
-        var voucher = Vouchers(VoucherVO.VoucherKinds.Entry).Single();
+        var voucher = VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!;
         Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
     }
 
     /// <summary>Receipt voucher: its property receives into the cash box; one line credits a client's account; saved.</summary>
     [Fact]
-    public void ReceiptVoucher()
+    public void ReceiptVoucher() => CashVoucher("frmReceiveVoucher", VoucherVO.VoucherKinds.Receipt);
+
+    /// <summary>Payment voucher: its property pays from the cash box; one line debits a supplier's account; saved.</summary>
+    [Fact]
+    public void PaymentVoucher() => CashVoucher("frmPaymentVoucher", VoucherVO.VoucherKinds.Payment);
+
+    /// <summary>
+    /// A cash voucher of the kind (receipt: the line credits the other account; payment: debits it) from the cash box set on
+    /// the kind's default property, saved through the voucher screen the ribbon item opens.
+    /// </summary>
+    static void CashVoucher(string formId, VoucherVO.VoucherKinds kind)
     {
-        AccountVO cash = null!, client = null!;
-        Works("frmReceiveVoucher", "frmVoucher", screen =>
+        AccountVO cash = null!, other = null!;
+        var receipt = kind == VoucherVO.VoucherKinds.Receipt;
+        Works(formId, "frmVoucher", screen =>
         {
             var lines = Lines(screen);
-            (lines[0].Account, lines[0].InputCredit) = (client, 80);
+            lines[0].Account = other;
+            if (receipt)
+                lines[0].InputCredit = 80;
+            else
+                lines[0].InputDebit = 80;
             UiSession.Press(screen, "tsVoucher", "btnSave");
-            UiSession.Until(() => Vouchers(VoucherVO.VoucherKinds.Receipt).Count == 1);
+            UiSession.Until(() => VoucherOn(kind, other) != null);
         }, () =>
         {
-            (cash, client) = (Account("Cash box"), Account("Client"));
-            var properties = new VoucherPropertiesFDM();
-            var receipt = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt).GetAwaiter().GetResult();
-            receipt.AccountOpposite = cash;
-            properties.Persist(receipt).GetAwaiter().GetResult();
+            (cash, other) = (Account("Cash box"), Account(receipt ? "Client" : "Supplier"));
+            var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind).GetAwaiter().GetResult();
+            property.AccountOpposite = cash;
+            new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
         });
-        var voucher = Vouchers(VoucherVO.VoucherKinds.Receipt).Single();
-        Assert.Equal((VoucherVO.VoucherKinds.Receipt, cash.Id, client.Id, 80m),
-            (voucher.VoucherKind, voucher.OppositeAccount.Id, voucher.VoucherItems.Single().Account.Id, voucher.VoucherItems.Single().InputCredit));
+        var voucher = VoucherOn(kind, other)!;
+        var line = voucher.VoucherItems.Single();
+        Assert.Equal((kind, cash.Id, 80m), (voucher.VoucherKind, voucher.OppositeAccount.Id, receipt ? line.InputCredit : line.InputDebit));
     }
 
     /// <summary>Trial balance: an entry voucher posted through the voucher layer shows on both of its accounts.</summary>
@@ -210,6 +305,166 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
                 && rows.Any(o => o.Id == debit.Id && o.Balance == 90) && rows.Any(o => o.Id == credit.Id && o.Balance == -90));
         }, () => (debit, credit) = PostedVoucher(90));
+    }
+
+    /// <summary>Income statement: the revenue of a posted voucher shows on its income account and as the net profit.</summary>
+    [Fact]
+    public void IncomeStatement()
+    {
+        var rows = Statement("frmBalanceSheet_IncomeStatement", false, AccountVO.AccountTypes.Income, -70);
+        Assert.True(rows.Last().IsBalanceSheetTotal && rows.Last().Balance == 70);
+    }
+
+    /// <summary>Balance sheet: the asset of a posted voucher shows on its account.</summary>
+    [Fact]
+    public void BalanceSheet() => Statement("frmBalanceSheet", true, AccountVO.AccountTypes.Assets, 70);
+
+    /// <summary>
+    /// Opens the statement on a posted voucher of 70 whose debit (or credit) account is of the type; once that account shows
+    /// with the balance, the grid is painted; its rows are given back.
+    /// </summary>
+    static IList<TrialBalanceVO> Statement(string formId, bool debitSide, AccountVO.AccountTypes type, decimal balance)
+    {
+        AccountVO account = null!;
+        IList<TrialBalanceVO> rows = null!;
+        Works(formId, "frmBalanceSheet", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcBalanceSheet", true)[0];
+            UiSession.Until(() => (rows = (grid.DataSource as IList<TrialBalanceVO>)!) != null && rows.Any(o => o.Id == account.Id && o.Balance == balance));
+            grid.Refresh();
+        }, () =>
+        {
+            var (debit, credit) = PostedVoucher(70);
+            account = debitSide ? debit : credit;
+            account.AccountType = type;
+            new AccountFDM().Persist(account).GetAwaiter().GetResult();
+        });
+        return rows;
+    }
+
+    /// <summary>Ledger: the code of a posted voucher's account typed in the account box, Select, Refresh: the voucher's line shows.</summary>
+    [Fact]
+    public void Ledger()
+    {
+        AccountVO debit = null!;
+        Works("frmTeacher", "frmTeacher", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
+            var accounts = (GridControl)screen.Controls.Find("gcSelectedAccounts", true)[0];
+            Select(screen, "stbAccount", debit.Code.ToString());
+            UiSession.Until(() => accounts.DataSource != null);
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.Account?.Id == debit.Id && o.LocalDebit == 60));
+        }, () => (debit, _) = PostedVoucher(60));
+    }
+
+    /// <summary>Account aging: customers picked, Refresh: a client's posted debit of today shows in the first period.</summary>
+    [Fact]
+    public void AccountAging()
+    {
+        CustomerSupplierVO client = null!;
+        Works("frmAccountAgingReport", "frmAccountAgingReport", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbKind", true)[0]).EditValue = AccountVO.AccountTypes.Customer;
+            UiSession.Press(screen, "tsInvoiceVoucherReport", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<AccountAgingVO> rows
+                && rows.Any(o => o.CodeName == client.CodeName && o.PeriodOrder == 0 && o.BalancePeriod == 50));
+        }, () => client = ClientVoucher(50));
+    }
+
+    /// <summary>Customer / supplier balances: customers, Refresh: a client's posted debit shows as its balance.</summary>
+    [Fact]
+    public void CustomerSupplierBalance()
+    {
+        CustomerSupplierVO client = null!;
+        Works("frmCustomerSupplierBalance", "frmCustomerSupplierBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcBalance", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbTypes", true)[0]).EditValue = CustomerSupplierVO.Kinds.Customer;
+            UiSession.Press(screen, "tsCustomerSupplierBalance", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Customer?.Id == client.Id && o.Balance == 35));
+            grid.Refresh();
+        }, () => client = ClientVoucher(35));
+    }
+
+    /// <summary>A new client, and a posted voucher of the amount whose debit line is the client's.</summary>
+    static CustomerSupplierVO ClientVoucher(decimal amount)
+    {
+        var clients = new CustomerSupplierFDM();
+        var client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+        client.LocalName = client.EnglishName = "Client " + amount;
+        clients.Persist(client, false).GetAwaiter().GetResult();
+        PostedVoucher(amount, o => o.VoucherItems[0].CustomerSupplier = client);
+        return client;
+    }
+
+    /// <summary>Cash flow: the sales of a posted voucher, on an operating account, show as an operating inflow.</summary>
+    [Fact]
+    public void CashFlow()
+    {
+        AccountVO sales = null!;
+        Works("frmCashFlow", "frmCashFlow", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcCashFlow", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Accounts.Reports.CashFlowVO> rows
+                && rows.Any(o => o.Account?.Id == sales.Id && o.CashFlowBalance == 20));
+            grid.Refresh();
+        }, () =>
+        {
+            sales = PostedVoucher(20).Credit;
+            sales.CashFlow = AccountVO.CashFlows.Operating;
+            new AccountFDM().Persist(sales).GetAwaiter().GetResult();
+        });
+    }
+
+    /// <summary>
+    /// Reconciliation: the bank account picked in the selection screen, Refresh loads its posted line, Select all, Save:
+    /// the stored reconciliation has the line reconciled.
+    /// </summary>
+    [Fact]
+    public void Reconciliation()
+    {
+        AccountVO bank = null!;
+        Works("frmReconciliation", "frmReconciliation", screen =>
+        {
+            OnDialog("frmServerSelect", dialog =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcSelect", true)[0]).MainView;
+                UiSession.Until(() => view.RowCount > 0 && Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AccountVO)?.Id == bank.Id));
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AccountVO)view.GetRow(o)).Id == bank.Id);
+                ((Button)dialog.Controls.Find("btnSelect", true)[0]).PerformClick();
+            }, () => Select(screen, "stbAccount", bank.Code.ToString()));
+            var debits = (GridControl)screen.Controls.Find("gcTeacherDebit", true)[0];
+            UiSession.Press(screen, "tsReconciliation", "btnRefresh");
+            UiSession.Until(() => debits.DataSource is System.Collections.ICollection { Count: 1 });
+            ((CheckBox)screen.Controls.Find("cbSelectAll", true)[0]).Checked = true;
+            var strip = (ToolStrip)screen.Controls.Find("tsReconciliation", true)[0];
+            UiSession.Press(screen, "tsReconciliation", "btnSave");
+            // The screen saves on a worker thread and turns its toolbar back on when done.
+            UiSession.Until(() => strip.Enabled);
+        }, () => bank = PostedVoucher(15).Debit);
+        var stored = new FDM.BankReconciliation.ReconciliationFDM().GetLast().GetAwaiter().GetResult();
+        Assert.True(stored.Account.Id == bank.Id && stored.ReconciliationTeachers.Single().IsReconciled);
+    }
+
+    /// <summary>Tax return total: Refresh shows the tax of a posted voucher on its VAT account.</summary>
+    [Fact]
+    public void TaxReturnTotal()
+    {
+        AccountVO vat = null!;
+        Works("frmTaxReturnTotal", "frmTaxReturnTotal", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTaxReturnTotal", true)[0];
+            UiSession.Press(screen, "tsTaxReturnTotal", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Id == vat.Id && o.BalanceCredit == 12));
+            grid.Refresh();
+        }, () =>
+        {
+            vat = PostedVoucher(12).Credit;
+            vat.AccountType = AccountVO.AccountTypes.Vat;
+            new AccountFDM().Persist(vat).GetAwaiter().GetResult();
+        });
     }
 
     /// <summary>
@@ -245,7 +500,15 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     /// <summary>An entry voucher of the amount from a new account to another, saved and posted through the voucher layer.</summary>
-    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount)
+    static (AccountVO Debit, AccountVO Credit) PostedVoucher(decimal amount, Action<VoucherVO>? fill = null)
+    {
+        var voucher = SavedVoucher(amount, fill);
+        new VoucherFDM().VoucherPost(voucher).GetAwaiter().GetResult();
+        return (voucher.VoucherItems[0].Account, voucher.VoucherItems[1].Account);
+    }
+
+    /// <summary>An entry voucher of the amount from a new account to another, saved through the voucher layer.</summary>
+    static VoucherVO SavedVoucher(decimal amount, Action<VoucherVO>? fill = null)
     {
         var (debit, credit) = (Account("Bank"), Account("Sales"));
         var vouchers = new VoucherFDM();
@@ -253,9 +516,18 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
         voucher.VoucherItems.Add(new VoucherItemVO { Account = debit, InputDebit = amount });
         voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });
+        fill?.Invoke(voucher);
         vouchers.Persist(voucher).GetAwaiter().GetResult();
-        vouchers.VoucherPost(voucher).GetAwaiter().GetResult();
-        return (debit, credit);
+        return voucher;
+    }
+
+    /// <summary>Types the text in the screen's select box and presses its select button (not its clear button).</summary>
+    static void Select(Form screen, string box, string text)
+    {
+        var edit = (WinControls.WinButtonEdit)screen.Controls.Find(box, true)[0];
+        edit.Text = text;
+        edit.PerformClick(edit.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
+            .First(o => o.Kind is not (DevExpress.XtraEditors.Controls.ButtonPredefines.Close or DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)));
     }
 
     /// <summary>The lines of the voucher screen's grid once it has loaded, with at least two.</summary>
@@ -272,6 +544,10 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>The stored vouchers of the kind.</summary>
     static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
         null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
+
+    /// <summary>The stored voucher of the kind with a line on the account (other tests' vouchers may be there too).</summary>
+    static VoucherVO? VoucherOn(VoucherVO.VoucherKinds kind, AccountVO account) =>
+        Vouchers(kind).SingleOrDefault(o => o.VoucherItems.Any(i => i.Account?.Id == account.Id));
 
     /// <summary>An account under a group (or of the type picked in the account screen), made as the account tree makes them.</summary>
     static AccountVO Account(string name, AccountVO.NodeTypes? type = null)
