@@ -27,8 +27,9 @@ public static class Ribbon
         SignIn();
         seed?.Invoke();
         UiSession.UseFormsContext();
-        // The record id the screens hand each other, as a fresh start has it (an earlier test's screen may have set it).
-        AppServer.AppCode.AppHelper.Id = Guid.Empty;
+        // The record id and record the screens hand each other, as a fresh start has them (an earlier test's screen may
+        // have set them; disposed screens do not clear them as closed ones do).
+        (AppServer.AppCode.AppHelper.Id, AppServer.BaseForm.AppFormBase.currentObj) = (Guid.Empty, null);
         Dialogs.Clear();
         string? error = null;
         ThreadExceptionEventHandler thrown = (_, e) => error ??= e.Exception.ToString();

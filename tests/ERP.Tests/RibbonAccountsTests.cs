@@ -29,7 +29,7 @@ namespace ERP.Tests;
 public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
 {
     /// <summary>Also clears the record the screens hand on (their closing clears it; the runner disposes them instead).</summary>
-    public void Dispose() => (AppBaseEntity.Instance.UserCurrentStatic, AppFormBase.currentObj) = (null, null);
+    public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
     [InlineData("frmCostCenterReport", "frmCostCenterReport")]
