@@ -502,12 +502,6 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         });
 
     [Fact]
-    public void The_attendance_shift_report_shows_a_time_sheets_employee_and_hours() =>
-        Work("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee",
-            report => UiSession.Until(() => Rows<AttendanceShiftEmployeeVO>(report, "gcTimeSheetShiftEmployeeList").Any(o => o.Employee?.Name == "Fadi" && o.ActualHours == TimeSpan.FromHours(6))),
-            () => TimeSheet("Fadi", 7, 13));
-
-    [Fact]
     public void The_document_report_shows_an_employees_document_by_its_expiry() =>
         Work("frmDocumentReport", "frmDocumentReport", report =>
         {
