@@ -40,7 +40,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmRealEstateUnitList", "frmRealEstateUnitList")]
     [InlineData("frmClassificationList_UnitFeature", "frmClassificationList")]
     [InlineData("frmMaintenanceElement", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
@@ -158,6 +157,29 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 f => f.Controls.Find("tbNumber", true)[0].Text != ""),
             Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
     }
+
+    /// <summary>
+    /// A unit added on the unit list under the building chosen in its tree: its names typed (they take digits
+    /// only), Save, Exit. The list loads
+    /// the lease payments on a worker thread over the screens' session after each load, so each step waits for it.
+    /// </summary>
+    [Fact]
+    public void A_unit_added_on_the_unit_list_is_saved()
+    {
+        var building = Building("Tower N");
+        Work("frmRealEstateUnitList",
+            On("frmRealEstateUnitList", f => Select(f, "tvRealEstateIndex", building.Id), Loaded),
+            On("frmRealEstateUnitList", f => Press(f, "tsRealEstateIndex", "btnAdd"), Loaded),
+            On("frmRealEstateUnit", f => { Fill(f, ("tbEnglishName", "101"), ("tbLocalName", "101")); Press(f, "tsRealEstateUnit", "btnSave"); },
+                f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            On("frmRealEstateUnit", f => Press(f, "tsRealEstateUnit", "btnExit"), f => f.Controls.Find("tbLocalName", true)[0].Text == ""),
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).RealEstate?.Id == building.Id),
+            On("frmRealEstateUnitList", _ => { }, Loaded));
+    }
+
+    /// <summary>The unit list is loaded (its last toolbar button added).</summary>
+    private static bool Loaded(Form form) =>
+        ((ToolStrip)Find<Control>(form, "tsRealEstateIndex")).Items.ContainsKey("btnShowCustomization");
 
     [Fact]
     public void A_property_type_added_on_its_list_is_saved() => Work("frmRealEstateTemplateIndex", SavedOnItem("frmRealEstateTemplateIndex", "tsTemplate",
@@ -398,7 +420,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var unit = ApprovedLease("U").RealEstateUnit;
         Work("frmRealEstateUnitList_report",
-            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased));
+            Shows("frmRealEstateUnitList", "gcRealEstateIndex", row => ((RealEstateUnitVO)row).Id == unit.Id && ((RealEstateUnitVO)row).Status == RealEstateUnitVO.Statuses.Leased),
+            On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
     [Fact]

@@ -383,6 +383,58 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
     }
 
+    [Fact]
+    public void The_new_company_wizard_makes_a_company_and_its_financial_year_on_mariadb()
+    {
+        Ribbon.SignIn();
+        var own = Connection.CurrentConnection;
+        var connections = Config.GetConnections();
+        var name = "erp_t_company_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        var said = Answer();
+        try
+        {
+            var wizard = Open<frmNewCompany>();
+            // The database page is ready once its list of company files (an empty company first) has loaded.
+            UiSession.Until(() => wizard.Controls.Find("gcBackupFiles", true)[0] is GridControl { DataSource: not null });
+            Next(wizard);
+            ((LookUpEdit)wizard.Controls.Find("cbDBType", true)[0]).EditValue = 4;
+            Set(wizard, "cbServer", "127.0.0.1");
+            Set(wizard, "tbUser", "erp");
+            Set(wizard, "tbPassword", "erp");
+            Set(wizard, "tbDataBase", name);
+            // The empty company: the database is made (its schema too, which takes a while) and the company page loads what it holds.
+            Next(wizard);
+            Func<bool> made = () => said.Any(o => o.Contains(name)) && Field<BranchVO>(wizard, "_company").Contact != null;
+            Ribbon.Wait(120, made);
+            UiSession.Until(made);
+            Set(wizard, "tbEnglishName", "Gulf Trading");
+            Set(wizard, "tbLocalName", "الخليج للتجارة");
+            Next(wizard);
+            ((DateEdit)wizard.Controls.Find("dtStart", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+            ((DateEdit)wizard.Controls.Find("dtEnd", true)[0]).DateTime = new DateTime(DateTime.Today.Year, 12, 31);
+            Next(wizard);
+            Set(wizard, "tbLocalCurrencyEnglishName", "Riyal");
+            Set(wizard, "tbLocalNameCurrency", "ريال");
+            Set(wizard, "tbMainPrice", "3.75");
+            Next(wizard);
+            UiSession.Until(() => Field<UserVO>(wizard, "_user").UserName == "admin");
+            Next(wizard);
+            // Finish saves the administrator, the company, its financial year and the currencies, the main currency last.
+            Next(wizard);
+            UiSession.Until(() => Field<CurrencyVO>(wizard, "MainCurrency").Id != Guid.Empty);
+            Assert.Equal("Gulf Trading", new BranchDAO().GetCompany().GetAwaiter().GetResult()?.EnglishName);
+            Assert.Contains(new FinancialYearDAO().GetAll(FinancialYearVO.Kinds.Accounts).GetAwaiter().GetResult(),
+                o => o.IsCurrent && o.FinancialYearStart == new DateTime(DateTime.Today.Year, 1, 1));
+            Assert.Contains(Config.GetConnections(), o => o.DataBaseName == name && o.DataBaseKind == Connection.DataBaseKinds.MySql);
+            Assert.DoesNotContain(said, o => !o.Contains(name));
+        }
+        finally
+        {
+            Config.Save(new Config { Connections = connections });
+            new Connection().SessionConnect(own);
+        }
+    }
+
     /// <summary>Signs in (the administrator, unless a user is signed in) and shows the screen as frmRunForm shows it for its ribbon item.</summary>
     private static T Open<T>() where T : Form, new()
     {
@@ -456,6 +508,13 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>A SQL Server the program keeps a connection to (none can be had here).</summary>
     private static Connection SqlServer() => new() { DBType = 1, Server = "127.0.0.1", DataBaseName = "erp", User = "sa", Password = "sa",
         DataBaseKind = Connection.DataBaseKinds.MsSql, ConnectionString = "Data Source=127.0.0.1;Initial Catalog=erp;User ID=sa;Password=sa;Connect Timeout=3" };
+
+    /// <summary>Presses the wizard's Next button (Finish on its last page).</summary>
+    private static void Next(Control wizard)
+    {
+        UiSession.Until(() => All(wizard).OfType<Button>().Any(o => o.Text is "Next >" or "Finish" && o.Enabled));
+        All(wizard).OfType<Button>().First(o => o.Text is "Next >" or "Finish").PerformClick();
+    }
 
     private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
 

@@ -26,7 +26,17 @@ public static class UiSession
     }
 
     /// <summary>The screens' awaits come back to this thread, run by <see cref="Until"/>.</summary>
-    public static void UseFormsContext() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+    public static void UseFormsContext()
+    {
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        // Mono posts to one control, made by the first thread that used a context; xunit may run a later test on another thread.
+        var posts = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
+        if (!((Control)posts.GetValue(null)).InvokeRequired)
+            return;
+        var control = new Control();
+        control.CreateControl();
+        posts.SetValue(null, control);
+    }
 
     /// <summary>
     /// Clicks the item of the screen's toolbar: its ItemClicked, which the screens handle (Mono's PerformClick raises
