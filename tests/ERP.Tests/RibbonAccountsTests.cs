@@ -32,9 +32,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmCostCenterReport", "frmCostCenterReport")]
-    [InlineData("frmCostCenterTrialBalance", "frmCostCenterTrialBalance")]
-    [InlineData("frmCostCenterAccountReport", "frmCostCenterAccountReport")]
     [InlineData("frmCostCenterItemSummary", "frmCostCenterItemSummary")]
     [InlineData("frmProjectsReport", "frmCostCenterReport")]
     [InlineData("frmInstallmentList", "frmInstallmentList")]
@@ -224,6 +221,71 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         AddOnItem("frmCostCenterIndex", "tsCostCenterIndex", "frmCostCenterItem", "tsCostCenterItem", "Head office");
         Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Head office");
     }
+
+    /// <summary>Cost centre report: a group of cost centres picked, Refresh: the posted line on a cost centre under it shows.</summary>
+    [Fact]
+    public void CostCenterReport()
+    {
+        CostCenterVO group = null!, centre = null!;
+        Works("frmCostCenterReport", "frmCostCenterReport", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
+            Pick(screen, "stbCostCenter", group.Id);
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource != null);
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.CostCenter?.Id == centre.Id && o.LocalDebit == 45));
+        }, () => (group, centre, _) = CostCenterVoucher(45));
+    }
+
+    /// <summary>Cost centre trial balance: a group of cost centres picked, Refresh: the account of a posted line on a cost centre under it shows.</summary>
+    [Fact]
+    public void CostCenterTrialBalance()
+    {
+        CostCenterVO group = null!;
+        AccountVO debit = null!;
+        Works("frmCostCenterTrialBalance", "frmCostCenterTrialBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTrialBalance", true)[0];
+            Pick(screen, "stbCostCenterParent", group.Id);
+            UiSession.Press(screen, "tsTrialBalance", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Id == debit.Id && o.Balance == 65));
+        }, () => (group, _, debit) = CostCenterVoucher(65));
+    }
+
+    /// <summary>Cost centre account report: Refresh (every cost centre): a posted line on a cost centre shows.</summary>
+    [Fact]
+    public void CostCenterAccountReport()
+    {
+        CostCenterVO centre = null!;
+        Works("frmCostCenterAccountReport", "frmCostCenterAccountReport", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<TeacherVO> rows && rows.Any(o => o.CostCenter?.Id == centre.Id && o.LocalDebit == 75));
+        }, () => (_, centre, _) = CostCenterVoucher(75));
+    }
+
+    /// <summary>A group of cost centres with one under it (of the kind the cost centre reports pick), and a posted voucher of the amount whose debit line is on it.</summary>
+    static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount)
+    {
+        var centres = new CostCenterFDM();
+        var group = centres.GetNew(null, CostCenterVO.ObjectKinds.CostCenter).GetAwaiter().GetResult();
+        (group.LocalName, group.EnglishName, group.Type) = ("Sites " + amount, "Sites " + amount, CostCenterVO.NodeTypes.Group);
+        centres.Persist(group).GetAwaiter().GetResult();
+        var centre = centres.GetNew(group, CostCenterVO.ObjectKinds.CostCenter).GetAwaiter().GetResult();
+        centre.LocalName = centre.EnglishName = "Site " + amount;
+        centres.Persist(centre).GetAwaiter().GetResult();
+        return (group, centre, PostedVoucher(amount, o => o.VoucherItems[0].CostCenter = centre).Debit);
+    }
+
+    /// <summary>Presses the select button of the screen's box; in the selection screen it shows, the entity is focused and selected.</summary>
+    static void Pick(Form screen, string box, Guid id, string text = "") => OnDialog("frmServerSelect", dialog =>
+    {
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcSelect", true)[0]).MainView;
+        UiSession.Until(() => Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AppBaseEntity)?.Id == id));
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == id);
+        ((Button)dialog.Controls.Find("btnSelect", true)[0]).PerformClick();
+    }, () => Select(screen, box, text));
 
     /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name.</summary>
     static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => AddOnItem(list, list, listStrip, item, itemStrip, name);
@@ -428,13 +490,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         AccountVO bank = null!;
         Works("frmReconciliation", "frmReconciliation", screen =>
         {
-            OnDialog("frmServerSelect", dialog =>
-            {
-                var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcSelect", true)[0]).MainView;
-                UiSession.Until(() => view.RowCount > 0 && Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AccountVO)?.Id == bank.Id));
-                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AccountVO)view.GetRow(o)).Id == bank.Id);
-                ((Button)dialog.Controls.Find("btnSelect", true)[0]).PerformClick();
-            }, () => Select(screen, "stbAccount", bank.Code.ToString()));
+            Pick(screen, "stbAccount", bank.Id, bank.Code.ToString());
             var debits = (GridControl)screen.Controls.Find("gcTeacherDebit", true)[0];
             UiSession.Press(screen, "tsReconciliation", "btnRefresh");
             UiSession.Until(() => debits.DataSource is System.Collections.ICollection { Count: 1 });
