@@ -32,18 +32,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
     [Theory]
-    [InlineData("frmCostCenterItemSummary", "frmCostCenterItemSummary")]
-    [InlineData("frmProjectsReport", "frmCostCenterReport")]
-    [InlineData("frmInstallmentList", "frmInstallmentList")]
-    [InlineData("frmAccountAllocationIndex", "frmAccountAllocationIndex")]
-    [InlineData("frmDashboardAccounts", "frmDashboardAccounts")]
-    [InlineData("frmDashboardVoucher", "frmDashboardVoucher")]
-    [InlineData("frmGeneralLedger", "frmGeneralLedger")]
-    [InlineData("frmVoucherFollowupReport", "frmVoucherFollowupReport")]
     [InlineData("frmUserTracker", "frmUserTracker")]
-    [InlineData("frmSearch", "frmSearch")]
-    [InlineData("frmReconciliationIndex", "frmReconciliationIndex")]
-    [InlineData("frmItemTaxReturn", "frmItemMovementDetails")]
     public void Opens(string formId, string screen) => Works(formId, screen, null);
 
     /// <summary>
@@ -265,6 +254,145 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (_, centre, _) = CostCenterVoucher(75));
     }
 
+    /// <summary>Cost centre item summary: Refresh (every cost centre of the accounts reports): a sold line on such a cost centre shows.</summary>
+    [Fact]
+    public void CostCenterItemSummary()
+    {
+        Data.VO.Store.InvoiceVO sale = null!;
+        Works("frmCostCenterItemSummary", "frmCostCenterItemSummary", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<Data.VO.Store.InvoiceItemVO> rows && rows.Any(o => o.Id == sale.InvoiceItems[0].Id));
+        }, () =>
+        {
+            var centres = new CostCenterFDM();
+            var centre = centres.GetNew(null, CostCenterVO.ObjectKinds.AccountsReport).GetAwaiter().GetResult();
+            centre.LocalName = centre.EnglishName = "Showroom";
+            centres.Persist(centre).GetAwaiter().GetResult();
+            sale = Sale(26, o => o.InvoiceItems[0].CostCenter = centre);
+        });
+    }
+
+    /// <summary>Installment list: a sale's installment is listed; focused, Edit, a new amount in the item screen, Save: stored.</summary>
+    [Fact]
+    public void InstallmentList()
+    {
+        var installments = new FDM.Commons.InstallmentFDM();
+        Data.VO.Commons.InstallmentVO installment = null!;
+        Works("frmInstallmentList", "frmInstallmentList", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcInstallmentList", true)[0];
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Commons.InstallmentVO> rows && rows.Any(o => o.Id == installment.Id));
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == installment.Id);
+            OnDialog("frmInstallment", dialog =>
+            {
+                dialog.Controls.Find("tbAmount", true)[0].Text = "150";
+                UiSession.Press(dialog, "tsInstallment", "btnSave");
+            }, () => UiSession.Press(screen, "tsInstallmentList", "btnEdit"));
+        }, () =>
+        {
+            var sale = Sale(28);
+            installment = installments.GetNewInstallment(sale).GetAwaiter().GetResult();
+            installment.Amount = 100;
+            installments.Persist(installment, sale).GetAwaiter().GetResult();
+        });
+        SessionManager.Session.Refresh(installment);
+        Assert.Equal(150, installment.Amount);
+    }
+
+    /// <summary>
+    /// A sale of one of a new item at the price, saved (and so posted) through the invoice layer, with the unit and class
+    /// (moving stock), store, item group and invoice property (posting on saving) it needs made as their screens make them.
+    /// </summary>
+    static Data.VO.Store.InvoiceVO Sale(decimal price, Action<Data.VO.Store.InvoiceVO>? fill = null)
+    {
+        var attributes = new FDM.Store.ItemAttributeFDM();
+        foreach (var kind in new[] { Data.VO.Store.ItemAttributeVO.Kinds.Unit, Data.VO.Store.ItemAttributeVO.Kinds.Class })
+            if (!new Data.DAO.Store.ItemAttributeDAO().GetBy(kind).GetAwaiter().GetResult().Any())
+            {
+                var attribute = attributes.GetNewItemAttribute(kind).GetAwaiter().GetResult();
+                attribute.LocalName = attribute.EnglishName = kind.ToString();
+                attribute.StockEffect = true;
+                attributes.Persist(attribute).GetAwaiter().GetResult();
+            }
+        var stores = new FDM.Store.StoreFDM();
+        Data.VO.Store.StoreVO Store(Data.VO.Store.StoreVO.Kinds kind)
+        {
+            var store = stores.GetNewStore(kind).GetAwaiter().GetResult();
+            store.LocalName = store.EnglishName = kind + " " + price;
+            stores.Persist(store).GetAwaiter().GetResult();
+            return store;
+        }
+        var (shop, group) = (Store(Data.VO.Store.StoreVO.Kinds.Store), Store(Data.VO.Store.StoreVO.Kinds.ItemGroup));
+        var items = new FDM.Store.ItemFDM();
+        var item = items.GetNewItem(group.Id).GetAwaiter().GetResult();
+        item.LocalName = item.EnglishName = "Item " + price;
+        items.Persist(item).GetAwaiter().GetResult();
+        var invoices = new FDM.Store.InvoiceFDM();
+        var property = new Data.VO.Store.InvoicePropertiesVO { InvoiceKind = Data.VO.Store.InvoiceVO.Kinds.Sales, LocalName = "Sales", EnglishName = "Sales",
+            AccountDebit = Account("Customer"), AccountCredit = Account("Sales"), IsPost = true };
+        invoices.Persist(property).GetAwaiter().GetResult();
+        var invoice = invoices.GetNewInvoice(property).GetAwaiter().GetResult();
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new Data.VO.Store.InvoiceItemVO { Item = item, Store = shop, Unit = item.Units[0].Unit, Quantity = 1, ItemPrice = price });
+        fill?.Invoke(invoice);
+        invoices.Persist(invoice).GetAwaiter().GetResult();
+        return invoice;
+    }
+
+    /// <summary>Projects report: a project picked, Refresh: the posted line on the project shows.</summary>
+    [Fact]
+    public void ProjectsReport()
+    {
+        Data.VO.Construction.ProjectVO project = null!;
+        Works("frmProjectsReport", "frmCostCenterReport", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
+            Pick(screen, "stbCostCenter", project.Id);
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource != null);
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.Project?.Id == project.Id && o.LocalDebit == 85));
+        }, () =>
+        {
+            var projects = new FDM.Construction.ProjectFDM();
+            project = projects.GetNewProject(null).GetAwaiter().GetResult();
+            project.LocalName = project.EnglishName = "Tower";
+            projects.Persist(project).GetAwaiter().GetResult();
+            PostedVoucher(85, o => o.VoucherItems[0].Project = project);
+        });
+    }
+
+    /// <summary>
+    /// Account allocation: New, the posted debit account (shared all to another account) picked as the allocator, Save: the
+    /// allocation is listed and its posted voucher moves the balance to the other account.
+    /// </summary>
+    [Fact]
+    public void AccountAllocation()
+    {
+        AccountVO debit = null!, share = null!;
+        Works("frmAccountAllocationIndex", "frmAccountAllocationIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcAccountAllocation", true)[0];
+            OnDialog("frmAccountAllocationItem", dialog =>
+            {
+                var lines = (GridControl)dialog.Controls.Find("gcAccountAllocation", true)[0];
+                Pick(dialog, "stbAccountAllocation", debit.Id, debit.Code.ToString());
+                UiSession.Until(() => lines.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO> rows && rows.Any(o => o.IsAccountAllocator));
+                UiSession.Press(dialog, "tsAccountAllocation", "btnSave");
+            }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd"));
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationVO> rows && rows.Any(o => o.AccountAllocator?.Id == debit.Id));
+        }, () =>
+        {
+            (debit, share) = (PostedVoucher(52).Debit, Account("Branch expense"));
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = share, Percentage = 100 });
+            new AccountFDM().Persist(debit).GetAwaiter().GetResult();
+        });
+        var voucher = VoucherOn(VoucherVO.VoucherKinds.Entry, share)!;
+        Assert.True(voucher.IsPost && voucher.VoucherItems.Single(o => o.Account.Id == share.Id).InputDebit == 52);
+    }
+
     /// <summary>A group of cost centres with one under it (of the kind the cost centre reports pick), and a posted voucher of the amount whose debit line is on it.</summary>
     static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount)
     {
@@ -420,6 +548,54 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (debit, _) = PostedVoucher(60));
     }
 
+    /// <summary>Accounts dashboard: the main account above a posted voucher's debit account shows its balance.</summary>
+    [Fact]
+    public void AccountsDashboard()
+    {
+        AccountVO debit = null!;
+        Works("frmDashboardAccounts", "frmDashboardAccounts", screen =>
+        {
+            var chart = (DevExpress.XtraCharts.ChartControl)screen.Controls.Find("ChartAccounts", true)[0];
+            UiSession.Until(() => chart.Series.FirstOrDefault()?.DataSource is IList<TrialBalanceVO> bars && bars.Any(o => o.Id == debit.Parent.Id && o.Balance == 48));
+        }, () => (debit, _) = PostedVoucher(48));
+    }
+
+    /// <summary>Voucher dashboard: the entry vouchers' bar counts and totals the stored entry vouchers, a new one among them.</summary>
+    [Fact]
+    public void VoucherDashboard() => Works("frmDashboardVoucher", "frmDashboardVoucher", screen =>
+    {
+        var chart = (DevExpress.XtraCharts.ChartControl)screen.Controls.Find("VoucherKind", true)[0];
+        var stored = Vouchers(VoucherVO.VoucherKinds.Entry);
+        UiSession.Until(() => chart.Series.FirstOrDefault()?.DataSource is IList<VoucherVO> bars
+            && bars.Any(o => o.VoucherKind == VoucherVO.VoucherKinds.Entry && o.TotalRecords == stored.Count && o.LocalTotal == stored.Sum(v => v.LocalTotal)));
+    }, () => SavedVoucher(44));
+
+    /// <summary>General ledger: Refresh: the debit line of a posted voucher shows.</summary>
+    [Fact]
+    public void GeneralLedger()
+    {
+        AccountVO debit = null!;
+        Works("frmGeneralLedger", "frmGeneralLedger", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gridControl1", true)[0];
+            UiSession.Press(screen, "tsGeneralLedger", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.Account?.Id == debit.Id && o.LocalDebit == 95));
+        }, () => (debit, _) = PostedVoucher(95));
+    }
+
+    /// <summary>Voucher follow-up report: Refresh: the follow-up a saved voucher sends to the administrator shows.</summary>
+    [Fact]
+    public void VoucherFollowupReport()
+    {
+        VoucherVO voucher = null!;
+        Works("frmVoucherFollowupReport", "frmVoucherFollowupReport", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcVoucherFollowup", true)[0];
+            UiSession.Press(screen, "tsTrialBalance", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<FollowupVO> rows && rows.Any(o => o.Voucher?.Id == voucher.Id));
+        }, () => voucher = SavedVoucher(22, o => o.VoucherFollowups.Add(new VoucherFDM().GetNewVoucherFollowup(AppBaseEntity.Instance.UserCurrentStatic).GetAwaiter().GetResult())));
+    }
+
     /// <summary>Account aging: customers picked, Refresh: a client's posted debit of today shows in the first period.</summary>
     [Fact]
     public void AccountAging()
@@ -502,6 +678,57 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => bank = PostedVoucher(15).Debit);
         var stored = new FDM.BankReconciliation.ReconciliationFDM().GetLast().GetAwaiter().GetResult();
         Assert.True(stored.Account.Id == bank.Id && stored.ReconciliationTeachers.Single().IsReconciled);
+    }
+
+    /// <summary>Search: vouchers by amount, Refresh: a saved voucher of the amount is found.</summary>
+    [Fact]
+    public void Search()
+    {
+        VoucherVO voucher = null!;
+        Works("frmSearch", "frmSearch", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcSearchReasults", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbSearch", true)[0]).EditValue = TransactionVO.SearchParameters.Amount;
+            screen.Controls.Find("tbSearchText", true)[0].Text = "33";
+            ((CheckBox)screen.Controls.Find("cbVoucher", true)[0]).Checked = true;
+            UiSession.Press(screen, "tsSearchIndex", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TransactionVO> rows && rows.Any(o => o.Id == voucher.Id));
+        }, () => voucher = SavedVoucher(33));
+    }
+
+    /// <summary>Tax return - items: Refresh: the sold item of a posted sale shows going out.</summary>
+    [Fact]
+    public void ItemTaxReturn()
+    {
+        Data.VO.Store.InvoiceVO sale = null!;
+        Works("frmItemTaxReturn", "frmItemMovementDetails", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcItemMovement", true)[0];
+            UiSession.Press(screen, "tsItemInventory", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Store.InvoiceItemMovementVO> rows && rows.Any(o => o.Item?.Name == sale.InvoiceItems[0].Item.Name && o.MainQuantityOut == 1));
+        }, () => sale = Sale(27));
+    }
+
+    /// <summary>Reconciliation list: a stored reconciliation is listed; focused, Delete: it leaves the list and the database.</summary>
+    [Fact]
+    public void ReconciliationList()
+    {
+        var reconciliations = new FDM.BankReconciliation.ReconciliationFDM();
+        Data.VO.BankReconciliation.ReconciliationVO stored = null!;
+        Works("frmReconciliationIndex", "frmReconciliationIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcReconciliationIndex", true)[0];
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.BankReconciliation.ReconciliationVO> rows && rows.Any(o => o.Id == stored.Id));
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == stored.Id);
+            UiSession.Press(screen, "tsReconciliationIndex", "btnDelete");
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.BankReconciliation.ReconciliationVO> rows && rows.All(o => o.Id != stored.Id));
+        }, () =>
+        {
+            stored = reconciliations.GetNewReconciliation(new() { Account = PostedVoucher(18).Debit }).GetAwaiter().GetResult();
+            reconciliations.Persist(stored).GetAwaiter().GetResult();
+        });
+        Assert.Null(reconciliations.GetReconciliationBy(stored.Code).GetAwaiter().GetResult());
     }
 
     /// <summary>Tax return total: Refresh shows the tax of a posted voucher on its VAT account.</summary>

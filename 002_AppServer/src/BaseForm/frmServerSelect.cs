@@ -468,6 +468,7 @@ namespace AppServer.BaseForm
                     _accounts = _accounts.OrderBy(o => o.Code.ToString().Trim()).ToList();
                     gcSelect.DataSource = _accounts;
                     break;
+                case SearchKinds.AccountCode:
                 case SearchKinds.Account:
                     _accounts = await _fdm.GetAccountListBy(tbSearch.Text);
                     _accounts = _accounts.OrderBy(o => o.Code.ToString().Trim()).ToList();
@@ -576,6 +577,7 @@ namespace AppServer.BaseForm
                     IList<CostCenterVO> costCenterProject = await _fdm.GetCostCenters(tbSearch.Text);
                     gcSelect.DataSource = costCenterProject;
                     break;
+                case SearchKinds.Project:
                 case SearchKinds.ParentProject:
                     IList<ProjectVO> projects = await _fdm.GetProjects(tbSearch.Text);
                     gcSelect.DataSource = projects;
