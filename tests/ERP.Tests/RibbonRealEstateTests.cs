@@ -130,8 +130,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             Until(() => Query(new GradeFeeFDM().GetGradeFeeBy("", Data.VO.School.GradeFeeVO.Kinds.Enroll)).Any(o => o.Grade?.Id == grade.Id)));
     }
 
-    /// <summary>A customer of the name (the local currency stored first); a group of customers if so asked.</summary>
-    private static CustomerSupplierVO Customer(string name, CustomerSupplierVO? parent = null, bool group = false)
+    /// <summary>A customer of the name (the local currency stored first); a group of customers, or one with an account, if so asked.</summary>
+    private static CustomerSupplierVO Customer(string name, CustomerSupplierVO? parent = null, bool group = false, bool account = false)
     {
         Ribbon.SignIn();
         var customers = new CustomerSupplierFDM();
@@ -139,6 +139,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         customer.LocalName = customer.EnglishName = name;
         if (group)
             customer.NodeType = CustomerSupplierVO.NodeTypes.Group;
+        if (account)
+            customer.Account = Query(TestAccounts.New(name));
         customers.Persist(customer, false).GetAwaiter().GetResult();
         return customer;
     }
@@ -249,16 +251,72 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Work("frmContractCancelList", Shows("frmContractCancelList", "gcContractCancelList", row => ((ContractCancelVO)row).Id == cancel.Id));
     }
 
-    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it.</summary>
-    private static MaintenanceContractVO Contract(string name)
+    /// <summary>
+    /// A voucher added on a contract's voucher tab: the contract (with its customer's sales invoice) opened from the
+    /// contract list, Add voucher, on the voucher it opens (on the customer's account) the invoice ticked to be paid in
+    /// full, Save: the voucher of the invoice's amount is stored on the contract.
+    /// </summary>
+    [Fact]
+    public void A_voucher_added_on_a_maintenance_contract_is_stored_on_the_contract()
     {
-        var customer = Customer("Customer of " + name);
+        var contract = Contract("Contract P", invoiced: 300);
+        var invoice = contract.ContractInvoices.Single().MaintenanceInvoice;
+        new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
+        Cash(VoucherVO.VoucherKinds.Payment, "Cash C");
+        Work("frmMaintenanceContractList",
+            OnRow("frmMaintenanceContractList", "gcMaintenanceContractList", row => ((MaintenanceContractVO)row).Id == contract.Id,
+                f => Press(f, "tsMaintenanceContractList", "btnEdit")),
+            On("frmMaintenanceContract", f => Raise(Find<Control>(f, "btnVoucherAdd"), "OnClick"), f => f.Controls.Find("stbCustomer", true)[0].Text != ""),
+            OnRow("frmVoucher", "gcInvoiceVoucher", row => ((InvoiceVoucherVO)row).Invoice.Id == invoice.Id, f =>
+            {
+                // The invoice ticked to be paid in full, as a click on its check box does.
+                var view = (ColumnView)Find<GridControl>(f, "gcInvoiceVoucher").MainView;
+                view.FocusedColumn = view.Columns["PayAmountLeft"];
+                view.ShowEditor();
+                view.EditingValue = true;
+            }),
+            On("frmVoucher", f => Press(f, "tsVoucher", "btnSave"),
+                f => ((IList<InvoiceVoucherVO>)Find<GridControl>(f, "gcInvoiceVoucher").DataSource).Any(o => o.AmountPaid == 300)),
+            Until(() => Query(new MaintenanceContractFDM().GetMaintenanceContractById(contract.Id)).ContractVouchers.Any()));
+        var voucher = Query(new MaintenanceContractFDM().GetMaintenanceContractById(contract.Id)).ContractVouchers.Single().MaintenanceVoucher;
+        Assert.Equal(300m, voucher.LocalTotal);
+    }
+
+    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it; with his request and a sale of the amount invoiced to him if so asked.</summary>
+    private static MaintenanceContractVO Contract(string name, decimal invoiced = 0)
+    {
+        var customer = Customer("Customer of " + name, account: invoiced > 0);
         var contracts = new MaintenanceContractFDM();
-        var contract = Query(contracts.GetNew(Query(contracts.GetDefaultProperty()), null));
+        if (invoiced > 0)
+            RequestProperty();
+        var contract = Query(contracts.GetNew(Query(contracts.GetDefaultProperty()),
+            invoiced > 0 ? Query(new OrderFDM().GetProbertyBy("")).First(o => o.OrderKind == OrderVO.Kinds.Item) : null));
         contract.LocalName = contract.EnglishName = name;
         contract.Customer = customer;
+        if (invoiced > 0)
+        {
+            var sale = Sale(customer, invoiced);
+            // The customer's request stored with the contract (the screen gives a contract with none a blank unsaved one,
+            // which the shared session's next save would meet).
+            contract.OrderRequest.OrderItems.Add(new OrderItemVO { Item = sale.InvoiceItems[0].Item, Quantity = 1, ItemPrice = invoiced });
+            contract.ContractInvoices.Add(new MaintenanceContractInvoiceVO { MaintenanceInvoice = sale });
+        }
         Query(contracts.Persist(contract));
         return contract;
+    }
+
+    /// <summary>A sale of one item at the price to the customer, saved through the invoice layer as the invoice screen saves it.</summary>
+    private static InvoiceVO Sale(CustomerSupplierVO customer, decimal price)
+    {
+        SalesProperty();
+        var fdm = new InvoiceFDM();
+        var invoice = Query(fdm.GetNewInvoice(Query(new InvoicePropertiesDAO().GetBy("")).First(o => o.InvoiceKind == InvoiceVO.Kinds.Sales)));
+        var item = Item("Service " + customer.Name);
+        invoice.CustomerSupplier = customer;
+        invoice.InvoiceItems.Clear();
+        invoice.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Query(new StoreDAO().GetBy(StoreVO.Kinds.Store)).First(o => o.IsMain), Unit = item.Units.FirstOrDefault()?.Unit, Quantity = 1, ItemPrice = price });
+        Query(fdm.Persist(invoice));
+        return invoice;
     }
 
     /// <summary>New on the list; on the item screen the customer picked on the selection screen, the rest filled, Save.</summary>
@@ -353,10 +411,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_payment_added_on_the_lease_list_is_a_receipt_of_the_lease()
     {
         var lease = ApprovedLease("P");
-        var cash = Query(TestAccounts.New("Cash P"));
-        var receipt = Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt));
-        receipt.AccountOpposite = cash;
-        Query(new VoucherPropertiesFDM().Persist(receipt));
+        var cash = Cash(VoucherVO.VoucherKinds.Receipt, "Cash P");
         Work("frmLeaseList",
             On("frmLeaseList", f =>
             {
@@ -414,6 +469,15 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Work("frmLeaseVoucherReport",
             On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
             On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list && list.Any(o => o.Id == receipt.Id)));
+    }
+
+    /// <summary>A new account made the opposite account of the default voucher property of the kind.</summary>
+    private static AccountVO Cash(VoucherVO.VoucherKinds kind, string name)
+    {
+        var property = Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind));
+        property.AccountOpposite = Query(TestAccounts.New(name));
+        Query(new VoucherPropertiesFDM().Persist(property));
+        return property.AccountOpposite;
     }
 
     /// <summary>A lease of a year's rent made and approved through the lease layer, as the lease screen's Create does.</summary>
@@ -498,6 +562,14 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var view = (ColumnView)Find<GridControl>(f, grid).MainView;
         return Enumerable.Range(0, view.RowCount).Any(h => view.GetRow(h) is { } o && row(o));
     });
+
+    /// <summary>The grid's row that matches focused once listed, then <paramref name="act"/>.</summary>
+    private static Step OnRow(string form, string grid, Func<object, bool> row, Action<Form> act) => On(form, f =>
+    {
+        var view = (ColumnView)Find<GridControl>(f, grid).MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => view.GetRow(h) is { } o && row(o));
+        act(f);
+    }, Shows(form, grid, row).Ready);
 
     /// <summary>On a selection screen: the row of the name focused once listed, then chosen by <paramref name="choose"/>.</summary>
     private static Step Pick(string form, string grid, string name, Action<Form> choose) => On(form, f =>

@@ -24,10 +24,6 @@ public class VoucherVO : EntityBase
         OpeningBalance,
         [DescriptionResourceKey(nameof(EnumCaptions.YearClosingVoucher))]
         YearClosingVoucher,
-        [DescriptionResourceKey(nameof(EnumCaptions.Debit))]
-        Debit,
-        [DescriptionResourceKey(nameof(EnumCaptions.Credit))]
-        Credit,
         [DescriptionResourceKey(nameof(EnumCaptions.Auto))]
         Auto,
         [DescriptionResourceKey(nameof(EnumCaptions.None))]
@@ -84,6 +80,10 @@ public class VoucherVO : EntityBase
         payment = Payment,
         [AliasCaption(nameof(EnumCaptions.Payment))]
         صرف = Payment,
+        [AliasCaption(nameof(EnumCaptions.Payment))]
+        Debit = Payment,
+        [AliasCaption(nameof(EnumCaptions.Receipt))]
+        Credit = Receipt,
         [AliasCaption(nameof(EnumCaptions.OpeningBalance))]
         OpeningVoucher = OpeningBalance,
         [AliasCaption(nameof(EnumCaptions.YearClosingVoucher))]
