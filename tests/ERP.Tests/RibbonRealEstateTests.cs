@@ -46,7 +46,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmMaintenancePart", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceModel", "frmMaintenanceModuleIndex")]
     [InlineData("frmMaintenanceDefective", "frmMaintenanceModuleIndex")]
-    [InlineData("frmSender", "frmRepresentativeList")]
     [InlineData("frmReceiver", "frmRepresentativeList")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
@@ -169,6 +168,12 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_landlord_added_on_the_landlord_list_is_saved() => Work("frmLandlordList", SavedOnItem("frmRepresentativeList", "tsRepresentative",
         "frmRepresentativeItem", "tsRepresentativeItem", "Owner",
         () => Query(new RepresentativeDAO().GetBy(RepresentativeVO.Kinds.Landlord, "", Guid.Empty)).Any(o => o.LocalName == "Owner")));
+
+    /// <summary>A sender added on the sender list (its item screen without the landlord's real estate and online pages); the receiver list goes the same way.</summary>
+    [Fact]
+    public void A_sender_added_on_the_sender_list_is_saved() => Work("frmSender", SavedOnItem("frmRepresentativeList", "tsRepresentative",
+        "frmRepresentativeItem", "tsRepresentativeItem", "Courier",
+        () => Query(new RepresentativeDAO().GetBy(RepresentativeVO.Kinds.Sender, "", Guid.Empty)).Any(o => o.LocalName == "Courier")));
 
     [Fact]
     public void A_maintenance_kind_added_on_its_list_is_saved() => Work("frmMaintenancekind", SavedOnItem("frmMaintenanceModuleIndex", "tsModules",
