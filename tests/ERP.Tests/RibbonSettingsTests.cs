@@ -82,9 +82,41 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             }).GetAwaiter().GetResult(),
             screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
 
-    [Theory]
-    [InlineData("frmItemPriceChanges", "frmItemPriceChanges")]
-    public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+    [Fact]
+    public void The_item_price_changes_list_adds_a_change_of_an_items_price_saved_on_its_item_screen()
+    {
+        ItemVO tea = null!;
+        Ribbon.Opens("frmItemPriceChanges", "frmItemPriceChanges", () => tea = PricedItem("Tea", 10m), list =>
+        {
+            Ribbon.Dialogs.Add(nameof(AccountsProj.Store.Imports.frmItemPriceChange));
+            Ribbon.Add<AccountsProj.Store.Imports.frmItemPriceChange>(list, "tsItemPriceChanges", "tsItem", item => Text(item, "tbCode") != "", item =>
+            {
+                Set(item, "tbEnglishName", "Spring prices");
+                Set(item, "tbLocalName", "أسعار الربيع");
+                ((DevExpress.XtraEditors.DateEdit)item.Controls.Find("dtEffectDate", true)[0]).DateTime = DateTime.Today.AddDays(1);
+                // The user steps into the lines (each key the lines get shows them again, with their empty entry line),
+                // types the item's code in the code cell and presses Enter, then types the new price.
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)item.Controls.Find("gcItemPriceChange", true)[0]).MainView;
+                typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, [new KeyEventArgs(Keys.Down)]);
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["Item.CodeDisplay"];
+                view.ShowEditor();
+                view.EditingValue = tea.Code;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+                UiSession.Until(() => (view.GetRow(0) as Data.VO.ItemPriceChangeDetailVO)?.Item?.Id == tea.Id);
+                view.SetRowCellValue(0, "NewSalePrice", 12.5m);
+            });
+            UiSession.Until(() => Lists<ItemPriceChangeVO>(list, "gcItemPriceChanges", o => o.EnglishName == "Spring prices" && o.ItemsCount == 1));
+        });
+        // Read back from the database, not from the records the screens kept.
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var change = new ItemFDM().GetItemPriceChangeVOByID(new Business.Store.ItemBE().GetItemPriceChangesByEffectDate(DateTime.Today, DateTime.Today.AddDays(2), tea)
+            .GetAwaiter().GetResult().Single().Id).GetAwaiter().GetResult();
+        Assert.Equal(DateTime.Today.AddDays(1), change.EffectDate);
+        // The item price service gives the item its new price at the effect date (ServiceTests).
+        Assert.Contains(change.ItemPriceChangeDetails, o => o.Item.Id == tea.Id && o.OldSalePrice == 10m && o.NewSalePrice == 12.5m
+            && o.Status == Data.VO.ItemPriceChangeDetailVO.Statuses.OnTheSchedule);
+    }
 
     [Fact]
     public void The_currency_list_adds_a_currency_saved_on_its_item_screen()
@@ -392,6 +424,27 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         var form = new T();
         form.Show();
         return form;
+    }
+
+    /// <summary>An item of a new group sold at the price (FDM layer), with the unit and class the item screen gives it.</summary>
+    private static ItemVO PricedItem(string name, decimal price)
+    {
+        var attributes = new ItemAttributeFDM();
+        foreach (var kind in new[] { ItemAttributeVO.Kinds.Unit, ItemAttributeVO.Kinds.Class })
+        {
+            var attribute = attributes.GetNewItemAttribute(kind).GetAwaiter().GetResult();
+            attribute.LocalName = attribute.EnglishName = name + " " + kind;
+            attributes.Persist(attribute).GetAwaiter().GetResult();
+        }
+        var group = new StoreFDM().GetNewStore(StoreVO.Kinds.ItemGroup).GetAwaiter().GetResult();
+        group.LocalName = group.EnglishName = name + " group";
+        new StoreFDM().Persist(group).GetAwaiter().GetResult();
+        var items = new ItemFDM();
+        var item = items.GetNewItem(group.Id).GetAwaiter().GetResult();
+        item.LocalName = item.EnglishName = name;
+        item.SalePrice = price;
+        items.Persist(item).GetAwaiter().GetResult();
+        return item;
     }
 
     /// <summary>Signs in; the menu entries are stored as the main window stores them on its first start.</summary>

@@ -18,4 +18,5 @@ public class ItemPriceChangeDetailVO : EntityBase
     public virtual decimal NewSalePrice { get; set; }
     public virtual decimal OldSalePrice { get; set; }
     public virtual Statuses Status { get; set; }
+    public virtual string StatusesDescrption => Status.ToString();
 }

@@ -46,6 +46,15 @@ public class ItemPriceChangeDAO : RepositoryBase
 
     public async Task<ItemPriceChangeVO> GetItemPriceChangeByID(Guid id) => await GetBy<ItemPriceChangeVO>(id);
 
+    /// <summary>Saves the entity; the open lines of a saved price change are on the schedule the item price service applies.</summary>
+    public override async Task<string> PersistAsync(EntityBase entity)
+    {
+        if (entity is ItemPriceChangeVO change)
+            foreach (var line in change.ItemPriceChangeDetails.Where(o => o.Status == ItemPriceChangeDetailVO.Statuses.Open))
+                line.Status = ItemPriceChangeDetailVO.Statuses.OnTheSchedule;
+        return await base.PersistAsync(entity);
+    }
+
     /// <summary>The highest numeric code of the changes, null when there is none.</summary>
     public async Task<string> GetLastItemPriceChangeCode()
     {
