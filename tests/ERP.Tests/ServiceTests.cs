@@ -69,10 +69,10 @@ public class ServiceTests(DatabaseFixture database) : IClassFixture<DatabaseFixt
         var change = await items.GetNewItemPriceChangeVO();
         change.LocalName = change.EnglishName = "Spring prices";
         change.EffectDate = DateTime.Now.AddSeconds(1);
-        // No screen sets the line's status; the service changes only lines on the schedule.
+        // A saved change puts its lines on the schedule, the lines the service changes.
         change.ItemPriceChangeDetails.Add(new ItemPriceChangeDetailVO
         {
-            Item = tea, OldSalePrice = 10m, NewSalePrice = 12.5m, ItemPriceChange = change, Status = ItemPriceChangeDetailVO.Statuses.OnTheSchedule,
+            Item = tea, OldSalePrice = 10m, NewSalePrice = 12.5m, ItemPriceChange = change,
         });
         await items.Persist(change);
         await Task.Delay(2000);
