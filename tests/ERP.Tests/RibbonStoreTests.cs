@@ -36,21 +36,9 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemSizeIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
-    [InlineData("frmShelfQuantity", "frmShelfQuantity")]
-    [InlineData("frmOrderCanceledList", "frmOrderCanceledList")]
-    [InlineData("frmOrderIndexDisplay", "frmOrderIndexDisplay")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
-    [InlineData("frmOrderItemReport", "frmOrderItemStatus")]
-    [InlineData("frmOrderWorksheet", "frmOrderWorksheet")]
-    [InlineData("frmRequestTracking", "frmRequestTracking")]
-    [InlineData("frmInvoicePropertyIndex", "frmInvoicePropertyIndex")]
     [InlineData("frmStockTransferPropertyIndex", "frmStockTransferPropertyIndex")]
     [InlineData("frmOrderItemStatus", "frmOrderItemStatus")]
-    [InlineData("frmCashUpIndex", "frmCashUpIndex")]
-    [InlineData("frmFloorPlan", "frmFloorPlan")]
-    [InlineData("frmPaymentMachines", "frmPaymentMachines")]
-    [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
-    [InlineData("frmAppointmentList", "frmAppointmentList")]
     [InlineData("frmItemMovement", "frmItemMovement")]
     [InlineData("frmVoidedInvoiceItemList", "frmOrderItemStatus")]
     [InlineData("frmDashboardInvoices", "frmDashboardInvoices")]
@@ -401,6 +389,241 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, toolStrip, "btnSave");
         UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
         NoError();
+    }
+
+    // Store, order and point-of-sale lists and reports (s22_store).
+
+    [Fact]
+    public void The_shelf_quantity_saves_the_quantity_typed_for_an_item_on_a_shelf()
+    {
+        var item = NewItem("Shelved item");
+        var stores = new StoreFDM();
+        var shelf = stores.GetNewStore(StoreVO.Kinds.Shelf, Stock().Store).GetAwaiter().GetResult();
+        shelf.LocalName = shelf.EnglishName = "Shelf A";
+        stores.Persist(shelf).GetAwaiter().GetResult();
+        var shelfItem = new ShelfItemVO { Shelf = shelf, Item = item };
+        stores.Persist(shelfItem).GetAwaiter().GetResult();
+        var screen = Open<frmShelfQuantity>();
+        UiSession.Until(() => Lists<ShelfItemVO>(screen, "gcShelfQuantityList", o => o.Id == shelfItem.Id));
+        var view = (GridView)Member(screen, "gvShelfQuantityList");
+        view.SetRowCellValue(Enumerable.Range(0, view.RowCount).First(h => view.GetRow(h) == shelfItem), "Quantity", 5m);
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.Equal(5m, new StoreFDM().GetShelfQuantityListBy(new Data.Search.Store.ShelfItemSH { ItemIdList = [item.Id] }).GetAwaiter().GetResult().Single().Quantity);
+    }
+
+    [Fact]
+    public void The_cancelled_order_list_adds_the_cancellation_of_an_order_picked_on_its_screen()
+    {
+        var order = SavedOrder("Cancelled item");
+        var list = Open<AccountsProj.Orders.frmOrderCanceledList>();
+        Add<AccountsProj.Orders.frmOrderCanceled>(list, "tsOrderCanceledList", "tsOrderCanceled", item => Text(item, "tbCode") != "", item =>
+        {
+            ((WinControls.WinLookUpEdit)item.Controls.Find("cbKind", true)[0]).EditValue = order.Kind;
+            ((WinControls.WinLookUpEdit)item.Controls.Find("cbType", true)[0]).EditValue = order.OrderType;
+            Set(item, "tbReason", "Customer left");
+            // The order picked on the order selection dialog.
+            OnDialog<AccountsProj.Orders.frmOrderSelect>(select => Lists<OrderVO>(select, "gcOrder", o => o.Id == order.Id), select =>
+            {
+                Row<OrderVO>(select, "gcOrder", o => o.Id == order.Id)!.IsSelected = true;
+                ((Button)Member(select, "btnSelect")).PerformClick();
+            }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(item.Controls.Find("stbOrder", true)[0], [EventArgs.Empty]));
+        });
+        UiSession.Press(list, "tsOrderCanceledList", "btnRefresh");
+        UiSession.Until(() => Lists<OrderCanceledVO>(list, "gcOrderCanceled", o => o.OrderParent?.Id == order.Id && o.Reason == "Customer left"));
+        Assert.Equal(OrderVO.Statuses.Canceled, new OrderFDM().GetOrderById(order.Id).GetAwaiter().GetResult().Status);
+    }
+
+    [Fact]
+    public void The_order_display_shows_a_pending_order_of_today()
+    {
+        var order = SavedOrder("Kitchen item", o => o.Status = OrderVO.Statuses.pending);
+        var display = Open<AccountsProj.Orders.frmOrderIndexDisplay>();
+        UiSession.Until(() => Lists<OrderVO>(display, "gcOrderIndex", o => o.Id == order.Id));
+        NoError();
+    }
+
+    /// <summary>The order item report (the voided order item report goes the same way in its own mode) lists the line of a saved order.</summary>
+    [Fact]
+    public void The_order_item_report_lists_the_line_of_a_saved_order()
+    {
+        OrderVO? order = null;
+        Ribbon.Opens("frmOrderItemReport", "frmOrderItemStatus", () => order = SavedOrder("Reported order item"), report =>
+        {
+            UiSession.Press(report, "tsOrderItemStatus", "btnRefresh");
+            UiSession.Until(() => Lists<OrderItemVO>(report, "gcOrderItemStatus", o => o.OrderParent?.Id == order!.Id));
+        });
+    }
+
+    [Fact]
+    public void The_order_worksheet_lists_an_item_sold_lately()
+    {
+        var invoice = PostedSale("Reordered item");
+        var worksheet = Open<AccountsProj.Orders.frmOrderWorksheet>();
+        Ribbon.Wait(1, () => false);
+        UiSession.Press(worksheet, "tsOrderIndex", "btnRefresh");
+        UiSession.Until(() => Lists<Data.VO.Store.Reports.OrderWorksheetVO>(worksheet, "gcWorksheet", o => o.Item?.Id == invoice.InvoiceItems[0].Item.Id));
+        NoError();
+    }
+
+    [Fact]
+    public void The_request_tracking_shows_the_line_of_a_saved_request()
+    {
+        var request = SavedOrder("Requested item", o => o.Kind = OrderVO.Kinds.Request);
+        var report = Open<AccountsProj.Orders.Reports.frmRequestTracking>();
+        UiSession.Press(report, "tsRequestTrackingReport", "btnRefresh");
+        UiSession.Until(() => Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<Data.VO.Store.StockTransfer.RequestTrackingVO> rows }
+            && rows.Any(o => o.RequestItemSource?.OrderParent?.Id == request.Id));
+        NoError();
+    }
+
+    [Fact]
+    public void The_invoice_property_list_adds_a_property_saved_on_its_item_screen() =>
+        AddsNamed<frmInvoicePropertyIndex, frmInvoiceProperty, InvoicePropertiesVO>(
+            "tsInvoicePropertyIndex", "tsInvoicePropertyItem", "gcInvoicePropertyIndex", "Counter sales", item => ((GridControl)item.Controls.Find("gcCurrencyNoteList", true)[0]).DataSource != null, o => o.EnglishName);
+
+    [Fact]
+    public void The_cash_up_list_shows_a_cash_up_of_the_cashier()
+    {
+        Ribbon.SignIn();
+        var properties = new FDM.Accounts.Cashup.CashUpPropertyFDM();
+        var property = properties.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Day shift";
+        properties.Persist(property).GetAwaiter().GetResult();
+        var cashUps = new FDM.Accounts.Cashup.CashUpFDM();
+        var cashUp = cashUps.CashUpFor(AppBaseEntity.Instance.UserCurrentStatic, property, DateTime.Now, null, null).GetAwaiter().GetResult();
+        cashUps.Persist(cashUp, false).GetAwaiter().GetResult();
+        var list = Open<AccountsProj.PointOfSale.frmCashUpIndex>();
+        UiSession.Until(() => Lists<Data.VO.Accounts.Cashup.CashUpVO>(list, "gcCashUpIndex", o => o.Id == cashUp.Id));
+        NoError();
+    }
+
+    /// <summary>A floor of the plan and a dine-in order property serving one cost center as its table, made through the FDM layer; the table picked on the plan is saved.</summary>
+    [Fact]
+    public void The_floor_plan_saves_the_table_picked_on_its_floor()
+    {
+        Ribbon.SignIn();
+        var floor = new TemplateVO { Kind = TemplateVO.Kinds.FloorPlan, LocalName = "Ground floor", EnglishName = "Ground floor" };
+        new FDM.Commons.TemplateFDM().Persist(floor).GetAwaiter().GetResult();
+        var costCenters = new CostCenterFDM();
+        var table = costCenters.GetNew(null, default).GetAwaiter().GetResult();
+        table.LocalName = table.EnglishName = "Table 7";
+        costCenters.Persist(table).GetAwaiter().GetResult();
+        var orders = new OrderFDM();
+        var property = orders.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Dine in";
+        property.OrderType = OrderVO.OrderTypes.DineIn;
+        property.OrderPropertyCostCenterList.Add(new OrderPropertyCostCenterVO { CostCenter = table, OrderProperty = property });
+        orders.Persist(property).GetAwaiter().GetResult();
+        var plan = Open<AccountsProj.Orders.frmFloorPlan>();
+        UiSession.Until(() => plan.Controls.Find("Table 7", true).Length > 0);
+        Click(plan.Controls.Find("Table 7", true)[0]);
+        Click((Control)Member(plan, "btnSave"));
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.Contains(new FloorPlanFDM().GetFloorPlan_Tables().GetAwaiter().GetResult(), o => o.CostCenterId == table.Id && o.Id != Guid.Empty);
+    }
+
+    [Fact]
+    public void The_payment_machine_list_adds_a_machine_saved_on_its_item_screen()
+    {
+        // The machines are kept in a file beside the running program, not in the test's database: it is put back after.
+        var file = Path.Combine(Application.StartupPath, "PaymentMachines.xml");
+        var kept = File.Exists(file) ? File.ReadAllText(file) : null;
+        var list = Open<AppServer.Commons.PaymentMachines.frmPaymentMachines>();
+        try
+        {
+            Add<AppServer.Commons.PaymentMachines.frmPaymentMachine>(list, "tsPaymentMachines", "tsPaymentMachine", item => Text(item, "tbBaudRate") != "", item =>
+            {
+                Set(item, "tbTerminalId", "T-1001");
+                Set(item, "tbPortName", "COM3");
+            });
+            UiSession.Press(list, "tsPaymentMachines", "btnRefresh");
+            UiSession.Until(() => Lists<PaymentMachine>(list, "gcPaymentMachines", o => o.TerminalId == "T-1001" && o.PortName == "COM3"));
+        }
+        finally
+        {
+            if (kept == null)
+                File.Delete(file);
+            else
+                File.WriteAllText(file, kept);
+        }
+    }
+
+    /// <summary>Loyalty points paid on a sale (as the point-of-sale payment keeps them with its invoice) are shown by the report.</summary>
+    [Fact]
+    public void The_loyalty_point_report_shows_the_points_paid_on_a_sale()
+    {
+        Ribbon.SignIn();
+        var sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Loyal item"), invoice => invoice.LoyaltyPoint = new LoyaltyPointVO { PointsOut = 7, Invoice = invoice });
+        var report = Open<AccountsProj.PointOfSale.LoyaltyPoints.frmLoyaltyPointReport>();
+        UiSession.Press(report, "tsLoyaltyPointReport", "btnRefresh");
+        UiSession.Until(() => Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<LoyaltyPointVO> rows }
+            && rows.Any(o => o.Invoice?.Id == sale.Id && o.PointsOut == 7));
+        NoError();
+    }
+
+    [Fact]
+    public void The_appointment_list_saves_an_appointment_added_for_the_customer_picked()
+    {
+        Ribbon.SignIn();
+        var customers = new CustomerSupplierFDM();
+        var customer = customers.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+        customer.LocalName = customer.EnglishName = "Sara Salon";
+        customer.Account = TestAccounts.New("Sara Salon").GetAwaiter().GetResult();
+        customers.Persist(customer, false).GetAwaiter().GetResult();
+        var list = Open<AppServer.Commons.Appointment.frmAppointmentList>();
+        // The customer picked on the select dialog of the customer box.
+        OnDialog<AppServer.BaseForm.frmServerSelect>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == customer.Id), select =>
+        {
+            var grid = (ColumnView)((GridControl)select.Controls.Find("gcSelect", true)[0]).MainView;
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(h => (grid.GetRow(h) as AppBaseEntity)?.Id == customer.Id);
+            Click(select.Controls.Find("btnSelect", true)[0]);
+        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(list.Controls.Find("beCustomer", true)[0], [EventArgs.Empty]));
+        UiSession.Press(list, "tsAppointment", "btnAdd");
+        var view = (GridView)Member(list, "gvAppointment");
+        UiSession.Until(() => view.RowCount == 1);
+        view.SetRowCellValue(0, "Subject", "Haircut");
+        UiSession.Until(() => new FDM.CRM.AppointmentFDM().GetBy(DateTime.Today, DateTime.Today.AddDays(2), "").GetAwaiter().GetResult()
+            .Any(o => o.Subject == "Haircut" && o.Customer?.Id == customer.Id));
+        NoError();
+    }
+
+    /// <summary>Clicks the control as the mouse does (Mono's PerformClick skips a control it cannot select).</summary>
+    private static void Click(Control control) =>
+        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [EventArgs.Empty]);
+
+    /// <summary>Runs <paramref name="open"/>, which shows the modal dialog T; once <paramref name="ready"/> holds, <paramref name="use"/> works it.</summary>
+    private static void OnDialog<T>(Func<T, bool> ready, Action<T> use, Action open) where T : Form
+    {
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.OfType<T>().FirstOrDefault() is { } dialog && ready(dialog))
+            {
+                timer.Stop();
+                use(dialog);
+            }
+        };
+        timer.Start();
+        open();
+    }
+
+    /// <summary>An open order of 2 of a new item at 5, on a property of its own billed to a client account, saved through the FDM layer as its screen saves it.</summary>
+    private static OrderVO SavedOrder(string itemName, Action<OrderVO>? fill = null)
+    {
+        Ribbon.SignIn();
+        var item = NewItem(itemName);
+        var fdm = new OrderFDM();
+        var property = fdm.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = itemName + " orders";
+        property.AccountClient = TestAccounts.New(itemName + " client").GetAwaiter().GetResult();
+        fdm.Persist(property).GetAwaiter().GetResult();
+        var order = fdm.GetNewOrder(property).GetAwaiter().GetResult();
+        order.OrderItems.Add(new OrderItemVO { Item = item, Unit = item.Units[0].Unit, Store = Stock().Store, Quantity = 2, ItemPrice = 5 });
+        fill?.Invoke(order);
+        fdm.Persist(order).GetAwaiter().GetResult();
+        return order;
     }
 
     /// <summary>An item of the group with an opening balance of 10 in the main store.</summary>

@@ -80,6 +80,9 @@ namespace AppServer.Orders
                     }
                     else
                     {
+                        table.CostCenterId = costCenter.Id;
+                        table.LocalName = costCenter.LocalName;
+                        table.EnglishName = costCenter.EnglishName;
                         floorPlan_Tables.Add(table);
                     }
                 }

@@ -29,9 +29,9 @@ public class CashUpDAO : RepositoryBase
     /// <summary>The sale and return invoices of the cashier up to the time that no cash-up holds yet (of the branch and waiter when given).</summary>
     public async Task<IList<InvoiceVO>> GetOpenInvoices(Guid cashierId, DateTime to, Guid? branchId, Guid? representativeId)
     {
-        var taken = Session.Query<CashUpVO>().SelectMany(c => c.Invoices).Select(i => i.Id);
+        // A cash-up's invoices (not stored with it) are marked IsCashedUp when it is saved.
         var query = Session.Query<InvoiceVO>().Where(i => !i.IsDeleted && !i.IsCashedUp && i.UserEdited.Id == cashierId
-            && i.InvoiceDate <= to && !taken.Contains(i.Id)
+            && i.InvoiceDate <= to
             && (i.Kind == InvoiceVO.Kinds.POS || i.Kind == InvoiceVO.Kinds.Sales || i.Kind == InvoiceVO.Kinds.SalesReturn));
         if (branchId != null)
             query = query.Where(i => i.Branch.Id == branchId.Value);
@@ -43,9 +43,10 @@ public class CashUpDAO : RepositoryBase
     /// <summary>The receipt and payment vouchers the cashier made up to the time that no cash-up holds yet.</summary>
     public async Task<IList<VoucherVO>> GetOpenVouchers(Guid cashierId, DateTime to, Guid? branchId)
     {
-        var taken = Session.Query<CashUpVO>().SelectMany(c => c.Vouchers).Select(v => v.Id);
+        // A cash-up's vouchers (not stored with it) are those up to its end: the cashier's last cash-up ends what is taken.
+        var taken = await Session.Query<CashUpVO>().Where(c => c.Cashier.Id == cashierId).Select(c => (DateTime?)c.CashUpTo).MaxAsync() ?? DateTime.MinValue;
         var query = Session.Query<VoucherVO>().Where(v => !v.IsDeleted && v.UserEdited.Id == cashierId && v.VoucherDate <= to
-            && !taken.Contains(v.Id)
+            && v.VoucherDate > taken
             && (v.VoucherKind == VoucherVO.VoucherKinds.Receipt || v.VoucherKind == VoucherVO.VoucherKinds.Payment));
         if (branchId != null)
             query = query.Where(v => v.Branch.Id == branchId.Value);
