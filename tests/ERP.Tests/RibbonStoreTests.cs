@@ -573,13 +573,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         customer.Account = TestAccounts.New("Sara Salon").GetAwaiter().GetResult();
         customers.Persist(customer, false).GetAwaiter().GetResult();
         var list = Open<AppServer.Commons.Appointment.frmAppointmentList>();
-        // The customer picked on the select dialog of the customer box.
-        OnDialog<AppServer.BaseForm.frmServerSelect>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == customer.Id), select =>
-        {
-            var grid = (ColumnView)((GridControl)select.Controls.Find("gcSelect", true)[0]).MainView;
-            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(h => (grid.GetRow(h) as AppBaseEntity)?.Id == customer.Id);
-            Click(select.Controls.Find("btnSelect", true)[0]);
-        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(list.Controls.Find("beCustomer", true)[0], [EventArgs.Empty]));
+        Pick(list.Controls.Find("beCustomer", true)[0], customer.Id);
         UiSession.Press(list, "tsAppointment", "btnAdd");
         var view = (GridView)Member(list, "gvAppointment");
         UiSession.Until(() => view.RowCount == 1);
@@ -589,21 +583,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
+    /// <summary>Picks the entity of the id on the select dialog (frmServerSelect) the button editor opens, its search box empty (as a fresh start has it).</summary>
+    private static void Pick(Control edit, Guid id)
+    {
+        AppServer.AppCode.AppHelper.Code = "";
+        OnDialog<AppServer.BaseForm.frmServerSelect>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == id), select =>
+        {
+            var grid = (ColumnView)((GridControl)select.Controls.Find("gcSelect", true)[0]).MainView;
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(h => (grid.GetRow(h) as AppBaseEntity)?.Id == id);
+            Click(select.Controls.Find("btnSelect", true)[0]);
+        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(edit, [EventArgs.Empty]));
+    }
+
     /// <summary>Clicks the control as the mouse does (Mono's PerformClick skips a control it cannot select).</summary>
     private static void Click(Control control) =>
         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [EventArgs.Empty]);
 
-    /// <summary>Runs <paramref name="open"/>, which shows the modal dialog T; once <paramref name="ready"/> holds, <paramref name="use"/> works it.</summary>
+    /// <summary>Runs <paramref name="open"/>, which shows the modal dialog T; once <paramref name="ready"/> holds, <paramref name="use"/> works it (a dialog not ready in 20 s is closed).</summary>
     private static void OnDialog<T>(Func<T, bool> ready, Action<T> use, Action open) where T : Form
     {
+        var end = DateTime.Now.AddSeconds(20);
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
-            if (Application.OpenForms.OfType<T>().FirstOrDefault() is { } dialog && ready(dialog))
-            {
-                timer.Stop();
+            if (Application.OpenForms.OfType<T>().FirstOrDefault() is not { } dialog)
+                return;
+            bool isReady = ready(dialog);
+            if (!isReady && DateTime.Now <= end)
+                return;
+            timer.Stop();
+            if (isReady)
                 use(dialog);
-            }
+            else
+                dialog.Close();
         };
         timer.Start();
         open();

@@ -584,6 +584,7 @@ namespace AppServer.BaseForm
                     IList<ProjectVO> detailProjects = await _fdm.GetProjects(tbSearch.Text, ProjectVO.NodeTypes.Detail);
                     gcSelect.DataSource = detailProjects;
                     break;
+                case SearchKinds.Cashier:
                 case SearchKinds.User:
 
                     IList<UserVO> users = null;
