@@ -52,13 +52,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
     [InlineData("frmItemMovement", "frmItemMovement")]
-    [InlineData("frmVoidedInvoiceItemList", "frmOrderItemStatus")]
-    [InlineData("frmDashboardInvoices", "frmDashboardInvoices")]
-    [InlineData("frmDashboardInventory", "frmDashboardInventory")]
-    [InlineData("frmGeneralItemUnitsReport", "frmGeneralItemUnitsReport")]
-    [InlineData("frmItemAnalysis", "frmItemAnalysis")]
-    [InlineData("frmPerpetualInvoices", "frmPerpetualInvoices")]
-    [InlineData("frmStockAdjustment", "frmStockAdjustment")]
     [InlineData("frmStockTransferIndex", "frmStockTransferIndex")]
     [InlineData("frmSerialNumberReport", "frmSerialNumberReport")]
     [InlineData("frmItemMovementDetails", "frmItemMovementDetails")]
@@ -73,6 +66,79 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmRawItemReport", "frmRawItemReport")]
     [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
+
+    /// <summary>Opens the report from the ribbon after <paramref name="seed"/>, presses Refresh on its toolbar where one is named and waits until it <paramref name="shows"/> the seeded record.</summary>
+    private static void Shows(string formId, string screen, Action seed, string? toolStrip, Func<Form, bool> shows) => Ribbon.Opens(formId, screen, seed, report =>
+    {
+        if (toolStrip != null)
+            UiSession.Press(report, toolStrip, "btnRefresh");
+        UiSession.Until(() => shows(report));
+    });
+
+    [Fact]
+    public void The_voided_invoice_item_list_shows_a_cancelled_line_of_a_sale()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmVoidedInvoiceItemList", "frmOrderItemStatus", () => sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Voided item"), o => o.InvoiceItems[0].RowStatus = InvoiceItemVO.RowStatuses.Canceled),
+            "tsOrderItemStatus", report => Lists<InvoiceItemVO>(report, "gcOrderItemStatus", o => o.Invoice.Id == sale.Id));
+    }
+
+    [Fact]
+    public void The_invoices_dashboard_charts_the_kind_of_a_sale() =>
+        Shows("frmDashboardInvoices", "frmDashboardInvoices", () => PostedSale("Charted item"), null, report =>
+            Member(report, "chartByKind") is DevExpress.XtraCharts.ChartControl { DataSource: IList<AccountsProj.Store.Dashboard.frmDashboardInvoices.Figure> figures }
+            && figures.Any(o => o.Name == InvoiceVO.Kinds.Sales.ToString() && o.TotalRecords > 0));
+
+    [Fact]
+    public void The_inventory_dashboard_counts_a_delivery_note_not_converted() =>
+        Shows("frmDashboardInventory", "frmDashboardInventory", () => Saved(InvoiceVO.Kinds.DeliveryNote, NewItem("Noted item"), null), null, report =>
+            Member(report, "chartDeliveryNoteByConvertStatus") is DevExpress.XtraCharts.ChartControl { DataSource: IList<InvoiceVO> slices } && slices.Sum(o => o.TotalRecords) > 0);
+
+    [Fact]
+    public void The_general_item_units_report_shows_the_item_of_a_purchase()
+    {
+        ItemVO item = null!;
+        Shows("frmGeneralItemUnitsReport", "frmGeneralItemUnitsReport", () => Saved(InvoiceVO.Kinds.Purchases, item = NewItem("Unit report item"), null), "tsGeneralItemUnitsReport", report =>
+            Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceItemMovementVO> rows } && rows.Any(o => o.Item?.Id == item.Id));
+    }
+
+    [Fact]
+    public void The_item_analysis_shows_the_item_of_a_sale()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmItemAnalysis", "frmItemAnalysis", () => sale = PostedSale("Analysed item"), "tsItemAnalysis", report =>
+            Lists<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == sale.InvoiceItems[0].Item.Id));
+    }
+
+    [Fact]
+    public void The_perpetual_invoices_track_a_sale()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmPerpetualInvoices", "frmPerpetualInvoices", () => sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Tracked item"), null), "tsPerpetualInvoices", report =>
+            Lists<InvoiceVO>(report, "gcPerpetualInvoices", o => o.Id == sale.Id));
+    }
+
+    [Fact]
+    public void A_stock_adjustment_saved_on_its_screen_brings_the_stock_to_the_count()
+    {
+        ItemVO item = null!;
+        decimal Balance() => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
+        Ribbon.Opens("frmStockAdjustment", "frmStockAdjustment", () =>
+        {
+            item = NewItem("Counted item");
+            foreach (var kind in new[] { InvoiceVO.Kinds.Sales, InvoiceVO.Kinds.Purchases })
+                Property(kind, TestAccounts.New(kind + " adjusted").GetAwaiter().GetResult(), TestAccounts.New(kind + " adjustment").GetAwaiter().GetResult());
+        }, report =>
+        {
+            UiSession.Until(() => ((ToolStrip)Member(report, "tsGeneralInventory")).Items["btnSave"] != null);
+            ((dynamic)Member(report, "cbStore")).EditValue = Stock().Store.Id;
+            UiSession.Press(report, "tsGeneralInventory", "btnRefresh");
+            UiSession.Until(() => Lists<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == item.Id));
+            Row<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == item.Id)!.ActualItemBalance = 7;
+            UiSession.Press(report, "tsGeneralInventory", "btnSave");
+            UiSession.Until(() => Balance() == 7m);
+        });
+    }
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
@@ -275,6 +341,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
+    static bool Dbg(string s) { System.IO.File.AppendAllText("/tmp/s22store2_dbg.txt", s + "\n"); return true; }
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 

@@ -364,7 +364,10 @@ public class InvoiceFDM : FDMBase
     {
         var list = await GetItemBalanceByStore(search);
         foreach (var row in list)
+        {
             row.ActualItemBalance = null;
+            row.BalanceTotal = row.MainQuantityBalance;
+        }
         return list;
     }
 

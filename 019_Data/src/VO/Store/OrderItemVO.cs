@@ -11,7 +11,7 @@ public class OrderItemVO : EntityBase
         OrderItem,
         SaleInvoiceItem,
         StatusReport,
-        VoidedInvoiceReport,
+        VoidedInvoiceReport = SaleInvoiceItem,
     }
 
     public virtual CostCenterVO CostCenter { get; set; }
