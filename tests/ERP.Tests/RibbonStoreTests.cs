@@ -9,6 +9,7 @@ using Data.DAO.Store;
 using Data.VO.Accounts;
 using Data.VO.Commons;
 using Data.VO.Store;
+using Data.VO.Store.StockTransfer;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -52,24 +53,15 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
     [InlineData("frmItemMovement", "frmItemMovement")]
-    [InlineData("frmStockTransferIndex", "frmStockTransferIndex")]
-    [InlineData("frmSerialNumberReport", "frmSerialNumberReport")]
     [InlineData("frmItemMovementDetails", "frmItemMovementDetails")]
-    [InlineData("frmSubscriptionReport", "frmSubscriptionReport")]
-    [InlineData("frmInvoiceVoucherReport", "frmInvoiceVoucherReport")]
-    [InlineData("frmInvoiceOrderReport", "frmInvoiceOrderReport")]
-    [InlineData("frmInvoiceAgingReport", "frmInvoiceAgingReport")]
-    [InlineData("frmInvoicePaymentSummary", "frmInvoicePaymentSummary")]
-    [InlineData("GoodsReceiptNoteSource", "frmConvertedInvoice")]
-    [InlineData("frmItemExpiryDateReport", "frmItemExpiryDateReport")]
     [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
-    [InlineData("frmRawItemReport", "frmRawItemReport")]
     [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>Opens the report from the ribbon after <paramref name="seed"/>, presses Refresh on its toolbar where one is named and waits until it <paramref name="shows"/> the seeded record.</summary>
-    private static void Shows(string formId, string screen, Action seed, string? toolStrip, Func<Form, bool> shows) => Ribbon.Opens(formId, screen, seed, report =>
+    private static void Shows(string formId, string screen, Action seed, string? toolStrip, Func<Form, bool> shows, Action<Form>? filter = null) => Ribbon.Opens(formId, screen, seed, report =>
     {
+        filter?.Invoke(report);
         if (toolStrip != null)
             UiSession.Press(report, toolStrip, "btnRefresh");
         UiSession.Until(() => shows(report));
@@ -138,6 +130,124 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(report, "tsGeneralInventory", "btnSave");
             UiSession.Until(() => Balance() == 7m);
         });
+    }
+
+    [Fact]
+    public void The_stock_transfer_list_shows_a_saved_transfer()
+    {
+        StockTransferVO transfer = null!;
+        Shows("frmStockTransferIndex", "frmStockTransferIndex", () => transfer = Transferred("Listed transfer item"), "tsStockTransferIndex", report =>
+            Lists<StockTransferVO>(report, "gcStockTransferIndex", o => o.Id == transfer.Id));
+    }
+
+    [Fact]
+    public void The_serial_number_report_shows_a_serial_received_on_a_purchase()
+    {
+        ItemVO item = null!;
+        Shows("frmSerialNumberReport", "frmSerialNumberReport", () => Saved(InvoiceVO.Kinds.Purchases, item = NewItem("Serial item"), o =>
+                o.InvoiceItems[0].ItemSerialNumbersIn = [new ItemSerialNumberVO { Item = item, SerialNumber = "SN-" + item.Code, InvoiceItemIn = o.InvoiceItems[0] }]),
+            "tsSerialNumberReport", report => Lists<ItemSerialNumberVO>(report, "gcSerialNumberReport", o => o.SerialNumber == "SN-" + item.Code));
+    }
+
+    [Fact]
+    public void The_subscription_report_shows_a_subscription_sold()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmSubscriptionReport", "frmSubscriptionReport", () =>
+        {
+            var item = NewItem("Subscribed item");
+            sale = Saved(InvoiceVO.Kinds.Sales, item, o => o.InvoiceItems[0].InvoiceItemSubscription = new InvoiceItemSubscriptionVO
+                { Item = item, InvoiceItem = o.InvoiceItems[0], SubscriptionFromDate = DateTime.Today, SubscriptionToDate = DateTime.Today.AddMonths(1), SubscriptionStatus = true });
+        }, "tsItemInventory", report => Lists<InvoiceItemMovementVO>(report, "gcItemMovement", o => o.InvoiceItem?.Invoice?.Id == sale.Id));
+    }
+
+    /// <summary>The invoice voucher, order and aging reports show an unpaid sale.</summary>
+    [Theory]
+    [InlineData("frmInvoiceVoucherReport", "tsInvoiceVoucherReport")]
+    [InlineData("frmInvoiceOrderReport", "tsfrmInvoiceOrderReport")]
+    [InlineData("frmInvoiceAgingReport", "tsInvoiceVoucherReport")]
+    public void An_invoice_report_shows_an_unpaid_sale(string formId, string toolStrip)
+    {
+        InvoiceVO sale = null!;
+        Shows(formId, formId, () => sale = Saved(InvoiceVO.Kinds.Sales, NewItem(formId + " item"), null), toolStrip, report => Member(report, "pivotGridControl1") switch
+        {
+            DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceVoucherVO> rows } => rows.Any(o => o.Invoice?.Id == sale.Id),
+            DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceItemVO> rows } => rows.Any(o => o.Id == sale.InvoiceItems[0].Id),
+            _ => false,
+        });
+    }
+
+    [Fact]
+    public void The_invoice_payment_summary_shows_a_sale_not_paid()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmInvoicePaymentSummary", "frmInvoicePaymentSummary", () => sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Not paid item"), null), "tsInvoiceVoucherReport",
+            report => Lists<InvoiceVoucherReportVO>(report, "gcInvoicePaymentSummary", o => o.InvoiceId == sale.Id),
+            report =>
+            {
+                ((dynamic)Member(report, "cbStatus")).EditValue = InvoiceVO.PaymentStatusReport.NotPaid;
+                ((dynamic)Member(report, "cbDateSearch")).EditValue = InvoiceVoucherVO.DateSearch.InvoiceDate;
+            });
+    }
+
+    /// <summary>A goods receipt note taken into a purchase invoice (as the invoice screen imports it) is listed as a source.</summary>
+    [Fact]
+    public void The_goods_receipt_notes_source_lists_a_note_converted_to_a_purchase()
+    {
+        InvoiceVO note = null!;
+        Shows("GoodsReceiptNoteSource", "frmConvertedInvoice", () =>
+        {
+            var item = NewItem("Received item");
+            note = Saved(InvoiceVO.Kinds.GoodsReceiptNote, item, null);
+            Saved(InvoiceVO.Kinds.Purchases, item, purchase =>
+            {
+                note.GoodsReceiptNoteInvoiceSource = purchase;
+                note.IsImported = true;
+                purchase.GoodsReceiptNote.Add(note);
+            });
+        }, null, report => Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceVO> rows } && rows.Any(o => o.Id == note.Id));
+    }
+
+    [Fact]
+    public void The_item_expiry_date_report_shows_a_batch_received_on_a_purchase()
+    {
+        InvoiceVO purchase = null!;
+        Shows("frmItemExpiryDateReport", "frmItemExpiryDateReport", () => purchase = Saved(InvoiceVO.Kinds.Purchases, NewItem("Expiring item"), o =>
+                o.InvoiceItems[0].ItemExpiryDateIn = new ItemExpiryDateInVO { ExpiryDate = DateTime.Today, QuantityLeft = 2 }), "tsAttendanceEmployeeReport",
+            report => Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<ItemExpiryDateInVO> rows }
+                && rows.Any(o => o.Id == purchase.InvoiceItems[0].ItemExpiryDateIn.Id));
+    }
+
+    [Fact]
+    public void The_raw_item_report_shows_the_raw_item_of_a_manufactured_item()
+    {
+        ItemVO raw = null!;
+        Shows("frmRawItemReport", "frmRawItemReport", () =>
+        {
+            raw = NewItem("Raw item");
+            var parent = NewItem("Made item");
+            parent.ItemRaws = [new Data.VO.Store.Manufacturing.ItemRawVO { ItemParent = parent, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2 }];
+            new ItemFDM().Persist(parent).GetAwaiter().GetResult();
+        }, "tsRawItemReport", report => Lists<Data.VO.Store.Manufacturing.ItemRawVO>(report, "gcRawItemReport", o => o.Item?.Id == raw.Id));
+    }
+
+    /// <summary>A transfer of 4 of a new item from the main store to a new store, saved through the FDM layer as its screen saves it.</summary>
+    private static StockTransferVO Transferred(string itemName)
+    {
+        var item = NewItem(itemName);
+        var stores = new StoreFDM();
+        var to = stores.GetNewStore(StoreVO.Kinds.Store).GetAwaiter().GetResult();
+        to.LocalName = to.EnglishName = itemName + " store";
+        stores.Persist(to).GetAwaiter().GetResult();
+        var fdm = new StockTransferFDM();
+        var property = fdm.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = itemName;
+        property.StoreTo = to;
+        fdm.Persist(property).GetAwaiter().GetResult();
+        var transfer = fdm.GetNewStockTransfer(Stock().Store, property).GetAwaiter().GetResult();
+        transfer.TransferItems.Add(new StockTransferItemVO { Item = item, Unit = item.Units[0].Unit, Quantity = 4 });
+        fdm.Persist(transfer).GetAwaiter().GetResult();
+        return transfer;
     }
 
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
@@ -341,7 +451,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
-    static bool Dbg(string s) { System.IO.File.AppendAllText("/tmp/s22store2_dbg.txt", s + "\n"); return true; }
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 

@@ -110,7 +110,7 @@ public class InvoiceDAO : RepositoryBase
         query = byDueDate
             ? query.Where(o => o.DueDate >= from && o.DueDate <= to)
             : query.Where(o => o.InvoiceDate >= from && o.InvoiceDate <= to);
-        if (kind != null)
+        if (kind != null && kind != InvoiceVO.Kinds.All)
             query = query.Where(o => o.Kind == kind.Value);
         if (types?.Count > 0)
             query = query.Where(o => types.Contains(o.Type));
