@@ -52,8 +52,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmPaymentMachines", "frmPaymentMachines")]
     [InlineData("frmLoyaltyPointReport", "frmLoyaltyPointReport")]
     [InlineData("frmAppointmentList", "frmAppointmentList")]
-    [InlineData("frmItemMovement", "frmItemMovement")]
-    [InlineData("frmItemMovementDetails", "frmItemMovementDetails")]
     [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
     [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
@@ -229,6 +227,17 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             parent.ItemRaws = [new Data.VO.Store.Manufacturing.ItemRawVO { ItemParent = parent, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2 }];
             new ItemFDM().Persist(parent).GetAwaiter().GetResult();
         }, "tsRawItemReport", report => Lists<Data.VO.Store.Manufacturing.ItemRawVO>(report, "gcRawItemReport", o => o.Item?.Id == raw.Id));
+    }
+
+    /// <summary>The item movement and its details report show the item of a sale.</summary>
+    [Theory]
+    [InlineData("frmItemMovement")]
+    [InlineData("frmItemMovementDetails")]
+    public void An_item_movement_report_shows_the_item_of_a_sale(string formId)
+    {
+        InvoiceVO sale = null!;
+        Shows(formId, formId, () => sale = PostedSale(formId + " item"), "tsItemInventory", report =>
+            Lists<InvoiceItemMovementVO>(report, "gcItemMovement", o => o.Item?.Code == sale.InvoiceItems[0].Item.Code));
     }
 
     /// <summary>A transfer of 4 of a new item from the main store to a new store, saved through the FDM layer as its screen saves it.</summary>
