@@ -196,6 +196,7 @@ public static class SessionManager
         configuration.SetProperty(NHibernate.Cfg.Environment.UseProxyValidator, "false");
         configuration.SetProperty(NHibernate.Cfg.Environment.CommandTimeout, "600");
         configuration.SetProperty(NHibernate.Cfg.Environment.DefaultBatchFetchSize, "20");
+        configuration.SetProperty(NHibernate.Cfg.Environment.BatchStrategy, typeof(SerialBatcherFactory).AssemblyQualifiedName);
 
         return Fluently.Configure(configuration)
             .Mappings(m => m.AutoMappings.Add(CreateModel()))
