@@ -34,24 +34,13 @@ public class SerialBatcher(ConnectionManager connectionManager, IInterceptor int
     public override DbDataReader ExecuteReader(DbCommand cmd)
     {
         lock (_one)
-            return base.ExecuteReader(Connected(cmd));
+            return base.ExecuteReader(cmd);
     }
 
     int IBatcher.ExecuteNonQuery(DbCommand cmd)
     {
         lock (_one)
-            return base.ExecuteNonQuery(Connected(cmd));
-    }
-
-    /// <summary>
-    /// The command on an open connection: outside a transaction the session lets its connection go after each
-    /// statement, which another thread's statement may have done since this command was prepared.
-    /// </summary>
-    private DbCommand Connected(DbCommand cmd)
-    {
-        if (cmd.Connection == null || cmd.Connection.State != ConnectionState.Open)
-            cmd.Connection = ConnectionManager.GetConnection();
-        return cmd;
+            return base.ExecuteNonQuery(cmd);
     }
 
     void IBatcher.CloseCommand(DbCommand cmd, DbDataReader reader)

@@ -197,6 +197,8 @@ public static class SessionManager
         configuration.SetProperty(NHibernate.Cfg.Environment.CommandTimeout, "600");
         configuration.SetProperty(NHibernate.Cfg.Environment.DefaultBatchFetchSize, "20");
         configuration.SetProperty(NHibernate.Cfg.Environment.BatchStrategy, typeof(SerialBatcherFactory).AssemblyQualifiedName);
+        // The shared session keeps its connection: let go after each statement, it was closed under another thread's query.
+        configuration.SetProperty(NHibernate.Cfg.Environment.ReleaseConnections, "on_close");
 
         return Fluently.Configure(configuration)
             .Mappings(m => m.AutoMappings.Add(CreateModel()))

@@ -10,6 +10,9 @@ public class AppearanceObject
     private Color _backColor, _backColor2, _foreColor, _borderColor;
     private Font? _font;
     private Image? _image;
+    // Made once for the text options: the callers draw with it and never dispose it (an undisposed format is freed on
+    // the finalizer thread, where libgdiplus meets the painting thread).
+    private StringFormat? _format;
 
     /// <summary>Raised when a setting changes, so the owner can repaint with it.</summary>
     public event EventHandler? Changed;
@@ -20,7 +23,7 @@ public class AppearanceObject
 
     public AppearanceObject()
     {
-        TextOptions.Changed += (_, _) => OnChanged();
+        TextOptions.Changed += (_, _) => { _format = null; OnChanged(); };
     }
 
     public Color BackColor { get => _backColor; set { _backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
@@ -67,6 +70,8 @@ public class AppearanceObject
     /// <summary>A StringFormat laid out as TextOptions say.</summary>
     public StringFormat GetStringFormat()
     {
+        if (_format != null)
+            return _format;
         var format = new StringFormat
         {
             Alignment = TextOptions.HAlignment switch
@@ -95,7 +100,7 @@ public class AppearanceObject
             format.FormatFlags |= StringFormatFlags.NoWrap;
         if (TextOptions.HotkeyPrefix == HKeyPrefix.Show)
             format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
-        return format;
+        return _format = format;
     }
 
     protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);

@@ -13,6 +13,7 @@ public class TreeList : UserControl, ISupportInitialize
     private object? _dataSource;
     private string _keyFieldName = "ID", _parentFieldName = "ParentID";
     private readonly List<TreeListNode> _shown = new();
+    private readonly DevExpress.Utils.AppearanceObject _cellAppearance = new();
     private TreeListNode? _focusedNode;
     private int _initCount, _nextUnboundId;
     private bool _syncing;
@@ -728,7 +729,9 @@ public class TreeList : UserControl, ISupportInitialize
         }
         if (CustomDrawNodeCell == null)
             return;
-        var appearance = new DevExpress.Utils.AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
+        // One appearance for every painted cell, so its string format is made once.
+        var appearance = _cellAppearance;
+        (appearance.BackColor, appearance.ForeColor, appearance.Font) = (e.CellStyle.BackColor, e.CellStyle.ForeColor, e.CellStyle.Font);
         var args = new CustomDrawNodeCellEventArgs(node, column, e.Graphics, e.CellBounds, appearance, GetNodeDisplayText(node, column));
         e.PaintBackground(e.CellBounds, Grid.Rows[e.RowIndex].Selected);
         CustomDrawNodeCell(this, args);
