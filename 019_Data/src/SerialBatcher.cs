@@ -34,7 +34,11 @@ public class SerialBatcher(ConnectionManager connectionManager, IInterceptor int
     public override DbDataReader ExecuteReader(DbCommand cmd)
     {
         lock (_one)
-            return base.ExecuteReader(cmd);
+        {
+            var reader = base.ExecuteReader(cmd);
+            (reader as NHibernate.Driver.NHybridDataReader)?.ReadIntoMemory();
+            return reader;
+        }
     }
 
     int IBatcher.ExecuteNonQuery(DbCommand cmd)
