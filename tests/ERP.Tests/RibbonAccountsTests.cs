@@ -124,10 +124,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         VoucherVO voucher = null!;
         Works("frmVoucherIndex", "frmVoucherindex", screen =>
         {
-            var grid = (GridControl)screen.Controls.Find("gcVoucherIndex", true)[0];
-            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
-            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.Any(o => o.Id == voucher.Id));
-            view.FocusedRowHandle = view.GetRowHandle(((IList<VoucherVO>)grid.DataSource).IndexOf(((IList<VoucherVO>)grid.DataSource).First(o => o.Id == voucher.Id)));
+            var grid = Focus(screen, "gcVoucherIndex", voucher.Id);
             UiSession.Press(screen, "tsVoucherIndex", "btnDelete");
             UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.All(o => o.Id != voucher.Id));
         }, () => voucher = SavedVoucher(25));
@@ -211,11 +208,17 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Head office");
     }
 
-    /// <summary>Cost centre report: a group of cost centres picked, Refresh: the posted line on a cost centre under it shows.</summary>
+    /// <summary>
+    /// Cost centre report: a group of cost centres (entered as a group on the cost centre screen) picked, Refresh: the posted
+    /// line on a cost centre under it shows.
+    /// </summary>
     [Fact]
     public void CostCenterReport()
     {
-        CostCenterVO group = null!, centre = null!;
+        AddOnItem("frmCostCenterIndex", "tsCostCenterIndex", "frmCostCenterItem", "tsCostCenterItem", "Regions",
+            item => ((DevExpress.XtraEditors.BaseEdit)item.Controls.Find("cbType", true)[0]).EditValue = CostCenterVO.NodeTypes.Group);
+        var group = new CostCenterDAO().GetBy("Regions", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult().Single(o => o.LocalName == "Regions");
+        CostCenterVO centre = null!;
         Works("frmCostCenterReport", "frmCostCenterReport", screen =>
         {
             var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
@@ -223,7 +226,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource != null);
             UiSession.Press(screen, "tsTeacher", "btnRefresh");
             UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.CostCenter?.Id == centre.Id && o.LocalDebit == 45));
-        }, () => (group, centre, _) = CostCenterVoucher(45));
+        }, () => (_, centre, _) = CostCenterVoucher(45, group));
     }
 
     /// <summary>Cost centre trial balance: a group of cost centres picked, Refresh: the account of a posted line on a cost centre under it shows.</summary>
@@ -282,10 +285,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Data.VO.Commons.InstallmentVO installment = null!;
         Works("frmInstallmentList", "frmInstallmentList", screen =>
         {
-            var grid = (GridControl)screen.Controls.Find("gcInstallmentList", true)[0];
-            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
-            UiSession.Until(() => grid.DataSource is IList<Data.VO.Commons.InstallmentVO> rows && rows.Any(o => o.Id == installment.Id));
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == installment.Id);
+            Focus(screen, "gcInstallmentList", installment.Id);
             OnDialog("frmInstallment", dialog =>
             {
                 dialog.Controls.Find("tbAmount", true)[0].Text = "150";
@@ -393,13 +393,16 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(voucher.IsPost && voucher.VoucherItems.Single(o => o.Account.Id == share.Id).InputDebit == 52);
     }
 
-    /// <summary>A group of cost centres with one under it (of the kind the cost centre reports pick), and a posted voucher of the amount whose debit line is on it.</summary>
-    static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount)
+    /// <summary>A cost centre under the group (or a new group of cost centres), and a posted voucher of the amount whose debit line is on it.</summary>
+    static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount, CostCenterVO? group = null)
     {
         var centres = new CostCenterFDM();
-        var group = centres.GetNew(null, CostCenterVO.ObjectKinds.CostCenter).GetAwaiter().GetResult();
-        (group.LocalName, group.EnglishName, group.Type) = ("Sites " + amount, "Sites " + amount, CostCenterVO.NodeTypes.Group);
-        centres.Persist(group).GetAwaiter().GetResult();
+        if (group == null)
+        {
+            group = centres.GetNew(null, CostCenterVO.ObjectKinds.CostCenter).GetAwaiter().GetResult();
+            (group.LocalName, group.EnglishName, group.Type) = ("Sites " + amount, "Sites " + amount, CostCenterVO.NodeTypes.Group);
+            centres.Persist(group).GetAwaiter().GetResult();
+        }
         var centre = centres.GetNew(group, CostCenterVO.ObjectKinds.CostCenter).GetAwaiter().GetResult();
         centre.LocalName = centre.EnglishName = "Site " + amount;
         centres.Persist(centre).GetAwaiter().GetResult();
@@ -409,19 +412,28 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Presses the select button of the screen's box; in the selection screen it shows, the entity is focused and selected.</summary>
     static void Pick(Form screen, string box, Guid id, string text = "") => OnDialog("frmServerSelect", dialog =>
     {
-        var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcSelect", true)[0]).MainView;
-        UiSession.Until(() => Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AppBaseEntity)?.Id == id));
-        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == id);
+        Focus(dialog, "gcSelect", id);
         ((Button)dialog.Controls.Find("btnSelect", true)[0]).PerformClick();
     }, () => Select(screen, box, text));
 
-    /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name.</summary>
-    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name) => AddOnItem(list, list, listStrip, item, itemStrip, name);
+    /// <summary>Waits until the screen's grid lists the entity and focuses its row; gives the grid back.</summary>
+    static GridControl Focus(Form screen, string grid, Guid id)
+    {
+        var control = (GridControl)screen.Controls.Find(grid, true)[0];
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)control.MainView;
+        UiSession.Until(() => Enumerable.Range(0, view.RowCount).Any(o => (view.GetRow(o) as AppBaseEntity)?.Id == id));
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == id);
+        return control;
+    }
 
-    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name) => Works(formId, list, screen =>
+    /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name (and what <paramref name="fill"/> sets).</summary>
+    static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name, Action<Form>? fill = null) => AddOnItem(list, list, listStrip, item, itemStrip, name, fill);
+
+    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name, Action<Form>? fill = null) => Works(formId, list, screen =>
         OnDialog(item, dialog =>
         {
             dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = name;
+            fill?.Invoke(dialog);
             UiSession.Press(dialog, itemStrip, "btnSave");
         }, () => UiSession.Press(screen, listStrip, "btnAdd")));
 
@@ -717,10 +729,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Data.VO.BankReconciliation.ReconciliationVO stored = null!;
         Works("frmReconciliationIndex", "frmReconciliationIndex", screen =>
         {
-            var grid = (GridControl)screen.Controls.Find("gcReconciliationIndex", true)[0];
-            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
-            UiSession.Until(() => grid.DataSource is IList<Data.VO.BankReconciliation.ReconciliationVO> rows && rows.Any(o => o.Id == stored.Id));
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(o => ((AppBaseEntity)view.GetRow(o)).Id == stored.Id);
+            var grid = Focus(screen, "gcReconciliationIndex", stored.Id);
             UiSession.Press(screen, "tsReconciliationIndex", "btnDelete");
             UiSession.Until(() => grid.DataSource is IList<Data.VO.BankReconciliation.ReconciliationVO> rows && rows.All(o => o.Id != stored.Id));
         }, () =>

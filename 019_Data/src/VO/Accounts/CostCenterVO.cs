@@ -43,7 +43,7 @@ public class CostCenterVO : EntityBase
     public enum ObjectKinds
     {
         Normal,
-        CostCenter,
+        CostCenter = Normal,
         General,
         School,
         None,
