@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using AppMain.Commons;
+using AppMain.UserProfile;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.DashBoard;
@@ -57,8 +58,12 @@ internal static class Program
             offerCompanies();
             start.ShowDialog();
         }
-        if (licensed)
-            Application.Run(new frmDashBoard());
+        if (!licensed)
+            return;
+        var main = new frmDashBoard();
+        // Once the main window shows, the pop-up of the user's last activities (it closes itself).
+        main.Shown += (_, _) => new frmLastActivities().Show();
+        Application.Run(main);
     }
 
     /// <summary>

@@ -1,5 +1,7 @@
 using System.Windows.Forms;
+using AppMain.Admin;
 using AppMain.Commons;
+using AppMain.UserProfile;
 using AppServer.AppCode;
 using AppServer.BaseForm;
 using AppServer.DashBoard;
@@ -24,6 +26,10 @@ public class frmDashBoard : AppFormBase
     // named as its FormID, so frmRunForm runs OnDisconnected for it.
     private readonly RibbonPageGroup ribbonPageGroup1 = new() { Name = "ribbonPageGroup1" };
     private readonly BarButtonItem barbtnDisconnect = new() { Name = "OnDisconnected" };
+    // The user's last activities (the pop-up of the start, kept open), the about page and the databases of config.xml.
+    private readonly BarButtonItem barbtnLastActivities = new() { Name = "barbtnLastActivities" };
+    private readonly BarButtonItem barbtnAbout = new() { Name = "barbtnAbout" };
+    private readonly BarButtonItem barbtnDataBases = new() { Name = "barbtnDataBases" };
 
     public frmDashBoard()
     {
@@ -32,8 +38,14 @@ public class frmDashBoard : AppFormBase
         IsMdiContainer = true;
         WindowState = FormWindowState.Maximized;
         barbtnDisconnect.ItemClick += menuItem_ItemClick;
-        ribbonControl.Items.Add(barbtnDisconnect);
-        ribbonPageGroup1.ItemLinks.Add(barbtnDisconnect);
+        barbtnLastActivities.ItemClick += (_, _) => new frmLastActivities().Show(false);
+        barbtnAbout.ItemClick += (_, _) => showPage(new ucAbout(), barbtnAbout.Caption);
+        barbtnDataBases.ItemClick += (_, _) => showPage(new ucDataBaseMaintenance(), barbtnDataBases.Caption);
+        foreach (var item in new[] { barbtnDisconnect, barbtnLastActivities, barbtnAbout, barbtnDataBases })
+        {
+            ribbonControl.Items.Add(item);
+            ribbonPageGroup1.ItemLinks.Add(item);
+        }
         ribbonStatusBar.Items.Add(sessionLabel);
         Controls.Add(ribbonControl);
         Controls.Add(ribbonStatusBar);
@@ -92,6 +104,9 @@ public class frmDashBoard : AppFormBase
             sessionLabel.Text = $"{Connection.CurrentConnection?.DataBaseName} - {AppHelper.CurrentUser?.Name}";
             ribbonPageGroup1.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
             barbtnDisconnect.Caption = AppHelper.RightToLeft ? "قطع الاتصال" : "Disconnect";
+            barbtnLastActivities.Caption = AppHelper.RightToLeft ? "آخر النشاطات" : "Last activities";
+            barbtnAbout.Caption = AppHelper.RightToLeft ? "حول البرنامج" : "About";
+            barbtnDataBases.Caption = AppHelper.RightToLeft ? "قواعد البيانات" : "Databases";
             await MenuHelper.LoadMenuItems(ribbonControl, ribbonPageGroup1);
             // The buttons of the menu open their screens; the property menus handle their own clicks.
             foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != ribbonPageGroup1).SelectMany(o => o.ItemLinks))
@@ -104,6 +119,15 @@ public class frmDashBoard : AppFormBase
         {
             AppHelper.ShowException(this, ex);
         }
+    }
+
+    /// <summary>Shows the page in a window of its own, owned by this one.</summary>
+    private void showPage(Control page, string text)
+    {
+        var form = new Form { Text = text, ClientSize = page.Size, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+        page.Dock = DockStyle.Fill;
+        form.Controls.Add(page);
+        form.Show(this);
     }
 
     private async void menuItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -73,14 +73,33 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 
     [Fact]
     public void The_user_tracker_lists_what_the_users_did() =>
-        Ribbon.Opens("frmUserTracker", "frmUserTracker",
-            () => new UserTrackerDAO().PersistAsync(new UserTrackerVO
-            {
-                ClassName = nameof(CurrencyVO), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = "Price 4",
-                TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
-                UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
-            }).GetAwaiter().GetResult(),
+        Ribbon.Opens("frmUserTracker", "frmUserTracker", () => Tracked("Price 4"),
             screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
+
+    [Fact]
+    public void The_last_activities_pop_up_lists_a_record_the_user_worked_on() =>
+        Ribbon.Opens("barbtnLastActivities", "frmLastActivities", () => Tracked("Price 5"),
+            popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.Comments == "Price 5")));
+
+    // The about and databases pages show in a plain window of the main window's.
+    [Fact]
+    public void The_about_page_opens_from_the_users_group() =>
+        Ribbon.Opens("barbtnAbout", nameof(Form), use: window => Assert.Single(window.Controls.OfType<ucAbout>()));
+
+    [Fact]
+    public void The_databases_page_lists_the_connections_kept_in_the_config()
+    {
+        var connections = Config.GetConnections();
+        try
+        {
+            Ribbon.Opens("barbtnDataBases", nameof(Form), () => Config.Save(new Config { Connections = [.. connections, Connection.CurrentConnection] }),
+                window => UiSession.Until(() => Lists<Connection>(window, "gcDataBaseMaintenance", o => o.DataBaseName == Connection.CurrentConnection.DataBaseName)));
+        }
+        finally
+        {
+            Config.Save(new Config { Connections = connections });
+        }
+    }
 
     [Fact]
     public void The_item_price_changes_list_adds_a_change_of_an_items_price_saved_on_its_item_screen()
@@ -477,6 +496,14 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         form.Show();
         return form;
     }
+
+    /// <summary>The audit trail's entry of the signed-in user's change of a currency.</summary>
+    private static void Tracked(string comments) => new UserTrackerDAO().PersistAsync(new UserTrackerVO
+    {
+        ClassName = nameof(CurrencyVO), EntityId = Guid.NewGuid(), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = comments,
+        TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
+        UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
+    }).GetAwaiter().GetResult();
 
     /// <summary>An item of a new group sold at the price (FDM layer), with the unit and class the item screen gives it.</summary>
     private static ItemVO PricedItem(string name, decimal price)
