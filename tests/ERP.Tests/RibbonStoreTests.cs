@@ -40,8 +40,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
     [InlineData("frmStockTransferPropertyIndex", "frmStockTransferPropertyIndex")]
     [InlineData("frmOrderItemStatus", "frmOrderItemStatus")]
-    [InlineData("frmManufacturingInvoice", "frmManufacturingInvoice")]
-    [InlineData("frmManufacturingInvoiceList", "frmInvoiceIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     /// <summary>Opens the report from the ribbon after <paramref name="seed"/>, presses Refresh on its toolbar where one is named and waits until it <paramref name="shows"/> the seeded record.</summary>
@@ -374,6 +372,59 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_manufacturing_stage_list_adds_a_stage_saved_on_its_item_screen() =>
         AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingStageList, AccountsProj.Store.Manufacturing.frmManufacturingStage, Data.VO.Store.Manufacturing.ManufacturingStageVO>(
             "tsManufacturingStageList", "tsManufacturingStage", "gcMaintenanceStages", "Cutting", item => Text(item, "tbCode") != "", o => o.EnglishName);
+
+    /// <summary>One made item (of 2 of a raw item) entered on the manufacturing invoice screen is saved with its pair: bought in, and its raw items sold out.</summary>
+    [Fact]
+    public void A_manufacturing_invoice_entered_on_its_screen_brings_in_the_made_item_and_takes_out_its_raw_item()
+    {
+        var (property, made, raw) = Manufacturing("Assembled");
+        Main();
+        var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
+        screen.ManufacturingInvoiceShow(property);
+        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 1, null);
+        Assert.Single(new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult());
+        Assert.Equal(11m, Balance(made));
+        Assert.Equal(8m, Balance(raw));
+    }
+
+    /// <summary>The manufacturing invoice list shows the purchase invoice (the one it opens) of a manufacturing invoice saved through the FDM layer as its screen saves it.</summary>
+    [Fact]
+    public void The_manufacturing_invoice_list_shows_a_manufacturing_invoice()
+    {
+        InvoiceVO purchase = null!;
+        Shows("frmManufacturingInvoiceList", "frmInvoiceIndex", () =>
+        {
+            var (property, made, raw) = Manufacturing("Listed");
+            var fdm = new InvoiceFDM();
+            var invoice = fdm.GetNew_ManufacturingInvoice(property).GetAwaiter().GetResult();
+            foreach (var (lines, item) in new[] { (invoice.PurchaseInvoice, made), (invoice.SaleInvoice, raw) })
+            {
+                lines.InvoiceItems.Clear();
+                lines.InvoiceItems.Add(new InvoiceItemVO { Item = item, Store = Stock().Store, Unit = item.Units[0].Unit, Quantity = 2, ItemPrice = 5 });
+            }
+            fdm.Persist(invoice).GetAwaiter().GetResult();
+            purchase = invoice.PurchaseInvoice;
+        }, null, report => Lists<InvoiceVO>(report, "gridControlInvoices", o => o.Id == purchase.Id));
+    }
+
+    /// <summary>A manufacturing property buying in the made item and selling out the raw items on posting properties of their own, and a made item of 2 of a raw item.</summary>
+    private static (Data.VO.Store.Manufacturing.ManufacturingPropertyVO Property, ItemVO Made, ItemVO Raw) Manufacturing(string name)
+    {
+        var raw = NewItem(name + " raw item");
+        var made = NewItem(name + " item");
+        made.ItemRaws = [new Data.VO.Store.Manufacturing.ItemRawVO { ItemParent = made, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2, RowSequance = 1 }];
+        new ItemFDM().Persist(made).GetAwaiter().GetResult();
+        var fdm = new FDM.Store.Manufacturing.ManufacturingPropertyFDM();
+        var property = fdm.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = name;
+        property.InvoicePurchaseProperty = Property(InvoiceVO.Kinds.Purchases, TestAccounts.New(name + " stock").GetAwaiter().GetResult(), TestAccounts.New(name + " work").GetAwaiter().GetResult());
+        property.InvoiceSaleProperty = Property(InvoiceVO.Kinds.Sales, TestAccounts.New(name + " used").GetAwaiter().GetResult(), TestAccounts.New(name + " raw stock").GetAwaiter().GetResult());
+        fdm.Persist(property).GetAwaiter().GetResult();
+        return (property, made, raw);
+    }
+
+    private static decimal Balance(ItemVO item) =>
+        new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
 
     /// <summary>Opens the list, adds a record of the name on its item screen and waits for the list to show it.</summary>
     private static void AddsNamed<TList, TItem, TRow>(string toolStrip, string itemToolStrip, string grid, string name, Func<TItem, bool> loaded, Func<TRow, string> englishName)

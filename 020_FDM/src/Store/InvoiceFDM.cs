@@ -276,8 +276,12 @@ public class InvoiceFDM : FDMBase
 
     #region Reports
 
-    /// <summary>The invoices matching the index screen's filters.</summary>
-    public Task<IList<InvoiceVO>> GetInvoicesBySearch(Search search)
+    /// <summary>
+    /// The invoices matching the index screen's filters; the manufacturing invoice list
+    /// (IsManufacturingInvoiceList) gets the purchase invoices of manufacturing invoices, the
+    /// ones it opens, whatever the kind.
+    /// </summary>
+    public async Task<IList<InvoiceVO>> GetInvoicesBySearch(Search search)
     {
         DateTime from = search.UseTime ? search.From.Date + search.FromTime.TimeOfDay : search.From.Date;
         DateTime to = search.UseTime ? search.To.Date + search.ToTime.TimeOfDay : search.To.Date.AddDays(1).AddTicks(-1);
@@ -289,10 +293,14 @@ public class InvoiceFDM : FDMBase
         var types = search.InvoiceTypes?.ToList() ?? new List<InvoiceVO.InvoiceTypes>();
         if (search.InvoiceType != null)
             types.Add(search.InvoiceType.Value);
-        return _dao.GetInvoicesBy(from, to, search.DueDate, search.Kind, types, propertyIds, search.IsPosted, search.IsPointOfSale,
+        var invoices = await _dao.GetInvoicesBy(from, to, search.DueDate, search.IsManufacturingInvoiceList ? null : search.Kind, types, propertyIds, search.IsPosted, search.IsPointOfSale,
             search.IsCashedUp, search.Code, search.FromCode, search.ToCode, search.BookNumber, search.Document, search.Note,
             search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, search.CostCenterIdList,
             search.RepresentativeId, search.Item?.Id, search.IsImported ? true : null, search.IsInvoiceOnHold ? true : null);
+        if (!search.IsManufacturingInvoiceList)
+            return invoices;
+        var made = (await _dao.GetAll<ManufacturingInvoiceVO>()).Select(o => o.PurchaseInvoice?.Id).ToList();
+        return invoices.Where(o => made.Contains(o.Id)).ToList();
     }
 
     /// <summary>The invoices the select screen lists: not imported, of its kind, property and hold state.</summary>

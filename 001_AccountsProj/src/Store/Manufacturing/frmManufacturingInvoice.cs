@@ -91,6 +91,11 @@ namespace AccountsProj.Store.Manufacturing
             // invoiceProperty and controlsLayout all read fixed positions from it (1 taxes, 2
             // stores, 6 colours, 9 settings).
             invoiceObjectList = await _fdm.SelectInvoiceObject(InvoiceVO.Kinds.PurchaseGoodsWithPrices);
+            toolStripItems();
+            createPurchaseInvoiceGrid(gvPurchaseInvoice, InvoiceVO.Kinds.Purchases);
+            createPurchaseInvoiceGrid(gvSaleInvoice, InvoiceVO.Kinds.Sales);
+            if (_manufacturingProperty != null || _manufacturingInvoiceId != Guid.Empty)
+                await init_ManufacturingInvoice();
             // This is the same sequence as beginEdit, which is used for navigation and search.
             if (_manufacturingInvoice != null)
             {
@@ -106,6 +111,7 @@ namespace AccountsProj.Store.Manufacturing
                 beginEdit_SaleInvoice();
                 FooterCalculation();
                 cbTypeSkip = false;
+                await controlsLayout();
             }
         }
         #region Control_KeyDown
