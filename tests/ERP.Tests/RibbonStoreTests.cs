@@ -38,7 +38,6 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData("frmItemColorIndex", "frmItemAttributeIndex")]
     [InlineData("frmItemClassification", "frmItemAttributeIndex")]
     [InlineData("frmDashboardOrders", "frmDashboardOrders")]
-    [InlineData("frmStockTransferPropertyIndex", "frmStockTransferPropertyIndex")]
     [InlineData("frmOrderItemStatus", "frmOrderItemStatus")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
@@ -425,6 +424,21 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     private static decimal Balance(ItemVO item) =>
         new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
+
+    /// <summary>The stock transfer property screen lets in the Admin user type only (the type the new company wizard gives its user): such a user adds a property.</summary>
+    [Fact]
+    public void The_stock_transfer_property_list_adds_a_property_saved_by_an_admin_user()
+    {
+        var list = Open<frmStockTransferPropertyIndex>();
+        new FDM.UserFDM().Persist(new UserVO { LocalName = "Company admin", UserName = "company", Password = "c", UserType = UserVO.UserTypes.Admin }).GetAwaiter().GetResult();
+        Assert.NotNull(UserSessionManager.LogIn("company", "c").GetAwaiter().GetResult());
+        Add<frmStockTransferProperty>(list, "tsOrderPropertyIndex", "tsInvoicePropertyItem", item => Text(item, "tbCode") != "", item =>
+        {
+            Set(item, "tbEnglishName", "Branch transfer");
+            Set(item, "tbLocalName", "Branch transfer");
+        });
+        UiSession.Until(() => Lists<StockTransferPropertyVO>(list, "gcOrderPropertyIndex", o => o.EnglishName == "Branch transfer"));
+    }
 
     /// <summary>Opens the list, adds a record of the name on its item screen and waits for the list to show it.</summary>
     private static void AddsNamed<TList, TItem, TRow>(string toolStrip, string itemToolStrip, string grid, string name, Func<TItem, bool> loaded, Func<TRow, string> englishName)
