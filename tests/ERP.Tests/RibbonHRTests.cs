@@ -295,14 +295,17 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void Time_sheets_imported_from_a_workbook_file_are_saved()
     {
-        var file = Path.Combine(Path.GetTempPath(), $"timesheets-{Guid.NewGuid()}.xlsx");
+        // In a folder of its own: the dialog's file view of a crowded folder makes thumbnails, whose thread can block its closing.
+        var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), $"timesheets-{Guid.NewGuid()}")).FullName, "timesheets.xlsx");
         Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
         {
-            using var picker = Dialog("DialogForm", (o => true, o =>
+            // The file's folder first: the dialog starts in the desktop folder, which a machine may lack (it refuses then).
+            void Open(Form o, string path)
             {
-                Descendants(o).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Descendants(o).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 Descendants(o).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-            }));
+            }
+            using var picker = Dialog("DialogForm", (o => true, o => Open(o, Path.GetDirectoryName(file))), (o => true, o => Open(o, file)));
             var grid = "gcEntryVoucherImport";
             using var import = Dialog("frmImportFromExcel",
                 (o => true, o => Nav(o, "btnOpenExcel").PerformClick()),
@@ -316,7 +319,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             table.Rows.Add(NewEmployee("Ziad").Number, DateTime.Today.ToString("yyyy-MM-dd"), "08:00", "15:00");
             FDM.ExcelWorkbook.Save(table, file);
         });
-        File.Delete(file);
+        Directory.Delete(Path.GetDirectoryName(file), true);
 
         var sheets = new TimeSheetEmployeeFDM().GetTimeSheetEmployeeList(new() { From = DateTime.Today, To = DateTime.Today }).GetAwaiter().GetResult();
         Assert.Equal(7m, Assert.Single(sheets, o => o.Employee?.Name == "Ziad").Hours);
@@ -499,6 +502,26 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             var line = Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Samir bonus", 120);
             onceOff.SalaryOnceOffItems.Add(new SalaryOnceOffItemVO { SalaryOnceOff = onceOff, Employee = NewEmployee("Samir"), Element = line.Element, Amount = 120 });
             fdm.Persist(onceOff).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void The_attendance_shift_report_shows_an_employees_day_against_a_picked_shift() =>
+        Work("frmAttendanceShiftEmployee", "frmAttendanceShiftEmployee", report =>
+        {
+            // Seeded once the screen's own load (a worker thread over the shared session) has built the grid, then refreshed.
+            UiSession.Until(() => ((GridView)((GridControl)Find(report, "gcTimeSheetShiftEmployeeList")).MainView).Columns.Count > 0);
+            var shifts = new ShiftFDM();
+            var shift = shifts.GetNewShift().GetAwaiter().GetResult();
+            shift.EnglishName = "Early";
+            (shift.FromTime, shift.ToTime) = (DateTime.Today.AddHours(7), DateTime.Today.AddHours(15));
+            shifts.Persist(shift).GetAwaiter().GetResult();
+            TimeSheet("Fadi", 7, 13);
+            IEnumerable<AttendanceShiftEmployeeVO> Fadi() => Rows<AttendanceShiftEmployeeVO>(report, "gcTimeSheetShiftEmployeeList").Where(o => o.Employee?.Name == "Fadi");
+            UiSession.Press(report, "tsAttendanceShiftEmployee", "btnRefresh");
+            UiSession.Until(() => Fadi().Any(o => o.ActualHours == TimeSpan.FromHours(6)));
+            using var picks = Picks("Early");
+            Raise(Find(report, "stbShift"), "OnSelectClick");
+            UiSession.Until(() => Fadi().Any(o => o.ShiftHours == TimeSpan.FromHours(8) && o.Losthours == TimeSpan.FromHours(2)));
         });
 
     [Fact]
