@@ -323,8 +323,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         if (invoiced > 0)
         {
             var sale = Sale(customer, invoiced);
-            // The customer's request stored with the contract (the screen gives a contract with none a blank unsaved one,
-            // which the shared session's next save would meet).
+            // The customer's request stored with the contract (the contract layer gives a contract with none a blank unsaved
+            // one when it loads or saves it, which the shared session's next save, the voucher's, would meet).
             contract.OrderRequest.OrderItems.Add(new OrderItemVO { Item = sale.InvoiceItems[0].Item, Quantity = 1, ItemPrice = invoiced });
             contract.ContractInvoices.Add(new MaintenanceContractInvoiceVO { MaintenanceInvoice = sale });
         }
