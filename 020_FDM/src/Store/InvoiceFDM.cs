@@ -277,9 +277,8 @@ public class InvoiceFDM : FDMBase
     #region Reports
 
     /// <summary>
-    /// The invoices matching the index screen's filters; the manufacturing invoice list
-    /// (IsManufacturingInvoiceList) gets the purchase invoices of manufacturing invoices, the
-    /// ones it opens, whatever the kind.
+    /// The invoices matching the index screen's filters; the invoices of manufacturing invoices only when
+    /// IsManufacturingInvoiceList asks for them (their purchase invoices, the ones the list opens, whatever the kind).
     /// </summary>
     public async Task<IList<InvoiceVO>> GetInvoicesBySearch(Search search)
     {
@@ -297,10 +296,10 @@ public class InvoiceFDM : FDMBase
             search.IsCashedUp, search.Code, search.FromCode, search.ToCode, search.BookNumber, search.Document, search.Note,
             search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, search.CostCenterIdList,
             search.RepresentativeId, search.Item?.Id, search.IsImported ? true : null, search.IsInvoiceOnHold ? true : null);
+        var made = await _dao.GetAll<ManufacturingInvoiceVO>();
         if (!search.IsManufacturingInvoiceList)
-            return invoices;
-        var made = (await _dao.GetAll<ManufacturingInvoiceVO>()).Select(o => o.PurchaseInvoice?.Id).ToList();
-        return invoices.Where(o => made.Contains(o.Id)).ToList();
+            return invoices.Where(o => !made.Any(m => m.PurchaseInvoice?.Id == o.Id || m.SaleInvoice?.Id == o.Id)).ToList();
+        return invoices.Where(o => search.Kind == null || o.Kind == search.Kind || made.Any(m => m.PurchaseInvoice?.Id == o.Id)).ToList();
     }
 
     /// <summary>The invoices the select screen lists: not imported, of its kind, property and hold state.</summary>
