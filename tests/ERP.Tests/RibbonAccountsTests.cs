@@ -270,7 +270,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () =>
         {
             var centres = new CostCenterFDM();
-            var centre = centres.GetNew(null, CostCenterVO.ObjectKinds.AccountsReport).GetAwaiter().GetResult();
+            var centre = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
             centre.LocalName = centre.EnglishName = "Showroom";
             centres.Persist(centre).GetAwaiter().GetResult();
             sale = Sale(26, o => o.InvoiceItems[0].CostCenter = centre);
