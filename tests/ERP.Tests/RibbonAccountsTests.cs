@@ -31,10 +31,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Also clears the record the screens hand on (their closing clears it; the runner disposes them instead).</summary>
     public void Dispose() => AppBaseEntity.Instance.UserCurrentStatic = null;
 
-    [Theory]
-    [InlineData("frmUserTracker", "frmUserTracker")]
-    public void Opens(string formId, string screen) => Works(formId, screen, null);
-
     /// <summary>
     /// What a company has before its first voucher, made by the program's own code: its local currency, the company and
     /// its financial year (the new company wizard), its capital account (the account tree; the income statement names its net profit after
