@@ -372,7 +372,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         AddsNamed<AccountsProj.Store.Manufacturing.frmManufacturingStageList, AccountsProj.Store.Manufacturing.frmManufacturingStage, Data.VO.Store.Manufacturing.ManufacturingStageVO>(
             "tsManufacturingStageList", "tsManufacturingStage", "gcMaintenanceStages", "Cutting", item => Text(item, "tbCode") != "", o => o.EnglishName);
 
-    /// <summary>One made item (of 2 of a raw item) entered on the manufacturing invoice screen is saved with its pair: bought in, and its raw items sold out.</summary>
+    /// <summary>Three made items (of 2 of a raw item each) entered on the manufacturing invoice screen are saved with their pair: bought in, and the raw items, scaled to the quantity, sold out.</summary>
     [Fact]
     public void A_manufacturing_invoice_entered_on_its_screen_brings_in_the_made_item_and_takes_out_its_raw_item()
     {
@@ -380,10 +380,10 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Main();
         var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
         screen.ManufacturingInvoiceShow(property);
-        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 1, null);
+        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 3, null);
         Assert.Single(new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult());
-        Assert.Equal(11m, Balance(made));
-        Assert.Equal(8m, Balance(raw));
+        Assert.Equal(13m, Balance(made));
+        Assert.Equal(4m, Balance(raw));
     }
 
     /// <summary>The manufacturing invoice list shows the purchase invoice (the one it opens) of a manufacturing invoice saved through the FDM layer as its screen saves it.</summary>
@@ -411,7 +411,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var raw = NewItem(name + " raw item");
         var made = NewItem(name + " item");
-        made.ItemRaws = [new Data.VO.Store.Manufacturing.ItemRawVO { ItemParent = made, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2, RowSequance = 1 }];
+        made.ItemRaws = [new Data.VO.Store.Manufacturing.ItemRawVO { ItemParent = made, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2 }];
         new ItemFDM().Persist(made).GetAwaiter().GetResult();
         var fdm = new FDM.Store.Manufacturing.ManufacturingPropertyFDM();
         var property = fdm.GetNew().GetAwaiter().GetResult();
@@ -632,6 +632,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!
             .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
         UiSession.Until(() => (view.GetRow(0) as dynamic)?.Item?.Id == item.Id);
+        view.FocusedRowHandle = 0;
         view.SetRowCellValue(0, "Quantity", quantity);
         if (price != null)
             view.SetRowCellValue(0, "ItemPrice", price);

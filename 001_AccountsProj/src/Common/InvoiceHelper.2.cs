@@ -239,6 +239,7 @@ namespace AccountsProj.Common
                             invoiceItems[gridViewInvoice.FocusedRowHandle].HangerNumberEnd = null;
                         }
                     }
+                    await GridViewInvoice_CellValueChanged(e, gridViewInvoice, fdm, invoice, _invoiceSettings, _mainStore, _taxDefualt, _isTaxable, manufacturingInvoice, itemSubscription);
                     // Summaries are refreshed and the row flagged as changed after any handled
                     // column edit; the rejected detail case above returns before this point.
                     gridViewInvoice.UpdateSummary();
