@@ -309,7 +309,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(300m, voucher.LocalTotal);
     }
 
-    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it; with his request and a sale of the amount invoiced to him if so asked.</summary>
+    /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it (with the blank request it gives a contract); with a sale of the amount invoiced to him if so asked.</summary>
     private static MaintenanceContractVO Contract(string name, decimal invoiced = 0)
     {
         var customer = Customer("Customer of " + name, account: invoiced > 0);
@@ -323,9 +323,6 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         if (invoiced > 0)
         {
             var sale = Sale(customer, invoiced);
-            // The customer's request stored with the contract (the contract layer gives a contract with none a blank unsaved
-            // one when it loads or saves it, which the shared session's next save, the voucher's, would meet).
-            contract.OrderRequest.OrderItems.Add(new OrderItemVO { Item = sale.InvoiceItems[0].Item, Quantity = 1, ItemPrice = invoiced });
             contract.ContractInvoices.Add(new MaintenanceContractInvoiceVO { MaintenanceInvoice = sale });
         }
         Query(contracts.Persist(contract));

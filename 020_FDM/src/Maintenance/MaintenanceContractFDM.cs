@@ -1,4 +1,5 @@
 using Business;
+using Data.DAO;
 using Data.DAO.Maintenance;
 using Data.VO.Accounts;
 using Data.VO.Accounts.Representative;
@@ -238,8 +239,12 @@ public class MaintenanceContractFDM : FDMBase
                 await _dao.PersistAsync(request);
             }
         }
+        // A contract kept read-only while it held the unsaved request (see KeepRequest) is stored again whole.
+        if (RepositoryBase.Session.Contains(contract) && RepositoryBase.Session.IsReadOnly(contract))
+            RepositoryBase.Evict(contract);
         string message = await _dao.PersistAsync(contract);
-        contract.OrderRequest ??= request;
+        if (contract.OrderRequest == null && request != null)
+            KeepRequest(contract, request);
         return message;
     }
 
@@ -259,7 +264,7 @@ public class MaintenanceContractFDM : FDMBase
     private async Task<MaintenanceContractVO> WithRequest(MaintenanceContractVO contract, OrderPropertiesVO requestProperty)
     {
         if (contract != null && contract.OrderRequest == null && requestProperty != null)
-            contract.OrderRequest = new OrderVO
+            KeepRequest(contract, new OrderVO
             {
                 OrderProperty = requestProperty,
                 Kind = requestProperty.OrderKind,
@@ -268,7 +273,18 @@ public class MaintenanceContractFDM : FDMBase
                 CustomerSupplier = contract.Customer,
                 OrderDate = DateTime.Now,
                 Code = await _dao.GetNextOrderCode(requestProperty.Id),
-            };
+            });
         return contract;
+    }
+
+    /// <summary>
+    /// Gives the contract its request order. While the order is unsaved, a stored contract is read-only in the shared
+    /// session, so that another screen's save does not meet the unsaved order; Persist stores it.
+    /// </summary>
+    private static void KeepRequest(MaintenanceContractVO contract, OrderVO request)
+    {
+        contract.OrderRequest = request;
+        if (request.Id == Guid.Empty && RepositoryBase.Session.Contains(contract))
+            RepositoryBase.Session.SetReadOnly(contract, true);
     }
 }
