@@ -539,6 +539,26 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
+    /// <summary>A discount typed on a sale line (in its cell's editor) comes off the line: 3 at 20 less 10 posts 50 to the customer.</summary>
+    [Fact]
+    public void A_discount_typed_on_a_sale_line_comes_off_what_the_customer_owes()
+    {
+        var item = NewItem("Discounted item");
+        var party = TestAccounts.New("Discount party").GetAwaiter().GetResult();
+        var property = Property(InvoiceVO.Kinds.Sales, party, TestAccounts.New("Discount account").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20, view =>
+        {
+            view.FocusedColumn = view.Columns["Discount"];
+            view.ShowEditor();
+            view.EditingValue = "10";
+            view.CloseEditor();
+        });
+        Assert.Equal(50m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
     [Fact]
     public void The_general_inventory_shows_the_item_of_a_posted_invoice()
     {
@@ -622,7 +642,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     /// Fills the first line of an invoice or order screen as the user does (the item's code typed in the code cell and
     /// Enter, then quantity and price), saves it and waits for the save to answer.
     /// </summary>
-    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal? price)
+    private static void Enter(Form screen, GridView view, string toolStrip, ItemVO item, decimal quantity, decimal? price, Action<GridView>? edit = null)
     {
         UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["Code"] != null);
         view.FocusedRowHandle = 0;
@@ -636,6 +656,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         view.SetRowCellValue(0, "Quantity", quantity);
         if (price != null)
             view.SetRowCellValue(0, "ItemPrice", price);
+        edit?.Invoke(view);
         Ribbon.Wait(0.5, () => false);
         UiSession.Press(screen, toolStrip, "btnSave");
         UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());

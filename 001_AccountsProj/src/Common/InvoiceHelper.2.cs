@@ -93,6 +93,8 @@ namespace AccountsProj.Common
         public static async System.Threading.Tasks.Task gridViewInvoice_CellValueChanged(DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e, InvoiceVO invoice, GridView gridViewInvoice, InvoiceFDM fdm,
             InvoiceSettingsVO _invoiceSettings, TaxVO _taxDefualt, bool _isTaxable, StoreVO _mainStore, ItemVO itemSubscription, ManufacturingInvoiceVO manufacturingInvoice = null)
         {
+            if (e.RowHandle >= 0 && (gridViewInvoice.DataSource as System.Collections.Generic.IList<InvoiceItemVO>)?[e.RowHandle].Item != null)
+                await GridViewInvoice_CellValueChanged(e, gridViewInvoice, fdm, invoice, _invoiceSettings, _mainStore, _taxDefualt, _isTaxable, manufacturingInvoice, itemSubscription);
             // The short delay before any work runs after the grid has committed the edit, so the
             // row object read below already holds the new value.
             await System.Threading.Tasks.Task.Run(() => System.Threading.Thread.Sleep(100));
@@ -239,7 +241,6 @@ namespace AccountsProj.Common
                             invoiceItems[gridViewInvoice.FocusedRowHandle].HangerNumberEnd = null;
                         }
                     }
-                    await GridViewInvoice_CellValueChanged(e, gridViewInvoice, fdm, invoice, _invoiceSettings, _mainStore, _taxDefualt, _isTaxable, manufacturingInvoice, itemSubscription);
                     // Summaries are refreshed and the row flagged as changed after any handled
                     // column edit; the rejected detail case above returns before this point.
                     gridViewInvoice.UpdateSummary();

@@ -124,7 +124,8 @@ public class InvoiceItemVO : EntityBase
     public virtual decimal TotalCost => Quantity * ItemPrice;
     /// <summary>Gross total without its tax when the price includes tax.</summary>
     public virtual decimal TotalExcludeTax => ItemPriceIncludingTax ? TotalGross - TaxAmount : TotalGross;
-    public virtual decimal TotalGross { get; set; }
+    /// <summary>Line value before discount, kept in step with the quantity and price as the screens edit them (the grid's discount and total rules read it); every stored value is that product.</summary>
+    public virtual decimal TotalGross { get => Quantity * ItemPrice; set { } }
     public virtual decimal TotalNet { get; set; }
     public virtual decimal TotalNetExcludingTax { get; set; }
     public virtual ItemAttributeVO Unit { get; set; }
