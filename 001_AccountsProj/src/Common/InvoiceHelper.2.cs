@@ -87,8 +87,9 @@ namespace AccountsProj.Common
 
         /// <summary>
         /// Keeps prices, taxes, item details and hanger numbers consistent on one invoice row after
-        /// a cell edit. Any exception is caught and dropped, so a failed step leaves the row partly
-        /// updated without a message.
+        /// a cell edit, once the column rules (GridViewInvoice_CellValueChanged) have run on a row
+        /// with an item. Any later exception is caught and dropped, so a failed step leaves the row
+        /// partly updated without a message.
         /// </summary>
         public static async System.Threading.Tasks.Task gridViewInvoice_CellValueChanged(DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e, InvoiceVO invoice, GridView gridViewInvoice, InvoiceFDM fdm,
             InvoiceSettingsVO _invoiceSettings, TaxVO _taxDefualt, bool _isTaxable, StoreVO _mainStore, ItemVO itemSubscription, ManufacturingInvoiceVO manufacturingInvoice = null)
