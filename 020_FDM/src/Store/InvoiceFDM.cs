@@ -296,10 +296,10 @@ public class InvoiceFDM : FDMBase
             search.IsCashedUp, search.Code, search.FromCode, search.ToCode, search.BookNumber, search.Document, search.Note,
             search.ClientName, search.CustomerSupplier?.Id, search.Branch?.Id, search.Currency, search.CostCenterIdList,
             search.RepresentativeId, search.Item?.Id, search.IsImported ? true : null, search.IsInvoiceOnHold ? true : null);
-        var made = await _dao.GetAll<ManufacturingInvoiceVO>();
+        var (purchases, sales) = await new ManufacturingInvoiceDAO().GetInvoiceIds();
         if (!search.IsManufacturingInvoiceList)
-            return invoices.Where(o => !made.Any(m => m.PurchaseInvoice?.Id == o.Id || m.SaleInvoice?.Id == o.Id)).ToList();
-        return invoices.Where(o => search.Kind == null || o.Kind == search.Kind || made.Any(m => m.PurchaseInvoice?.Id == o.Id)).ToList();
+            return invoices.Where(o => !purchases.Contains(o.Id) && !sales.Contains(o.Id)).ToList();
+        return invoices.Where(o => search.Kind == null || o.Kind == search.Kind || purchases.Contains(o.Id)).ToList();
     }
 
     /// <summary>The invoices the select screen lists: not imported, of its kind, property and hold state.</summary>

@@ -124,7 +124,11 @@ public class InvoiceItemVO : EntityBase
     public virtual decimal TotalCost => Quantity * ItemPrice;
     /// <summary>Gross total without its tax when the price includes tax.</summary>
     public virtual decimal TotalExcludeTax => ItemPriceIncludingTax ? TotalGross - TaxAmount : TotalGross;
-    /// <summary>Line value before discount, kept in step with the quantity and price as the screens edit them (the grid's discount and total rules read it); every stored value is that product.</summary>
+    /// <summary>
+    /// Line value before discount, kept in step with the quantity and price as the screens edit them (the grid's discount
+    /// and total rules read it). The setter keeps nothing: every value set (a save, an import, the loaded column, the
+    /// return report's sign turned with the price's) is that product.
+    /// </summary>
     public virtual decimal TotalGross { get => Quantity * ItemPrice; set { } }
     public virtual decimal TotalNet { get; set; }
     public virtual decimal TotalNetExcludingTax { get; set; }
