@@ -55,14 +55,14 @@ namespace WinUpdateApp
                 System.IO.Directory.CreateDirectory(filePath);
             }
 
-            string zipFilePath = filePath + @"\" + fileName;
+            string zipFilePath = filePath + Path.DirectorySeparatorChar + fileName;
             client.Credentials = new NetworkCredential(username, password);
             client.Connect();
 
-            FtpStatus status = client.DownloadFile(filePath + @"\" + fileName, fullPath, FtpLocalExists.Resume, FtpVerify.Retry, UploadProgress);
+            FtpStatus status = client.DownloadFile(filePath + Path.DirectorySeparatorChar + fileName, fullPath, FtpLocalExists.Resume, FtpVerify.Retry, UploadProgress);
             client.Disconnect();
 
-            string? extractFolder = filePath + @"\" + "Extract";
+            string? extractFolder = filePath + Path.DirectorySeparatorChar + "Extract";
             if (System.IO.Directory.Exists(extractFolder))
             {
                 System.IO.Directory.Delete(extractFolder, true);
@@ -70,7 +70,7 @@ namespace WinUpdateApp
 
             }
 
-            System.IO.Compression.ZipFile.ExtractToDirectory(filePath + @"\" + fileName, extractFolder ?? "");
+            System.IO.Compression.ZipFile.ExtractToDirectory(filePath + Path.DirectorySeparatorChar + fileName, extractFolder ?? "");
             return extractFolder;
         }
 
@@ -104,20 +104,20 @@ namespace WinUpdateApp
                     continue;
                 }
 
-                File.Copy(baseDirectory + @"\" + filename, destFile + "\\" + filename, true);
+                File.Copy(baseDirectory + Path.DirectorySeparatorChar + filename, destFile + Path.DirectorySeparatorChar + filename, true);
 
 
             }
 
 
 
-            CopyFolder(baseDirectory + @"\" + "images", destFile + @"\" + "images");
-            CopyFolder(baseDirectory + @"\" + "AttendanceMachine", destFile + @"\" + "AttendanceMachine");
-            CopyFolder(baseDirectory + @"\" + "ItemPriceChangeService", destFile + @"\" + "ItemPriceChangeService");
-            CopyFolder(baseDirectory + @"\" + "ReminderService", destFile + @"\" + "ReminderService");
-            CopyFolder(baseDirectory + @"\" + "XtraReportConverter48", destFile + @"\" + "XtraReportConverter48");
-            CopyFolder(baseDirectory + @"\" + "Sounds", destFile + @"\" + "Sounds");
-            CopyFolder(baseDirectory + @"\" + "runtimes", destFile + @"\" + "runtimes");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "images", destFile + Path.DirectorySeparatorChar + "images");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "AttendanceMachine", destFile + Path.DirectorySeparatorChar + "AttendanceMachine");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "ItemPriceChangeService", destFile + Path.DirectorySeparatorChar + "ItemPriceChangeService");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "ReminderService", destFile + Path.DirectorySeparatorChar + "ReminderService");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "XtraReportConverter48", destFile + Path.DirectorySeparatorChar + "XtraReportConverter48");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "Sounds", destFile + Path.DirectorySeparatorChar + "Sounds");
+            CopyFolder(baseDirectory + Path.DirectorySeparatorChar + "runtimes", destFile + Path.DirectorySeparatorChar + "runtimes");
 
 
 

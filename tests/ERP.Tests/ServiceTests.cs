@@ -87,6 +87,19 @@ public class ServiceTests(DatabaseFixture database) : IClassFixture<DatabaseFixt
         Assert.Equal(ItemPriceChangeVO.Statuses.Finished, (await items.GetItemPriceChangeVOByID(change.Id)).Status);
     }
 
+    /// <summary>Price changes made one after another (a user's pace) each get a number of their own.</summary>
+    [Fact]
+    public async Task Item_price_changes_made_one_after_another_get_numbers_of_their_own()
+    {
+        var numbers = new List<int>();
+        for (var i = 0; i < 3; i++)
+        {
+            numbers.Add((await new ItemFDM().GetNewItemPriceChangeVO()).Number);
+            await Task.Delay(50);
+        }
+        Assert.Equal(3, numbers.Distinct().Count());
+    }
+
     [Fact]
     public async Task The_reminder_service_mails_the_employee_whose_document_expires()
     {

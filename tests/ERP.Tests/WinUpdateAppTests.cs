@@ -9,14 +9,20 @@ namespace ERP.Tests;
 
 public class WinUpdateAppTests
 {
+    /// <summary>The update on the FTP server, laid out like the program's folder, is downloaded, unpacked and copied into the program's folder.</summary>
     [Fact]
-    public async Task DownloadFiles_fetches_the_update_zip_from_the_ftp_server_and_unpacks_it()
+    public async Task The_update_from_the_ftp_server_replaces_the_programs_files_and_folders()
     {
         string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+        string[] folders = ["images", "AttendanceMachine", "ItemPriceChangeService", "ReminderService", "XtraReportConverter48", "Sounds", "runtimes"];
         using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-        using (var writer = new StreamWriter(archive.CreateEntry("version.txt").Open()))
-            writer.Write("update 2");
+            foreach (var entry in folders.Select(o => o + "/file.txt").Append("version.txt"))
+                using (var writer = new StreamWriter(archive.CreateEntry(entry).Open()))
+                    writer.Write("update 2");
         var settings = ConfigurationManager.AppSettings;
+        // A download left by an earlier run would be resumed, not fetched.
+        if (Directory.Exists(settings["UpdateFolder"]))
+            Directory.Delete(settings["UpdateFolder"], true);
         using (var ftp = new FtpClient(settings["UpdateHost"], settings["UpdateUser"], settings["UpdatePassword"]))
         {
             ftp.Connect();
@@ -28,8 +34,11 @@ public class WinUpdateAppTests
         var progress = new ProgressBar();
         form.Controls.Add(progress);
         form.Show();
-        string extractFolder = await new WinDownloadHelper().DownloadFiles(progress);
+        var helper = new WinDownloadHelper();
+        string program = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        await helper.ReplaceFiles(await helper.DownloadFiles(progress), program);
 
-        Assert.Equal("update 2", File.ReadAllText(Path.Combine(extractFolder.Replace('\\', '/'), "version.txt")));
+        Assert.Equal("update 2", File.ReadAllText(Path.Combine(program, "version.txt")));
+        Assert.All(folders, o => Assert.Equal("update 2", File.ReadAllText(Path.Combine(program, o, "file.txt"))));
     }
 }

@@ -1157,7 +1157,7 @@ namespace Business.Store
             ItemPriceChangeDAO dao = new ItemPriceChangeDAO();
             ItemPriceChangeVO itemPriceChange = new ItemPriceChangeVO
             {
-                Number = new Random(999999).Next(),
+                Number = new Random().Next(),
                 Status = Statuses.Open,
                 EffectDate = DateTime.Now,
                 ItemPriceChangeDetails = new List<ItemPriceChangeDetailVO>(),
