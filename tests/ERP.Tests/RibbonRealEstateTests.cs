@@ -398,14 +398,16 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     ];
 
     /// <summary>
-    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its rent typed, then
-    /// Create: the lease is stored approved with its entry voucher, and its unit leased.
+    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its dates (181 days) and
+    /// rent typed (the daily fee follows the days counted), then Create: the lease is stored approved with its entry
+    /// voucher, and its unit leased.
     /// </summary>
     [Fact]
     public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
     {
         var (unit, tenant) = LeaseParts("L");
         var units = new RealEstateUnitFDM();
+        string dailyFee = "";
 
         Work("frmLeaseItem",
             On("frmLeaseItem", f => Raise(Find<Control>(f, "stbRealEstateUnit"), "OnSelectClick"), f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
@@ -415,16 +417,22 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmLeaseItem", f =>
             {
                 var rent = Find<Control>(f, "tbLeaseTotalRentalFee");
-                // The rent is read as the user types it in its box, on the lease page.
+                // The dates and the rent are read as the user types them in their boxes, on the lease page.
                 Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                foreach (var (box, date) in new[] { ("dtLeaseStartDate", new DateTime(2026, 11, 1)), ("dtLeaseEndDate", new DateTime(2027, 4, 30)) })
+                {
+                    Find<DevExpress.XtraEditors.DateEdit>(f, box).Focus();
+                    Find<DevExpress.XtraEditors.DateEdit>(f, box).DateTime = date;
+                }
                 rent.Focus();
-                rent.Text = "12000";
+                rent.Text = "18100";
+                dailyFee = Find<Control>(f, "tbLeaseDailyRentalFee").Text;
                 Press(f, "tsLeaseItem", "btnLeaseCreate");
             }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
             Until(() => Query(units.GetById(unit.Id)).Status == RealEstateUnitVO.Statuses.Leased));
         var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
-        Assert.Equal(LeaseVO.Statuses.Approved, lease.Status);
-        Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+        Assert.Equal((LeaseVO.Statuses.Approved, 100m), (lease.Status, decimal.Parse(dailyFee)));
+        Assert.Equal(18100m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
     }
 
     /// <summary>

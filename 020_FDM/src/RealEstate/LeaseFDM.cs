@@ -257,7 +257,7 @@ public class LeaseFDM : FDMBase
             RealEstateSetting = setting,
             UserEdited = AppBaseEntity.Instance.UserCurrentStatic,
         };
-        CalculateDailyRentalFee(ref lease);
+        CountDays(ref lease);
         return lease;
     }
 
@@ -298,16 +298,22 @@ public class LeaseFDM : FDMBase
         copy.PropertyTaxAccount = lease.PropertyTaxAccount;
         copy.ManagementTaxAccount = lease.ManagementTaxAccount;
         copy.Conditions = lease.Conditions.Select(o => new ConditionVO { LocalName = o.LocalName, EnglishName = o.EnglishName, Note = o.Note, Category = o.Category, NodeType = o.NodeType }).ToList();
-        CalculateDailyRentalFee(ref copy);
+        CountDays(ref copy);
         return copy;
     }
 
-    /// <summary>The number of days (the end day counted or not, as the settings say) and the rent per day.</summary>
+    /// <summary>The rent per day over the lease's days (those the lease screen counts from its date boxes as they change).</summary>
     public void CalculateDailyRentalFee(ref LeaseVO lease)
+    {
+        lease.DailyRentalFee = Math.Round(lease.RentalValue / Math.Max(1, lease.DaysNumber), 6);
+    }
+
+    /// <summary>The number of days from the lease's dates (the end day counted or not, as the settings say) and the rent per day.</summary>
+    private void CountDays(ref LeaseVO lease)
     {
         bool inclusive = (lease.RealEstateSetting?.DaysCalculationType ?? RealEstateSettingVO.DaysCalculationTypes.Inclusive) == RealEstateSettingVO.DaysCalculationTypes.Inclusive;
         lease.DaysNumber = Math.Max(1, (lease.EndDate.Date - lease.StartDate.Date).Days + (inclusive ? 1 : 0));
-        lease.DailyRentalFee = Math.Round(lease.RentalValue / lease.DaysNumber, 6);
+        CalculateDailyRentalFee(ref lease);
     }
 
     /// <summary>The part of the rent not yet earned on the day the lease is approved: the days from then (or the start) to the end.</summary>
@@ -611,7 +617,7 @@ public class LeaseFDM : FDMBase
                 if (RealEstateUnitFDM.Cell(row, "Insurance") is string insurance)
                     lease.Insurance = Convert.ToDecimal(insurance, System.Globalization.CultureInfo.InvariantCulture);
                 lease.Note = RealEstateUnitFDM.Cell(row, "Note") ?? lease.Note;
-                CalculateDailyRentalFee(ref lease);
+                CountDays(ref lease);
                 await Persist(lease);
                 saved++;
             }
