@@ -471,13 +471,16 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 && points.Any(o => o.Status == RealEstateUnitVO.Statuses.Leased && o.Number > 0)));
     }
 
+    /// <summary>The lease report lists an approved lease with a receipt: paid what the receipt paid (its own entry voucher is no payment), the rest owed.</summary>
     [Fact]
     public void The_lease_report_lists_an_approved_lease()
     {
         var lease = ApprovedLease("R");
+        Receipt(lease, 1000, "Cash R");
         Work("frmLeaseList_report",
             On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
-            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+            Shows("frmLeaseList", "gcLease", row => row is LeaseVO o && o.Id == lease.Id && o.Status == LeaseVO.Statuses.Approved
+                && (o.PaymentTotal, o.BalanceRemaining) == (1000m, 5000m)));
     }
 
     [Fact]
@@ -489,19 +492,28 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
+    /// <summary>The lease payments report shows the receipt paid on a lease, and not the lease's own entry voucher.</summary>
     [Fact]
     public void The_lease_payments_report_shows_a_receipt_paid_on_a_lease()
     {
         var lease = ApprovedLease("V");
+        var receipt = Receipt(lease, 1000, "Cash V");
+        Work("frmLeaseVoucherReport",
+            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
+            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list
+                && list.Where(o => o.Lease.Id == lease.Id).Select(o => o.Id).SequenceEqual([receipt.Id])));
+    }
+
+    /// <summary>A receipt of the amount from the tenant on the lease, saved through the voucher layer.</summary>
+    private static VoucherVO Receipt(LeaseVO lease, decimal amount, string cash)
+    {
         var vouchers = new VoucherFDM();
         var receipt = Query(vouchers.GetNew(VoucherVO.VoucherKinds.Receipt, Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt))));
         receipt.Lease = lease;
-        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New("Cash V")), InputDebit = 1000 });
-        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = 1000 });
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New(cash)), InputDebit = amount });
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = amount });
         Query(vouchers.Persist(receipt));
-        Work("frmLeaseVoucherReport",
-            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
-            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list && list.Any(o => o.Id == receipt.Id)));
+        return receipt;
     }
 
     /// <summary>A new account made the opposite account of the default voucher property of the kind.</summary>

@@ -561,7 +561,7 @@ public class VoucherFDM : FDMBase
     }
 
     /// <summary>
-    /// The vouchers paid on leases, by date. The lease search's code (lease code, tenant or voucher number), number
+    /// The receipts paid on leases, by date. The lease search's code (lease code, tenant or voucher number), number
     /// range, kind, status, building, unit, unit type, cost center and branch narrow them; its date range applies to
     /// the lease's start, the lease's end or the voucher's date, as its LeaseDateSearch says.
     /// </summary>
@@ -582,7 +582,7 @@ public class VoucherFDM : FDMBase
             : o => o.VoucherDate >= from && o.VoucherDate < to;
         var conditions = new List<System.Linq.Expressions.Expression<Func<VoucherVO, bool>>>
         {
-            o => o.Lease != null && !o.IsDeleted,
+            o => o.Lease != null && !o.IsDeleted && o.VoucherKind == VoucherVO.VoucherKinds.Receipt,
             dates,
             o => (fromCode == 0 || o.Lease.Number >= fromCode) && (toCode == 0 || o.Lease.Number <= toCode),
             o => (anyKind || o.Lease.Kind == kind) && (anyStatus || o.Lease.Status == status),

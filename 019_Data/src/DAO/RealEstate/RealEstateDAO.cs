@@ -11,7 +11,7 @@ public class RealEstateDAO : NumberedRepository
     public T GetNow<T>(Guid id) where T : EntityBase => id == Guid.Empty ? null : Session.Get<T>(id);
 
     /// <summary>
-    /// The payments received on the leases, one row per lease with payments: lease id, cash
+    /// The payments received on the leases (their receipts), one row per lease with payments: lease id, cash
     /// count, cash total, cheque count, cheque total, returned cheque count and amount, pending
     /// (post-dated) cheque count and amount, collected cheque count and amount.
     /// </summary>
@@ -20,7 +20,7 @@ public class RealEstateDAO : NumberedRepository
         if (leaseIds.Count == 0)
             return new List<object[]>();
         var vouchers = await Session.Query<VoucherVO>()
-            .Where(o => leaseIds.Contains(o.Lease.Id) && !o.IsDeleted)
+            .Where(o => leaseIds.Contains(o.Lease.Id) && !o.IsDeleted && o.VoucherKind == VoucherVO.VoucherKinds.Receipt)
             .Select(o => new { LeaseId = o.Lease.Id, o.VoucherType, o.LocalTotal })
             .ToListAsync();
         var cheques = (await Session.Query<VoucherChequeVO>()
