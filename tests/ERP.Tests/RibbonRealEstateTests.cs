@@ -223,7 +223,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// A contract added on the contract list: its customer picked on the selection screen, an instalment's amount typed
-    /// in the instalment grid, then Save: the contract is stored with its instalments.
+    /// in the instalment grid, then Save: the contract is stored with that instalment only.
     /// </summary>
     [Fact]
     public void A_maintenance_contract_added_on_its_list_is_saved_with_its_instalments()
@@ -231,10 +231,21 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var customer = Customer("Customer C");
         RequestProperty();
         Work("frmMaintenanceContractList", CustomerSaved("frmMaintenanceContractList", "tsMaintenanceContractList", "frmMaintenanceContract", "tsMaintenanceContract",
-            "Customer C", f => ((ColumnView)Find<GridControl>(f, "gcInstallmentList").MainView).SetRowCellValue(0, "Amount", 500m),
+            "Customer C", f => Instalment(f, 500m),
             () => Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Any(o => o.Customer?.Id == customer.Id)));
         var contract = Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Customer?.Id == customer.Id);
-        Assert.Contains(contract.InstallmentList, o => o.Amount == 500m);
+        Assert.Equal(500m, contract.InstallmentList.Single().Amount);
+    }
+
+    /// <summary>The amount typed in the Amount cell of the instalment grid's first row, as the user types it.</summary>
+    private static void Instalment(Form form, decimal amount)
+    {
+        var view = (ColumnView)Find<GridControl>(form, "gcInstallmentList").MainView;
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Amount"];
+        view.ShowEditor();
+        view.EditingValue = amount;
+        view.CloseEditor();
     }
 
     [Fact]
@@ -399,8 +410,8 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its dates (181 days) and
-    /// rent typed (the daily fee follows the days counted), then Create: the lease is stored approved with its entry
-    /// voucher, and its unit leased.
+    /// rent typed (the daily fee follows the days counted), one instalment typed, then Create: the lease is stored
+    /// approved with its entry voucher and that instalment only, and its unit leased.
     /// </summary>
     [Fact]
     public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
@@ -427,12 +438,14 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 rent.Focus();
                 rent.Text = "18100";
                 dailyFee = Find<Control>(f, "tbLeaseDailyRentalFee").Text;
+                Instalment(f, 18100m);
                 Press(f, "tsLeaseItem", "btnLeaseCreate");
             }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
             Until(() => Query(units.GetById(unit.Id)).Status == RealEstateUnitVO.Statuses.Leased));
         var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
         Assert.Equal((LeaseVO.Statuses.Approved, 100m), (lease.Status, decimal.Parse(dailyFee)));
         Assert.Equal(18100m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+        Assert.Equal(18100m, lease.InstallmentList.Single().Amount);
     }
 
     /// <summary>

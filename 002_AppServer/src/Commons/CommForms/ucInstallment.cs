@@ -208,7 +208,8 @@ public class ucInstallment : UserControl
         // Commits a cell that is still being edited, so its value is in the list that is returned.
         gvInstallmentList.CloseEditor();
 
-        return gcInstallmentList.DataSource as IList<InstallmentVO>;
+        // The blank entry row (no amount) stays on the grid and out of the list that is returned.
+        return (gcInstallmentList.DataSource as IList<InstallmentVO>)?.Where(o => o.Amount != 0).ToList();
     }
 
     private void btnInstallmentPayment_Click(object sender, EventArgs e)
