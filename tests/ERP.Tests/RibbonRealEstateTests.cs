@@ -517,13 +517,13 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 && list.Where(o => o.Lease.Id == lease.Id).Select(o => o.Id).SequenceEqual([receipt.Id])));
     }
 
-    /// <summary>A receipt of the amount from the tenant on the lease, saved through the voucher layer.</summary>
+    /// <summary>A receipt of the amount from the tenant on the lease into a new cash account, saved through the voucher layer as the lease list's receipt is.</summary>
     private static VoucherVO Receipt(LeaseVO lease, decimal amount, string cash)
     {
         var vouchers = new VoucherFDM();
         var receipt = Query(vouchers.GetNew(VoucherVO.VoucherKinds.Receipt, Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt))));
         receipt.Lease = lease;
-        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New(cash)), InputDebit = amount });
+        receipt.OppositeAccount = Query(TestAccounts.New(cash));
         receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = amount });
         Query(vouchers.Persist(receipt));
         return receipt;
