@@ -223,7 +223,7 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// A contract added on the contract list: its customer picked on the selection screen, an instalment's amount typed
-    /// in the instalment grid, then Save: the contract is stored with its instalments.
+    /// in the instalment grid, then Save: the contract is stored with that instalment only.
     /// </summary>
     [Fact]
     public void A_maintenance_contract_added_on_its_list_is_saved_with_its_instalments()
@@ -231,10 +231,21 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         var customer = Customer("Customer C");
         RequestProperty();
         Work("frmMaintenanceContractList", CustomerSaved("frmMaintenanceContractList", "tsMaintenanceContractList", "frmMaintenanceContract", "tsMaintenanceContract",
-            "Customer C", f => ((ColumnView)Find<GridControl>(f, "gcInstallmentList").MainView).SetRowCellValue(0, "Amount", 500m),
+            "Customer C", f => Instalment(f, 500m),
             () => Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Any(o => o.Customer?.Id == customer.Id)));
         var contract = Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Customer?.Id == customer.Id);
-        Assert.Contains(contract.InstallmentList, o => o.Amount == 500m);
+        Assert.Equal(500m, contract.InstallmentList.Single().Amount);
+    }
+
+    /// <summary>The amount typed in the Amount cell of the instalment grid's first row, as the user types it.</summary>
+    private static void Instalment(Form form, decimal amount)
+    {
+        var view = (ColumnView)Find<GridControl>(form, "gcInstallmentList").MainView;
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Amount"];
+        view.ShowEditor();
+        view.EditingValue = amount;
+        view.CloseEditor();
     }
 
     [Fact]
@@ -398,14 +409,16 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     ];
 
     /// <summary>
-    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its rent typed, then
-    /// Create: the lease is stored approved with its entry voucher, and its unit leased.
+    /// A lease made on the lease screen: its unit and tenant picked on their selection screens, its dates (181 days) and
+    /// rent typed (the daily fee follows the days counted), one instalment typed, then Create: the lease is stored
+    /// approved with its entry voucher and that instalment only, and its unit leased.
     /// </summary>
     [Fact]
     public void A_lease_created_on_the_lease_screen_is_approved_with_its_entry_voucher()
     {
         var (unit, tenant) = LeaseParts("L");
         var units = new RealEstateUnitFDM();
+        string dailyFee = "";
 
         Work("frmLeaseItem",
             On("frmLeaseItem", f => Raise(Find<Control>(f, "stbRealEstateUnit"), "OnSelectClick"), f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
@@ -415,16 +428,24 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmLeaseItem", f =>
             {
                 var rent = Find<Control>(f, "tbLeaseTotalRentalFee");
-                // The rent is read as the user types it in its box, on the lease page.
+                // The dates and the rent are read as the user types them in their boxes, on the lease page.
                 Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                foreach (var (box, date) in new[] { ("dtLeaseStartDate", new DateTime(2026, 11, 1)), ("dtLeaseEndDate", new DateTime(2027, 4, 30)) })
+                {
+                    Find<DevExpress.XtraEditors.DateEdit>(f, box).Focus();
+                    Find<DevExpress.XtraEditors.DateEdit>(f, box).DateTime = date;
+                }
                 rent.Focus();
-                rent.Text = "12000";
+                rent.Text = "18100";
+                dailyFee = Find<Control>(f, "tbLeaseDailyRentalFee").Text;
+                Instalment(f, 18100m);
                 Press(f, "tsLeaseItem", "btnLeaseCreate");
             }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
             Until(() => Query(units.GetById(unit.Id)).Status == RealEstateUnitVO.Statuses.Leased));
         var lease = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.RealEstateUnit.Id == unit.Id);
-        Assert.Equal(LeaseVO.Statuses.Approved, lease.Status);
-        Assert.Equal(12000m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+        Assert.Equal((LeaseVO.Statuses.Approved, 100m), (lease.Status, decimal.Parse(dailyFee)));
+        Assert.Equal(18100m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
+        Assert.Equal(18100m, lease.InstallmentList.Single().Amount);
     }
 
     /// <summary>
@@ -463,13 +484,16 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 && points.Any(o => o.Status == RealEstateUnitVO.Statuses.Leased && o.Number > 0)));
     }
 
+    /// <summary>The lease report lists an approved lease with a receipt: paid what the receipt paid (its own entry voucher is no payment), the rest owed.</summary>
     [Fact]
     public void The_lease_report_lists_an_approved_lease()
     {
         var lease = ApprovedLease("R");
+        Receipt(lease, 1000, "Cash R");
         Work("frmLeaseList_report",
             On("frmLeaseList", f => Press(f, "tsLeaseList", "btnRefresh"), f => Find<TreeView>(f, "tvRealEstateIndex").Nodes.Count > 0),
-            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id && ((LeaseVO)row).Status == LeaseVO.Statuses.Approved));
+            Shows("frmLeaseList", "gcLease", row => row is LeaseVO o && o.Id == lease.Id && o.Status == LeaseVO.Statuses.Approved
+                && (o.PaymentTotal, o.BalanceRemaining) == (1000m, 5000m)));
     }
 
     [Fact]
@@ -481,19 +505,28 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmRealEstateUnitList", _ => { }, Loaded));
     }
 
+    /// <summary>The lease payments report shows the receipt paid on a lease, and not the lease's own entry voucher.</summary>
     [Fact]
     public void The_lease_payments_report_shows_a_receipt_paid_on_a_lease()
     {
         var lease = ApprovedLease("V");
+        var receipt = Receipt(lease, 1000, "Cash V");
+        Work("frmLeaseVoucherReport",
+            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
+            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list
+                && list.Where(o => o.Lease.Id == lease.Id).Select(o => o.Id).SequenceEqual([receipt.Id])));
+    }
+
+    /// <summary>A receipt of the amount from the tenant on the lease into a new cash account, saved through the voucher layer as the lease list's receipt is.</summary>
+    private static VoucherVO Receipt(LeaseVO lease, decimal amount, string cash)
+    {
         var vouchers = new VoucherFDM();
         var receipt = Query(vouchers.GetNew(VoucherVO.VoucherKinds.Receipt, Query(new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Receipt))));
         receipt.Lease = lease;
-        receipt.VoucherItems.Add(new VoucherItemVO { Account = Query(TestAccounts.New("Cash V")), InputDebit = 1000 });
-        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = 1000 });
+        receipt.OppositeAccount = Query(TestAccounts.New(cash));
+        receipt.VoucherItems.Add(new VoucherItemVO { Account = lease.Tenant.Account, InputCredit = amount });
         Query(vouchers.Persist(receipt));
-        Work("frmLeaseVoucherReport",
-            On("frmLeaseVoucherReport", f => Press(f, "tsLeaseVoucherReport", "btnRefresh")),
-            On("frmLeaseVoucherReport", _ => { }, f => Find<PivotGridControl>(f, "pivotGridControl1").DataSource is IList<VoucherVO> list && list.Any(o => o.Id == receipt.Id)));
+        return receipt;
     }
 
     /// <summary>A new account made the opposite account of the default voucher property of the kind.</summary>
