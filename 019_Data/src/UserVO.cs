@@ -21,8 +21,6 @@ public class UserVO : EntityBase
         Employee,
         [DescriptionResourceKey(nameof(EnumCaptions.Admin))]
         Admin,
-        [DescriptionResourceKey(nameof(EnumCaptions.Administrator))]
-        Administrator,
         [DescriptionResourceKey(nameof(EnumCaptions.SuperAdmin))]
         SuperAdmin,
         [DescriptionResourceKey(nameof(EnumCaptions.Developer))]
@@ -30,7 +28,9 @@ public class UserVO : EntityBase
         [AliasCaption(nameof(EnumCaptions.Admin))]
         ADMIN = Admin,
         [AliasCaption(nameof(EnumCaptions.SuperAdmin))]
-        SupperAdmin = SuperAdmin
+        SupperAdmin = SuperAdmin,
+        [AliasCaption(nameof(EnumCaptions.Admin))]
+        Administrator = Admin
     }
 
     [DescriptionResourceClass(typeof(EnumCaptions))]

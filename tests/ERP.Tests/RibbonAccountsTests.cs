@@ -81,11 +81,18 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         await UserSessionManager.LogIn("a", "a");
     }
 
-    /// <summary>Chart of accounts: New on the account tree, the account's name in the item screen, Save: the account is stored.</summary>
+    /// <summary>
+    /// Chart of accounts, signed in as an administrator made as the first start makes one (with no rights of its own on the
+    /// menu): New on the account tree, the account's name in the item screen, Save: the account is stored.
+    /// </summary>
     [Fact]
     public void ChartOfAccounts()
     {
-        AddOnItem("frmAccountIndex", "tsAccountIndex", "frmAccountItem", "tsAccountItem", "Cash box");
+        AddOnItem("frmAccountIndex", "frmAccountIndex", "tsAccountIndex", "frmAccountItem", "tsAccountItem", "Cash box", seed: () =>
+        {
+            new SetupFDM().AdminPersist(new UserVO { LocalName = "First", UserName = "first", Password = "f", Code = "f" }).GetAwaiter().GetResult();
+            UserSessionManager.LogIn("first", "f").GetAwaiter().GetResult();
+        });
         Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
     }
 
@@ -240,17 +247,19 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (group, _, debit) = CostCenterVoucher(65));
     }
 
-    /// <summary>Cost centre account report: Refresh (every cost centre): a posted line on a cost centre shows.</summary>
+    /// <summary>Cost centre account report: a group of cost centres picked, Refresh: a posted line on a cost centre under it shows.</summary>
     [Fact]
     public void CostCenterAccountReport()
     {
-        CostCenterVO centre = null!;
+        CostCenterVO group = null!, centre = null!;
         Works("frmCostCenterAccountReport", "frmCostCenterAccountReport", screen =>
         {
             var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            Pick(screen, "stbCostCenter", group.Id);
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource is IList<object> picked && picked.OfType<CostCenterVO>().Any(o => o.Id == group.Id));
             UiSession.Press(screen, "tsTeacher", "btnRefresh");
             UiSession.Until(() => pivot.DataSource is IList<TeacherVO> rows && rows.Any(o => o.CostCenter?.Id == centre.Id && o.LocalDebit == 75));
-        }, () => (_, centre, _) = CostCenterVoucher(75));
+        }, () => (group, centre, _) = CostCenterVoucher(75));
     }
 
     /// <summary>Cost centre item summary: Refresh (every cost centre of the accounts reports): a sold line on such a cost centre shows.</summary>
@@ -263,14 +272,17 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
             UiSession.Press(screen, "tsTeacher", "btnRefresh");
             UiSession.Until(() => pivot.DataSource is IList<Data.VO.Store.InvoiceItemVO> rows && rows.Any(o => o.Id == sale.InvoiceItems[0].Id));
-        }, () =>
-        {
-            var centres = new CostCenterFDM();
-            var centre = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
-            centre.LocalName = centre.EnglishName = "Showroom";
-            centres.Persist(centre).GetAwaiter().GetResult();
-            sale = Sale(26, o => o.InvoiceItems[0].CostCenter = centre);
-        });
+        }, () => sale = Sale(26, o => o.InvoiceItems[0].CostCenter = Centre("Showroom")));
+    }
+
+    /// <summary>A cost centre of the name, made as the cost centre screen makes it.</summary>
+    static CostCenterVO Centre(string name)
+    {
+        var centres = new CostCenterFDM();
+        var centre = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
+        centre.LocalName = centre.EnglishName = name;
+        centres.Persist(centre).GetAwaiter().GetResult();
+        return centre;
     }
 
     /// <summary>Installment list: a sale's installment is listed; focused, Edit, a new amount in the item screen, Save: stored.</summary>
@@ -425,46 +437,55 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>Opens the list <paramref name="list"/> from the ribbon, presses New and saves its item screen under the name (and what <paramref name="fill"/> sets).</summary>
     static void AddOnItem(string list, string listStrip, string item, string itemStrip, string name, Action<Form>? fill = null) => AddOnItem(list, list, listStrip, item, itemStrip, name, fill);
 
-    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name, Action<Form>? fill = null) => Works(formId, list, screen =>
+    static void AddOnItem(string formId, string list, string listStrip, string item, string itemStrip, string name, Action<Form>? fill = null, Action? seed = null) => Works(formId, list, screen =>
         OnDialog(item, dialog =>
         {
             dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = name;
             fill?.Invoke(dialog);
             UiSession.Press(dialog, itemStrip, "btnSave");
-        }, () => UiSession.Press(screen, listStrip, "btnAdd")));
+        }, () => UiSession.Press(screen, listStrip, "btnAdd")), seed);
 
-    /// <summary>Entry voucher: a balanced voucher of two lines, saved, then fetched back (Previous) and posted.</summary>
+    /// <summary>
+    /// Entry voucher: a balanced voucher of two lines, the first on a cost centre (entered as the cost centre screen enters
+    /// it) picked in its cell, saved, then fetched back (Previous) and posted.
+    /// </summary>
     [Fact]
     public void EntryVoucher()
     {
         AccountVO cash = null!, capital = null!;
+        CostCenterVO centre = null!;
         Works("frmEntryVoucher", "frmEntryVoucher", screen =>
         {
             (cash, capital) = (Account("Cash"), Account("Owner"));
             var lines = Lines(screen);
             (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash, 250, capital, 250);
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)screen.Controls.Find("gcVoucher", true)[0]).MainView;
+            (view.FocusedRowHandle, view.FocusedColumn) = (0, view.Columns["CostCenter.Id"]);
+            view.ShowEditor();
+            view.EditingValue = centre.Id;
             UiSession.Press(screen, "tsEntryVoucher", "btnSave");
             UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash) != null);
             UiSession.Press(screen, "tsEntryVoucher", "btnPrevious");
             Ribbon.Wait(1, () => false);
             UiSession.Press(screen, "tsEntryVoucher", "btnPostEntry");
             UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!.IsPost);
-        });
+        }, () => centre = Centre("Workshop"));
         var voucher = VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!;
         Assert.Equal(new[] { cash.Id, capital.Id }, voucher.VoucherItems.Select(o => o.Account.Id).OrderBy(o => o == capital.Id));
+        Assert.Equal(centre.Id, voucher.VoucherItems.Single(o => o.Account.Id == cash.Id).CostCenter?.Id);
     }
 
-    /// <summary>Receipt voucher: its property receives into the cash box; one line credits a client's account; saved.</summary>
+    /// <summary>Receipt voucher: the cash box picked as its opposite account; one line credits a client's account; saved.</summary>
     [Fact]
     public void ReceiptVoucher() => CashVoucher("frmReceiveVoucher", VoucherVO.VoucherKinds.Receipt);
 
-    /// <summary>Payment voucher: its property pays from the cash box; one line debits a supplier's account; saved.</summary>
+    /// <summary>Payment voucher: the cash box picked as its opposite account; one line debits a supplier's account; saved.</summary>
     [Fact]
     public void PaymentVoucher() => CashVoucher("frmPaymentVoucher", VoucherVO.VoucherKinds.Payment);
 
     /// <summary>
-    /// A cash voucher of the kind (receipt: the line credits the other account; payment: debits it) from the cash box set on
-    /// the kind's default property, saved through the voucher screen the ribbon item opens.
+    /// A cash voucher of the kind (receipt: the line credits the other account; payment: debits it) from the cash box picked
+    /// on the opposite account's selection screen, saved through the voucher screen the ribbon item opens.
     /// </summary>
     static void CashVoucher(string formId, VoucherVO.VoucherKinds kind)
     {
@@ -473,6 +494,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Works(formId, "frmVoucher", screen =>
         {
             var lines = Lines(screen);
+            Pick(screen, "stbOpposite", cash.Id);
             lines[0].Account = other;
             if (receipt)
                 lines[0].InputCredit = 80;
@@ -480,13 +502,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
                 lines[0].InputDebit = 80;
             UiSession.Press(screen, "tsVoucher", "btnSave");
             UiSession.Until(() => VoucherOn(kind, other) != null);
-        }, () =>
-        {
-            (cash, other) = (Account("Cash box"), Account(receipt ? "Client" : "Supplier"));
-            var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(kind).GetAwaiter().GetResult();
-            property.AccountOpposite = cash;
-            new VoucherPropertiesFDM().Persist(property).GetAwaiter().GetResult();
-        });
+        }, () => (cash, other) = (Account("Cash box"), Account(receipt ? "Client" : "Supplier")));
         var voucher = VoucherOn(kind, other)!;
         var line = voucher.VoucherItems.Single();
         Assert.Equal((kind, cash.Id, 80m), (voucher.VoucherKind, voucher.OppositeAccount.Id, receipt ? line.InputCredit : line.InputDebit));

@@ -149,14 +149,18 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             Query(new InvoiceFDM().Persist(new InvoicePropertiesVO { LocalName = "Sales", EnglishName = "Sales", InvoiceKind = InvoiceVO.Kinds.Sales }));
     }
 
+    /// <summary>New on the real estate list: the names typed, the revenue account picked on its selection screen, Save: the building is stored with it.</summary>
     [Fact]
     public void A_property_added_on_the_real_estate_list_is_saved()
     {
+        var revenue = Query(TestAccounts.New("Rent revenue"));
         Work("frmRealEstateList",
             On("frmRealEstateList", f => Press(f, "tsRealEstateIndex", "btnAdd")),
+            On("frmRealEstateItem", f => Raise(Find<Control>(f, "stbPropertyRevenue"), "OnSelectClick"), f => f.Controls.Find("tbNumber", true)[0].Text != ""),
+            Choose("Rent revenue"),
             On("frmRealEstateItem", f => { Fill(f, ("tbEnglishName", "Tower"), ("tbLocalName", "برج")); Press(f, "winToolStripItm1", "btnSave"); },
-                f => f.Controls.Find("tbNumber", true)[0].Text != ""),
-            Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower")));
+                f => f.Controls.Find("stbPropertyRevenue", true)[0].Text != ""),
+            Until(() => Query(new RealEstateFDM().GetAllForDropDownList("")).Any(o => o.EnglishName == "Tower" && o.PropertyRevenue?.Id == revenue.Id)));
     }
 
     /// <summary>

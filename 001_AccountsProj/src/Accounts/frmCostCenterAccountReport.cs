@@ -402,15 +402,15 @@ namespace AccountsProj.Accounts
         {
             if (AppHelper.ObjectList == null && !(AppHelper.ObjectList is IList<CostCenterVO>))
                 return;
-            // Child nodes are sent to GetCostCenterByParent to be expanded, while Parent nodes are
+            // Parent nodes are sent to GetCostCenterByParent to be expanded, while Child nodes are
             // added by their own Id. Every entry is cast with "as CostCenterVO", so a
             // non-cost-center object left in ObjectList becomes null and throws on o.Type.
             IList<Guid> CostCenterIds = AppHelper.ObjectList.Select(o => o as CostCenterVO)
-                .Where(o => o.Type == CostCenterVO.NodeTypes.Child)
+                .Where(o => o.Type == CostCenterVO.NodeTypes.Parent)
                 .Select(o => o.Id).ToList();
             _search.CostCenterIds = await _fdm.GetCostCenterByParent(CostCenterIds);
             _search.CostCenterIds.AddRange(AppHelper.ObjectList.Select(o => o as CostCenterVO)
-                .Where(o => o.Type == CostCenterVO.NodeTypes.Parent).ToList().Select(o => o.Id).ToList());
+                .Where(o => o.Type == CostCenterVO.NodeTypes.Child).ToList().Select(o => o.Id).ToList());
             gcCostCenter.DataSource = AppHelper.ObjectList;
             // Picking cost centers clears the account id list and the selected-accounts grid, so
             // accounts must be chosen again after cost centers.

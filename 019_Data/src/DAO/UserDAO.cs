@@ -8,7 +8,7 @@ public class UserDAO : RepositoryBase
 {
     /// <summary>True for the user types that may use every property and form.</summary>
     public static bool IsAdmin(UserVO user) =>
-        user != null && user.UserType is UserVO.UserTypes.Admin or UserVO.UserTypes.Administrator
+        user != null && user.UserType is UserVO.UserTypes.Admin
             or UserVO.UserTypes.SuperAdmin or UserVO.UserTypes.Developer;
 
     /// <summary>The first stored administrator, or null.</summary>

@@ -7,7 +7,8 @@ public class CostCenterDAO : RepositoryBase
 {
     /// <summary>True for the object kinds that stand for every cost center in a look-up.</summary>
     private static bool IsAnyKind(CostCenterVO.ObjectKinds kind) =>
-        kind is CostCenterVO.ObjectKinds.Item or CostCenterVO.ObjectKinds.None or CostCenterVO.ObjectKinds.General or CostCenterVO.ObjectKinds.AccountsReport;
+        kind is CostCenterVO.ObjectKinds.Item or CostCenterVO.ObjectKinds.None or CostCenterVO.ObjectKinds.General or CostCenterVO.ObjectKinds.AccountsReport
+        or CostCenterVO.ObjectKinds.Employee;
 
     private IQueryable<CostCenterVO> OfKind(CostCenterVO.ObjectKinds kind) =>
         IsAnyKind(kind) ? Session.Query<CostCenterVO>() : Session.Query<CostCenterVO>().Where(c => c.ObjectKind == kind);

@@ -184,7 +184,7 @@ public class OrderVO : EntityBase
         var user = UserCurrentStatic;
         if (user == null)
             return false;
-        if (user.UserType is UserVO.UserTypes.Admin or UserVO.UserTypes.Administrator
+        if (user.UserType is UserVO.UserTypes.Admin
             or UserVO.UserTypes.SuperAdmin or UserVO.UserTypes.Developer)
             return true;
         return Id == Guid.Empty || UserEdited == null || UserEdited.Id == user.Id;
