@@ -20,6 +20,8 @@ using FDM.Accounts;
 using FDM.CRM;
 using FDM.Commons;
 using FDM.FixedAsset;
+using FDM.HR;
+using Data.VO.HR;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -39,14 +41,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void A_task_added_on_its_item_screen_is_listed() => Work("frmTaskList", "frmTaskList", seed: () => Customer("Gulf Trading"), use: list =>
+    public void A_task_added_on_its_item_screen_is_listed() => Work("frmTaskList", "frmTaskList", seed: () => { Customer("Gulf Trading"); TaskType("Site visit"); }, use: list =>
     {
         AddOnItem(list, "tsTaskList", "frmTask", "tsCampaign", item =>
         {
             Name(item, "Follow up");
             Pick(item, "stbCustomer", "Gulf Trading");
+            Pick(item, "stbTaskType", "Site visit");
         });
         UiSession.Until(() => Lists(list, "gcTaskList", "Follow up"));
+        Assert.Equal("Site visit", ((TaskVO)Grid(list, "gcTaskList").GetRow(Row(list, "gcTaskList", "Follow up"))).TaskType?.Name);
+    });
+
+    [Fact]
+    public void An_event_added_from_the_task_event_list_goes_to_the_task_picked_there() => Work("frmTaskEventList", "frmTaskEventList", seed: () => Task("Roof repair"), use: list =>
+    {
+        OnItem("frmTaskEvent", "tsTaskEvent", item => Type(item, "tbSubject", "Call the owner"),
+            () => Select("Roof repair", () => UiSession.Press(list, "tsTaskEventList", "btnAdd")));
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Call the owner"));
+        Assert.Equal("Roof repair", ((TaskEventVO)Grid(list, "gcTaskEventList").GetRow(Row(list, "gcTaskEventList", "Call the owner"))).TaskParent.Name);
     });
 
     [Fact]
@@ -344,6 +357,14 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         visit.LocalName = visit.EnglishName = "First visit";
         visit.Subject = subject;
         events.Persist(visit).GetAwaiter().GetResult();
+    }
+
+    static void TaskType(string name)
+    {
+        var types = new HRDictionaryFDM();
+        var type = types.getNewHRDictionary(HRDictionaryVO.EntityKinds.TaskTypes).GetAwaiter().GetResult();
+        type.LocalName = type.EnglishName = name;
+        types.Persist(type).GetAwaiter().GetResult();
     }
 
     static TaskVO Task(string name)

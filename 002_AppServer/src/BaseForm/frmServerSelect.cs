@@ -1038,6 +1038,9 @@ namespace AppServer.BaseForm
                     IList<Data.VO.CRM.TaskVO> tasks = await _fdm.GetTasksBy(tbSearch.Text);
                     gcSelect.DataSource = tasks;
                     break;
+                case SearchKinds.HRDictionaryTaskType:
+                    gcSelect.DataSource = await _fdm.GetHRDictionary(tbSearch.Text, HRDictionaryVO.EntityKinds.TaskTypes, AccountVO.NodeTypes.None, false);
+                    break;
                 case SearchKinds.PriceList:
                     IList<HRDictionaryVO> priceList = await _fdm.GetHRDictionary(tbSearch.Text, HRDictionaryVO.EntityKinds.Price, AccountVO.NodeTypes.Detail, false);
                     gcSelect.DataSource = priceList;
