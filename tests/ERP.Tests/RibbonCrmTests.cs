@@ -147,14 +147,24 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
+    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", seed: () => Accounts(), use: list =>
     {
         AddOnItem(list, "tsAmortizationIndex", "frmAmortization", "winToolStripItm1", item =>
         {
             Name(item, "Prepaid insurance");
+            ((LookUpEdit)item.Controls.Find("cbType", true)[0]).EditValue = AmortizationVO.NodeTypes.Item;
+            Date(item, "dtStartingDate", DateTime.Today.AddDays(-60));
+            Date(item, "dtLastDepreciationDate", DateTime.Today.AddDays(-60));
+            Date(item, "dtDepreciateToDate", DateTime.Today.AddDays(305));
             Type(item, "tbAmount", "12000");
+            Pick(item, "stbAccountDebit", "Depreciation expense");
+            Pick(item, "stbAccountCredit", "Accumulated depreciation");
         });
         UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid insurance"));
+        // The days due count from the screen's last depreciation date: 12,000 over 365 days, 60 of them due.
+        var fdm = new AmortizationFDM();
+        var insurance = fdm.GetForDepreciationCalc(fdm.GetAll(AmortizationVO.NodeTypes.Item).GetAwaiter().GetResult().Where(o => o.EnglishName == "Prepaid insurance").ToList(), DateTime.Today).Single();
+        Assert.Equal((60, 1972.60m), (insurance.CurrentDepreciationDays, insurance.CurrentDepreciationAmount));
     });
 
     [Fact]
@@ -164,7 +174,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         var rent = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
         rent.LocalName = rent.EnglishName = "Prepaid rent";
         rent.Amount = 36500;
-        rent.StartingDate = rent.FirstDepreciation = rent.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        // The dates the allocation screen writes (its last depreciation date is FirstDepreciation).
+        rent.StartingDate = rent.FirstDepreciation = rent.FirstPreviousDepreciationDate = DateTime.Today.AddDays(-73);
         rent.DepreciateToDate = rent.StartingDate.AddDays(365);
         (rent.AccountDebit, rent.AccountCredit) = Accounts();
         fdm.Persist(rent).GetAwaiter().GetResult();

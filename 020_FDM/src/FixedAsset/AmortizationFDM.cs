@@ -88,10 +88,18 @@ public class AmortizationFDM : FDMBase
         };
     }
 
+    /// <summary>
+    /// Where the days due start: the last posted amortization's date; before one is posted, the
+    /// screen's last depreciation date (FirstDepreciation), else the starting date.
+    /// </summary>
+    private static DateTime From(AmortizationVO amortization) =>
+        amortization.Depreciations.Any(o => o.Voucher != null) ? amortization.LastDepreciationDate
+            : amortization.FirstDepreciation != default ? amortization.FirstDepreciation : amortization.StartingDate;
+
     /// <summary>The amount left (less what was amortized before) spread over the days from the last amortization to the end date.</summary>
     public decimal GetAmortizationDepreciationPerDayValue(AmortizationVO amortization)
     {
-        DateTime from = amortization.LastDepreciationDate != default ? amortization.LastDepreciationDate : amortization.StartingDate;
+        DateTime from = From(amortization);
         int days = (amortization.DepreciateToDate.Date - from.Date).Days;
         return days <= 0 ? 0 : Math.Round((amortization.Amount - amortization.PreviousdepreciatedAmount) / days, 6);
     }
@@ -102,7 +110,7 @@ public class AmortizationFDM : FDMBase
         var amortization = depreciation.Amortization;
         if (amortization.DepreciateToDate != default && depreciation.DepreciationDate > amortization.DepreciateToDate)
             depreciation.DepreciationDate = amortization.DepreciateToDate;
-        DateTime from = amortization.LastDepreciationDate != default ? amortization.LastDepreciationDate : amortization.StartingDate;
+        DateTime from = From(amortization);
         int days = Math.Max(0, (depreciation.DepreciationDate.Date - from.Date).Days);
         depreciation.DepreciationDaysNumber = days;
         depreciation.DepreciationAmount = Amount(amortization, days);
@@ -117,7 +125,7 @@ public class AmortizationFDM : FDMBase
         foreach (var amortization in amortizations)
         {
             DateTime to = amortization.DepreciateToDate != default && amortization.DepreciateToDate < date ? amortization.DepreciateToDate : date;
-            DateTime from = amortization.LastDepreciationDate != default ? amortization.LastDepreciationDate : amortization.StartingDate;
+            DateTime from = From(amortization);
             int days = amortization.IsStopped ? 0 : Math.Max(0, (to.Date - from.Date).Days);
             amortization.CurrentDepreciationDays = days;
             amortization.CurrentDepreciationAmount = Amount(amortization, days);
@@ -164,7 +172,8 @@ public class AmortizationFDM : FDMBase
             throw new BEException(amortization.Code, BEException.MessageNumber.CodeExist);
         if (amortization.AccumulatedDepreciation == 0 && amortization.Depreciations.Count == 0)
             amortization.AccumulatedDepreciation = amortization.PreviousdepreciatedAmount;
-        if (amortization.DepreciationPerDay == 0)
+        // Until one is posted, the amount per day follows the amount and dates saved (the screen works it out as they are typed).
+        if (amortization.Depreciations.Count == 0)
             amortization.DepreciationPerDay = GetAmortizationDepreciationPerDayValue(amortization);
         foreach (var depreciation in amortization.Depreciations.Where(o => o.Id == Guid.Empty && o.Voucher == null && o.DepreciationAmount > 0).OrderBy(o => o.DepreciationDate).ToList())
         {
@@ -182,7 +191,7 @@ public class AmortizationFDM : FDMBase
 
     private static async Task PostDepreciation(AmortizationVO amortization, DepreciationVO depreciation)
     {
-        DateTime from = amortization.LastDepreciationDate != default ? amortization.LastDepreciationDate : amortization.StartingDate;
+        DateTime from = From(amortization);
         await DepreciationPosting.Post(depreciation, $"Amortization of {amortization.Name} {from:d} - {depreciation.DepreciationDate:d}",
             amortization.Branch, amortization.AccountDebit, amortization.AccountCredit, amortization.CostCenterDebit, amortization.CostCenterCredit);
         amortization.AccumulatedDepreciation += depreciation.DepreciationAmount;
