@@ -650,6 +650,7 @@ namespace FixedAssetApp
                     // The focused row handle is used directly as an index into the Depreciations
                     // list.
                     _fdm.isLastDepreciation(_amortization.Depreciations[gvDepreciation.FocusedRowHandle]);
+                    // The delete takes the row off the list too.
                     msg = await _fdm.DeleteDepreciation(_amortization.Depreciations[gvDepreciation.FocusedRowHandle]).TaskOverlay(this);
 
                     // When no allocations remain, the previous amount is shown as zero.
@@ -657,10 +658,6 @@ namespace FixedAssetApp
                     {
                         tbPreviousdepreciatedAmount.Text = "0";
                     }
-
-                    // The row is removed locally only after the server delete has returned.
-                    if (_amortization.Depreciations.Count > 0)
-                        _amortization.Depreciations.RemoveAt(gvDepreciation.FocusedRowHandle);
 
                     gvDepreciationRefresh();
                 }

@@ -87,6 +87,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
+    public void A_depreciation_deleted_on_the_asset_screen_takes_its_voucher_and_accumulated_amount_with_it() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", seed: () => Asset("Forklift", posted: true), use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Forklift"));
+        var voucher = ((FixedAssetVO)Grid(list, "gcFixedAssetIndex").GetRow(Row(list, "gcFixedAssetIndex", "Forklift"))).Depreciations.Single().Voucher;
+        Grid(list, "gcFixedAssetIndex").FocusedRowHandle = Row(list, "gcFixedAssetIndex", "Forklift");
+        OnDialog("frmFixedAsset", o => Grid(o, "gcDepreciation").RowCount == 1, asset =>
+        {
+            // Its confirmation answered Yes.
+            OnDialog("MessageBoxForm", _ => true, box => box.Controls.OfType<Button>().First(o => o.Text.Contains("Yes")).PerformClick(),
+                () => Invoke(asset.Controls.Find("deleteDepreciation", true)[0], "OnClick"));
+            Ribbon.Wait(5, () => Grid(asset, "gcDepreciation").RowCount == 0);
+        }, () => UiSession.Press(list, "tsFixedAssetIndex", "btnEdit"));
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var forklift = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Forklift");
+        Assert.Equal((0, 0m), (forklift.Depreciations.Count, forklift.AccumulatedDepreciation));
+        Assert.True(new VoucherFDM().GetVoucherById(voucher.Id).GetAwaiter().GetResult().IsDeleted);
+    });
+
+    [Fact]
     public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
     {
         // The screen lists the assets once loaded, on a worker thread with the shared session: that ends before the test lists again.
@@ -188,12 +207,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
-    {
-        Asset("Crane");
-        var fdm = new FixedAssetFDM();
-        fdm.Persist([fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Crane")], DateTime.Today).GetAwaiter().GetResult();
-    }, use: report =>
+    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () => Asset("Crane", posted: true), use: report =>
     {
         Date(report, "dtToDate", DateTime.Today);
         UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
@@ -296,9 +310,10 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; with <paramref name="task"/>,
-    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it).
+    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it);
+    /// <paramref name="posted"/>, its depreciation due today posted.
     /// </summary>
-    static void Asset(string name, DateTime? task = null)
+    static void Asset(string name, DateTime? task = null, bool posted = false)
     {
         var fdm = new FixedAssetFDM();
         var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
@@ -313,6 +328,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             asset.ScheduleRecurring.RecurringTasks = new ScheduleRecurringFDM().CreateTaskRecurring(asset.ScheduleRecurring).GetAwaiter().GetResult();
         }
         fdm.Persist(asset).GetAwaiter().GetResult();
+        if (posted)
+            fdm.Persist([asset], DateTime.Today).GetAwaiter().GetResult();
     }
 
     /// <summary>The debit and credit accounts of a depreciation; entry vouchers (which depreciations post with) are set to post on save.</summary>

@@ -203,20 +203,8 @@ public class AmortizationFDM : FDMBase
         DepreciationPosting.CheckIsLast(depreciation, depreciation.Amortization?.Depreciations ?? new List<DepreciationVO>());
 
     /// <summary>Takes the amortization row back: its voucher goes to the recycle bin and the accumulated amount falls by it.</summary>
-    public async Task<string> DeleteDepreciation(DepreciationVO depreciation)
-    {
-        var (message, last) = await DepreciationPosting.Remove(depreciation);
-        var amortization = depreciation.Amortization;
-        if (amortization != null && depreciation.Id != Guid.Empty)
-        {
-            amortization.AccumulatedDepreciation -= depreciation.DepreciationAmount;
-            amortization.LastDepreciationDate = last != default ? last : amortization.StartingDate;
-            amortization.Depreciations.Remove(depreciation);
-            await _dao.UpdateAsync(amortization, nameof(AmortizationVO.AccumulatedDepreciation), amortization.AccumulatedDepreciation);
-            await _dao.UpdateAsync(amortization, nameof(AmortizationVO.LastDepreciationDate), amortization.LastDepreciationDate);
-        }
-        return message;
-    }
+    public Task<string> DeleteDepreciation(DepreciationVO depreciation) => DepreciationPosting.Remove(depreciation, depreciation.Amortization,
+        depreciation.Amortization?.AccumulatedDepreciation ?? 0, depreciation.Amortization?.StartingDate ?? default);
 
     /// <summary>Deletes the amortization unless it has amortizations under it or posted rows.</summary>
     public async Task<string> Delete(AmortizationVO amortization)

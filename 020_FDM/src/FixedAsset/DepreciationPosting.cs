@@ -41,14 +41,30 @@ internal static class DepreciationPosting
             throw Refusal.Because("يمكن حذف آخر إهلاك فقط", "Only the last depreciation can be deleted");
     }
 
-    /// <summary>Sends the voucher to the recycle bin and deletes the stored depreciation; returns the date left as the last one.</summary>
-    public static async Task<(string, DateTime)> Remove(DepreciationVO depreciation)
+    /// <summary>
+    /// In one transaction, sends the voucher to the recycle bin, deletes the stored depreciation and takes it off its
+    /// owner (asset or amortization): its accumulated amount falls by it and its last depreciation date goes back to the
+    /// latest one left (the start when none is).
+    /// </summary>
+    public static async Task<string> Remove(DepreciationVO depreciation, EntityBase owner, decimal accumulated, DateTime start)
     {
         var dao = new FixedAssetDAO();
-        if (depreciation.Voucher != null && depreciation.Voucher.Id != Guid.Empty && !depreciation.Voucher.IsDeleted)
-            await new VoucherFDM().RemoveToRecycle(depreciation.Voucher);
-        var last = await dao.GetLastDepreciationDate(depreciation.FixedAsset?.Id, depreciation.Amortization?.Id, depreciation.Id);
-        string message = depreciation.Id == Guid.Empty ? "" : await dao.DeleteAsync(depreciation);
-        return (message, last);
+        string message = "";
+        await dao.InOneTransaction(async () =>
+        {
+            if (depreciation.Voucher != null && depreciation.Voucher.Id != Guid.Empty && !depreciation.Voucher.IsDeleted)
+                await new VoucherFDM().RemoveToRecycle(depreciation.Voucher);
+            var last = await dao.GetLastDepreciationDate(depreciation.FixedAsset?.Id, depreciation.Amortization?.Id, depreciation.Id);
+            // Left in its owner's list, the deleted depreciation would be saved again with the owner.
+            (depreciation.FixedAsset?.Depreciations ?? depreciation.Amortization?.Depreciations)?.Remove(depreciation);
+            if (depreciation.Id == Guid.Empty)
+                return;
+            message = await dao.DeleteAsync(depreciation);
+            if (owner == null)
+                return;
+            await dao.UpdateAsync(owner, nameof(FixedAssetVO.AccumulatedDepreciation), accumulated - depreciation.DepreciationAmount);
+            await dao.UpdateAsync(owner, nameof(FixedAssetVO.LastDepreciationDate), last != default ? last : start);
+        });
+        return message;
     }
 }

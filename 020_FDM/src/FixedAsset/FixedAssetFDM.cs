@@ -194,19 +194,8 @@ public class FixedAssetFDM : FDMBase
         DepreciationPosting.CheckIsLast(depreciation, depreciation.FixedAsset?.Depreciations ?? new List<DepreciationVO>());
 
     /// <summary>Takes the depreciation back: its voucher goes to the recycle bin and the asset's accumulated depreciation falls by it.</summary>
-    public async Task<string> DeleteDepreciation(DepreciationVO depreciation)
-    {
-        var (message, last) = await DepreciationPosting.Remove(depreciation);
-        var asset = depreciation.FixedAsset;
-        if (asset != null && depreciation.Id != Guid.Empty)
-        {
-            asset.AccumulatedDepreciation -= depreciation.DepreciationAmount;
-            asset.LastDepreciationDate = last != default ? last : asset.PurchaseDate;
-            await _dao.UpdateAsync(asset, nameof(FixedAssetVO.AccumulatedDepreciation), asset.AccumulatedDepreciation);
-            await _dao.UpdateAsync(asset, nameof(FixedAssetVO.LastDepreciationDate), asset.LastDepreciationDate);
-        }
-        return message;
-    }
+    public Task<string> DeleteDepreciation(DepreciationVO depreciation) => DepreciationPosting.Remove(depreciation, depreciation.FixedAsset,
+        depreciation.FixedAsset?.AccumulatedDepreciation ?? 0, depreciation.FixedAsset?.PurchaseDate ?? default);
 
     /// <summary>Deletes the asset unless it has assets under it or depreciations.</summary>
     public async Task<string> Delete(FixedAssetVO asset)

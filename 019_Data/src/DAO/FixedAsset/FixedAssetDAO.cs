@@ -7,6 +7,9 @@ namespace Data.DAO.FixedAsset;
 /// <summary>The look-ups of the fixed assets, the amortizations and their depreciations.</summary>
 public class FixedAssetDAO : NumberedRepository
 {
+    /// <summary>Runs the work in one transaction: what it stores is kept whole or not at all.</summary>
+    public Task InOneTransaction(Func<Task> work) => InTransaction(_ => work());
+
     /// <summary>The depreciations whose depreciation date, voucher date or either (All) falls in the range, of the assets or of the amortizations.</summary>
     public async Task<IList<DepreciationVO>> GetDepreciations(DateTime from, DateTime to, ObjectKinds kind, DateSearch dateSearch)
     {
