@@ -20,6 +20,8 @@ using FDM.Accounts;
 using FDM.CRM;
 using FDM.Commons;
 using FDM.FixedAsset;
+using FDM.HR;
+using Data.VO.HR;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -39,14 +41,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void A_task_added_on_its_item_screen_is_listed() => Work("frmTaskList", "frmTaskList", seed: () => Customer("Gulf Trading"), use: list =>
+    public void A_task_added_on_its_item_screen_is_listed() => Work("frmTaskList", "frmTaskList", seed: () => { Customer("Gulf Trading"); TaskType("Site visit"); }, use: list =>
     {
         AddOnItem(list, "tsTaskList", "frmTask", "tsCampaign", item =>
         {
             Name(item, "Follow up");
             Pick(item, "stbCustomer", "Gulf Trading");
+            Pick(item, "stbTaskType", "Site visit");
         });
         UiSession.Until(() => Lists(list, "gcTaskList", "Follow up"));
+        Assert.Equal("Site visit", ((TaskVO)Grid(list, "gcTaskList").GetRow(Row(list, "gcTaskList", "Follow up"))).TaskType?.Name);
+    });
+
+    [Fact]
+    public void An_event_added_from_the_task_event_list_goes_to_the_task_picked_there() => Work("frmTaskEventList", "frmTaskEventList", seed: () => Task("Roof repair"), use: list =>
+    {
+        OnItem("frmTaskEvent", "tsTaskEvent", item => Type(item, "tbSubject", "Call the owner"),
+            () => Select("Roof repair", () => UiSession.Press(list, "tsTaskEventList", "btnAdd")));
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Call the owner"));
+        Assert.Equal("Roof repair", ((TaskEventVO)Grid(list, "gcTaskEventList").GetRow(Row(list, "gcTaskEventList", "Call the owner"))).TaskParent.Name);
     });
 
     [Fact]
@@ -71,6 +84,25 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         });
         UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Truck"));
         Assert.Equal(36500m, new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Truck").Amount);
+    });
+
+    [Fact]
+    public void A_depreciation_deleted_on_the_asset_screen_takes_its_voucher_and_accumulated_amount_with_it() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", seed: () => Asset("Forklift", posted: true), use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Forklift"));
+        var voucher = ((FixedAssetVO)Grid(list, "gcFixedAssetIndex").GetRow(Row(list, "gcFixedAssetIndex", "Forklift"))).Depreciations.Single().Voucher;
+        Grid(list, "gcFixedAssetIndex").FocusedRowHandle = Row(list, "gcFixedAssetIndex", "Forklift");
+        OnDialog("frmFixedAsset", o => Grid(o, "gcDepreciation").RowCount == 1, asset =>
+        {
+            // Its confirmation answered Yes.
+            OnDialog("MessageBoxForm", _ => true, box => box.Controls.OfType<Button>().First(o => o.Text.Contains("Yes")).PerformClick(),
+                () => Invoke(asset.Controls.Find("deleteDepreciation", true)[0], "OnClick"));
+            Ribbon.Wait(5, () => Grid(asset, "gcDepreciation").RowCount == 0);
+        }, () => UiSession.Press(list, "tsFixedAssetIndex", "btnEdit"));
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var forklift = new FixedAssetFDM().GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Forklift");
+        Assert.Equal((0, 0m), (forklift.Depreciations.Count, forklift.AccumulatedDepreciation));
+        Assert.True(new VoucherFDM().GetVoucherById(voucher.Id).GetAwaiter().GetResult().IsDeleted);
     });
 
     [Fact]
@@ -134,14 +166,24 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
+    public void An_allocation_added_on_its_item_screen_is_listed() => Work("frmAmortizationIndex", "frmAmortizationIndex", seed: () => Accounts(), use: list =>
     {
         AddOnItem(list, "tsAmortizationIndex", "frmAmortization", "winToolStripItm1", item =>
         {
             Name(item, "Prepaid insurance");
+            ((LookUpEdit)item.Controls.Find("cbType", true)[0]).EditValue = AmortizationVO.NodeTypes.Item;
+            Date(item, "dtStartingDate", DateTime.Today.AddDays(-60));
+            Date(item, "dtLastDepreciationDate", DateTime.Today.AddDays(-60));
+            Date(item, "dtDepreciateToDate", DateTime.Today.AddDays(305));
             Type(item, "tbAmount", "12000");
+            Pick(item, "stbAccountDebit", "Depreciation expense");
+            Pick(item, "stbAccountCredit", "Accumulated depreciation");
         });
         UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid insurance"));
+        // The days due count from the screen's last depreciation date: 12,000 over 365 days, 60 of them due.
+        var fdm = new AmortizationFDM();
+        var insurance = fdm.GetForDepreciationCalc(fdm.GetAll(AmortizationVO.NodeTypes.Item).GetAwaiter().GetResult().Where(o => o.EnglishName == "Prepaid insurance").ToList(), DateTime.Today).Single();
+        Assert.Equal((60, 1972.60m), (insurance.CurrentDepreciationDays, insurance.CurrentDepreciationAmount));
     });
 
     [Fact]
@@ -151,7 +193,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         var rent = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
         rent.LocalName = rent.EnglishName = "Prepaid rent";
         rent.Amount = 36500;
-        rent.StartingDate = rent.FirstDepreciation = rent.LastDepreciationDate = DateTime.Today.AddDays(-73);
+        // The dates the allocation screen writes (its last depreciation date is FirstDepreciation).
+        rent.StartingDate = rent.FirstDepreciation = rent.FirstPreviousDepreciationDate = DateTime.Today.AddDays(-73);
         rent.DepreciateToDate = rent.StartingDate.AddDays(365);
         (rent.AccountDebit, rent.AccountCredit) = Accounts();
         fdm.Persist(rent).GetAwaiter().GetResult();
@@ -164,12 +207,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     });
 
     [Fact]
-    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
-    {
-        Asset("Crane");
-        var fdm = new FixedAssetFDM();
-        fdm.Persist([fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Crane")], DateTime.Today).GetAwaiter().GetResult();
-    }, use: report =>
+    public void The_depreciation_report_shows_a_posted_depreciation_of_an_asset() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () => Asset("Crane", posted: true), use: report =>
     {
         Date(report, "dtToDate", DateTime.Today);
         UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
@@ -272,9 +310,10 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; with <paramref name="task"/>,
-    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it).
+    /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it);
+    /// <paramref name="posted"/>, its depreciation due today posted.
     /// </summary>
-    static void Asset(string name, DateTime? task = null)
+    static void Asset(string name, DateTime? task = null, bool posted = false)
     {
         var fdm = new FixedAssetFDM();
         var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
@@ -289,6 +328,8 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             asset.ScheduleRecurring.RecurringTasks = new ScheduleRecurringFDM().CreateTaskRecurring(asset.ScheduleRecurring).GetAwaiter().GetResult();
         }
         fdm.Persist(asset).GetAwaiter().GetResult();
+        if (posted)
+            fdm.Persist([asset], DateTime.Today).GetAwaiter().GetResult();
     }
 
     /// <summary>The debit and credit accounts of a depreciation; entry vouchers (which depreciations post with) are set to post on save.</summary>
@@ -344,6 +385,14 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         visit.LocalName = visit.EnglishName = "First visit";
         visit.Subject = subject;
         events.Persist(visit).GetAwaiter().GetResult();
+    }
+
+    static void TaskType(string name)
+    {
+        var types = new HRDictionaryFDM();
+        var type = types.getNewHRDictionary(HRDictionaryVO.EntityKinds.TaskTypes).GetAwaiter().GetResult();
+        type.LocalName = type.EnglishName = name;
+        types.Persist(type).GetAwaiter().GetResult();
     }
 
     static TaskVO Task(string name)
