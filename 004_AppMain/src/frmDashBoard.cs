@@ -54,7 +54,8 @@ public class frmDashBoard : AppFormBase
 
     /// <summary>
     /// Closes the screens and the database and offers the companies again; the window goes on
-    /// with the user signed in there, or closes when the sign-in is given up.
+    /// with the user signed in there behind the licence check, as at the start, or closes when
+    /// the sign-in is given up or the licence refused.
     /// </summary>
     public async Task OnDisconnected()
     {
@@ -69,7 +70,7 @@ public class frmDashBoard : AppFormBase
         {
             try
             {
-                if (await Program.SignInAsync((Connection)e.Item.Tag, this))
+                if (await Program.SignInAsync((Connection)e.Item.Tag, this) && await Program.LicensedAsync())
                     await startSessionAsync();
                 else
                     Close();
@@ -107,6 +108,9 @@ public class frmDashBoard : AppFormBase
             barbtnLastActivities.Caption = AppHelper.RightToLeft ? "آخر النشاطات" : "Last activities";
             barbtnAbout.Caption = AppHelper.RightToLeft ? "حول البرنامج" : "About";
             barbtnDataBases.Caption = AppHelper.RightToLeft ? "قواعد البيانات" : "Databases";
+            // The last menu's items go with its pages (a new sign-in or language loads it again); the user group's own stay.
+            foreach (var item in ribbonControl.Items.Except(ribbonPageGroup1.ItemLinks.Select(o => o.Item)).ToList())
+                ribbonControl.Items.Remove(item);
             await MenuHelper.LoadMenuItems(ribbonControl, ribbonPageGroup1);
             // The buttons of the menu open their screens; the property menus handle their own clicks.
             foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != ribbonPageGroup1).SelectMany(o => o.ItemLinks))

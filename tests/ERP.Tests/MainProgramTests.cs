@@ -1,11 +1,18 @@
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using AppMain;
 using AppServer.Commons;
+using AppServer.DashBoard;
 using AppServer.License;
 using Data;
+using Data.DAO.Commons;
 using Data.Validation;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace ERP.Tests;
 
@@ -29,5 +36,49 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
 
         ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "frmBranchIndex").PerformClick();
         UiSession.Until(() => main.MdiChildren.OfType<frmBranchIndex>().Any());
+    }
+
+    [Fact]
+    public void After_disconnect_the_sign_in_meets_the_licence_check_whose_refusal_closes_the_main_window()
+    {
+        UiSession.SignInAdministrator();
+        UiSession.UseFormsContext();
+        var company = Connection.CurrentConnection;
+        var said = new List<string>();
+        // The user signs in as "a" again; the licence request window and the refusal are closed.
+        using var answering = new Timer { Interval = 100 };
+        answering.Tick += (_, _) =>
+        {
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList())
+            {
+                if (dialog.Controls["tbUserName"] is { } user)
+                {
+                    (user.Text, dialog.Controls["tbPassword"].Text) = ("a", "a");
+                    ((Button)dialog.Controls["btnOk"]).PerformClick();
+                    continue;
+                }
+                said.Add(dialog.GetType().Name + ": " + dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog));
+                dialog.Close();
+            }
+        };
+        // The company tiles read their images beside the test host, which has none: the tile's click is handed on as the tile hands it on.
+        var errors = new List<Exception>();
+        ThreadExceptionEventHandler thrown = (_, e) => errors.Add(e.Exception);
+        Application.ThreadException += thrown;
+        try
+        {
+            using var recurringTasks = new RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+            using var main = new frmDashBoard();
+            Ribbon.Click(main, "OnDisconnected", answering);
+            UiSession.Until(() => main.Controls.OfType<ucDashBoardCompany>().Any());
+            main.Controls.OfType<ucDashBoardCompany>().First().TileItem_ItemClick(null, new TileItemEventArgs(new TileItem { Tag = company }));
+            UiSession.Until(() => main.IsDisposed);
+            Assert.Contains(said, o => o.Contains("no licence"));
+            Assert.All(errors, o => Assert.IsType<FileNotFoundException>(o));
+        }
+        finally
+        {
+            Application.ThreadException -= thrown;
+        }
     }
 }

@@ -227,10 +227,13 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         try
         {
             UiSession.Until(() => Shows("Language"));
+            var items = ribbon.Items.Count;
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
             UiSession.Until(() => Shows("اللغة") && AppHelper.RightToLeft);
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
             UiSession.Until(() => Shows("Language") && !AppHelper.RightToLeft);
+            // The menu loaded again holds each item once.
+            Assert.Equal(items, ribbon.Items.Count);
         }
         finally
         {
