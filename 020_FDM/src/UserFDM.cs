@@ -2,6 +2,7 @@ using Business;
 using Data;
 using Data.DAO;
 using Data.DAO.Commons;
+using Data.DAO.UserAccess;
 using Data.VO.Accounts;
 using Data.VO.HR.HRCommon;
 using Data.VO.Maintenance;
@@ -56,12 +57,7 @@ public class UserFDM : FDMBase
         user.IsTouchUIMode = source.IsTouchUIMode;
         user.UnlockCustomerLimit = source.UnlockCustomerLimit;
         foreach (var menu in source.UserMenu)
-            user.UserMenu.Add(new UserMenuVO
-            {
-                User = user, Menu = menu.Menu, IsShow = menu.IsShow, AllowView = menu.AllowView, AllowAdd = menu.AllowAdd,
-                AllowEdit = menu.AllowEdit, AllowDelete = menu.AllowDelete, AllowPrint = menu.AllowPrint,
-                AllowSearch = menu.AllowSearch, AllowTranslation = menu.AllowTranslation, AllowAll = menu.AllowAll,
-            });
+            user.UserMenu.Add(Rights(user, menu));
         foreach (var tab in source.UserFormTabs)
             user.UserFormTabs.Add(new UserFormTabVO { User = user, FormTabItem = tab.FormTabItem, IsShow = tab.IsShow });
         foreach (var realEstate in source.UserRealEsates)
@@ -100,14 +96,28 @@ public class UserFDM : FDMBase
         return await _dao.DeleteAsync(user);
     }
 
-    /// <summary>The user's rights on every menu entry; entries it has no rights on yet get a new row.</summary>
+    /// <summary>
+    /// The user's rights on every menu entry; entries it has no rights on yet get a row with the rights of its user type
+    /// (frmUserTypeAuthentication). An unsaved user's rows are all its type's, rebuilt as its type is chosen.
+    /// </summary>
     public async Task<IList<UserMenuVO>> GetMenuUser(UserVO user)
     {
-        var rows = user.UserMenu.Where(o => o.Menu != null).GroupBy(o => o.Menu.Id).ToDictionary(g => g.Key, g => g.First());
+        var rows = (user.Id == Guid.Empty ? [] : user.UserMenu).Where(o => o.Menu != null).GroupBy(o => o.Menu.Id).ToDictionary(g => g.Key, g => g.First());
+        var typeRows = ((await new MenuDAO().GetUserTypeMenu(user.UserType))?.UserMenus ?? []).Where(o => o.Menu != null)
+            .GroupBy(o => o.Menu.Id).ToDictionary(g => g.Key, g => g.First());
         return (await _dao.GetMenus())
-            .Select(menu => rows.TryGetValue(menu.Id, out var row) ? row : new UserMenuVO { User = user, Menu = menu })
+            .Select(menu => rows.TryGetValue(menu.Id, out var row) ? row
+                : typeRows.TryGetValue(menu.Id, out var typeRow) ? Rights(user, typeRow) : new UserMenuVO { User = user, Menu = menu })
             .ToList();
     }
+
+    /// <summary>A row of the user with the rights of another user's or a type's row.</summary>
+    private static UserMenuVO Rights(UserVO user, UserMenuVO menu) => new()
+    {
+        User = user, Menu = menu.Menu, IsShow = menu.IsShow, AllowView = menu.AllowView, AllowAdd = menu.AllowAdd,
+        AllowEdit = menu.AllowEdit, AllowDelete = menu.AllowDelete, AllowPrint = menu.AllowPrint,
+        AllowSearch = menu.AllowSearch, AllowTranslation = menu.AllowTranslation, AllowAll = menu.AllowAll,
+    };
 
     /// <summary>Every hideable tab of the forms with whether the user sees it (shown unless hidden).</summary>
     public async Task<IList<UserFormTabVO>> FormTabsLoad(UserVO user)

@@ -179,18 +179,36 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void The_users_list_adds_a_user_who_then_signs_in()
+    public void The_users_list_adds_an_employee_who_then_signs_in_to_the_ribbon_of_the_employees_rights()
     {
+        StoredMenus();
+        // The employees' rights (the user type screen) show the currency list, its group and its page.
+        var rights = new UserTypeMenuFDM().GetNew().GetAwaiter().GetResult();
+        rights.UserType = UserVO.UserTypes.Employee;
+        for (var menu = rights.UserMenus.First(o => o.Menu.FormID == "frmCurrencyIndex").Menu; menu != null; menu = menu.Parent)
+            rights.UserMenus.First(o => o.Menu.Id == menu.Id).IsShow = true;
+        new UserTypeMenuFDM().Persist(rights).GetAwaiter().GetResult();
         var list = Open<frmUsersIndex>();
-        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "" && Field<TreeList>(item, "treeListMenu").DataSource != null, item =>
         {
             Set(item, "tbEnglishName", "Cashier");
             Set(item, "tbLocalName", "أمين الصندوق");
             Set(item, "tbUserName", "cashier");
             Set(item, "tbPassword", "till");
+            ((LookUpEdit)item.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
+            UiSession.Until(() => Field<TreeList>(item, "treeListMenu").DataSource is IList<UserMenuVO> rows && rows.Any(o => o.IsShow));
         });
         UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "cashier"));
         Assert.Equal("cashier", UserSessionManager.LogIn("cashier", "till").GetAwaiter().GetResult()?.UserName);
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        main.Show();
+        var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+        UiSession.Until(() => ribbon.Pages.SelectMany(o => o.Groups).SelectMany(o => o.ItemLinks).Any());
+        var shown = ribbon.Pages.SelectMany(o => o.Groups).SelectMany(o => o.ItemLinks).Select(o => o.Item.Name).ToList();
+        Assert.Single(ribbon.Pages);
+        // Not the entry beside it, which the type does not show.
+        Assert.Equal((true, false), (shown.Contains("frmCurrencyIndex"), shown.Contains("frmTaxIndex")));
     }
 
     [Fact]
