@@ -272,7 +272,15 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         SavesAndShowsAgain(settings, "controlItemSetting", "tbnItemShowLimit", "60");
         SavesAndShowsAgain(settings, "ItemQR", "tbDigitsCount", "13");
         SavesAndShowsAgain(settings, "RealEstatePolicy", "tbSettlementLessThan", "25");
-        SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
+        SavesAndShowsAgain(settings, "ReminderEmail", "tbEmail", "erp.reminders@example.test", "tbSmtpHost", "mail.example.com");
+        // An address that is none is refused; the page shows the stored one again.
+        var page = Page(settings, "ReminderEmail");
+        Ribbon.Wait(0.5, () => false);
+        Set(page, "tbEmail", "erp-reminders.at.example");
+        ((Button)page.Controls.Find("btnSave", true)[0]).PerformClick();
+        UiSession.Until(() => said.Last().Contains("erp-reminders.at.example is incorrect"));
+        page = Page(settings, "ReminderEmail");
+        UiSession.Until(() => Text(page, "tbEmail") == "erp.reminders@example.test");
         SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
         Assert.DoesNotContain(said, o => o.StartsWith("Error"));
     }

@@ -1479,11 +1479,11 @@ namespace AppServer.AppCode
             try
             {
                 string patternStrict = @"^[a-zA-Z0-9._%+-]+@[a-zA-Z0-9.-]+\.[a-zA-Z]{2,4}$";
-                return !Regex.Match(emailaddress, patternStrict).Success;
+                return Regex.Match(emailaddress, patternStrict).Success;
             }
             catch (FormatException)
             {
-                return true;
+                return false;
             }
         }
 
