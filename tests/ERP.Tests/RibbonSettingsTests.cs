@@ -72,14 +72,16 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             });
 
     [Fact]
-    public void The_user_tracker_lists_what_the_users_did() =>
-        Ribbon.Opens("frmUserTracker", "frmUserTracker", () => Tracked("Price 4"),
-            screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
+    public void The_user_tracker_lists_the_saves_and_the_delete_the_user_made() =>
+        Ribbon.Opens("frmUserTracker", "frmUserTracker", SavedAndDeleted, screen => UiSession.Until(() =>
+            Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.EnglishName == "Euro" && o.Changes == "Price: 4 → 4.5"
+                && o.UserEdited?.UserName == "a" && o.MachineName == Environment.MachineName)
+            && Lists<UserTrackerVO>(screen, "gcSattistics", o => o.TransationType == Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Delete && o.EnglishName == "Pound")));
 
     [Fact]
-    public void The_last_activities_pop_up_lists_a_record_the_user_worked_on() =>
-        Ribbon.Opens("barbtnLastActivities", "frmLastActivities", () => Tracked("Price 5"),
-            popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.Comments == "Price 5")));
+    public void The_last_activities_pop_up_lists_a_record_the_user_saved() =>
+        Ribbon.Opens("barbtnLastActivities", "frmLastActivities", SavedAndDeleted,
+            popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.EnglishName == "Euro")));
 
     // The about and databases pages show in a plain window of the main window's.
     [Fact]
@@ -526,13 +528,23 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         return form;
     }
 
-    /// <summary>The audit trail's entry of the signed-in user's change of a currency.</summary>
-    private static void Tracked(string comments) => new UserTrackerDAO().PersistAsync(new UserTrackerVO
+    /// <summary>The signed-in user saves two currencies, the first again at another price, and deletes the second (as the currency screens save).</summary>
+    private static void SavedAndDeleted()
     {
-        ClassName = nameof(CurrencyVO), EntityId = Guid.NewGuid(), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = comments,
-        TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
-        UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
-    }).GetAwaiter().GetResult();
+        var currencies = new CurrencyFDM();
+        CurrencyVO Saved(string name)
+        {
+            var currency = currencies.GetNew().GetAwaiter().GetResult();
+            currency.LocalName = currency.EnglishName = name;
+            (currency.Price, currency.Type) = (4, CurrencyVO.Types.Foreign);
+            currencies.Persist(currency).GetAwaiter().GetResult();
+            return currency;
+        }
+        var euro = Saved("Euro");
+        euro.Price = 4.5m;
+        currencies.Persist(euro).GetAwaiter().GetResult();
+        currencies.Delete(Saved("Pound")).GetAwaiter().GetResult();
+    }
 
     /// <summary>An item of a new group sold at the price (FDM layer), with the unit and class the item screen gives it.</summary>
     private static ItemVO PricedItem(string name, decimal price)

@@ -1,4 +1,5 @@
 using System.Reflection;
+using Data.VO.Commons.Reminder;
 using NHibernate;
 using NHibernate.Linq;
 
@@ -31,7 +32,11 @@ public class RepositoryBase
     /// <summary>Saves a new entity (Guid.Empty id) or updates an existing one.</summary>
     public virtual async Task<string> PersistAsync(EntityBase entity)
     {
-        await Guarded([entity], session => SaveOrMerge(session, entity));
+        await Guarded([entity], async session =>
+        {
+            await SaveOrMerge(session, entity);
+            await Track(session, entity, ReminderVO.TriggerKinds.Fire);
+        });
         return $"{Describe(entity)} has been saved";
     }
 
@@ -51,7 +56,11 @@ public class RepositoryBase
     /// </summary>
     public virtual async Task<string> MergeAsync(EntityBase entity)
     {
-        await Guarded([entity], session => MergeOne(session, entity));
+        await Guarded([entity], async session =>
+        {
+            await MergeOne(session, entity);
+            await Track(session, entity, ReminderVO.TriggerKinds.Fire);
+        });
         return $"{Describe(entity)} has been saved";
     }
 
@@ -76,8 +85,10 @@ public class RepositoryBase
                 await InTransaction(async session =>
                 {
                     stored = await session.GetAsync(entity.GetType(), entity.Id);
-                    if (stored != null)
-                        await session.DeleteAsync(stored);
+                    if (stored == null)
+                        return;
+                    await Track(session, (EntityBase)stored, ReminderVO.TriggerKinds.Delete);
+                    await session.DeleteAsync(stored);
                 });
             }
             catch
@@ -314,6 +325,36 @@ public class RepositoryBase
                     await SaveNewReferences(session, child, seen);
             }
         }
+    }
+
+    /// <summary>
+    /// The audit trail's entry of the save or delete, in its transaction (frmUserTracker, the last activities): who (the
+    /// signed-in user as this database holds it), the record's class, id, code and names, when, the machine, and the
+    /// columns the save changes of the record as the session loaded it.
+    /// </summary>
+    private static async Task Track(ISession session, EntityBase entity, ReminderVO.TriggerKinds kind)
+    {
+        if (entity is UserTrackerVO)
+            return;
+        var source = session.GetSessionImplementation();
+        var held = await session.GetAsync(entity.GetType(), entity.Id);
+        var entry = source.PersistenceContext.GetEntry(held);
+        var names = entry.Persister.PropertyNames;
+        var state = entry.Persister.GetPropertyValues(held);
+        int[] dirty = kind == ReminderVO.TriggerKinds.Delete || entry.LoadedState == null ? [] : entry.Persister.FindDirty(state, entry.LoadedState, held, source) ?? [];
+        string Text(object value) => value is AppBaseEntity stored ? stored.Name : Convert.ToString(value);
+        var changes = string.Join(Environment.NewLine, dirty.Select(i => $"{names[i]}: {Text(entry.LoadedState[i])} → {Text(state[i])}"));
+        var user = AppBaseEntity.Instance.UserCurrentStatic;
+        await session.SaveAsync(new UserTrackerVO
+        {
+            TransationType = kind, ClassName = entity.GetType().Name, EntityId = entity.Id, LocalName = entity.LocalName, EnglishName = entity.EnglishName,
+            Code = names.Contains("Code") ? Convert.ToString(state[Array.IndexOf(names, "Code")]) : null,
+            Comments = $"{Describe(entity)} has been {(kind == ReminderVO.TriggerKinds.Delete ? "deleted" : "saved")}",
+            // No longer than its column.
+            Changes = changes.Length > 10000 ? changes.Substring(0, 10000) : changes,
+            UserEdited = user == null ? null : await session.GetAsync<UserVO>(user.Id),
+            EventDate = DateTime.Now, MachineName = Environment.MachineName,
+        });
     }
 
     private static string Describe(EntityBase entity) =>
