@@ -72,14 +72,16 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             });
 
     [Fact]
-    public void The_user_tracker_lists_what_the_users_did() =>
-        Ribbon.Opens("frmUserTracker", "frmUserTracker", () => Tracked("Price 4"),
-            screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.Comments == "Price 4")));
+    public void The_user_tracker_lists_the_saves_and_the_delete_the_user_made() =>
+        Ribbon.Opens("frmUserTracker", "frmUserTracker", SavedAndDeleted, screen => UiSession.Until(() =>
+            Lists<UserTrackerVO>(screen, "gcSattistics", o => o.ClassName == nameof(CurrencyVO) && o.EnglishName == "Euro" && o.Changes == "Price: 4 → 4.5"
+                && o.UserEdited?.UserName == "a" && o.MachineName == Environment.MachineName)
+            && Lists<UserTrackerVO>(screen, "gcSattistics", o => o.TransationType == Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Delete && o.EnglishName == "Pound")));
 
     [Fact]
-    public void The_last_activities_pop_up_lists_a_record_the_user_worked_on() =>
-        Ribbon.Opens("barbtnLastActivities", "frmLastActivities", () => Tracked("Price 5"),
-            popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.Comments == "Price 5")));
+    public void The_last_activities_pop_up_lists_a_record_the_user_saved() =>
+        Ribbon.Opens("barbtnLastActivities", "frmLastActivities", SavedAndDeleted,
+            popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.EnglishName == "Euro")));
 
     // The about and databases pages show in a plain window of the main window's.
     [Fact]
@@ -179,18 +181,36 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void The_users_list_adds_a_user_who_then_signs_in()
+    public void The_users_list_adds_an_employee_who_then_signs_in_to_the_ribbon_of_the_employees_rights()
     {
+        StoredMenus();
+        // The employees' rights (the user type screen) show the currency list, its group and its page.
+        var rights = new UserTypeMenuFDM().GetNew().GetAwaiter().GetResult();
+        rights.UserType = UserVO.UserTypes.Employee;
+        for (var menu = rights.UserMenus.First(o => o.Menu.FormID == "frmCurrencyIndex").Menu; menu != null; menu = menu.Parent)
+            rights.UserMenus.First(o => o.Menu.Id == menu.Id).IsShow = true;
+        new UserTypeMenuFDM().Persist(rights).GetAwaiter().GetResult();
         var list = Open<frmUsersIndex>();
-        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
+        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "" && Field<TreeList>(item, "treeListMenu").DataSource != null, item =>
         {
             Set(item, "tbEnglishName", "Cashier");
             Set(item, "tbLocalName", "أمين الصندوق");
             Set(item, "tbUserName", "cashier");
             Set(item, "tbPassword", "till");
+            ((LookUpEdit)item.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
+            UiSession.Until(() => Field<TreeList>(item, "treeListMenu").DataSource is IList<UserMenuVO> rows && rows.Any(o => o.IsShow));
         });
         UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "cashier"));
         Assert.Equal("cashier", UserSessionManager.LogIn("cashier", "till").GetAwaiter().GetResult()?.UserName);
+        using var recurringTasks = new Data.DAO.Commons.RecurringTaskDAO().TryAcquireLockAsync().GetAwaiter().GetResult();
+        using var main = new frmDashBoard();
+        main.Show();
+        var ribbon = (RibbonControl)main.Controls.Find("ribbonControl", true)[0];
+        UiSession.Until(() => ribbon.Pages.SelectMany(o => o.Groups).SelectMany(o => o.ItemLinks).Any());
+        var shown = ribbon.Pages.SelectMany(o => o.Groups).SelectMany(o => o.ItemLinks).Select(o => o.Item.Name).ToList();
+        Assert.Single(ribbon.Pages);
+        // Not the entry beside it, which the type does not show.
+        Assert.Equal((true, false), (shown.Contains("frmCurrencyIndex"), shown.Contains("frmTaxIndex")));
     }
 
     [Fact]
@@ -227,10 +247,13 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         try
         {
             UiSession.Until(() => Shows("Language"));
+            var items = ribbon.Items.Count;
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
             UiSession.Until(() => Shows("اللغة") && AppHelper.RightToLeft);
             ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "Language").PerformClick();
             UiSession.Until(() => Shows("Language") && !AppHelper.RightToLeft);
+            // The menu loaded again holds each item once.
+            Assert.Equal(items, ribbon.Items.Count);
         }
         finally
         {
@@ -251,7 +274,15 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         SavesAndShowsAgain(settings, "controlItemSetting", "tbnItemShowLimit", "60");
         SavesAndShowsAgain(settings, "ItemQR", "tbDigitsCount", "13");
         SavesAndShowsAgain(settings, "RealEstatePolicy", "tbSettlementLessThan", "25");
-        SavesAndShowsAgain(settings, "ReminderEmail", "tbSmtpHost", "mail.example.com");
+        SavesAndShowsAgain(settings, "ReminderEmail", "tbEmail", "erp.reminders@example.test", "tbSmtpHost", "mail.example.com");
+        // An address that is none is refused; the page shows the stored one again.
+        var page = Page(settings, "ReminderEmail");
+        Ribbon.Wait(0.5, () => false);
+        Set(page, "tbEmail", "erp-reminders.at.example");
+        ((Button)page.Controls.Find("btnSave", true)[0]).PerformClick();
+        UiSession.Until(() => said.Last().Contains("erp-reminders.at.example is incorrect"));
+        page = Page(settings, "ReminderEmail");
+        UiSession.Until(() => Text(page, "tbEmail") == "erp.reminders@example.test");
         SavesAndShowsAgain(settings, "ReminderSMS", "tbSmsUrl", "https://sms.example.com/send");
         Assert.DoesNotContain(said, o => o.StartsWith("Error"));
     }
@@ -497,13 +528,23 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         return form;
     }
 
-    /// <summary>The audit trail's entry of the signed-in user's change of a currency.</summary>
-    private static void Tracked(string comments) => new UserTrackerDAO().PersistAsync(new UserTrackerVO
+    /// <summary>The signed-in user saves two currencies, the first again at another price, and deletes the second (as the currency screens save).</summary>
+    private static void SavedAndDeleted()
     {
-        ClassName = nameof(CurrencyVO), EntityId = Guid.NewGuid(), Code = "7", EnglishName = "Euro", LocalName = "يورو", Comments = comments,
-        TransationType = Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Fire, EventDate = DateTime.Now,
-        UserEdited = AppBaseEntity.Instance.UserCurrentStatic, MachineName = Environment.MachineName,
-    }).GetAwaiter().GetResult();
+        var currencies = new CurrencyFDM();
+        CurrencyVO Saved(string name)
+        {
+            var currency = currencies.GetNew().GetAwaiter().GetResult();
+            currency.LocalName = currency.EnglishName = name;
+            (currency.Price, currency.Type) = (4, CurrencyVO.Types.Foreign);
+            currencies.Persist(currency).GetAwaiter().GetResult();
+            return currency;
+        }
+        var euro = Saved("Euro");
+        euro.Price = 4.5m;
+        currencies.Persist(euro).GetAwaiter().GetResult();
+        currencies.Delete(Saved("Pound")).GetAwaiter().GetResult();
+    }
 
     /// <summary>An item of a new group sold at the price (FDM layer), with the unit and class the item screen gives it.</summary>
     private static ItemVO PricedItem(string name, decimal price)
