@@ -309,10 +309,17 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.Unit).GetAwaiter().GetResult(), o => o.EnglishName == "Box");
     }
 
+    /// <summary>The item screen's class picker offers a class entered on the ribbon's Item Classification list, and the item keeps it.</summary>
     [Fact]
-    public void The_item_list_adds_an_item_with_its_unit_saved_on_its_item_screen()
+    public void The_item_list_adds_an_item_with_its_unit_and_a_class_from_the_item_classification_list_saved_on_its_item_screen()
     {
         var (_, group) = Stock();
+        Ribbon.Opens("frmItemClassification", "frmItemAttributeIndex", null, classes =>
+        {
+            Ribbon.Dialogs.Add(nameof(frmItemAttribute));
+            Add<frmItemAttribute>(classes, "tsItemAttributeIndex", "tsItemAttribute", item => Text(item, "tbCode") != "", item => Set(item, "tbLocalName", "قرطاسية"));
+        });
+        var stationery = new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.ItemClass).GetAwaiter().GetResult().Single(o => o.LocalName == "قرطاسية");
         var list = Open<frmItemIndex>();
         var tree = (DevExpress.XtraTreeList.TreeList)list.Controls.Find("tvItemList", true)[0];
         UiSession.Until(() => tree.AllNodes().Any(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id));
@@ -321,11 +328,13 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             Set(item, "tbEnglishName", "Pencil");
             Set(item, "tbLocalName", "قلم رصاص");
+            Pick(item.Controls.Find("stbItemClass", true)[0], stationery.Id);
         });
         UiSession.Until(() => Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil") != null);
         var saved = new ItemDAO().GetBy(Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil")!.Id).GetAwaiter().GetResult();
         Assert.Equal(group.Id, saved.ItemGroup.Id);
         Assert.NotEmpty(saved.Units);
+        Assert.Equal(stationery.Id, saved.ItemClass.Id);
     }
 
     [Fact]

@@ -683,6 +683,10 @@ namespace AppServer.BaseForm
                     IList<ItemAttributeVO> itemAttributesSize = await _fdm.GetItemAttributeBy(tbSearch.Text, ItemAttributeVO.Kinds.Size);
                     gcSelect.DataSource = itemAttributesSize;
                     break;
+                case SearchKinds.ItemClasses:
+                    IList<ItemAttributeVO> itemClasses = await _fdm.GetItemAttributeBy(tbSearch.Text, ItemAttributeVO.Kinds.ItemClass);
+                    gcSelect.DataSource = itemClasses;
+                    break;
                 case SearchKinds.ItemAttribute_Barcode:
                     IList<ItemAttributeVO> itemAttributesBarcode = await _fdm.GetItemAttributeBy(tbSearch.Text, ItemAttributeVO.Kinds.Barcode, Ids);
                     gcSelect.DataSource = itemAttributesBarcode;

@@ -531,7 +531,7 @@ namespace AppMain.Commons
                     ShowFormIndex<AccountsProj.Store.frmStoreIndex>(mainForm.Height, mainForm.Top);
                     break;
                 case "frmItemClassification":
-                    AccountsProj.Store.frmItemAttributeIndex._Kind = ItemAttributeVO.Kinds.Model;
+                    AccountsProj.Store.frmItemAttributeIndex._Kind = ItemAttributeVO.Kinds.ItemClass;
                     ShowFormIndex<AccountsProj.Store.frmItemAttributeIndex>(mainForm.Height, mainForm.Top);
                     break;
                 case "frmInvoicePurchase":

@@ -63,7 +63,7 @@ namespace Business.Store
             // rejects item codes already used as barcodes.
             unit.BarCode = item.Code;
             item.Units.Add(unit);
-            item.ItemClass = await daoItemAttribute.getFirstUnit(ItemAttributeVO.Kinds.Class);
+            item.ItemClass = await daoItemAttribute.getFirstUnit(ItemAttributeVO.Kinds.ItemClass);
             item.NoSaleZeroBalance = itemSetting.NoSaleZeroBalance;
             item.LinkedBarcodeList = new List<LinkedBarcodeVO>();
             item.ItemAddOnList = new List<AddOnsVO>();
@@ -830,7 +830,7 @@ namespace Business.Store
                daoUnit.GetBy(ItemAttributeVO.Kinds.Unit);
 
             IList<ItemAttributeVO> itemClassList = await
-             daoUnit.GetBy(ItemAttributeVO.Kinds.Class);
+             daoUnit.GetBy(ItemAttributeVO.Kinds.ItemClass);
 
             var suppliers = await getSuppliersByCode(dataTable, "SupplierCode");
 
@@ -879,7 +879,7 @@ namespace Business.Store
                     // First throws if no class or unit has the given number; only a missing group
                     // gives a business error.
                     item.ItemClass = itemClassList.First(o => o.Code == Convert.ToInt16(dr["ClassNumber"])
-                         && o.Kind == ItemAttributeVO.Kinds.Class);
+                         && o.Kind == ItemAttributeVO.Kinds.ItemClass);
 
                     ItemUnitVO unit = new ItemUnitVO();
                     unit.Unit = UnitList.First(o => o.Code

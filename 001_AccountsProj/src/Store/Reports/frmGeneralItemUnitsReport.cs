@@ -66,7 +66,7 @@ namespace AccountsProj.Store.Reports
             cbStore.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.Store, true));
             cbGroup.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.ItemGroup, true));
             await tvGroup.CreateStoreTreeList(StoreVO.Kinds.ItemGroup, false, true);
-            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Classification));
+            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemClass));
         }
         
         /// <summary>

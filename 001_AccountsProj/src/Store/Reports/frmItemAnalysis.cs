@@ -335,7 +335,7 @@ namespace AccountsProj.Store.Reports
             cbStore.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.Store));
             cbGroup.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.Group));
             await tvGroup.CreateStoreTreeList(StoreVO.Kinds.Group, false);
-            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Classification));
+            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemClass));
             // Cost kind and analysis kind come from enums and allow no empty value, so their casts
             // in dgSearch always get a value once filled.
             cbItemCostPriceKind.DataSourceEnum(typeof(InvoiceItemVO.ItemCostPriceKinds));

@@ -69,7 +69,7 @@ namespace AccountsProj.Store.Reports
             cbStore.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.Store));
             cbGroup.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.Group));
             await tvGroup.CreateStoreTreeList(StoreVO.Kinds.Group, false, true);
-            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Classification));
+            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemClass));
             cbInvoiceKind.DataSourceEnum(typeof(InvoiceVO.Kinds));
         }
 

@@ -64,7 +64,7 @@ namespace AccountsProj.Store.Reports
             cbStore.DataSourceIList<StoreVO>(await _fdm.getStoreGroupBy(StoreVO.Kinds.Main));
             cbGroup.DataSourceIList<StoreVO>(await _fdm.getStoreGroupBy(StoreVO.Kinds.Group));
             await tvGroup.CreateStoreTreeList(StoreVO.Kinds.Group);
-            cbItemClass.DataSourceIList<ItemAttributeVO>(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Classification));
+            cbItemClass.DataSourceIList<ItemAttributeVO>(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemClass));
             cbInvoiceKind.DataSourceEnum(typeof(InvoiceVO.Kinds));
             // Assigning the kind raises cbInvoiceKind_SelectedValueChanged, which sets column
             // visibility and runs a search at this point, before the users and representatives

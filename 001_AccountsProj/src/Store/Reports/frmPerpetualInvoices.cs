@@ -60,7 +60,7 @@ namespace AccountsProj.Store.Reports
             cbGroup.DataSourceIList<Data.VO.Store.StoreVO>(await _fdm.getStoreGroupBy(Data.VO.Store.StoreVO.Kinds.Group , true));
             await tvGroup.CreateStoreTreeList(Data.VO.Store.StoreVO.Kinds.Group, false, true);
 
-            cbItemClass.DataSourceIList<Data.VO.Store.ItemAttributeVO>(await _fdm.GetItemAttribute(Data.VO.Store.ItemAttributeVO.Kinds.Item_Class));
+            cbItemClass.DataSourceIList<Data.VO.Store.ItemAttributeVO>(await _fdm.GetItemAttribute(Data.VO.Store.ItemAttributeVO.Kinds.ItemClass));
 
             cbCurrency.DataSourceIList<Data.VO.Accounts.CurrencyVO>(await _fdm.GetCurrencies(true, false));
 

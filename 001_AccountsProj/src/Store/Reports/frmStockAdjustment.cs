@@ -70,7 +70,7 @@ namespace AccountsProj.Store.Reports
             cbGroup.DataSourceIList(await _fdm.getStoreGroupBy(StoreVO.Kinds.StoreGroup, true));
             await tvGroup.CreateStoreTreeList(StoreVO.Kinds.StoreGroup, false, true);
 
-            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.Class));
+            cbItemClass.DataSourceIList(await _fdm.GetItemAttribute(ItemAttributeVO.Kinds.ItemClass));
             cbShowAll.Checked = _search.ShowAll;
         }
 

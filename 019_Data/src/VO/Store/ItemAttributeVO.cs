@@ -19,21 +19,22 @@ public class ItemAttributeVO : EntityBase
     public enum Kinds
     {
         Barcode,
-        Class,
-        Classification,
         Color,
         Counter_Types,
         FieldOne,
         ItemClass,
         ItemColor,
-        Item_Class,
-        Model,
         NUM,
         PackingUnit,
         Project,
         Size,
         Unit,
         Voucher,
+        // Other names the screens use for the item class
+        Class = ItemClass,
+        Classification = ItemClass,
+        Item_Class = ItemClass,
+        Model = ItemClass,
     }
 
     [DescriptionResourceClass(typeof(EnumCaptions))]
