@@ -499,7 +499,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void A_point_of_sale_sale_paid_in_cash_is_saved_and_takes_the_item_out_of_stock()
+    public void A_point_of_sale_sale_of_a_typed_quantity_paid_in_cash_asks_for_its_total_and_takes_the_items_out_of_stock()
     {
         var item = NewItem("POS item");
         var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Cash box").GetAwaiter().GetResult(), TestAccounts.New("POS sales").GetAwaiter().GetResult());
@@ -512,20 +512,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         search.Text = item.Code;
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(search, [new KeyEventArgs(Keys.Enter)]);
         UiSession.Until(() => ((IList<InvoiceItemVO>)view.DataSource).Any(o => o.Item?.Id == item.Id));
+        // 3 at 4 typed on the line.
+        view.SetRowCellValue(0, "Quantity", 3m);
+        view.SetRowCellValue(0, "ItemPrice", 4m);
+        Ribbon.Wait(0.5, () => false);
         // The cash payment dialog: the cash taken covers the total, Pay.
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) => Application.OpenForms.OfType<AppServer.Store.frmCashPayment>().FirstOrDefault()?.Controls.OfType<Button>().First(o => o.Text == "Pay").PerformClick();
         timer.Start();
         pos.GetType().GetMethod("btnCash_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(pos, [null, null]);
         var stock = () => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Single().MainQuantityBalance;
-        UiSession.Until(() => stock() == 9m);
+        UiSession.Until(() => stock() == 7m);
         NoError();
+        Assert.Equal(12m, AppServer.Store.frmCashPayment.NetTotal);
     }
 
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 
-    /// <summary>A sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
+    /// <summary>The footer shows the line's total as it is typed; a sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
     [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
@@ -533,7 +538,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData(InvoiceVO.Kinds.PurchaseReturn, 7, 60)]
     [InlineData(InvoiceVO.Kinds.DeliveryNote, 7, 0)]
     [InlineData(InvoiceVO.Kinds.GoodsReceiptNote, 13, 0)]
-    public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
+    public void An_invoice_of_one_line_entered_on_its_screen_shows_its_total_and_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
         var item = NewItem(kind + " item");
         var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
@@ -542,7 +547,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Main();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(kind, property);
-        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20, _ => UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "60"));
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());

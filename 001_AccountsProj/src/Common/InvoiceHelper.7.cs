@@ -61,6 +61,8 @@ namespace AccountsProj.Common
                 case "Quantity":
                     {
                         AppServer.AppCode.AppInvoiceHelper.QuantityRound(ref gridViewInvoice, e.RowHandle, invoice);
+                        // The line's totals follow its new quantity (its tax kept).
+                        AppServer.AppCode.AppInvoiceHelper.insertTax(((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].Tax, e.RowHandle, _isTaxable, ref gridViewInvoice);
                         
                         // This case reads the focused row, not e.RowHandle. Special offers and the
                         // stock check therefore act on whichever row has focus.
@@ -216,6 +218,7 @@ namespace AccountsProj.Common
                 case "ItemPrice":
                     {
                         AppServer.AppCode.AppInvoiceHelper.ItemPriceRound(ref gridViewInvoice, e.RowHandle, invoice);
+                        AppServer.AppCode.AppInvoiceHelper.insertTax(((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].Tax, e.RowHandle, _isTaxable, ref gridViewInvoice);
                         break;
                     }
                 case "Note":

@@ -447,10 +447,12 @@ namespace AccountsProj.Common
             // grid's list. The two agree only when both refer to the same rows.
             invoice.InvoiceTotal = invoice.InvoiceItems.Sum(o => o.Total);
             invoice.DiscountedMoney = (gridViewInvoice.DataSource as List<InvoiceItemVO>).Sum(o => o.DiscountedMoney);
+            // The gross, tax and net totals follow the lines as the invoice's save works them out.
+            invoice.TotalGross = invoice.InvoiceItems.Sum(o => o.TotalGross);
+            invoice.InvoiceTaxTotal = invoice.InvoiceItems.Sum(o => o.TaxAmount);
+            invoice.InvoiceTotalNet = invoice.InvoiceTotal - invoice.Discount;
 
             tbInvoiceDiscount.Text = AppHelper.ConvertToString(invoice.DiscountedMoney);
-            // These values are read after the two assignments above, so anything derived from them
-            // is displayed with the new totals.
             tbInvoiceTotalGross.Text = AppHelper.ConvertToString(invoice.TotalGross);
             tbInvoiceTotalNet.Text = AppHelper.ConvertToString(invoice.InvoiceTotalNet);
             tbInvoiceTaxTotal.Text = AppHelper.ConvertToString(invoice.InvoiceTaxTotal);

@@ -260,7 +260,7 @@ public partial class InvoiceBE
 
     /// <summary>
     /// The line's gross (quantity times price), discount (its formula on the gross), tax
-    /// (taken out of the price when the price includes it) and net.
+    /// (taken out of the price when the price includes it) and net (its total, which the footers add up).
     /// </summary>
     private void ComputeLine(InvoiceItemVO line)
     {
@@ -280,6 +280,7 @@ public partial class InvoiceBE
             line.TaxAmount = afterDiscount * rate;
             line.TotalNet = afterDiscount + line.TaxAmount;
         }
+        line.Total = line.TotalNet;
     }
 
     /// <summary>The line's quantity in the item's main unit.</summary>
