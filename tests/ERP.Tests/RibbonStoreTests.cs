@@ -553,6 +553,23 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
+    /// <summary>A sale entered on the screen of a property with a currency (the currency box lists it) is saved in it, so the invoice order report, which starts on the local currency, shows it.</summary>
+    [Fact]
+    public void A_sale_entered_on_the_screen_of_a_property_with_a_currency_is_saved_in_it_and_shows_in_the_invoice_order_report()
+    {
+        var item = NewItem("Riyal item");
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("Riyal party").GetAwaiter().GetResult(), TestAccounts.New("Riyal sales").GetAwaiter().GetResult());
+        property.Currency = new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult();
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 20);
+        Dispose();
+        Shows("frmInvoiceOrderReport", "frmInvoiceOrderReport", null!, "tsfrmInvoiceOrderReport", report =>
+            Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceItemVO> rows } && rows.Any(o => o.Item?.Code == item.Code));
+    }
+
     /// <summary>A discount typed on a sale line (in its cell's editor) comes off the line: 3 at 20 less 10 posts 50 to the customer.</summary>
     [Fact]
     public void A_discount_typed_on_a_sale_line_comes_off_what_the_customer_owes()

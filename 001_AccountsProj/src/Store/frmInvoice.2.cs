@@ -184,8 +184,8 @@ namespace AccountsProj.Store
         }
         /// <summary>
         /// The order matters: the object list must be fetched first, because the store combo takes
-        /// its stores from index 2 of that list and BeginEdit depends on the grid built by
-        /// createInvoiceGrid.
+        /// its stores from index 2 of that list (the currency combo its currencies from index 8)
+        /// and BeginEdit depends on the grid built by createInvoiceGrid.
         /// </summary>
         private async Task LoadEvent()
         {
@@ -201,6 +201,7 @@ namespace AccountsProj.Store
                 this._links = new ucLinks();
                 loadInstallment();
                 cbStore.DataSourceIList<StoreVO>((IList<StoreVO>)invoiceObjectList[2]);
+                cbCurrency.DataSourceIList<CurrencyVO>((IList<CurrencyVO>)invoiceObjectList[8]);
                 await toolStripItems();
                 createInvoiceGrid();
                 await BeginEdit();
