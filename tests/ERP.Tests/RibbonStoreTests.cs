@@ -309,10 +309,17 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.Unit).GetAwaiter().GetResult(), o => o.EnglishName == "Box");
     }
 
+    /// <summary>The item screen's class picker offers a class entered on the ribbon's Item Classification list, and the item keeps it.</summary>
     [Fact]
-    public void The_item_list_adds_an_item_with_its_unit_saved_on_its_item_screen()
+    public void The_item_list_adds_an_item_with_its_unit_and_a_class_from_the_item_classification_list_saved_on_its_item_screen()
     {
         var (_, group) = Stock();
+        Ribbon.Opens("frmItemClassification", "frmItemAttributeIndex", null, classes =>
+        {
+            Ribbon.Dialogs.Add(nameof(frmItemAttribute));
+            Add<frmItemAttribute>(classes, "tsItemAttributeIndex", "tsItemAttribute", item => Text(item, "tbCode") != "", item => Set(item, "tbLocalName", "قرطاسية"));
+        });
+        var stationery = new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.ItemClass).GetAwaiter().GetResult().Single(o => o.LocalName == "قرطاسية");
         var list = Open<frmItemIndex>();
         var tree = (DevExpress.XtraTreeList.TreeList)list.Controls.Find("tvItemList", true)[0];
         UiSession.Until(() => tree.AllNodes().Any(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id));
@@ -321,11 +328,13 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             Set(item, "tbEnglishName", "Pencil");
             Set(item, "tbLocalName", "قلم رصاص");
+            Pick(item.Controls.Find("stbItemClass", true)[0], stationery.Id);
         });
         UiSession.Until(() => Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil") != null);
         var saved = new ItemDAO().GetBy(Row<ItemVO>(list, "gcItems", o => o.EnglishName == "Pencil")!.Id).GetAwaiter().GetResult();
         Assert.Equal(group.Id, saved.ItemGroup.Id);
         Assert.NotEmpty(saved.Units);
+        Assert.Equal(stationery.Id, saved.ItemClass.Id);
     }
 
     [Fact]
@@ -490,7 +499,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
-    public void A_point_of_sale_sale_paid_in_cash_is_saved_and_takes_the_item_out_of_stock()
+    public void A_point_of_sale_sale_of_a_typed_quantity_paid_in_cash_asks_for_its_total_and_takes_the_items_out_of_stock()
     {
         var item = NewItem("POS item");
         var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Cash box").GetAwaiter().GetResult(), TestAccounts.New("POS sales").GetAwaiter().GetResult());
@@ -503,20 +512,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         search.Text = item.Code;
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(search, [new KeyEventArgs(Keys.Enter)]);
         UiSession.Until(() => ((IList<InvoiceItemVO>)view.DataSource).Any(o => o.Item?.Id == item.Id));
+        // 3 at 4 typed on the line.
+        view.SetRowCellValue(0, "Quantity", 3m);
+        view.SetRowCellValue(0, "ItemPrice", 4m);
+        Ribbon.Wait(0.5, () => false);
         // The cash payment dialog: the cash taken covers the total, Pay.
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) => Application.OpenForms.OfType<AppServer.Store.frmCashPayment>().FirstOrDefault()?.Controls.OfType<Button>().First(o => o.Text == "Pay").PerformClick();
         timer.Start();
         pos.GetType().GetMethod("btnCash_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(pos, [null, null]);
         var stock = () => new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Single().MainQuantityBalance;
-        UiSession.Until(() => stock() == 9m);
+        UiSession.Until(() => stock() == 7m);
         NoError();
+        Assert.Equal(12m, AppServer.Store.frmCashPayment.NetTotal);
     }
 
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 
-    /// <summary>A sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
+    /// <summary>The footer shows the line's total as it is typed; a sale (or purchase return, delivery note) takes the item out of stock; a purchase (or sale return, goods receipt) brings it in; sales and purchases post to the party, notes do not.</summary>
     [Theory]
     [InlineData(InvoiceVO.Kinds.Sales, 7, 60)]
     [InlineData(InvoiceVO.Kinds.Purchase, 13, -60)]
@@ -524,7 +538,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [InlineData(InvoiceVO.Kinds.PurchaseReturn, 7, 60)]
     [InlineData(InvoiceVO.Kinds.DeliveryNote, 7, 0)]
     [InlineData(InvoiceVO.Kinds.GoodsReceiptNote, 13, 0)]
-    public void An_invoice_of_one_line_saved_on_its_screen_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
+    public void An_invoice_of_one_line_entered_on_its_screen_shows_its_total_and_moves_stock_and_the_partys_balance(InvoiceVO.Kinds kind, decimal stock, decimal partyBalance)
     {
         var item = NewItem(kind + " item");
         var party = TestAccounts.New(kind + " party").GetAwaiter().GetResult();
@@ -533,10 +547,27 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Main();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(kind, property);
-        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20, _ => UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "60"));
         var balance = new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult();
         Assert.Equal(stock, balance.Single().MainQuantityBalance);
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    /// <summary>A sale entered on the screen of a property with a currency (the currency box lists it) is saved in it, so the invoice order report, which starts on the local currency, shows it.</summary>
+    [Fact]
+    public void A_sale_entered_on_the_screen_of_a_property_with_a_currency_is_saved_in_it_and_shows_in_the_invoice_order_report()
+    {
+        var item = NewItem("Riyal item");
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("Riyal party").GetAwaiter().GetResult(), TestAccounts.New("Riyal sales").GetAwaiter().GetResult());
+        property.Currency = new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult();
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 20);
+        Dispose();
+        Shows("frmInvoiceOrderReport", "frmInvoiceOrderReport", null!, "tsfrmInvoiceOrderReport", report =>
+            Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceItemVO> rows } && rows.Any(o => o.Item?.Code == item.Code));
     }
 
     /// <summary>A discount typed on a sale line (in its cell's editor) comes off the line: 3 at 20 less 10 posts 50 to the customer.</summary>
