@@ -40,19 +40,26 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     [Theory]
     [InlineData("frmHRDictionaryList_Skills", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_DocumentType", "frmHRDictionaryList")]
-    [InlineData("frmHRDictionaryList_Allowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffAllowance", "frmHRDictionaryList")]
     [InlineData("frmHRDictionaryList_OnceOffDeduction", "frmHRDictionaryList")]
     [InlineData("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex")]
     public void Opens(string formId, string screen) => Ribbon.Opens(formId, screen);
 
     [Fact]
-    public void A_department_added_on_the_tree_is_saved_and_shown() =>
+    public void A_department_added_on_the_tree_is_saved_shown_and_picked_for_an_employee()
+    {
         Work("frmHRDictionaryTree_Department", "frmHRDictionaryTree", tree =>
         {
             AddNamed(tree, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Sales");
             UiSession.Until(() => Shows(tree, "treeListHRDictionary", "Sales"));
         });
+        Work("frmEmpoyeeIndex", "frmEmpoyeeIndex", list =>
+        {
+            using var picks = Picks("Sales");
+            AddNamed(list, "tsEmpoyeeIndex", "frmEmployeeItem", "tsEmployeeItem", "Salem", o => Raise(Find(o, "stbDepartment"), "OnSelectClick"));
+            UiSession.Until(() => Rows<EmployeeVO>(list, "gcEmpoyeeIndex").Any(o => o.Name == "Salem" && o.Department?.Name == "Sales"));
+        });
+    }
 
     [Fact]
     public void A_profession_added_on_the_list_is_saved_and_listed() =>
@@ -141,11 +148,13 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () =>
         {
             employee = NewEmployee("Lina");
-            Line(HRDictionaryVO.EntityKinds.Benefit, "Lina bonus", 250);
+            Line(HRDictionaryVO.EntityKinds.Allowance, "Lina bonus", 250);
         });
 
         var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
         Assert.Equal(("Lina bonus", 250m, SalaryOnceOffVO.Kinds.Allow), (line.Element.Name, line.Amount, line.SalaryOnceOff.Kind));
+        var month = new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult();
+        Assert.Equal(250m, Assert.Single(month.SalaryCalcEmployees).OnceOffAllowanceTotal);
     }
 
     [Fact]
@@ -354,6 +363,19 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             AddNamed(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Absence", o => Find(o, "tbAmount").Text = "75");
             UiSession.Until(() => Rows<HRDictionaryVO>(list, "gcHRDictionary").Any(o => o.Name == "Absence" && o.Amount == 75m && o.EntityKind == HRDictionaryVO.EntityKinds.Deduction));
+        });
+
+    [Fact]
+    public void An_allowance_added_on_the_list_is_saved_with_its_amount_and_basic_flag() =>
+        Work("frmHRDictionaryList_Allowance", "frmHRDictionaryList", list =>
+        {
+            // Typed as the user types them: only where the screen shows the fields.
+            AddNamed(list, "tsHRDictionaryTree", "frmHRDictionary", "tsHRDictionary", "Transport", o =>
+            {
+                if (Find(o, "tbAmount").Visible && Find(o, "cbIsBasicSalary").Visible)
+                    (Find(o, "tbAmount").Text, ((CheckBox)Find(o, "cbIsBasicSalary")).Checked) = ("60", true);
+            });
+            UiSession.Until(() => Rows<HRDictionaryVO>(list, "gcHRDictionary").Any(o => o.Name == "Transport" && o.Amount == 60m && o.IsBasicSalary));
         });
 
     [Fact]
@@ -592,6 +614,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         Ribbon.Dialogs.Add("frmServerSelect");
         int next = 0;
+        (Form? form, DateTime since) shown = (null, DateTime.Now);
         var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
@@ -600,6 +623,11 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                 return;
             var rows = (ColumnView)((GridControl)Find(form, "gcSelect")).MainView;
             var row = Enumerable.Range(0, rows.RowCount).Where(h => Named(rows.GetRow(h)) == names[next]).DefaultIfEmpty(-1).First();
+            // A dialog that doesn't list the row within 10 s is closed, so that the test fails on what is missing.
+            if (shown.form != form)
+                shown = (form, DateTime.Now);
+            else if (row < 0 && DateTime.Now - shown.since > TimeSpan.FromSeconds(10))
+                form.Close();
             if (row < 0)
                 return;
             rows.FocusedRowHandle = row;

@@ -52,16 +52,12 @@ public class HRDictionaryVO : EntityBase
         OnceOffAllowance,
         [DescriptionResourceKey(nameof(EnumCaptions.OnceOffDeduction))]
         OnceOffDeduction,
-        [DescriptionResourceKey(nameof(EnumCaptions.Allowance))]
-        Allowance,
         [DescriptionResourceKey(nameof(EnumCaptions.ElementOnce))]
         ElementOnce,
         [DescriptionResourceKey(nameof(EnumCaptions.Profession))]
         Profession,
         [DescriptionResourceKey(nameof(EnumCaptions.Skill))]
         Skill,
-        [DescriptionResourceKey(nameof(EnumCaptions.Departments))]
-        Departments,
         [DescriptionResourceKey(nameof(EnumCaptions.OnceOff))]
         OnceOff,
         [DescriptionResourceKey(nameof(EnumCaptions.AllowanceElement))]
@@ -76,6 +72,10 @@ public class HRDictionaryVO : EntityBase
         KinDocument = DocumentType,
         [AliasCaption(nameof(EnumCaptions.Skill))]
         SkillsList = Skill,
+        [AliasCaption(nameof(EnumCaptions.Department))]
+        Departments = Department,
+        [AliasCaption(nameof(EnumCaptions.Benefit))]
+        Allowance = Benefit,
     }
 
     public enum SalaryElementKinds
