@@ -116,6 +116,11 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                 UiSession.Press(o, strip, "btnSave");
             }), (o => !Find(o, "stbEmployee").Enabled, o => UiSession.Press(o, strip, "btnExit")));
             UiSession.Press(list, "tsSalaryElementIndex", "btnAdd");
+            // Opened again from the list and closed; then the next save in the same session, of another screen.
+            UiSession.Until(() => Rows<SalaryElementVO>(list, "gcSalaryElementIndex").Any());
+            using (Dialog("frmSalaryElement", (o => Find(o, "tbNumber").Text != "", o => UiSession.Press(o, strip, "btnExit"))))
+                UiSession.Press(list, "tsSalaryElementIndex", "btnEdit");
+            NewEmployee("Rita");
         }, () =>
         {
             employee = NewEmployee("Rami");
@@ -123,7 +128,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         });
 
         var element = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryElementVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
-        var line = Assert.Single(element.SalaryElementItems, o => o.Element?.Id != null && o.Amount != 0);
+        var line = Assert.Single(element.SalaryElementItems);
         Assert.Equal(("Rami basic", true, 4000m), (line.Element.Name, line.Element.IsBasicSalary, line.Amount));
     }
 

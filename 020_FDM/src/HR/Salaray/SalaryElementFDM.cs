@@ -1,6 +1,7 @@
 using System.Data;
 using Data;
 using Data.CommonMethods;
+using Data.DAO;
 using Data.DAO.HR;
 using Data.DAO.HR.Salary;
 using Data.VO.Commons;
@@ -35,7 +36,7 @@ public class SalaryElementFDM : FDMBase
         return new SalaryElementVO { Number = number, Code = code, ElementDate = DateTime.Today, IsActive = true };
     }
 
-    public Task<SalaryElementVO> GetBy(Guid id) => _dao.GetBy<SalaryElementVO>(id);
+    public async Task<SalaryElementVO> GetBy(Guid id) => OutOfSession(await _dao.GetBy<SalaryElementVO>(id));
 
     public async Task<SalaryElementVO> GetFirstSalaryElement() => Found(await _dao.GetFirstAsync<SalaryElementVO>());
 
@@ -66,13 +67,14 @@ public class SalaryElementFDM : FDMBase
 
     /// <summary>
     /// Checks and saves the salary element: an employee, at least one line with an element, and no
-    /// other active salary element of the employee. Blank grid lines are dropped.
+    /// other active salary element of the employee. Blank grid lines (no element, or the screen's new entry) are
+    /// dropped; the saved element leaves the shared session (see OutOfSession).
     /// </summary>
     public async Task<string> Persist(SalaryElementVO element)
     {
         if (element.Employee == null)
             throw new Business.BEException("Employee", Business.BEException.MessageNumber.FieldIsRequired);
-        foreach (var blank in element.SalaryElementItems.Where(o => o.Element == null).ToList())
+        foreach (var blank in element.SalaryElementItems.Where(o => o.Element == null || o.Element.Id == Guid.Empty).ToList())
             element.SalaryElementItems.Remove(blank);
         if (element.SalaryElementItems.Count == 0)
             throw new Business.BEException("Salary Elements", Business.BEException.MessageNumber.Required);
@@ -87,7 +89,9 @@ public class SalaryElementFDM : FDMBase
         if (string.IsNullOrEmpty(element.Code))
             element.Code = element.Number.ToString();
         element.Branch ??= element.Employee.Branch;
-        return await _dao.PersistAsync(element);
+        string message = await _dao.PersistAsync(element);
+        OutOfSession(element);
+        return message;
     }
 
     /// <summary>Deletes the salary element unless a salary run already paid the employee from its date on.</summary>
@@ -168,5 +172,19 @@ public class SalaryElementFDM : FDMBase
     }
 
     /// <summary>The screens read an empty Id as "no such record".</summary>
-    private static SalaryElementVO Found(SalaryElementVO element) => element ?? new SalaryElementVO();
+    private static SalaryElementVO Found(SalaryElementVO element) => OutOfSession(element) ?? new SalaryElementVO();
+
+    /// <summary>
+    /// The element, its lines read, out of the shared session: the screen adds to the element it shows a blank line for
+    /// entry (with a new, unsaved element entry), which the session would otherwise meet on any screen's next save.
+    /// </summary>
+    private static SalaryElementVO OutOfSession(SalaryElementVO element)
+    {
+        if (element != null)
+        {
+            NHibernate.NHibernateUtil.Initialize(element.SalaryElementItems);
+            RepositoryBase.Evict(element);
+        }
+        return element;
+    }
 }
