@@ -296,12 +296,15 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>
     /// A voucher added on a contract's voucher tab: the contract (with its customer's sales invoice) opened from the
     /// contract list, Add voucher, on the voucher it opens (on the customer's account) the invoice ticked to be paid in
-    /// full, Save: the voucher of the invoice's amount is stored on the contract.
+    /// full, Save: the voucher of the invoice's amount is stored on the contract, which keeps its two instalments only.
     /// </summary>
     [Fact]
     public void A_voucher_added_on_a_maintenance_contract_is_stored_on_the_contract()
     {
         var contract = Contract("Contract P", invoiced: 300);
+        foreach (var amount in new[] { 100m, 200m })
+            contract.InstallmentList.Add(new InstallmentVO { Amount = amount, Date = DateTime.Today, MaintenanceContract = contract });
+        Query(new MaintenanceContractFDM().Persist(contract));
         var invoice = contract.ContractInvoices.Single().MaintenanceInvoice;
         new VoucherPropertiesFDM().CreateDefualtVouchers().GetAwaiter().GetResult();
         Cash(VoucherVO.VoucherKinds.Payment, "Cash C");
@@ -320,8 +323,9 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             On("frmVoucher", f => Press(f, "tsVoucher", "btnSave"),
                 f => ((IList<InvoiceVoucherVO>)Find<GridControl>(f, "gcInvoiceVoucher").DataSource).Any(o => o.AmountPaid == 300)),
             Until(() => Query(new MaintenanceContractFDM().GetMaintenanceContractById(contract.Id)).ContractVouchers.Any()));
-        var voucher = Query(new MaintenanceContractFDM().GetMaintenanceContractById(contract.Id)).ContractVouchers.Single().MaintenanceVoucher;
-        Assert.Equal(300m, voucher.LocalTotal);
+        var stored = Query(new MaintenanceContractFDM().GetMaintenanceContractById(contract.Id));
+        Assert.Equal(300m, stored.ContractVouchers.Single().MaintenanceVoucher.LocalTotal);
+        Assert.Equal([100m, 200m], stored.InstallmentList.Select(o => o.Amount).OrderBy(o => o));
     }
 
     /// <summary>A contract of the default contract property for a customer, made as the contract screen makes it (with the blank request it gives a contract); with a sale of the amount invoiced to him if so asked.</summary>
@@ -450,6 +454,43 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((LeaseVO.Statuses.Approved, 100m), (lease.Status, decimal.Parse(dailyFee)));
         Assert.Equal(18100m, lease.EntryVoucher.VoucherItems.Single(o => o.Account.Id == tenant.Account.Id).LocalDebit);
         Assert.Equal(18100m, lease.InstallmentList.Single().Amount);
+    }
+
+    /// <summary>A saved lease (its tenant under a group, whose account the screen shows) opened with Edit on the lease list, its Lease tab shown, Save: the lease keeps its dates.</summary>
+    [Fact]
+    public void A_saved_lease_shown_on_its_lease_tab_keeps_its_dates()
+    {
+        var fdm = new LeaseFDM();
+        var lease = Query(fdm.GetNewLease());
+        (lease.RealEstateUnit, lease.StartDate, lease.EndDate) = (LeaseParts("T").unit, new DateTime(2027, 2, 1), new DateTime(2027, 7, 31));
+        lease.Tenant = Customer("Tenant of group T", Customer("Tenants T", group: true), account: true);
+        Query(fdm.Persist(lease));
+        Work("frmLeaseList",
+            OnRow("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id, f => Press(f, "tsLeaseList", "btnEdit")),
+            On("frmLeaseItem", f =>
+            {
+                Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                Press(f, "tsLeaseItem", "btnSave");
+            }, f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
+            Until(() => !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "frmLeaseItem")));
+        var stored = Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.Id == lease.Id);
+        Assert.Equal((new DateTime(2027, 2, 1), new DateTime(2027, 7, 31)), (stored.StartDate.Date, stored.EndDate.Date));
+    }
+
+    /// <summary>A new lease, its Lease tab shown and a start two months on typed: the start typed and the screen's default end (a year on) stand.</summary>
+    [Fact]
+    public void A_new_lease_keeps_the_start_typed_and_its_default_end()
+    {
+        var start = DateTime.Today.AddMonths(2);
+        Work("frmLeaseItem",
+            On("frmLeaseItem", f =>
+            {
+                Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                Find<DevExpress.XtraEditors.DateEdit>(f, "dtLeaseStartDate").Focus();
+                Find<DevExpress.XtraEditors.DateEdit>(f, "dtLeaseStartDate").DateTime = start;
+            }, f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""),
+            On("frmLeaseItem", _ => { }, f => (Find<DevExpress.XtraEditors.DateEdit>(f, "dtLeaseStartDate").DateTime.Date,
+                Find<DevExpress.XtraEditors.DateEdit>(f, "dtLeaseEndDate").DateTime.Date) == (start, DateTime.Today.AddYears(1).AddDays(-1))));
     }
 
     /// <summary>

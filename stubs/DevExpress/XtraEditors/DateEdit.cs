@@ -25,6 +25,7 @@ public class DateEdit : DateTimePicker, BaseEdit
         _properties = properties;
         Format = DateTimePickerFormat.Custom;
         properties.PropertiesChanged += (_, _) => ApplyProperties();
+        properties.Initialized += (_, _) => Load();
         properties.Appearance.Changed += (_, _) => OnAppearancePaintChanged();
         ApplyProperties();
     }
@@ -111,7 +112,10 @@ public class DateEdit : DateTimePicker, BaseEdit
         Invalidate();
     }
 
-    /// <summary>Called once, when the control is first created.</summary>
+    /// <summary>
+    /// Called once, when the editor loads: at the end of its form's InitializeComponent (its Properties' EndInit), before
+    /// the form fills it, pages not shown yet included; an editor made in code, when it is first created.
+    /// </summary>
     protected virtual void OnLoaded()
     {
         ShowValue();
@@ -120,6 +124,11 @@ public class DateEdit : DateTimePicker, BaseEdit
     protected override void OnCreateControl()
     {
         base.OnCreateControl();
+        Load();
+    }
+
+    private void Load()
+    {
         if (_loaded)
             return;
         _loaded = true;

@@ -196,11 +196,9 @@ public class ucInstallment : UserControl
 
     public async Task beginEditInstallment(IList<InstallmentVO> InstallmentList, AppBaseEntity appBaseEntity)
     {
-        // Adds a blank entry row to the caller's own list before binding, so the user always has
-        // an empty row to type into.
-        InstallmentList.Add(await _fdm.GetNewInstallment(InstallmentList, appBaseEntity));
-
-        gcInstallmentList.DataSource = InstallmentList;
+        // Binds a copy of the caller's list with a blank entry row, so the user always has an
+        // empty row to type into and the caller's own list never holds it.
+        gcInstallmentList.DataSource = InstallmentList.Append(await _fdm.GetNewInstallment(InstallmentList, appBaseEntity)).ToList();
     }
 
     public IList<InstallmentVO> GetInstallmentList()

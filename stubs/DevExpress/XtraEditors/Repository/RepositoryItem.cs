@@ -76,6 +76,9 @@ public class RepositoryItem : Component, ISupportInitialize
         _ => text
     };
 
+    /// <summary>Raised when EndInit ends the initialisation (the end of a designer's InitializeComponent).</summary>
+    public event EventHandler? Initialized;
+
     /// <summary>True between BeginInit and EndInit.</summary>
     public bool IsLoading => _initCount > 0;
 
@@ -86,7 +89,10 @@ public class RepositoryItem : Component, ISupportInitialize
     public void EndInit()
     {
         if (_initCount > 0 && --_initCount == 0)
+        {
             OnPropertiesChanged();
+            Initialized?.Invoke(this, EventArgs.Empty);
+        }
     }
 
     /// <summary>The text shown for a value.</summary>
