@@ -337,6 +337,22 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(stationery.Id, saved.ItemClass.Id);
     }
 
+    /// <summary>An item of a class entered on the ribbon's Item Classification list moves stock: a purchase of 2 brings it from 10 to 12.</summary>
+    [Fact]
+    public void An_item_of_a_class_entered_on_the_item_classification_list_is_brought_into_stock_by_a_purchase()
+    {
+        var item = NewItem("Classed item");
+        Ribbon.Opens("frmItemClassification", "frmItemAttributeIndex", null, classes =>
+        {
+            Ribbon.Dialogs.Add(nameof(frmItemAttribute));
+            Add<frmItemAttribute>(classes, "tsItemAttributeIndex", "tsItemAttribute", o => Text(o, "tbCode") != "", o => Set(o, "tbLocalName", "أدوات"));
+        });
+        item.ItemClass = new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.ItemClass).GetAwaiter().GetResult().Single(o => o.LocalName == "أدوات");
+        new ItemFDM().Persist(item).GetAwaiter().GetResult();
+        Saved(InvoiceVO.Kinds.Purchases, item, null);
+        Assert.Equal(12m, Balance(item));
+    }
+
     [Fact]
     public void The_price_plan_list_adds_a_plan_pricing_an_item_saved_on_its_screen()
     {
@@ -393,6 +409,21 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Single(new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult());
         Assert.Equal(13m, Balance(made));
         Assert.Equal(4m, Balance(raw));
+    }
+
+    /// <summary>The manufacturing invoice's currency box lists the currencies: the made item's side of a property with a currency is saved in it.</summary>
+    [Fact]
+    public void A_manufacturing_invoice_of_a_property_with_a_currency_is_saved_in_it()
+    {
+        var (property, made, _) = Manufacturing("Priced");
+        Main();
+        var local = new CurrencyDAO().GetCurrencyBy(CurrencyVO.Types.Local).GetAwaiter().GetResult();
+        property.InvoicePurchaseProperty.Currency = local;
+        new InvoiceFDM().Persist(property.InvoicePurchaseProperty).GetAwaiter().GetResult();
+        var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
+        screen.ManufacturingInvoiceShow(property);
+        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 3, null);
+        Assert.Equal(local.Id, new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult().Single().PurchaseInvoice.Currency?.Id);
     }
 
     /// <summary>The manufacturing invoice list shows the purchase invoice (the one it opens) of a manufacturing invoice saved through the FDM layer as its screen saves it.</summary>
@@ -570,9 +601,50 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             Member(report, "pivotGridControl1") is DevExpress.XtraPivotGrid.PivotGridControl { DataSource: IList<InvoiceItemVO> rows } && rows.Any(o => o.Item?.Code == item.Code));
     }
 
-    /// <summary>A discount typed on a sale line (in its cell's editor) comes off the line: 3 at 20 less 10 posts 50 to the customer.</summary>
+    /// <summary>A sale entered on the screen of a property in US Dollar (3.75 on the currency list) is saved at that rate: 1 at 20 dollars posts 75 to the customer.</summary>
     [Fact]
-    public void A_discount_typed_on_a_sale_line_comes_off_what_the_customer_owes()
+    public void A_sale_entered_on_the_screen_of_a_property_in_a_foreign_currency_posts_its_local_amount()
+    {
+        var item = NewItem("Dollar item");
+        var party = TestAccounts.New("Dollar party").GetAwaiter().GetResult();
+        var property = Property(InvoiceVO.Kinds.Sales, party, TestAccounts.New("Dollar sales").GetAwaiter().GetResult());
+        Main();
+        var currencies = new CurrencyFDM();
+        property.Currency = currencies.GetNew().GetAwaiter().GetResult();
+        property.Currency.LocalName = property.Currency.EnglishName = "US Dollar";
+        property.Currency.Price = 3.75m;
+        property.Currency.Type = CurrencyVO.Types.Foreign;
+        currencies.Persist(property.Currency).GetAwaiter().GetResult();
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 20);
+        Assert.Equal(75m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    /// <summary>After a save refused for want of lines, the footer shows the lines then typed: 3 at 20 comes to 60.</summary>
+    [Fact]
+    public void After_a_save_refused_for_no_lines_the_purchase_footer_shows_the_lines_then_typed()
+    {
+        var item = NewItem("Refused item");
+        var property = Property(InvoiceVO.Kinds.Purchase, TestAccounts.New("Refused stock").GetAwaiter().GetResult(), TestAccounts.New("Refused supplier").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Purchase, property);
+        UiSession.Until(() => invoice.gridViewInvoice.DataSource is IList { Count: > 0 } && invoice.gridViewInvoice.Columns["Code"] != null);
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 3, 20, _ =>
+        {
+            Ribbon.Wait(0.5, () => false);
+            Assert.Equal("60", Text(invoice, "tbInvoiceTotalNet"));
+        });
+    }
+
+    /// <summary>A discount typed on a sale line (in its cell's editor) comes off the line: 3 at 20 less 10 shows 50 on the line and the footer and posts 50 to the customer.</summary>
+    [Fact]
+    public void A_discount_typed_on_a_sale_line_comes_off_the_line_the_footer_and_what_the_customer_owes()
     {
         var item = NewItem("Discounted item");
         var party = TestAccounts.New("Discount party").GetAwaiter().GetResult();
@@ -586,6 +658,9 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             view.ShowEditor();
             view.EditingValue = "10";
             view.CloseEditor();
+            Ribbon.Wait(0.5, () => false);
+            Assert.Equal(50m, ((InvoiceItemVO)view.GetRow(0)).TotalNet);
+            Assert.Equal("50", Text(invoice, "tbInvoiceTotalNet"));
         });
         Assert.Equal(50m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }

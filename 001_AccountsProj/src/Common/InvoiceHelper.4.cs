@@ -302,7 +302,8 @@ public partial class InvoiceHelper
             else
                 totalDiscount = 0;
 
-            tbCurrencyEquivalent.EditValue = AppHelper.CurrencyRate;
+            // A new invoice shows the rate it took with its property's currency.
+            tbCurrencyEquivalent.EditValue = _invoice.CurrencyEquivalent;
         }
         else
         {

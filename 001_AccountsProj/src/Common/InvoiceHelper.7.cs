@@ -33,6 +33,8 @@ namespace AccountsProj.Common
                 case "Discount":
                     {
                         AppServer.AppCode.AppInvoiceHelper.applayItemDiscount(ref gridViewInvoice, e.RowHandle, fdm);
+                        // The line's totals follow its new discount (its tax kept).
+                        AppServer.AppCode.AppInvoiceHelper.insertTax(((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].Tax, e.RowHandle, _isTaxable, ref gridViewInvoice);
                         break;
                     }
                 case "DiscountPercentage":

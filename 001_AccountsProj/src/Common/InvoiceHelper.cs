@@ -443,8 +443,9 @@ namespace AccountsProj.Common
                 return;
             }
 
-            // The total is summed from invoice.InvoiceItems while the discount is summed from the
-            // grid's list. The two agree only when both refer to the same rows.
+            // The grid's list replaces the invoice items first (a refused save leaves the invoice a
+            // filtered copy), so the totals and the discount are summed from the rows shown.
+            invoice.InvoiceItems = (IList<InvoiceItemVO>)gridViewInvoice.DataSource;
             invoice.InvoiceTotal = invoice.InvoiceItems.Sum(o => o.Total);
             invoice.DiscountedMoney = (gridViewInvoice.DataSource as List<InvoiceItemVO>).Sum(o => o.DiscountedMoney);
             // The gross, tax and net totals follow the lines as the invoice's save works them out.

@@ -26,7 +26,6 @@ public partial class AppHelper
     public static bool DiscountFlag { get; set; } = true;
     /// <summary>Whether the currency rate is locked once the invoice has lines.</summary>
     public static bool RateControl { get; set; }
-    public static decimal CurrencyRate { get; set; } = 1;
     public static int DiscountFormType { get; set; }
     public static int Global_QuickDiscount { get; set; }
 

@@ -23,6 +23,8 @@ namespace Business.Store
             // Persist.
             item.Code = await dao.GetLastCode(kind);
             item.Kind = kind;
+            // Only the Voucher kind shows the Stock Effect box; the other kinds (an item class) move stock.
+            item.StockEffect = kind != ItemAttributeVO.Kinds.Voucher;
             return item;
         }
 

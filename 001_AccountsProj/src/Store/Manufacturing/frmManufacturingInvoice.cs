@@ -89,8 +89,9 @@ namespace AccountsProj.Store.Manufacturing
         {
             // invoiceObjectList has to be loaded before anything indexes it: grid creation,
             // invoiceProperty and controlsLayout all read fixed positions from it (1 taxes, 2
-            // stores, 6 colours, 9 settings).
+            // stores, 6 colours, 8 currencies, 9 settings).
             invoiceObjectList = await _fdm.SelectInvoiceObject(InvoiceVO.Kinds.PurchaseGoodsWithPrices);
+            cbCurrency.DataSourceIList<CurrencyVO>((IList<CurrencyVO>)invoiceObjectList[8]);
             toolStripItems();
             createPurchaseInvoiceGrid(gvPurchaseInvoice, InvoiceVO.Kinds.Purchases);
             createPurchaseInvoiceGrid(gvSaleInvoice, InvoiceVO.Kinds.Sales);
