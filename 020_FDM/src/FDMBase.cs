@@ -131,9 +131,14 @@ public class FDMBase
         return _commonDAO.GetOrderByCode(code, orderProperty.Id);
     }
 
-    public Task<VoucherPropertiesVO> GetVoucherPropertyDefault(VoucherVO.VoucherKinds kind)
+    /// <summary>The first voucher property of the kind; a database that has none of it gets the default properties first.</summary>
+    public async Task<VoucherPropertiesVO> GetVoucherPropertyDefault(VoucherVO.VoucherKinds kind)
     {
-        return _commonDAO.GetVoucherPropertyDefault(kind);
+        var property = await _commonDAO.GetVoucherPropertyDefault(kind);
+        if (property != null)
+            return property;
+        await new Accounts.VoucherPropertiesFDM().CreateDefualtVouchers();
+        return await _commonDAO.GetVoucherPropertyDefault(kind);
     }
 
     /// <summary>The account of the customer or supplier, as stored.</summary>

@@ -34,8 +34,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>
     /// What a company has before its first voucher, made by the program's own code: its local currency, the company and
     /// its financial year (the new company wizard), its capital account (the account tree; the income statement names its net profit after
-    /// it), the default voucher properties (the voucher property list on its first use) and the administrator's rights on
-    /// every screen of the stored menu (the user screen's save).
+    /// it) and the administrator's rights on every screen of the stored menu (the user screen's save). The default voucher
+    /// properties are made by the first voucher that asks for one.
     /// </summary>
     static void NewCompany() => NewCompanyAsync().GetAwaiter().GetResult();
 
@@ -66,7 +66,6 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             capital.AccountType = AccountVO.AccountTypes.CapitalRights;
             await accounts.Persist(capital);
         }
-        await new VoucherPropertiesFDM().CreateDefualtVouchers();
         var admin = AppBaseEntity.Instance.UserCurrentStatic;
         if (admin.UserMenu.Count == 0)
         {
@@ -260,6 +259,30 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(screen, "tsTeacher", "btnRefresh");
             UiSession.Until(() => pivot.DataSource is IList<TeacherVO> rows && rows.Any(o => o.CostCenter?.Id == centre.Id && o.LocalDebit == 75));
         }, () => (group, centre, _) = CostCenterVoucher(75));
+    }
+
+    /// <summary>
+    /// Cost centre account report: a group picked whose cost centre has two posted lines on one account (600 and 300), Refresh:
+    /// the account's cell shows their amounts added up.
+    /// </summary>
+    [Fact]
+    public void CostCenterAccountReportAmounts()
+    {
+        CostCenterVO group = null!;
+        Works("frmCostCenterAccountReport", "frmCostCenterAccountReport", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            Pick(screen, "stbCostCenter", group.Id);
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource is IList<object> picked && picked.OfType<CostCenterVO>().Any(o => o.Id == group.Id));
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<TeacherVO> { Count: 2 });
+            var amount = string.Format(AppServer.AppCode.AppHelper.FractionDigitHideZeroShowNegative, 900m);
+            Assert.Contains(pivot.Grid.Rows[0].Cells.Cast<DataGridViewCell>(), o => o.Value as string == amount);
+        }, () =>
+        {
+            (group, var centre, var debit) = CostCenterVoucher(600);
+            PostedVoucher(300, o => (o.VoucherItems[0].Account, o.VoucherItems[0].CostCenter) = (debit, centre));
+        });
     }
 
     /// <summary>Cost centre item summary: Refresh (every cost centre of the accounts reports): a sold line on such a cost centre shows.</summary>
@@ -475,6 +498,30 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(centre.Id, voucher.VoucherItems.Single(o => o.Account.Id == cash.Id).CostCenter?.Id);
     }
 
+    /// <summary>On a new database (the voucher property list never opened): the entry voucher screen opens and saves in the default entry property.</summary>
+    [Fact]
+    public void EntryVoucherOnNewDatabase()
+    {
+        var own = Connection.CurrentConnection;
+        AccountVO cash = null!;
+        try
+        {
+            Connection.DataBaseUpdate(TestDatabase.Create("erp_t")).GetAwaiter().GetResult();
+            Works("frmEntryVoucher", "frmEntryVoucher", screen =>
+            {
+                var lines = Lines(screen);
+                (lines[0].Account, lines[0].InputDebit, lines[1].Account, lines[1].InputCredit) = (cash = Account("Cash"), 10, Account("Owner"), 10);
+                UiSession.Press(screen, "tsEntryVoucher", "btnSave");
+                UiSession.Until(() => VoucherOn(VoucherVO.VoucherKinds.Entry, cash) != null);
+            });
+            Assert.Equal("Entry Voucher", VoucherOn(VoucherVO.VoucherKinds.Entry, cash)!.VoucherProperty.EnglishName);
+        }
+        finally
+        {
+            new Connection().SessionConnect(own);
+        }
+    }
+
     /// <summary>Receipt voucher: the cash box picked as its opposite account; one line credits a client's account; saved.</summary>
     [Fact]
     public void ReceiptVoucher() => CashVoucher("frmReceiveVoucher", VoucherVO.VoucherKinds.Receipt);
@@ -519,6 +566,21 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows
                 && rows.Any(o => o.Id == debit.Id && o.Balance == 90) && rows.Any(o => o.Id == credit.Id && o.Balance == -90));
         }, () => (debit, credit) = PostedVoucher(90));
+    }
+
+    /// <summary>Trial balance: the Account Name column shows the names of a posted voucher's accounts.</summary>
+    [Fact]
+    public void TrialBalanceAccountNames()
+    {
+        AccountVO debit = null!;
+        Works("frmTrialBalance", "frmTrialBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTrialBalance", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Id == debit.Id));
+            var rows = (IList<TrialBalanceVO>)grid.DataSource;
+            var view = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+            Assert.Equal(debit.Name, view.GetRowCellDisplayText(view.GetRowHandle(rows.IndexOf(rows.Single(o => o.Id == debit.Id))), "Name"));
+        }, () => (debit, _) = PostedVoucher(91));
     }
 
     /// <summary>Income statement: the revenue of a posted voucher shows on its income account and as the net profit.</summary>
@@ -816,7 +878,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var (debit, credit) = (Account("Bank"), Account("Sales"));
         var vouchers = new VoucherFDM();
-        var property = new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
+        var property = vouchers.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
         var voucher = vouchers.GetNew(VoucherVO.VoucherKinds.Entry, property).GetAwaiter().GetResult();
         voucher.VoucherItems.Add(new VoucherItemVO { Account = debit, InputDebit = amount });
         voucher.VoucherItems.Add(new VoucherItemVO { Account = credit, InputCredit = amount });

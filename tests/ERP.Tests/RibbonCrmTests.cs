@@ -336,7 +336,6 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     static (AccountVO, AccountVO) Accounts()
     {
         var properties = new VoucherPropertiesFDM();
-        properties.CreateDefualtVouchers().GetAwaiter().GetResult();
         var entry = properties.GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry).GetAwaiter().GetResult();
         entry.IsPost = true;
         properties.Persist(entry).GetAwaiter().GetResult();

@@ -269,12 +269,16 @@ public class TeacherFDM : FDMBase
         var lines = (await _dao.GetLinesBy(search.From, EndOf(search.To), AccountIdsOf(search), null, search.CostCenterIds, null, search.Branch?.Id))
             .Where(t => t.CostCenter != null || !search.IgnoreCostCenterInInvoiceVoucher && t.Invoice != null).ToList();
         var balances = lines.GroupBy(t => t.CostCenter?.Id).ToDictionary(g => g.Key ?? Guid.Empty, g => g.Sum(t => t.LocalDebit - t.LocalCredit));
-        return lines.Where(t => search.RangeKind switch
+        var result = lines.Where(t => search.RangeKind switch
         {
             CostCenterVO.RangeKinds.WithBalance => balances[t.CostCenter?.Id ?? Guid.Empty] != 0,
             CostCenterVO.RangeKinds.WithoutBalance => balances[t.CostCenter?.Id ?? Guid.Empty] == 0,
             _ => true,
         }).Select(t => WithCurrency(t, search.Currency)).ToList();
+        // The report adds up each line's own amount per account and cost center.
+        foreach (var line in result)
+            line.Balance = line.LocalDebit - line.LocalCredit;
+        return result;
     }
 
     private static List<Guid> AccountIdsOf(Search search)

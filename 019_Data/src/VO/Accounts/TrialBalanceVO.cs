@@ -4,7 +4,7 @@ using Data.VO.Resources;
 namespace Data.VO.Accounts;
 
 /// <summary>One row of the trial balance, cost center trial balance or customer balance report, filled by their queries.</summary>
-public class TrialBalanceVO
+public class TrialBalanceVO : AppBaseEntity
 {
     [DescriptionResourceClass(typeof(EnumCaptions))]
     public enum Types
@@ -24,11 +24,8 @@ public class TrialBalanceVO
     /// <summary>Deepest account level offered in the level filter.</summary>
     public const int MaxAccountLevel = 7;
 
-    public virtual Guid Id { get; set; }
     public virtual string Code { get; set; }
     public virtual long AccountCode { get; set; }
-    public virtual string LocalName { get; set; }
-    public virtual string EnglishName { get; set; }
     public virtual AccountVO.NodeTypes NodeType { get; set; }
     public virtual AccountVO.AccountTypes AccountType { get; set; }
     public virtual int TreeLevel { get; set; }
