@@ -411,7 +411,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(4m, Balance(raw));
     }
 
-    /// <summary>The manufacturing invoice's currency box lists the currencies: the made item's side of a property with a currency is saved in it.</summary>
+    /// <summary>The manufacturing invoice's currency box lists the currencies: both sides of an invoice of a property with a currency are saved in it.</summary>
     [Fact]
     public void A_manufacturing_invoice_of_a_property_with_a_currency_is_saved_in_it()
     {
@@ -423,7 +423,8 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
         screen.ManufacturingInvoiceShow(property);
         Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 3, null);
-        Assert.Equal(local.Id, new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult().Single().PurchaseInvoice.Currency?.Id);
+        var saved = new Data.DAO.Store.Manufacturing.ManufacturingInvoiceDAO().GetByProperty(property.Id).GetAwaiter().GetResult().Single();
+        Assert.Equal([local.Id, local.Id], new[] { saved.PurchaseInvoice, saved.SaleInvoice }.Select(o => o.Currency?.Id));
     }
 
     /// <summary>The manufacturing invoice list shows the purchase invoice (the one it opens) of a manufacturing invoice saved through the FDM layer as its screen saves it.</summary>

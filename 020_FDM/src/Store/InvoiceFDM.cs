@@ -851,6 +851,7 @@ public class InvoiceFDM : FDMBase
         {
             sale.InvoiceDate = purchase.InvoiceDate;
             sale.Branch ??= purchase.Branch;
+            (sale.Currency, sale.CurrencyEquivalent) = (purchase.Currency, purchase.CurrencyEquivalent);
             var raws = sale.InvoiceItems.Where(o => o.Item != null).ToList();
             decimal rawCost = raws.Sum(o => o.Quantity * (o.ItemPrice != 0 ? o.ItemPrice : o.Item.CostPrice));
             decimal madeQuantity = made.Where(o => o.ItemPrice == 0).Sum(o => o.Quantity);
