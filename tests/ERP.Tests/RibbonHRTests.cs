@@ -138,28 +138,56 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         EmployeeVO employee = null!;
         Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
         {
-            var strip = "tsSalaryElement";
             using var picks = Picks("Lina", "Lina bonus");
-            using var timer = Dialog("frmSalaryOnceOffItem", (o => Find(o, "tbNumber").Text != "", o =>
-            {
-                var lines = (GridView)((GridControl)Find(o, "gcSalaryOnceOff")).MainView;
-                lines.FocusedRowHandle = 0;
-                lines.FocusedColumn = lines.Columns["Employee.Name"];
-                typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Enter)]);
-                lines.SetRowCellValue(0, "Element.Name", null);
-                UiSession.Press(o, strip, "btnSave");
-            }), (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
-            UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
+            AddOnceOff(list);
+            // The next save in the same session, of another screen.
+            NewEmployee("Lama");
         }, () =>
         {
             employee = NewEmployee("Lina");
             Line(HRDictionaryVO.EntityKinds.Allowance, "Lina bonus", 250);
         });
 
-        var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        var lines = new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult();
+        var line = Assert.Single(lines, o => o.Employee?.Id == employee.Id);
         Assert.Equal(("Lina bonus", 250m, SalaryOnceOffVO.Kinds.Allow), (line.Element.Name, line.Amount, line.SalaryOnceOff.Kind));
+        // The batch holds only its typed line, not the screen's blank entry line.
+        Assert.Single(lines, o => o.SalaryOnceOff?.Id == line.SalaryOnceOff.Id);
         var month = new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult();
         Assert.Equal(250m, Assert.Single(month.SalaryCalcEmployees).OnceOffAllowanceTotal);
+    }
+
+    [Fact]
+    public void An_entry_of_the_once_off_allowances_list_is_picked_on_the_once_off_screen_and_its_batch_listed_by_the_payrolls_total()
+    {
+        bool listed = false;
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Nabil", "Nabil overtime");
+            AddOnceOff(list);
+        }, () =>
+        {
+            NewEmployee("Nabil");
+            // As the ribbon's Once Off Allowances List saves it.
+            Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Nabil overtime", 300);
+        });
+        Work("frmSalaryCalculationIndex", "frmSalaryCalculationIndex", list =>
+        {
+            var strip = "tsSalaryCalculationItem";
+            using var batches = Dialog("frmSalaryOnceOffIndex", (o => Rows<SalaryOnceOffVO>(o, "gcSalaryOnceOffIndex")
+                .Any(b => b.SalaryOnceOffItems.Any(i => i.Employee?.Name == "Nabil")), o => { listed = true; o.Close(); }));
+            using var timer = Dialog("frmSalaryCalculationItem", (o => ((ToolStrip)Find(o, strip)).Items["btnCalculate"] != null, o =>
+            {
+                ((DevDateEdit)Find(o, "dtSalaryMonth")).DateTime = DateTime.Today;
+                ((CheckBox)Find(o, "cbAllEmployee")).Checked = true;
+                // The screen comes with once-off allowances ignored.
+                ((CheckBox)Find(o, "cbIgnorOnceOffAllowance")).Checked = false;
+                UiSession.Press(o, strip, "btnCalculate");
+            }), (o => Rows<SalaryCalcEmployeeVO>(o, "gcEmpoyeeIndex").Any(r => r.Employee.Name == "Nabil" && r.OnceOffAllowanceTotal == 300m),
+                o => Raise(Find(o, "tbOnceOffAllowanceTotal"), "OnSelectClick")), (o => true, o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsSalaryCalculationIndex", "btnAdd");
+        });
+        Assert.True(listed);
     }
 
     [Fact]
@@ -294,16 +322,31 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         });
 
     [Fact]
-    public void A_time_sheet_for_an_employee_is_saved_and_listed() =>
+    public void A_time_sheet_for_an_employee_is_saved_listed_and_shown_in_the_attendance_report_opened_next() =>
         Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
         {
             var strip = "tsTimeSheetEmployeeItem";
             using var picks = Picks("Zaid");
             using var timer = Dialog("frmTimeSheetEmployeeItem",
                 (o => Find(o, "tbNumber").Text != "", o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
-                (o => Find(o, "stbEmployee").Text == "Zaid", o => UiSession.Press(o, strip, "btnSave")));
+                (o => Find(o, "stbEmployee").Text == "Zaid", o =>
+                {
+                    ((Button)Find(o, "btnTimeSheetEmployeeLog")).PerformClick();
+                    var logs = (GridView)((GridControl)Find(o, "gcTimeSheetEmployeeLog")).MainView;
+                    logs.SetRowCellValue(0, "TimeLogIn", TimeSpan.FromHours(10));
+                    logs.SetRowCellValue(0, "TimeLogOut", TimeSpan.FromHours(12));
+                    UiSession.Press(o, strip, "btnSave");
+                }));
             UiSession.Press(list, "tsTimeSheetEmployeeList", "btnAdd");
             UiSession.Until(() => Rows<TimeSheetEmployeeVO>(list, "gcTimeSheetEmployeeList").Any(o => o.Employee?.Name == "Zaid"));
+            // The attendance report, opened next from the ribbon in the same run.
+            var ribbon = (RibbonControl)Find(Application.OpenForms.OfType<frmDashBoard>().Single(), "ribbonControl");
+            ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "frmAttendanceEmployeeReport").PerformClick();
+            Form report = null!;
+            UiSession.Until(() => (report = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "frmAttendanceEmployeeReport")) != null);
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddDays(1);
+            UiSession.Press(report, "tsAttendanceEmployeeReport", "btnRefresh");
+            UiSession.Until(() => Rows<TimeSheetEmployeeLogVO>(report, "pivotGridControl1").Any(o => o.TimeSheetEmployee?.Employee?.Name == "Zaid" && o.Hours == 2));
         }, () => NewEmployee("Zaid"));
 
     [Fact]
@@ -609,6 +652,25 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         var fdm = new SalaryCalculationFDM();
         var employee = EmployeeWithSalary(name, basic, allowance, deduction);
         fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+    }
+
+    /// <summary>
+    /// The once-off list's Add: on the once-off screen the first line's employee and element are picked (<see cref="Picks"/>),
+    /// the batch is saved and the screen closed.
+    /// </summary>
+    static void AddOnceOff(Form list)
+    {
+        var strip = "tsSalaryElement";
+        using var timer = Dialog("frmSalaryOnceOffItem", (o => Find(o, "tbNumber").Text != "", o =>
+        {
+            var lines = (GridView)((GridControl)Find(o, "gcSalaryOnceOff")).MainView;
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["Employee.Name"];
+            typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Enter)]);
+            lines.SetRowCellValue(0, "Element.Name", null);
+            UiSession.Press(o, strip, "btnSave");
+        }), (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
+        UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
     }
 
     /// <summary>Whether a screen has shown its "Done" message (a save).</summary>

@@ -7,14 +7,18 @@ namespace Business.HR.Attendance;
 public class TimeSheetEmployeeBE
 {
     /// <summary>
-    /// Checks the time sheets, gives the new ones the next numbers (the code is the number)
-    /// and saves them all in one transaction.
+    /// Checks the time sheets, links each log to its time sheet, gives the new ones the next numbers
+    /// (the code is the number) and saves them all in one transaction.
     /// </summary>
     public async Task<string> Persist(IList<TimeSheetEmployeeVO> timeSheetEmployees)
     {
         var dao = new TimeSheetEmployeeDAO();
         foreach (var timeSheet in timeSheetEmployees)
+        {
             Validation(timeSheet);
+            foreach (var log in timeSheet.TimeSheetEmployeeLogs)
+                log.TimeSheetEmployee = timeSheet;
+        }
 
         int number = 0;
         foreach (var timeSheet in timeSheetEmployees.Where(o => o.Id == Guid.Empty || o.Number == 0))

@@ -48,10 +48,6 @@ public class HRDictionaryVO : EntityBase
         Department,
         [DescriptionResourceKey(nameof(EnumCaptions.Advantage))]
         Advantage,
-        [DescriptionResourceKey(nameof(EnumCaptions.OnceOffAllowance))]
-        OnceOffAllowance,
-        [DescriptionResourceKey(nameof(EnumCaptions.OnceOffDeduction))]
-        OnceOffDeduction,
         [DescriptionResourceKey(nameof(EnumCaptions.ElementOnce))]
         ElementOnce,
         [DescriptionResourceKey(nameof(EnumCaptions.Profession))]
@@ -76,6 +72,10 @@ public class HRDictionaryVO : EntityBase
         Departments = Department,
         [AliasCaption(nameof(EnumCaptions.Benefit))]
         Allowance = Benefit,
+        [AliasCaption(nameof(EnumCaptions.Benefit))]
+        OnceOffAllowance = Benefit,
+        [AliasCaption(nameof(EnumCaptions.Deduction))]
+        OnceOffDeduction = Deduction,
     }
 
     public enum SalaryElementKinds

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Data;
 using Data;
 using Data.CommonMethods;
+using Data.DAO;
 using Data.DAO.HR;
 using Data.DAO.HR.Salary;
 using Data.VO.Commons;
@@ -56,7 +57,7 @@ public class SalaryOnceOffFDM : FDMBase
         return stored;
     }
 
-    public Task<SalaryOnceOffVO> GetById(Guid id) => _dao.GetBy<SalaryOnceOffVO>(id);
+    public async Task<SalaryOnceOffVO> GetById(Guid id) => OutOfSession(await _dao.GetBy<SalaryOnceOffVO>(id));
 
     public async Task<SalaryOnceOffVO> GetFirstSalaryOnceOff() => Found(await _dao.GetFirstAsync<SalaryOnceOffVO>());
 
@@ -120,7 +121,7 @@ public class SalaryOnceOffFDM : FDMBase
 
     /// <summary>
     /// Checks and saves the batch: lines need an employee and an element (blank grid lines are
-    /// dropped); a line a salary run has paid can't be changed.
+    /// dropped); a line a salary run has paid can't be changed. The saved batch leaves the shared session (see OutOfSession).
     /// </summary>
     public async Task<string> Persist(SalaryOnceOffVO onceOff)
     {
@@ -142,7 +143,9 @@ public class SalaryOnceOffFDM : FDMBase
             (onceOff.Number, onceOff.Code) = await _dao.GetNextNumberAndCode<SalaryOnceOffVO>();
         if (string.IsNullOrEmpty(onceOff.Code))
             onceOff.Code = onceOff.Number.ToString();
-        return await _dao.PersistAsync(onceOff);
+        string message = await _dao.PersistAsync(onceOff);
+        OutOfSession(onceOff);
+        return message;
     }
 
     /// <summary>Saves a batch of several lines for one employee.</summary>
@@ -216,5 +219,19 @@ public class SalaryOnceOffFDM : FDMBase
     }
 
     /// <summary>The screens read an empty Id as "no such record".</summary>
-    private static SalaryOnceOffVO Found(SalaryOnceOffVO onceOff) => onceOff ?? new SalaryOnceOffVO();
+    private static SalaryOnceOffVO Found(SalaryOnceOffVO onceOff) => OutOfSession(onceOff) ?? new SalaryOnceOffVO();
+
+    /// <summary>
+    /// The batch, its lines read, out of the shared session: the screen adds to the batch it shows a blank line for
+    /// entry, which the session would otherwise store with the batch on any screen's next save.
+    /// </summary>
+    private static SalaryOnceOffVO OutOfSession(SalaryOnceOffVO onceOff)
+    {
+        if (onceOff != null)
+        {
+            NHibernate.NHibernateUtil.Initialize(onceOff.SalaryOnceOffItems);
+            RepositoryBase.Evict(onceOff);
+        }
+        return onceOff;
+    }
 }
