@@ -238,4 +238,18 @@ public class FDMBase
         command.ExecuteNonQuery();
         return AppBaseEntity.RightToLeft ? $"تم حفظ النسخة الاحتياطية في {file}" : $"The backup has been saved to {file}";
     }
+
+    /// <summary>
+    /// The record, its lines read, out of the shared session: a screen adds to the record it shows a blank line for entry
+    /// (a salary element's, a once-off batch's), which the session would otherwise meet on any screen's next save.
+    /// </summary>
+    protected static T OutOfSession<T>(T record, Func<T, object> lines) where T : class
+    {
+        if (record != null)
+        {
+            NHibernate.NHibernateUtil.Initialize(lines(record));
+            Data.DAO.RepositoryBase.Evict(record);
+        }
+        return record;
+    }
 }

@@ -1,7 +1,6 @@
 using System.Data;
 using Data;
 using Data.CommonMethods;
-using Data.DAO;
 using Data.DAO.HR;
 using Data.DAO.HR.Salary;
 using Data.VO.Commons;
@@ -174,17 +173,5 @@ public class SalaryElementFDM : FDMBase
     /// <summary>The screens read an empty Id as "no such record".</summary>
     private static SalaryElementVO Found(SalaryElementVO element) => OutOfSession(element) ?? new SalaryElementVO();
 
-    /// <summary>
-    /// The element, its lines read, out of the shared session: the screen adds to the element it shows a blank line for
-    /// entry (with a new, unsaved element entry), which the session would otherwise meet on any screen's next save.
-    /// </summary>
-    private static SalaryElementVO OutOfSession(SalaryElementVO element)
-    {
-        if (element != null)
-        {
-            NHibernate.NHibernateUtil.Initialize(element.SalaryElementItems);
-            RepositoryBase.Evict(element);
-        }
-        return element;
-    }
+    private static SalaryElementVO OutOfSession(SalaryElementVO element) => OutOfSession(element, o => o.SalaryElementItems);
 }

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Data;
 using Data;
 using Data.CommonMethods;
-using Data.DAO;
 using Data.DAO.HR;
 using Data.DAO.HR.Salary;
 using Data.VO.Commons;
@@ -221,17 +220,5 @@ public class SalaryOnceOffFDM : FDMBase
     /// <summary>The screens read an empty Id as "no such record".</summary>
     private static SalaryOnceOffVO Found(SalaryOnceOffVO onceOff) => OutOfSession(onceOff) ?? new SalaryOnceOffVO();
 
-    /// <summary>
-    /// The batch, its lines read, out of the shared session: the screen adds to the batch it shows a blank line for
-    /// entry, which the session would otherwise store with the batch on any screen's next save.
-    /// </summary>
-    private static SalaryOnceOffVO OutOfSession(SalaryOnceOffVO onceOff)
-    {
-        if (onceOff != null)
-        {
-            NHibernate.NHibernateUtil.Initialize(onceOff.SalaryOnceOffItems);
-            RepositoryBase.Evict(onceOff);
-        }
-        return onceOff;
-    }
+    private static SalaryOnceOffVO OutOfSession(SalaryOnceOffVO onceOff) => OutOfSession(onceOff, o => o.SalaryOnceOffItems);
 }
