@@ -79,7 +79,7 @@ namespace WinUpdateApp
 
                 if (ExtractFolder is not null)
                 {
-                    Process[] procs = Process.GetProcessesByName("Brilliant Accounting");
+                    Process[] procs = Process.GetProcessesByName("AppMain");
                     if (procs.Length > 0)
                     {
                         procs[0].Kill();
@@ -88,7 +88,7 @@ namespace WinUpdateApp
                     UpdateProgressBar(60, "Brilliant is busy completing the update on this PC, Please wait until we finish updating");
                     destFile = await new WinDownloadHelper().ReplaceFiles(ExtractFolder);
 
-                    Process.Start(destFile + @"\" + "Brilliant Accounting.exe");
+                    Process.Start(Path.Combine(destFile, "AppMain.exe"));
 
                     UpdateProgressBar(90, "");
                     this.Close();

@@ -79,6 +79,20 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             && Lists<UserTrackerVO>(screen, "gcSattistics", o => o.TransationType == Data.VO.Commons.Reminder.ReminderVO.TriggerKinds.Delete && o.EnglishName == "Pound")));
 
     [Fact]
+    public void The_user_tracker_shows_the_changes_of_a_saved_user_without_its_password() =>
+        Ribbon.Opens("frmUserTracker", "frmUserTracker", () =>
+        {
+            var users = new UserFDM();
+            var seller = users.GetNewUser().GetAwaiter().GetResult();
+            seller.LocalName = seller.EnglishName = seller.UserName = "seller";
+            seller.Password = "till";
+            users.Persist(seller).GetAwaiter().GetResult();
+            // Saved again with its discount right changed: the user screen sets the password from its box on each save.
+            (seller.MaxDiscount, seller.Password) = (5, "till");
+            users.Persist(seller).GetAwaiter().GetResult();
+        }, screen => UiSession.Until(() => Lists<UserTrackerVO>(screen, "gcSattistics", o => o.EnglishName == "seller" && o.Changes == "MaxDiscount: 0 → 5")));
+
+    [Fact]
     public void The_last_activities_pop_up_lists_a_record_the_user_saved() =>
         Ribbon.Opens("barbtnLastActivities", "frmLastActivities", SavedAndDeleted,
             popUp => UiSession.Until(() => Lists<UserTrackerVO>(popUp, "gcLastWorkingActivities", o => o.ClassNameDisplay == "Currency" && o.EnglishName == "Euro")));
@@ -309,10 +323,6 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void Registering_the_reminder_service_writes_the_settings_file_the_service_reads()
     {
-        // The program ships each service in a folder of the service's name beside it.
-        var shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService");
-        Directory.CreateDirectory(shipped);
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReminderService.exe"), Path.Combine(shipped, "ReminderService.exe"), true);
         var settings = Open<frmSettings>();
         // Registering with the system's service manager (sc on Windows) follows the settings file and fails here.
         Answer();
@@ -333,6 +343,34 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             // The service folder of this database.
             Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder.Text)), true);
+        }
+    }
+
+    [Fact]
+    public void Registering_an_attendance_machines_service_copies_the_service_with_the_settings_file_it_reads()
+    {
+        Ribbon.SignIn();
+        new FDM.HR.Attendance.AttendanceMachineFDM().Persist(new AttendanceMachineVO { Code = "M2", LocalName = "Gate", EnglishName = "Gate", IpAddress = "127.0.0.1", Port = 4370, IntervalMinute = 5, DateTimeRecord = DateTime.Now })
+            .GetAwaiter().GetResult();
+        var settings = Open<frmSettings>();
+        // Registering with the system's service manager (sc on Windows) follows the copy and fails here.
+        Answer();
+        Page(settings, "AttendanceMachineList");
+        UiSession.Until(() => Lists<AttendanceMachineVO>(settings, "gcAttendanceMachine", o => o.LocalName == "Gate"));
+        var view = (ColumnView)((GridControl)settings.Controls.Find("gcAttendanceMachine", true)[0]).MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((AttendanceMachineVO)view.GetRow(h)).LocalName == "Gate");
+        UiSession.Press(settings, "tsAttendanceMachine", "btnRegister");
+        var folder = new ServiceManager("Gate", "AttendanceService.exe", "AttendanceMachine", "AttendanceMachine_Gate").DestinationPath;
+        UiSession.Until(() => File.Exists(Path.Combine(folder, ConnectionService.FileName)));
+        try
+        {
+            var read = new ConnectionService().GetConnectionService(folder);
+            Assert.Equal(("127.0.0.1", 4370, "5"), (read.IPAddress, read.MachinePort, read.DefaultExpiration));
+            Assert.True(File.Exists(Path.Combine(folder, "AttendanceService.exe")));
+        }
+        finally
+        {
+            Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder)), true);
         }
     }
 
@@ -463,6 +501,26 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
         UiSession.Until(() => new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Employee).GetAwaiter().GetResult()?.UserMenus
             .Any(o => o.Menu?.Id == row.Menu.Id && o.IsShow && o.AllowAdd) == true);
+    }
+
+    [Fact]
+    public void Choosing_another_type_on_the_user_type_screen_and_saving_keeps_the_rights_of_the_type_shown_first()
+    {
+        StoredMenus();
+        var normal = new UserTypeMenuFDM().GetNew().GetAwaiter().GetResult();
+        normal.UserMenus.First(o => o.Menu.FormID == "frmCurrencyIndex").IsShow = true;
+        new UserTypeMenuFDM().Persist(normal).GetAwaiter().GetResult();
+        // The screen opens on Normal; the user chooses Employee and saves.
+        var screen = Open<frmUserTypeAuthentication>();
+        var tree = (TreeList)screen.Controls.Find("treeListMenu", true)[0];
+        UiSession.Until(() => tree.DataSource is IList<UserMenuVO> rows && rows.Any(o => o.IsShow));
+        var shown = tree.DataSource;
+        ((LookUpEdit)screen.Controls.Find("cbUserType", true)[0]).EditValue = UserVO.UserTypes.Employee;
+        UiSession.Until(() => tree.DataSource != shown);
+        UiSession.Press(screen, "tsUserTypeAuthentication", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        Assert.Contains(new UserTypeMenuFDM().GetBy(UserVO.UserTypes.Normal).GetAwaiter().GetResult()?.UserMenus ?? [], o => o.IsShow && o.Menu.FormID == "frmCurrencyIndex");
     }
 
     [Fact]

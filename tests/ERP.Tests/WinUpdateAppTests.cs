@@ -9,26 +9,14 @@ namespace ERP.Tests;
 
 public class WinUpdateAppTests
 {
+    // The folders the replace step copies.
+    private static readonly string[] Folders = ["images", "AttendanceMachine", "ItemPriceChangeService", "ReminderService", "XtraReportConverter48", "Sounds", "runtimes"];
+
     /// <summary>The update on the FTP server, laid out like the program's folder, is downloaded, unpacked and copied into the program's folder.</summary>
     [Fact]
     public async Task The_update_from_the_ftp_server_replaces_the_programs_files_and_folders()
     {
-        string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
-        string[] folders = ["images", "AttendanceMachine", "ItemPriceChangeService", "ReminderService", "XtraReportConverter48", "Sounds", "runtimes"];
-        using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-            foreach (var entry in folders.Select(o => o + "/file.txt").Append("version.txt"))
-                using (var writer = new StreamWriter(archive.CreateEntry(entry).Open()))
-                    writer.Write("update 2");
-        var settings = ConfigurationManager.AppSettings;
-        // A download left by an earlier run would be resumed, not fetched.
-        if (Directory.Exists(settings["UpdateFolder"]))
-            Directory.Delete(settings["UpdateFolder"], true);
-        using (var ftp = new FtpClient(settings["UpdateHost"], settings["UpdateUser"], settings["UpdatePassword"]))
-        {
-            ftp.Connect();
-            ftp.UploadFile(zip, "/ERPCoreUpdate/ERP64.zip", FtpRemoteExists.Overwrite, true);
-            ftp.UploadFile(zip, "/ERPCoreUpdate/ERP32.zip", FtpRemoteExists.Overwrite, true);
-        }
+        Upload(Folders.Select(o => o + "/file.txt").Append("version.txt"));
 
         using var form = new Form();
         var progress = new ProgressBar();
@@ -39,6 +27,47 @@ public class WinUpdateAppTests
         await helper.ReplaceFiles(await helper.DownloadFiles(progress), program);
 
         Assert.Equal("update 2", File.ReadAllText(Path.Combine(program, "version.txt")));
-        Assert.All(folders, o => Assert.Equal("update 2", File.ReadAllText(Path.Combine(program, o, "file.txt"))));
+        Assert.All(Folders, o => Assert.Equal("update 2", File.ReadAllText(Path.Combine(program, o, "file.txt"))));
+    }
+
+    /// <summary>
+    /// The updater's last step starts the main program the build makes from the folder it updated (the one it runs from), and
+    /// the updater closes. (Under Mono every program's process is named mono-sgen, so the close of the main program by its
+    /// name before the replace finds none here.)
+    /// </summary>
+    [Fact]
+    public void The_update_ends_by_starting_the_main_program_from_the_folder_it_updated()
+    {
+        // An update of the folders the replace step copies, empty: nothing in the updated folder (the test's own) changes.
+        Upload(Folders.Select(o => o + "/"));
+
+        // The updater's window updates the folder it runs from once loaded.
+        using var updater = new frmWinUpdate();
+        updater.Show();
+        var main = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppMain.exe");
+        System.Diagnostics.Process? started = null;
+        UiSession.Until(() => (started = System.Diagnostics.Process.GetProcesses()
+            .FirstOrDefault(o => File.Exists($"/proc/{o.Id}/cmdline") && File.ReadAllText($"/proc/{o.Id}/cmdline").Contains(main))) != null && updater.IsDisposed);
+        started!.Kill();
+    }
+
+    /// <summary>Puts the update, a zip of the entries (the files holding "update 2"), on the FTP server.</summary>
+    private static void Upload(IEnumerable<string> entries)
+    {
+        string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+        using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+            foreach (var entry in entries)
+                using (var writer = new StreamWriter(archive.CreateEntry(entry).Open()))
+                    writer.Write(entry.EndsWith("/") ? "" : "update 2");
+        var settings = ConfigurationManager.AppSettings;
+        // A download left by an earlier run would be resumed, not fetched.
+        if (Directory.Exists(settings["UpdateFolder"]))
+            Directory.Delete(settings["UpdateFolder"], true);
+        using (var ftp = new FtpClient(settings["UpdateHost"], settings["UpdateUser"], settings["UpdatePassword"]))
+        {
+            ftp.Connect();
+            ftp.UploadFile(zip, "/ERPCoreUpdate/ERP64.zip", FtpRemoteExists.Overwrite, true);
+            ftp.UploadFile(zip, "/ERPCoreUpdate/ERP32.zip", FtpRemoteExists.Overwrite, true);
+        }
     }
 }

@@ -209,13 +209,9 @@ namespace AppMain.Admin
 
         private async void cbUserType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The selected type is stored on the old object only to build the query; that object
-            // is replaced straight after.
-            _userTypeMenu.UserType = (UserVO.UserTypes)cbUserType.EditValue;
-
             // A type with nothing saved returns null, and a new default object is fetched so the
             // tree is never bound to null.
-            _userTypeMenu = await _fdm.GetBy(_userTypeMenu.UserType);
+            _userTypeMenu = await _fdm.GetBy((UserVO.UserTypes)cbUserType.EditValue);
             if (_userTypeMenu == null)
             {
                 _userTypeMenu = await _fdm.GetNew();

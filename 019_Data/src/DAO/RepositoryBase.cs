@@ -330,7 +330,7 @@ public class RepositoryBase
     /// <summary>
     /// The audit trail's entry of the save or delete, in its transaction (frmUserTracker, the last activities): who (the
     /// signed-in user as this database holds it), the record's class, id, code and names, when, the machine, and the
-    /// columns the save changes of the record as the session loaded it.
+    /// columns the save changes of the record as the session loaded it, but for the password.
     /// </summary>
     private static async Task Track(ISession session, EntityBase entity, ReminderVO.TriggerKinds kind)
     {
@@ -343,7 +343,7 @@ public class RepositoryBase
         var state = entry.Persister.GetPropertyValues(held);
         int[] dirty = kind == ReminderVO.TriggerKinds.Delete || entry.LoadedState == null ? [] : entry.Persister.FindDirty(state, entry.LoadedState, held, source) ?? [];
         string Text(object value) => value is AppBaseEntity stored ? stored.Name : Convert.ToString(value);
-        var changes = string.Join(Environment.NewLine, dirty.Select(i => $"{names[i]}: {Text(entry.LoadedState[i])} → {Text(state[i])}"));
+        var changes = string.Join(Environment.NewLine, dirty.Where(i => names[i] != nameof(UserVO.PasswordEncrypt)).Select(i => $"{names[i]}: {Text(entry.LoadedState[i])} → {Text(state[i])}"));
         var user = AppBaseEntity.Instance.UserCurrentStatic;
         await session.SaveAsync(new UserTrackerVO
         {
