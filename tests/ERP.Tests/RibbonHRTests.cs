@@ -191,6 +191,74 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void A_once_off_rule_over_the_quantity_its_picker_offers_gives_a_line_the_amount_of_its_quantity()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks(HelperName.Quantity, "Khalid", "Khalid award", "Per day");
+            // The settings window's once-off rule screen: the equation ends with the element picked.
+            using (Dialog("frmOnceOffCalculationSetting", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Find(o, "tbEnglishName").Text = "Per day";
+                ((DevExpress.XtraEditors.LookUpEdit)Find(o, "cbType")).EditValue = (int)OnceOffCalculationSettingVO.Types.Formula;
+                Find(o, "tbMathEquation").Text = "[Basic] / 30 * ";
+                ((Button)Find(o, "btnAllowance")).PerformClick();
+                UiSession.Press(o, "tsAttendanceMachine", "btnSave");
+            }), (o => Saved(), o => { Application.OpenForms.OfType<AlertForm>().Single().Close(); o.Close(); })))
+                new Settings.HR.frmOnceOffCalculationSetting(null).ShowDialog();
+            AddOnceOff(list, lines =>
+            {
+                lines.SetRowCellValue(0, "OnceOffCalculation.Name", null);
+                lines.SetRowCellValue(0, "Quantity", 2m);
+            }, 200m);
+        }, () =>
+        {
+            employee = EmployeeWithSalary("Khalid", 3000, 0, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Khalid award", 150);
+        });
+
+        var line = Assert.Single(new SalaryCalculationDAO().GetAll<SalaryOnceOffItemVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        Assert.Equal(("[Basic] / 30 * [Quantity]", 2m, 200m), (line.OnceOffCalculation.MathEquation, line.Quantity, line.Amount));
+        var month = new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult();
+        Assert.Equal(200m, Assert.Single(month.SalaryCalcEmployees).OnceOffAllowanceTotal);
+    }
+
+    [Fact]
+    public void A_line_of_the_multiple_entry_screen_is_worked_over_the_chosen_employees_salary_and_its_quantity()
+    {
+        EmployeeVO employee = null!;
+        Work("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Mona", "Mona fine", "Per day off");
+            UiSession.Press(list, "tsSalaryOnceOffIndex", "AddMultipleDeductionsAndAllowances");
+            Form screen = null!;
+            UiSession.Until(() => (screen = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Name == "frmMultipleDeductionsAndAllowances")) != null
+                && Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Any());
+            Raise(Find(screen, "stbEmployee"), "OnSelectClick");
+            var lines = (GridView)((GridControl)Find(screen, "gcSalaryOnceOff")).MainView;
+            lines.FocusedRowHandle = 0;
+            lines.SetRowCellValue(0, "Element.Name", null);
+            lines.SetRowCellValue(0, "OnceOffCalculation.Name", null);
+            lines.SetRowCellValue(0, "SalaryOnceOff.EffectiveDate", DateTime.Today);
+            lines.SetRowCellValue(0, "Quantity", 3m);
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").First().Amount == 300m);
+            UiSession.Press(screen, "tsMultipleDeductionsAndAllowances", "btnSave");
+            UiSession.Until(Saved);
+        }, () =>
+        {
+            employee = EmployeeWithSalary("Mona", 3000, 0, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Mona fine", 50);
+            // A deduction rule (FDM layer: the rule screen makes earning ones).
+            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Per day off", EntityKind = OnceOffCalculationSettingVO.EntityKinds.Deduction,
+                Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30 * [Quantity]" }).GetAwaiter().GetResult();
+        });
+
+        var month = new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult();
+        Assert.Equal(300m, Assert.Single(month.SalaryCalcEmployees).OnceOffDeductionTotal);
+    }
+
+    [Fact]
     public void A_shift_added_on_the_list_is_saved_with_its_hours_and_listed() =>
         Work("frmShiftList", "frmShiftList", list =>
         {
@@ -656,9 +724,9 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>
     /// The once-off list's Add: on the once-off screen the first line's employee and element are picked (<see cref="Picks"/>),
-    /// the batch is saved and the screen closed.
+    /// the line filled further, the batch saved (once the line has the amount when given) and the screen closed.
     /// </summary>
-    static void AddOnceOff(Form list)
+    static void AddOnceOff(Form list, Action<GridView>? fill = null, decimal? amount = null)
     {
         var strip = "tsSalaryElement";
         using var timer = Dialog("frmSalaryOnceOffItem", (o => Find(o, "tbNumber").Text != "", o =>
@@ -668,8 +736,9 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             lines.FocusedColumn = lines.Columns["Employee.Name"];
             typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Enter)]);
             lines.SetRowCellValue(0, "Element.Name", null);
-            UiSession.Press(o, strip, "btnSave");
-        }), (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
+            fill?.Invoke(lines);
+        }), (o => amount == null || Rows<SalaryOnceOffItemVO>(o, "gcSalaryOnceOff").First().Amount == amount, o => UiSession.Press(o, strip, "btnSave")),
+            (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
         UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
     }
 

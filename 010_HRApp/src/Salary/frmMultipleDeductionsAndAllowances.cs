@@ -265,6 +265,9 @@ namespace HRApp.Salary
         private void stbEmployee_SelectClick(object sender, EventArgs e)
         {
             _employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
+            // The lines are the employee's (as saving sets them): their amounts are worked over his salary.
+            foreach (var item in _salaryOnceOffItemsList)
+                item.Employee = _employee;
         }
 
         private void gvSalaryOnceOff_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
@@ -482,14 +485,16 @@ namespace HRApp.Salary
             {
                 (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>).Add(new SalaryOnceOffItemVO
                 {
-                    SalaryOnceOff = new SalaryOnceOffVO()
+                    SalaryOnceOff = new SalaryOnceOffVO(),
+                    Employee = _employee
                 });
             }
             else
             {
                 (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>).Insert(index, new SalaryOnceOffItemVO
                 {
-                    SalaryOnceOff = new SalaryOnceOffVO()
+                    SalaryOnceOff = new SalaryOnceOffVO(),
+                    Employee = _employee
                 });
             }
             gvSalaryOnceOff.RefreshData();

@@ -356,14 +356,18 @@ public class AccountFDM : FDMBase
 
     /// <summary>
     /// The HR dictionary entries of the select dialog: of the kind (of the listed kinds when given) whose code or name
-    /// holds the text, of the node type unless it is None. The formula and once-off type arguments do not narrow the list.
+    /// holds the text, of the node type unless it is None; with addFormulaQuantity also the quantity, an element of a
+    /// once-off rule's equation ([Quantity], the line's own, see SalaryOnceOffFDM.AmountOf). The once-off type does not narrow the list.
     /// </summary>
-    public Task<IList<Data.VO.HR.HRDictionaryVO>> GetHRDictionary(string text, Data.VO.HR.HRDictionaryVO.EntityKinds entityKind, AccountVO.NodeTypes nodeType,
+    public async Task<IList<Data.VO.HR.HRDictionaryVO>> GetHRDictionary(string text, Data.VO.HR.HRDictionaryVO.EntityKinds entityKind, AccountVO.NodeTypes nodeType,
         bool addFormulaQuantity = false, Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.Types? type = null, List<Data.VO.HR.HRDictionaryVO.EntityKinds> entityKinds = null)
     {
         var kinds = entityKinds is { Count: > 0 } ? entityKinds : [entityKind];
-        return _dao.FindByName<Data.VO.HR.HRDictionaryVO>(text,
+        var list = await _dao.FindByName<Data.VO.HR.HRDictionaryVO>(text,
             o => kinds.Contains(o.EntityKind) && (nodeType == AccountVO.NodeTypes.None || o.NodeType == nodeType), o => o.Code == text);
+        if (addFormulaQuantity)
+            list.Add(new Data.VO.HR.HRDictionaryVO { EnglishName = Data.CommonMethods.HelperName.Quantity });
+        return list;
     }
 
     /// <summary>

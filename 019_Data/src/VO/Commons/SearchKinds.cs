@@ -141,7 +141,6 @@ public enum SearchKinds
     InvoicePropertiesPurchase,
     InvoicePropertiesSale,
     LookUpInvoiceProperty,
-    MathEquationElement,
     VoucherProperties,
     LeaseEntryVoucherProperty,
     RequestProperties,
@@ -423,4 +422,5 @@ public enum SearchKinds
     TaskType = HRDictionaryTaskType,
     TasksType = HRDictionaryTaskType,
     CRMTaskType = HRDictionaryTaskType,
+    MathEquationElement = HRDictionary,
 }

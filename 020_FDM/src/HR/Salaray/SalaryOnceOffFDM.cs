@@ -90,22 +90,23 @@ public class SalaryOnceOffFDM : FDMBase
 
     /// <summary>
     /// The amount of a line from its once-off rule: the rule's fixed amount, or its equation over the
-    /// employee's salary elements; with no rule, the element's amount (a percentage of the basic
+    /// employee's salary elements and the line's [Quantity]; with no rule, the element's amount (a percentage of the basic
     /// salary for a percentage element).
     /// </summary>
     public async Task<decimal> AmountCalaculate(SalaryOnceOffItemVO item)
     {
         var items = item.Employee == null ? [] : await _dao.GetActiveSalaryElementItems(item.Employee.Id);
-        return Math.Round(AmountOf(item.OnceOffCalculation, item.Element, items), AppBaseEntity.Fraction);
+        return Math.Round(AmountOf(item.OnceOffCalculation, item.Element, items, item.Quantity), AppBaseEntity.Fraction);
     }
 
-    internal static decimal AmountOf(OnceOffCalculationSettingVO rule, HRDictionaryVO element, IList<SalaryElementItemVO> items)
+    internal static decimal AmountOf(OnceOffCalculationSettingVO rule, HRDictionaryVO element, IList<SalaryElementItemVO> items, decimal quantity = 1)
     {
         if (rule != null)
         {
             if (rule.IsFixedAmount || rule.Type == OnceOffCalculationSettingVO.Types.Fixed || string.IsNullOrWhiteSpace(rule.MathEquation))
                 return rule.Amount;
-            return SalaryFormula.Evaluate(rule.MathEquation, name => SalaryFormula.ValueOf(name, items));
+            return SalaryFormula.Evaluate(rule.MathEquation, name => name.Equals(HelperName.Quantity, StringComparison.OrdinalIgnoreCase)
+                ? quantity : SalaryFormula.ValueOf(name, items));
         }
         if (element == null)
             return 0;
