@@ -666,6 +666,54 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(50m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
+    /// <summary>A saved sale opened again on its screen shows its own date, and a save keeps it.</summary>
+    [Fact]
+    public void A_saved_sale_opened_again_shows_its_date_and_a_save_keeps_it()
+    {
+        var date = new DateTime(2026, 12, 8);
+        Main();
+        var sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Dated item"), o => o.InvoiceDate = date);
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(sale.Kind, sale.InvoiceProperty, sale.Id);
+        UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "10");
+        Assert.Equal(date, ((DevExpress.XtraEditors.DateEdit)Member(invoice, "dtInvoiceDate")).DateTime);
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        Assert.Equal(date, session.Get<InvoiceVO>(sale.Id).InvoiceDate);
+    }
+
+    /// <summary>A saved sale of 2 at 5 opened again shows its footer; a colour picked on its line and the quantity made 3 are saved, and 15 is posted.</summary>
+    [Fact]
+    public void A_line_of_a_saved_sale_opened_again_takes_a_colour_and_a_new_quantity_and_posts_the_new_total()
+    {
+        Main();
+        var colours = new ItemAttributeFDM();
+        var colour = colours.GetNewItemAttribute(ItemAttributeVO.Kinds.Color).GetAwaiter().GetResult();
+        colour.LocalName = colour.EnglishName = "Red";
+        colours.Persist(colour).GetAwaiter().GetResult();
+        var sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Reopened item"), null);
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(sale.Kind, sale.InvoiceProperty, sale.Id);
+        UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "10");
+        var view = invoice.gridViewInvoice;
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["ItemColor.Id"];
+        view.ShowEditor();
+        var box = (ComboBox)view.ActiveEditor!;
+        box.SelectedIndex = box.FindStringExact("Red");
+        view.SetRowCellValue(0, "Quantity", 3m);
+        Ribbon.Wait(0.5, () => false);
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.Equal(15m, new ReconciliationDAO().GetAccountBalance(sale.InvoiceProperty.AccountDebit.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        var line = session.Get<InvoiceVO>(sale.Id).InvoiceItems.Single();
+        Assert.Equal((3m, colour.Id), (line.Quantity, line.ItemColor?.Id));
+    }
+
     [Fact]
     public void The_general_inventory_shows_the_item_of_a_posted_invoice()
     {

@@ -1081,8 +1081,8 @@ public class InvoiceFDM : FDMBase
 
     public Task<VoucherVO> GetVoucherBy(Guid id) => new VoucherDAO().getById(id);
 
-    /// <summary>The voucher the invoice was posted with.</summary>
-    public async Task<VoucherVO> GetVoucher_For_InvoiceBy(Guid invoiceId) => (await _dao.GetBy(invoiceId))?.Voucher;
+    /// <summary>The voucher the invoice was posted with, by the voucher's id (as the invoice screen asks for it).</summary>
+    public Task<VoucherVO> GetVoucher_For_InvoiceBy(Guid voucherId) => GetVoucherBy(voucherId);
 
     /// <summary>False when the user's tab of the form is hidden.</summary>
     public async Task<bool> GetUserFormTabStatus(string formName, Guid userId, string tabId) =>

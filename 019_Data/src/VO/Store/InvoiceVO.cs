@@ -372,7 +372,8 @@ public class InvoiceVO : EntityBase
     public virtual decimal CustomerCashChange { get; set; }
     public virtual decimal CustomerCashTaken { get; set; }
     public virtual CustomerSupplierVO CustomerSupplier { get; set; }
-    public virtual DateTime Date { get; set; }
+    [NotMapped] // the screens' name for InvoiceDate
+    public virtual DateTime Date { get => InvoiceDate; set => InvoiceDate = value; }
     public virtual string DeletedReason { get; set; }
     public virtual IList<InvoiceVO> DeliveryNotes { get; set; } = new List<InvoiceVO>();
     public virtual decimal Discount { get; set; }
