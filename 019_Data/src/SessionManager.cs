@@ -215,6 +215,8 @@ public static class SessionManager
             // A voucher's cheques (under their VoucherMain) and a cheque's vouchers (under their Cheque) are two lists, not one many-to-many.
             .Override<VO.Accounts.VoucherVO>(m => m.HasMany(o => o.VoucherCheques))
             .Override<VO.Accounts.VoucherChequeVO>(m => m.HasMany(o => o.Vouchers))
+            // A made item's raw lines are its own under ItemParent; their Item is the raw item.
+            .Override<VO.Store.ItemVO>(m => m.HasMany(o => o.ItemRaws).KeyColumn("ItemParent_id"))
             .Conventions.Add(new EntityConventions());
     }
 }

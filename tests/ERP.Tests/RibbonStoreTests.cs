@@ -466,6 +466,87 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     private static decimal Balance(ItemVO item) =>
         new InvoiceFDM().GetItemBalanceByStore(new InvoiceFDM.Search { Store = Stock().Store.Id, ItemIds = [item.Id] }).GetAwaiter().GetResult().Sum(o => o.MainQuantityBalance);
 
+    /// <summary>Raw lines put in on a made item's Manufacturing tab (by the grid's insert, as the code cell's Enter calls it) and saved keep their raw items: read in a new session, Blue pen 3 and Red pen 2.</summary>
+    [Fact]
+    public void Raw_lines_saved_on_a_made_items_manufacturing_tab_keep_their_raw_items_in_a_new_session()
+    {
+        var (blue, red, items) = (NewItem("Blue pen"), NewItem("Red pen"), new ItemFDM());
+        var set = items.GetItemById(NewItem("Pen set").Id).GetAwaiter().GetResult();
+        set.ItemClass = MadeGoods();
+        items.Persist(set).GetAwaiter().GetResult();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        // Opened as the Item List's Edit opens it.
+        AppServer.BaseForm.AppFormBase.currentObj = set.Id;
+        var item = Open<frmItem>();
+        var view = (GridView)Member(item, "gvItemRaw");
+        UiSession.Until(() => view.DataSource != null);
+        foreach (var (raw, quantity) in new[] { (blue, 3m), (red, 2m) })
+        {
+            int row = view.RowCount - 1;
+            AppServer.AppCode.AppHelper.Code = raw.Code;
+            var inserted = AppServer.AppCode.AppInvoiceHelper.InsertItem(view, (ItemVO)Member(item, "_item"), row, (ItemFDM)Member(item, "_fdm"));
+            UiSession.Until(() => inserted.IsCompleted);
+            view.SetRowCellValue(row, "Quantity", quantity);
+        }
+        UiSession.Press(item, "tsItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        var lines = new ItemFDM().GetItemRawsBySearch(new InvoiceFDM.Search { Item = set }).GetAwaiter().GetResult();
+        Assert.Equal([("Blue pen", 3m), ("Red pen", 2m)], lines.Select(o => (o.Item.EnglishName, o.Quantity)).OrderBy(o => o.EnglishName));
+    }
+
+    /// <summary>A new item given a manufacturing class on its screen (Item List, Add) shows the Manufacturing tab's grid with its entry row, with no error.</summary>
+    [Fact]
+    public void A_new_item_given_a_manufacturing_class_shows_its_manufacturing_tab()
+    {
+        var group = Stock().Group;
+        ItemAttributeVO made = null!;
+        Ribbon.Opens("frmItemIndex", "frmItemIndex", () => made = MadeGoods(), list =>
+        {
+            Ribbon.Dialogs.UnionWith([nameof(frmItem), nameof(AppServer.BaseForm.frmServerSelect)]);
+            var tree = (DevExpress.XtraTreeList.TreeList)list.Controls.Find("tvItemList", true)[0];
+            UiSession.Until(() => tree.AllNodes().Any(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id));
+            tree.FocusedNode = tree.AllNodes().First(o => (tree.GetDataRecordByNode(o) as StoreVO)?.Id == group.Id);
+            Add<frmItem>(list, "tsItemIndex", "tsItem", item => Text(item, "tbCode") != "", item =>
+            {
+                Set(item, "tbEnglishName", "Gift box");
+                Set(item, "tbLocalName", "علبة هدايا");
+                Pick(item.Controls.Find("stbItemClass", true)[0], made.Id);
+                UiSession.Until(() => Member(item, "gcItemRaw") is GridControl { DataSource: IList { Count: 1 } });
+            });
+        });
+    }
+
+    /// <summary>A manufacturing invoice of 2 of a made item of two raw lines (2 and 1), entered on its screen in a new session, takes out each raw item by the quantity made: 4 and 2.</summary>
+    [Fact]
+    public void A_manufacturing_invoice_takes_out_each_raw_line_of_the_made_item_by_the_quantity_made()
+    {
+        var (property, _, raw) = Manufacturing("Two raws");
+        var (second, made) = (NewItem("Two raws second raw item"), NewItem("Two raws set"));
+        made.ItemRaws = [new() { ItemParent = made, Item = raw, Unit = raw.Units[0].Unit, Quantity = 2 }, new() { ItemParent = made, Item = second, Unit = second.Units[0].Unit, Quantity = 1 }];
+        new ItemFDM().Persist(made).GetAwaiter().GetResult();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        Main();
+        var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
+        screen.ManufacturingInvoiceShow(property);
+        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 2, null);
+        Assert.Equal((6m, 8m), (Balance(raw), Balance(second)));
+    }
+
+    /// <summary>The class Made goods, Manufacturing ticked, as the Item Classification list saves it (once).</summary>
+    private static ItemAttributeVO MadeGoods()
+    {
+        var fdm = new ItemAttributeFDM();
+        if (new ItemAttributeDAO().GetBy(ItemAttributeVO.Kinds.ItemClass).GetAwaiter().GetResult().FirstOrDefault(o => o.IsManufacturing) is { } stored)
+            return stored;
+        var made = fdm.GetNewItemAttribute(ItemAttributeVO.Kinds.ItemClass).GetAwaiter().GetResult();
+        made.LocalName = made.EnglishName = "Made goods";
+        made.IsManufacturing = true;
+        fdm.Persist(made).GetAwaiter().GetResult();
+        return made;
+    }
+
     /// <summary>The stock transfer property screen lets in the Admin user type only (the type the new company wizard gives its user): such a user adds a property.</summary>
     [Fact]
     public void The_stock_transfer_property_list_adds_a_property_saved_by_an_admin_user()

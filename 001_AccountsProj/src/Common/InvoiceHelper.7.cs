@@ -100,7 +100,8 @@ namespace AccountsProj.Common
                                 purchaseItemRow++;
                             foreach (var saleItem in manufacturingInvoice.SaleInvoice.InvoiceItems.Where(v => v.PurchaseItemRow == purchaseItemRow))
                             {
-                                var itemRaw = invoiceItemVO.Item.ItemRaws.FirstOrDefault(i => i.RowSequance == saleItem.ItemSequence);
+                                // The recipe line of the sale line's item: a line's RowSequance (unset on the item screen, from 1 when imported) is not its sale row.
+                                var itemRaw = invoiceItemVO.Item.ItemRaws.FirstOrDefault(i => i.Item?.Id == saleItem.Item?.Id);
                                 if (itemRaw != null)
                                     saleItem.Quantity = decimal.Round(invoiceItemVO.Quantity * itemRaw.Quantity, saleItem.Invoice.InvoiceProperty.QuantityFraction);
                             }

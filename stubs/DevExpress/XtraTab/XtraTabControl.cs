@@ -106,9 +106,13 @@ public class XtraTabControl : TabControl, ISupportInitialize
                 // Focus inside a page taken off would move on to this control while it has no page.
                 if (ContainsFocus)
                     Focus();
-                base.TabPages.Clear();
-                foreach (var page in visible)
-                    base.TabPages.Add(page);
+                // Only the pages hidden leave and those shown come in: taking off the others as well left the control, entered on
+                // a page's removal, with no page to select ("ControlCollection does not have that many controls").
+                foreach (var page in base.TabPages.Cast<TabPage>().Except(visible).ToList())
+                    base.TabPages.Remove(page);
+                for (int i = 0; i < visible.Count; i++)
+                    if (!base.TabPages.Contains(visible[i]))
+                        base.TabPages.Insert(i, visible[i]);
             }
             if (_selected != null && visible.Contains(_selected))
                 SelectedTab = _selected;

@@ -194,7 +194,7 @@ public class ItemVO : EntityBase
     public virtual StoreVO ItemGroupRoot { get; set; }
     public virtual bool ItemPriceLock { get; set; }
     public virtual IList<ItemQRVO> ItemQRList { get; set; }
-    public virtual IList<ItemRawVO> ItemRaws { get; set; }
+    public virtual IList<ItemRawVO> ItemRaws { get; set; } = new List<ItemRawVO>();
     public virtual int ItemSequence { get; set; }
     public virtual IList<ItemSpecialOfferVO> ItemSpecialOffers { get; set; } = new List<ItemSpecialOfferVO>();
     public virtual decimal LastEntryPrice { get; set; }
