@@ -249,13 +249,66 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         {
             employee = EmployeeWithSalary("Mona", 3000, 0, 0);
             Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Mona fine", 50);
-            // A deduction rule (FDM layer: the rule screen makes earning ones).
-            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Per day off", EntityKind = OnceOffCalculationSettingVO.EntityKinds.Deduction,
+            // A rule as its screen saves it (FDM layer): of the kind it starts with.
+            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Per day off",
                 Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30 * [Quantity]" }).GetAwaiter().GetResult();
         });
 
         var month = new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = DateTime.Today, Employee = employee }, null).GetAwaiter().GetResult();
         Assert.Equal(300m, Assert.Single(month.SalaryCalcEmployees).OnceOffDeductionTotal);
+    }
+
+    [Fact]
+    public void The_once_off_allowances_list_lists_an_imported_batch_and_its_multiple_entry_offers_the_allowance_entries_and_rules() =>
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            UiSession.Until(() => Rows<SalaryOnceOffVO>(list, "gcSalaryOnceOffIndex").Any(o => o.EmployeesName == "Rashid"));
+            using var picks = Picks("Rashid", "Rashid bonus", "Rashid per day");
+            var (screen, lines) = AddMultiple(list);
+            lines.SetRowCellValue(0, "Element.Name", null);
+            lines.SetRowCellValue(0, "OnceOffCalculation.Name", null);
+            lines.SetRowCellValue(0, "Quantity", 3m);
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").First().Amount == 300m);
+        }, () =>
+        {
+            var employee = EmployeeWithSalary("Rashid", 3000, 1000, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Rashid bonus", 100);
+            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Rashid per day",
+                Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30 * [Quantity]" }).GetAwaiter().GetResult();
+            // A batch as the Excel import saves it.
+            var table = new System.Data.DataTable();
+            foreach (var column in new[] { "EmployeeNumber", "Element", "Amount" })
+                table.Columns.Add(column);
+            table.Rows.Add(employee.Number, "Rashid bonus", "100");
+            new SalaryOnceOffFDM().ImportSalaryOnceOff(SalaryOnceOffVO.Kinds.Allowance, table, new ExcelRecordMessages()).GetAwaiter().GetResult();
+        });
+
+    [Fact]
+    public void Lines_of_the_multiple_entry_screen_are_stored_with_their_own_effective_dates_and_paid_in_their_months()
+    {
+        EmployeeVO employee = null!;
+        var nextMonth = DateTime.Today.AddMonths(1);
+        Work("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Lubna", "Lubna absence", "Lubna late");
+            var (screen, lines) = AddMultiple(list);
+            lines.SetRowCellValue(0, "Element.Name", null);
+            lines.FocusedRowHandle = 1;
+            lines.SetRowCellValue(1, "Element.Name", null);
+            lines.SetRowCellValue(0, "SalaryOnceOff.EffectiveDate", DateTime.Today);
+            lines.SetRowCellValue(1, "SalaryOnceOff.EffectiveDate", nextMonth);
+            UiSession.Press(screen, "tsMultipleDeductionsAndAllowances", "btnSave");
+            UiSession.Until(Saved);
+        }, () =>
+        {
+            employee = EmployeeWithSalary("Lubna", 4500, 0, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Lubna absence", 50);
+            Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Lubna late", 20);
+        });
+
+        decimal Paid(DateTime month) => Assert.Single(new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = employee }, null)
+            .GetAwaiter().GetResult().SalaryCalcEmployees).OnceOffDeductionTotal;
+        Assert.Equal((50m, 20m), (Paid(DateTime.Today), Paid(nextMonth)));
     }
 
     [Fact]
@@ -740,6 +793,19 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }), (o => amount == null || Rows<SalaryOnceOffItemVO>(o, "gcSalaryOnceOff").First().Amount == amount, o => UiSession.Press(o, strip, "btnSave")),
             (o => Saved(), o => UiSession.Press(o, strip, "btnExit")));
         UiSession.Press(list, "tsSalaryOnceOffIndex", "btnAdd");
+    }
+
+    /// <summary>The once-off list's Add Multiple: the screen once open with its entry line, the employee picked (<see cref="Picks"/>), its first line focused.</summary>
+    static (Form screen, GridView lines) AddMultiple(Form list)
+    {
+        UiSession.Press(list, "tsSalaryOnceOffIndex", "AddMultipleDeductionsAndAllowances");
+        Form screen = null!;
+        UiSession.Until(() => (screen = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Name == "frmMultipleDeductionsAndAllowances")) != null
+            && Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Any());
+        Raise(Find(screen, "stbEmployee"), "OnSelectClick");
+        var lines = (GridView)((GridControl)Find(screen, "gcSalaryOnceOff")).MainView;
+        lines.FocusedRowHandle = 0;
+        return (screen, lines);
     }
 
     /// <summary>Whether a screen has shown its "Done" message (a save).</summary>

@@ -393,13 +393,13 @@ public class AccountFDM : FDMBase
     public async Task<IList<Data.VO.HR.Vacation.VacationRequestVO>> GetVacationRequestBy(Guid employeeId) =>
         (await _dao.FindByName<Data.VO.HR.Vacation.VacationRequestVO>("", o => employeeId == Guid.Empty || o.Employee.Id == employeeId)).OrderBy(o => o.Number).ToList();
 
+    /// <summary>The once-off rules an allowance line can take: any rule (the rule screen sets no kind on its rules).</summary>
     public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculation_AllowanceBy(string text) =>
-        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text,
-            o => o.EntityKind == Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.EntityKinds.Earning, o => o.Code == text);
+        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text, orText: o => o.Code == text);
 
+    /// <summary>The once-off rules a deduction line can take: any rule, as for an allowance line.</summary>
     public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculation_DeductionBy(string text) =>
-        _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>(text,
-            o => o.EntityKind == Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.EntityKinds.Deduction, o => o.Code == text);
+        GetOnceOffCalculation_AllowanceBy(text);
 
     public Task<IList<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>> GetOnceOffCalculationBy(Data.VO.HR.HRCommon.OnceOffCalculationSettingVO.Types type) =>
         _dao.FindByName<Data.VO.HR.HRCommon.OnceOffCalculationSettingVO>("", o => o.Type == type);

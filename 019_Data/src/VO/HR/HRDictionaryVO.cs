@@ -46,8 +46,6 @@ public class HRDictionaryVO : EntityBase
         Salary,
         [DescriptionResourceKey(nameof(EnumCaptions.Department))]
         Department,
-        [DescriptionResourceKey(nameof(EnumCaptions.Advantage))]
-        Advantage,
         [DescriptionResourceKey(nameof(EnumCaptions.ElementOnce))]
         ElementOnce,
         [DescriptionResourceKey(nameof(EnumCaptions.Profession))]
@@ -56,10 +54,6 @@ public class HRDictionaryVO : EntityBase
         Skill,
         [DescriptionResourceKey(nameof(EnumCaptions.OnceOff))]
         OnceOff,
-        [DescriptionResourceKey(nameof(EnumCaptions.AllowanceElement))]
-        AllowanceElement,
-        [DescriptionResourceKey(nameof(EnumCaptions.DeductionElement))]
-        DeductionElement,
         [DescriptionResourceKey(nameof(EnumCaptions.RealEstateAdditionalFees))]
         RealEstateAdditionalFees,
         [DescriptionResourceKey(nameof(EnumCaptions.TaskTypes))]
@@ -76,6 +70,12 @@ public class HRDictionaryVO : EntityBase
         OnceOffAllowance = Benefit,
         [AliasCaption(nameof(EnumCaptions.Deduction))]
         OnceOffDeduction = Deduction,
+        [AliasCaption(nameof(EnumCaptions.Benefit))]
+        Advantage = Benefit,
+        [AliasCaption(nameof(EnumCaptions.Benefit))]
+        AllowanceElement = Benefit,
+        [AliasCaption(nameof(EnumCaptions.Deduction))]
+        DeductionElement = Deduction,
     }
 
     public enum SalaryElementKinds

@@ -301,7 +301,7 @@ public class AttendanceEmployeeFDM : FDMBase
             bool deduction = minutes < 0;
             if (minutes == 0 || (deduction ? row.DeductionIsCalculated : row.AllowanceIsCalculated))
                 continue;
-            var rule = await rules.GetRuleFor(deduction ? OnceOffCalculationSettingVO.EntityKinds.Deduction : OnceOffCalculationSettingVO.EntityKinds.Earning, Math.Abs(minutes));
+            var rule = await rules.GetRuleFor(Math.Abs(minutes));
             if (rule?.Element == null)
                 continue;
             var elementItems = await salaryDAO.GetActiveSalaryElementItems(row.Employee.Id);

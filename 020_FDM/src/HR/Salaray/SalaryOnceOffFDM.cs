@@ -46,12 +46,12 @@ public class SalaryOnceOffFDM : FDMBase
         return onceOff;
     }
 
-    /// <summary>The stored batch, its lines copied into the screen's line list.</summary>
+    /// <summary>The stored batch; the lines of its multiple entry (each in a batch of its own date) copied into the screen's line list.</summary>
     public async Task<SalaryOnceOffVO> GetMultipleDeductionsAndAllowancesById(SalaryOnceOffVO onceOff, IList<SalaryOnceOffItemVO> items)
     {
         var stored = await _dao.GetBy<SalaryOnceOffVO>(onceOff.Id) ?? onceOff;
         items.Clear();
-        foreach (var item in stored.SalaryOnceOffItems)
+        foreach (var item in (await _dao.GetByMultiEntryCode(stored.MultiEntryCode)).SelectMany(o => o.SalaryOnceOffItems))
             items.Add(item);
         return stored;
     }
@@ -148,19 +148,33 @@ public class SalaryOnceOffFDM : FDMBase
         return message;
     }
 
-    /// <summary>Saves a batch of several lines for one employee.</summary>
-    public Task<string> Persist(SalaryOnceOffVO onceOff, List<SalaryOnceOffItemVO> items, EmployeeVO employee)
+    /// <summary>
+    /// Saves several lines for one employee: each line stays in its own batch, of the line's effective date, given the
+    /// entry's kind, multiple entry code, date, note and branch; a batch of the entry left with no line is deleted.
+    /// </summary>
+    public async Task<string> Persist(SalaryOnceOffVO onceOff, List<SalaryOnceOffItemVO> items, EmployeeVO employee)
     {
         if (employee == null)
             throw new Business.BEException("Employee", Business.BEException.MessageNumber.FieldIsRequired);
-        foreach (var item in items)
-            item.Employee = employee;
-        foreach (var removed in onceOff.SalaryOnceOffItems.Where(o => !items.Contains(o)).ToList())
-            onceOff.SalaryOnceOffItems.Remove(removed);
-        foreach (var item in items.Where(o => !onceOff.SalaryOnceOffItems.Contains(o)))
-            onceOff.SalaryOnceOffItems.Add(item);
-        onceOff.Branch ??= employee.Branch;
-        return Persist(onceOff);
+        if (items.Count == 0)
+            throw new Business.BEException("Items", Business.BEException.MessageNumber.Required);
+        var batches = items.Select(o => o.SalaryOnceOff).Distinct().ToList();
+        foreach (var emptied in (await _dao.GetByMultiEntryCode(onceOff.MultiEntryCode)).Where(o => !batches.Any(b => b.Id == o.Id)))
+            await Delete(emptied);
+        string message = "";
+        foreach (var batch in batches)
+        {
+            (batch.Kind, batch.MultiEntryCode, batch.OnceOffDate, batch.Note) = (onceOff.Kind, onceOff.MultiEntryCode, onceOff.OnceOffDate, onceOff.Note);
+            batch.Branch = onceOff.Branch ?? employee.Branch;
+            foreach (var removed in batch.SalaryOnceOffItems.Where(o => !items.Contains(o)).ToList())
+                batch.SalaryOnceOffItems.Remove(removed);
+            foreach (var item in items.Where(o => o.SalaryOnceOff == batch && !batch.SalaryOnceOffItems.Contains(o)))
+                batch.SalaryOnceOffItems.Add(item);
+            foreach (var item in batch.SalaryOnceOffItems)
+                item.Employee = employee;
+            message = await Persist(batch);
+        }
+        return message;
     }
 
     /// <summary>Deletes the batch unless a salary run has paid one of its lines; time sheets it paid can be calculated again.</summary>

@@ -17,10 +17,10 @@ public class OnceOffCalculationSettingDAO : HRRepository
         return await query.OrderBy(o => o.Number).ToListAsync();
     }
 
-    /// <summary>The rule of the kind whose minute range holds the minutes; null when none.</summary>
-    public async Task<OnceOffCalculationSettingVO> GetRuleFor(OnceOffCalculationSettingVO.EntityKinds kind, decimal minutes) =>
+    /// <summary>The rule whose minute range holds the minutes (of any kind: the rule screen sets none); null when none.</summary>
+    public async Task<OnceOffCalculationSettingVO> GetRuleFor(decimal minutes) =>
         await Session.Query<OnceOffCalculationSettingVO>()
-            .Where(o => o.EntityKind == kind && o.FromMinute <= minutes && o.ToMinute >= minutes)
+            .Where(o => o.FromMinute <= minutes && o.ToMinute >= minutes)
             .OrderBy(o => o.FromMinute).FirstOrDefaultAsync();
 
     /// <summary>True when a once-off line or a service end uses the rule.</summary>

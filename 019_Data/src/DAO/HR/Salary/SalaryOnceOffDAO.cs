@@ -62,6 +62,10 @@ public class SalaryOnceOffDAO : HRRepository
     public Task<string> GetNextMultiEntryCode() =>
         GetNextCode<SalaryOnceOffVO>("MultiEntryCode", "e.MultiEntryCode is not null");
 
+    /// <summary>The batches of one multiple entry, by number.</summary>
+    public async Task<IList<SalaryOnceOffVO>> GetByMultiEntryCode(string multiEntryCode) =>
+        await Session.Query<SalaryOnceOffVO>().Where(o => o.MultiEntryCode == multiEntryCode).OrderBy(o => o.Number).ToListAsync();
+
     /// <summary>The lines of the employee's active salary element, for the once-off equations.</summary>
     public async Task<IList<SalaryElementItemVO>> GetActiveSalaryElementItems(Guid employeeId) =>
         await Session.Query<SalaryElementItemVO>()

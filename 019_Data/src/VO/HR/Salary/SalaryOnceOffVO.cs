@@ -12,14 +12,14 @@ public class SalaryOnceOffVO : EntityBase, ISignature
         Allowance,
         [DescriptionResourceKey(nameof(EnumCaptions.Deduction))]
         Deduction,
-        [DescriptionResourceKey(nameof(EnumCaptions.Allow))]
-        Allow,
-        [DescriptionResourceKey(nameof(EnumCaptions.Deduct))]
-        Deduct,
-        [DescriptionResourceKey(nameof(EnumCaptions.Advantage))]
-        Advantage,
         [DescriptionResourceKey(nameof(EnumCaptions.SalaryOnceOff))]
         SalaryOnceOff,
+        [AliasCaption(nameof(EnumCaptions.Allowance))]
+        Allow = Allowance,
+        [AliasCaption(nameof(EnumCaptions.Deduction))]
+        Deduct = Deduction,
+        [AliasCaption(nameof(EnumCaptions.Allowance))]
+        Advantage = Allowance,
     }
 
     public virtual BranchVO Branch { get; set; }
@@ -28,7 +28,7 @@ public class SalaryOnceOffVO : EntityBase, ISignature
     /// <summary>The names of the employees on the lines, comma separated.</summary>
     public virtual string EmployeesName => string.Join(", ", SalaryOnceOffItems.Where(o => o.Employee != null).Select(o => o.Employee.Name).Distinct());
     public virtual bool IsCalculatedPercentage { get; set; }
-    public virtual string KindDescription => Kind.ToString();
+    public virtual string KindDescription => Data.DAO.Commons.DataHelper.GetDescriptionResource(Kind);
     public virtual string MultiEntryCode { get; set; }
     public virtual string Note { get; set; }
     public virtual int Number { get; set; }
