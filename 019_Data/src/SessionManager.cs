@@ -215,8 +215,9 @@ public static class SessionManager
             // A voucher's cheques (under their VoucherMain) and a cheque's vouchers (under their Cheque) are two lists, not one many-to-many.
             .Override<VO.Accounts.VoucherVO>(m => m.HasMany(o => o.VoucherCheques))
             .Override<VO.Accounts.VoucherChequeVO>(m => m.HasMany(o => o.Vouchers))
-            // A made item's raw lines are its own under ItemParent; their Item is the raw item.
+            // A made item's raw lines and an item's add-ons are its own under ItemParent; their Item is the raw item or the add-on.
             .Override<VO.Store.ItemVO>(m => m.HasMany(o => o.ItemRaws).KeyColumn("ItemParent_id"))
+            .Override<VO.Store.ItemVO>(m => m.HasMany(o => o.ItemAddOnList).KeyColumn("ItemParent_id"))
             .Conventions.Add(new EntityConventions());
     }
 }

@@ -1234,4 +1234,62 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
 
     private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
+
+    // Issue 45, parts 1-3: add-ons and a made item's raw lines on the item screen.
+
+    /// <summary>The Adds On tab's add button opens the item picker listing the items: Cheese picked there joins Burger's add-ons.</summary>
+    [Fact]
+    public void The_add_on_button_picks_an_item_the_item_picker_lists()
+    {
+        var cheese = NewItem("Cheese");
+        AppServer.BaseForm.AppFormBase.currentObj = NewItem("Burger").Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcAddOnList") is GridControl { DataSource: not null });
+        OnDialog<AppServer.BaseForm.frmServerSelect>(select => Lists<ItemVO>(select, "gcSelect", o => o.Id == cheese.Id), select =>
+        {
+            var grid = (ColumnView)((GridControl)select.Controls.Find("gcSelect", true)[0]).MainView;
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(h => (grid.GetRow(h) as ItemVO)?.Id == cheese.Id);
+            Click(select.Controls.Find("btnSelect", true)[0]);
+        }, () => Click(item.Controls.Find("btnAddAddOns", true)[0]));
+        Assert.Equal([cheese.Id], ((ItemVO)Member(item, "_item")).ItemAddOnList.Select(o => o.Item.Id));
+    }
+
+    /// <summary>Add-ons put in on Burger's Adds On tab as its add button puts them (Item the add-on, ItemParent Burger) and saved read back in a new session as Cheese and Sauce.</summary>
+    [Fact]
+    public void Add_ons_saved_on_an_items_adds_on_tab_keep_their_items_in_a_new_session()
+    {
+        var (cheese, sauce, burger) = (NewItem("Cheese"), NewItem("Sauce"), NewItem("Burger"));
+        AppServer.BaseForm.AppFormBase.currentObj = burger.Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcAddOnList") is GridControl { DataSource: not null });
+        var edited = (ItemVO)Member(item, "_item");
+        foreach (var addOn in new[] { cheese, sauce })
+            edited.ItemAddOnList.Add(new AddOnsVO { Item = addOn, ItemParent = edited });
+        UiSession.Press(item, "tsItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        Assert.Equal(["Cheese", "Sauce"], new ItemFDM().GetItemById(burger.Id).GetAwaiter().GetResult().ItemAddOnList.Select(o => o.Item.EnglishName).OrderBy(o => o));
+    }
+
+    /// <summary>A made item (raw line 2 of a raw item) saved on its screen, then another item saved: a manufacturing invoice of 1 of it, with no alert, takes out 2 of the raw item, and the made item holds that line only (no blank line from the screen's entry row).</summary>
+    [Fact]
+    public void A_made_item_saved_on_its_screen_before_another_item_keeps_no_blank_raw_line()
+    {
+        var (property, made, raw) = Manufacturing("Gift box");
+        new ItemDAO().UpdateAsync(made, nameof(ItemVO.ItemClass), MadeGoods()).GetAwaiter().GetResult();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        AppServer.BaseForm.AppFormBase.currentObj = made.Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcItemRaw") is GridControl { DataSource: IList { Count: 2 } });
+        UiSession.Press(item, "tsItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Application.OpenForms.OfType<AlertForm>().Single().Close();
+        NewItem("Saved after the gift box");
+        var screen = new AccountsProj.Store.Manufacturing.frmManufacturingInvoice();
+        screen.ManufacturingInvoiceShow(property);
+        Enter(screen, (GridView)Member(screen, "gvPurchaseInvoice"), "tsManufacturingInvoice", made, 1, null);
+        Assert.Equal(8m, Balance(raw));
+        Assert.Single(new ItemFDM().GetItemRawsBySearch(new InvoiceFDM.Search { Item = made }).GetAwaiter().GetResult());
+    }
 }

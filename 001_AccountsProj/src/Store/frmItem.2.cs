@@ -283,10 +283,9 @@ public partial class frmItem : AppFormBase
         {
             tabManufacturing.PageVisible = true;
             await InvoiceHelper.createItemRowGrid(gvItemRaw, unitLookUp, _fdm);
-            // Seeds one empty raw-material row so the grid opens with a line to edit.
-            if (_item.ItemRaws.Count == 0)
-                _item.ItemRaws.Add(new ItemRawVO());
-            gcItemRaw.DataSource = _item.ItemRaws;
+            // The grid edits a copy of the raw lines ending in one empty entry row, so that no
+            // entry row joins the item's stored lines (EndEdit takes the filled rows back).
+            gcItemRaw.DataSource = _item.ItemRaws.Append(new ItemRawVO()).ToList();
         }
     }
 

@@ -145,6 +145,8 @@ namespace AccountsProj.Store
                 // Same as above, for the QR grid.
                 gvQRCode.CloseEditor();
                 _item.ItemQRList = (IList<ItemQRVO>)gcQRCode.DataSource;
+                if (_item.ItemClass?.IsManufacturing == true)
+                    _item.ItemRaws = ((IList<Data.VO.Store.Manufacturing.ItemRawVO>)gcItemRaw.DataSource).Where(o => o.Item != null).ToList();
 
                 _item.NonProfitItem = cbNonProfitItem.Checked;
                 _item.IsConsignment = cbIsConsignment.Checked;

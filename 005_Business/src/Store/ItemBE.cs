@@ -926,9 +926,6 @@ namespace Business.Store
             item = await _dao.GetBy(ItemId);
             var itemBalances = item.ItemBalances;
             item.ItemBalances.AddListBE(await createItemBalance(item));
-            if (item.ItemClass.IsManufacturing &&
-                item.ItemRaws is not null)
-                item.ItemRaws.Add(new ItemRawVO());
             return item;
         }
         #region ImportItemUnit_FromExcel

@@ -317,7 +317,6 @@ public enum SearchKinds
     BranchForSelect,
     FinanceBranch,
     Brand,
-    ItemWithoutServayOff,
     CostCenterBranch,
     BranchForInvoice,
     Voucher,
@@ -423,4 +422,5 @@ public enum SearchKinds
     TasksType = HRDictionaryTaskType,
     CRMTaskType = HRDictionaryTaskType,
     MathEquationElement = HRDictionary,
+    ItemWithoutServayOff = ItemByStore,
 }
