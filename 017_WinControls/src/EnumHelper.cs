@@ -274,9 +274,9 @@ namespace WinControls
         {
             List<EnumerationValue> results = new List<EnumerationValue>();
 
-            foreach (string s in Enum.GetNames(t))
+            // An alias (a second name of a value) is listed once, under its value.
+            foreach (object enumValue in Enum.GetValues(t).Cast<object>().Distinct())
             {
-                var enumValue = Enum.Parse(t, s);
                 if (l.Count == 0 || l.Contains(enumValue))
                 {
                     string description = GetDescriptionResource(enumValue as Enum);

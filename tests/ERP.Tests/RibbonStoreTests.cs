@@ -1234,4 +1234,57 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     private static string Text(Control parent, string name) => parent.Controls.Find(name, true)[0].Text;
 
     private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
+
+    // Sale and purchase screens: the Type and Customer boxes (issue 45).
+
+    /// <summary>
+    /// A new sale (purchase) opens with the type Cash, the customer box open and the types ticked on its property listed;
+    /// Credit and the party picked with the customer box's button are saved, shown again when opened, kept by a second save,
+    /// and its 68 is posted to the party's own account.
+    /// </summary>
+    [Theory]
+    [InlineData(InvoiceVO.Kinds.Sales, CustomerSupplierVO.Kinds.Customer, "Alpha Trading", 68)]
+    [InlineData(InvoiceVO.Kinds.Purchases, CustomerSupplierVO.Kinds.Supplier, "Beta Supplies", -68)]
+    public void A_credit_invoice_to_a_party_picked_on_its_screen_keeps_its_type_and_party_opened_again_and_posts_to_the_partys_account(InvoiceVO.Kinds kind, CustomerSupplierVO.Kinds partyKind, string name, decimal balance)
+    {
+        var item = NewItem(name + " item");
+        var parties = new CustomerSupplierFDM();
+        var party = parties.GetNewCustSupp(null, partyKind).GetAwaiter().GetResult();
+        party.LocalName = party.EnglishName = name;
+        party.Account = TestAccounts.New(name).GetAwaiter().GetResult();
+        parties.Persist(party, false).GetAwaiter().GetResult();
+        var property = Property(kind, TestAccounts.New(name + " debit").GetAwaiter().GetResult(), TestAccounts.New(name + " credit").GetAwaiter().GetResult());
+        property.InvoicePropertyTypes = [new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Cash }, new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Credit }];
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(kind, property);
+        UiSession.Until(() => invoice.gridViewInvoice.DataSource is IList { Count: > 0 } && invoice.gridViewInvoice.Columns["Code"] != null);
+        var type = (WinControls.WinLookUpEdit)Member(invoice, "cbType");
+        var customer = (WinControls.WinButtonEdit)Member(invoice, "stbCustomer");
+        Assert.Equal((InvoiceVO.InvoiceTypes.Cash, true, true), ((InvoiceVO.InvoiceTypes)type.EditValue, type.Enabled, customer.Enabled));
+        Assert.Equal(["Cash", "Credit"], type.Items.Cast<object>().Select(o => o.ToString()));
+        type.Focus();
+        type.SelectedIndex = 1;
+        type.ClosePopup();
+        OnDialog<AccountsProj.Common.frmAccountingShow>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == party.Id), select =>
+        {
+            var grid = (GridControl)select.Controls.Find("gcSelect", true)[0];
+            ((ColumnView)grid.MainView).FocusedRowHandle = Enumerable.Range(0, ((ColumnView)grid.MainView).RowCount).First(h => (((ColumnView)grid.MainView).GetRow(h) as AppBaseEntity)?.Id == party.Id);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(grid.Grid, [EventArgs.Empty]);
+        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(customer, [EventArgs.Empty]));
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 68);
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        UiSession.Press(invoice, "tsInvoice", "btnPrevious");
+        UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "68");
+        Assert.Equal((name, InvoiceVO.InvoiceTypes.Credit), (customer.Text, (InvoiceVO.InvoiceTypes)type.EditValue));
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        var id = new InvoiceFDM().GetLastInvoice(new InvoiceVO { InvoiceProperty = property }).GetAwaiter().GetResult().Id;
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        var stored = session.Get<InvoiceVO>(id);
+        Assert.Equal((InvoiceVO.InvoiceTypes.Credit, party.Id, name), (stored.Type, stored.CustomerSupplier?.Id, stored.ClientName));
+        Assert.Equal(balance, new ReconciliationDAO().GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
 }

@@ -172,6 +172,12 @@ public partial class InvoiceHelper
         if (_invoice.Currency != null)
             cbCurrency.EditValue = _invoice.Currency.Id;
 
+        // The type box lists the types ticked on the invoice's property; none ticked allows every type.
+        if (_invoice.InvoiceProperty?.InvoicePropertyTypes?.Count > 0)
+            cbType.DataSourceEnumerationValue(_invoice.InvoiceProperty.InvoicePropertyTypes.Select(o => o.Type).ToArray().ToBindingList());
+        else
+            cbType.DataSourceEnum(typeof(InvoiceVO.InvoiceTypes));
+
         // When the invoice has no type, its print kind decides which type to look up. If none
         // matches, the configured default is used, then the cash type.
         if (_invoice.Type == null)
@@ -335,8 +341,7 @@ public partial class InvoiceHelper
 
             if (!cbTypeSkip)
             {
-                // A missing type is checked as Cash. Otherwise the type's IsCash number is cast
-                // directly to an InvoiceTypes value.
+                // A missing type is checked as Cash, otherwise the invoice's own type.
                 if (_invoice.Type == null)
                     CheckInvoiceTypesByProperty(ref cbType, InvoiceVO.InvoiceTypes.Cash);
                 else
@@ -351,7 +356,7 @@ public partial class InvoiceHelper
                     SettingHelper.SetBranchDefault(_invoice.Store.Branch);
             }
 
-            stbCustomer.Text = _invoice.AccountCredit != null ? _invoice.AccountCredit.Name : null;
+            stbCustomer.Text = _invoice.CustomerSupplier?.Name ?? _invoice.AccountCredit?.Name;
 
             cbCurrency.EditValue = _invoice.Currency != null ? _invoice.Currency.Id : null;
 
@@ -420,7 +425,7 @@ public partial class InvoiceHelper
     /// Sets the type and checks it against the stored invoice types. If that fails, the error is
     /// shown, the combo is refilled from the enum, and the type is set again.
     /// </summary>
-    public static void CheckInvoiceTypesByProperty(ref WinLookUpEdit cbType, InvoiceVO.InvoiceTypes type)
+    public static void CheckInvoiceTypesByProperty(ref WinLookUpEdit cbType, InvoiceVO.InvoiceTypes? type)
     {
         try
         {

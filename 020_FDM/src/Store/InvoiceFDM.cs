@@ -565,8 +565,8 @@ public class InvoiceFDM : FDMBase
         var debit = new List<(AccountVO account, decimal amount, CustomerSupplierVO customer)>();
         var credit = new List<(AccountVO account, decimal amount, CustomerSupplierVO customer)>();
         var partyAccount = sale
-            ? invoice.AccountDebit ?? property.AccountDebit ?? await GetCustomerSupplierAccount(invoice.CustomerSupplier)
-            : invoice.AccountCredit ?? property.AccountCredit ?? await GetCustomerSupplierAccount(invoice.CustomerSupplier);
+            ? await GetCustomerSupplierAccount(invoice.CustomerSupplier) ?? invoice.AccountDebit ?? property.AccountDebit
+            : await GetCustomerSupplierAccount(invoice.CustomerSupplier) ?? invoice.AccountCredit ?? property.AccountCredit;
         if (partyAccount == null)
             throw new BEException(invoice.CustomerSupplier?.Name ?? "Customer / Supplier", BEException.MessageNumber.SelectAccount);
         var discountAccount = invoice.AccountDiscount ?? property.AccountDiscount;
@@ -955,7 +955,7 @@ public class InvoiceFDM : FDMBase
     }
 
     /// <summary>Refuses an invoice type the property does not list (the type editor then shows no text for it).</summary>
-    public void CheckInvoiceTypesByProperty(bool notListed, InvoiceVO.InvoiceTypes type)
+    public void CheckInvoiceTypesByProperty(bool notListed, InvoiceVO.InvoiceTypes? type)
     {
         if (notListed)
             throw new InvalidOperationException(Text($"The invoice type {type} is not allowed by the invoice property",

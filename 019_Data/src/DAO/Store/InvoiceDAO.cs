@@ -113,7 +113,7 @@ public class InvoiceDAO : RepositoryBase
         if (kind != null && kind != InvoiceVO.Kinds.All)
             query = query.Where(o => o.Kind == kind.Value);
         if (types?.Count > 0)
-            query = query.Where(o => types.Contains(o.Type));
+            query = query.Where(o => types.Contains(o.Type.Value));
         if (propertyIds?.Count > 0)
             query = query.Where(o => propertyIds.Contains(o.InvoiceProperty.Id));
         if (isPosted != null)

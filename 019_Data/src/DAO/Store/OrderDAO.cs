@@ -332,7 +332,7 @@ public class OrderDAO : RepositoryBase
         if (filter.InvoiceTypeList?.Count > 0)
         {
             var types = filter.InvoiceTypeList;
-            query = query.Where(i => types.Contains(i.Invoice.Type));
+            query = query.Where(i => types.Contains(i.Invoice.Type.Value));
         }
         if (filter.PropertyIdList?.Count > 0)
         {

@@ -438,7 +438,7 @@ public class InvoiceVO : EntityBase
     public virtual decimal TotalNetExcludingTax { get; set; }
     [NotMapped] // inventory dashboard: the number of invoices of the row
     public virtual int TotalRecords { get; set; }
-    public virtual InvoiceTypes Type { get; set; }
+    public virtual InvoiceTypes? Type { get; set; }
     public virtual UserVO UserEdited { get; set; }
     public virtual UserVO UserHolding { get; set; }
     public virtual VoucherVO Voucher { get; set; }
