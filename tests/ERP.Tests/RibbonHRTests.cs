@@ -231,13 +231,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         Work("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex", list =>
         {
             using var picks = Picks("Mona", "Mona fine", "Per day off");
-            UiSession.Press(list, "tsSalaryOnceOffIndex", "AddMultipleDeductionsAndAllowances");
-            Form screen = null!;
-            UiSession.Until(() => (screen = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Name == "frmMultipleDeductionsAndAllowances")) != null
-                && Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Any());
-            Raise(Find(screen, "stbEmployee"), "OnSelectClick");
-            var lines = (GridView)((GridControl)Find(screen, "gcSalaryOnceOff")).MainView;
-            lines.FocusedRowHandle = 0;
+            var (screen, lines) = AddMultiple(list);
             lines.SetRowCellValue(0, "Element.Name", null);
             lines.SetRowCellValue(0, "OnceOffCalculation.Name", null);
             lines.SetRowCellValue(0, "SalaryOnceOff.EffectiveDate", DateTime.Today);
