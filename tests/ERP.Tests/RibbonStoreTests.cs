@@ -1235,7 +1235,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
 
-    // Issue 45, parts 1-3: add-ons and a made item's raw lines on the item screen.
+    // Item screen: add-ons and a made item's raw lines (issue 45).
 
     /// <summary>The Adds On tab's add button opens the item picker listing the items: Cheese picked there joins Burger's add-ons.</summary>
     [Fact]
