@@ -1345,4 +1345,28 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((InvoiceVO.InvoiceTypes.Credit, party.Id, name), (stored.Type, stored.CustomerSupplier?.Id, stored.ClientName));
         Assert.Equal(balance, new ReconciliationDAO().GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
+
+    // Invoice property screen: the Type Option list (issue 49).
+
+    /// <summary>A new invoice property's Type Option list lists each type once (Cash showed twice); Cash and Credit ticked there are saved as its types.</summary>
+    [Fact]
+    public void The_invoice_property_type_option_list_lists_each_type_once_and_saves_the_ticked_ones()
+    {
+        var list = Open<frmInvoicePropertyIndex>();
+        var listed = new List<object>();
+        Add<frmInvoiceProperty>(list, "tsInvoicePropertyIndex", "tsInvoicePropertyItem", item => ((WinControls.WinCheckedComboBoxEdit)Member(item, "cbInvoicePropertyType")).Properties.Items.Count > 0, item =>
+        {
+            foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem o in ((WinControls.WinCheckedComboBoxEdit)Member(item, "cbInvoicePropertyType")).Properties.Items)
+            {
+                listed.Add(o.Value);
+                o.CheckState = o.Value is InvoiceVO.InvoiceTypes.Cash or InvoiceVO.InvoiceTypes.Credit ? CheckState.Checked : CheckState.Unchecked;
+            }
+            Set(item, "tbEnglishName", "Typed sales");
+            Set(item, "tbLocalName", "Typed sales");
+        });
+        Assert.Equal(listed.Distinct(), listed);
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        var stored = session.Get<InvoicePropertiesVO>(new InvoiceFDM().GetBy("Typed sales").GetAwaiter().GetResult().Single().Id);
+        Assert.Equal([InvoiceVO.InvoiceTypes.Cash, InvoiceVO.InvoiceTypes.Credit], stored.InvoicePropertyTypes.Select(o => o.Type).OrderBy(o => o));
+    }
 }

@@ -97,7 +97,7 @@ public static partial class ExtensionMethods
     {
         InvoicePropertiesVO property = propertyId == Guid.Empty ? null : await fdm.GetnvoicePropertiesById(propertyId);
         cbInvoicePropertyType.Properties.Items.Clear();
-        foreach (InvoiceVO.InvoiceTypes type in Enum.GetValues(typeof(InvoiceVO.InvoiceTypes)))
+        foreach (InvoiceVO.InvoiceTypes type in Enum.GetValues(typeof(InvoiceVO.InvoiceTypes)).Cast<InvoiceVO.InvoiceTypes>().Distinct())
         {
             bool isChecked = property?.InvoicePropertyTypes?.Any(o => o.Type == type) == true;
             cbInvoicePropertyType.Properties.Items.Add(new CheckedListBoxItem(type, type.GetDescriptionResource(), type) { CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked });
