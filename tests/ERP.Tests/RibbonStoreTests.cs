@@ -1345,4 +1345,36 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((InvoiceVO.InvoiceTypes.Credit, party.Id, name), (stored.Type, stored.CustomerSupplier?.Id, stored.ClientName));
         Assert.Equal(balance, new ReconciliationDAO().GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
+
+    // Item List: the raw items import (issue 49).
+
+    /// <summary>Pen set opened on its item screen, then Blue pen 3 and Red pen 2 imported for it with the Item List's raw items import: opened again in the same run, its Manufacturing tab shows both lines (and the entry row).</summary>
+    [Fact]
+    public void Raw_lines_imported_for_a_made_item_opened_before_show_when_it_is_opened_again()
+    {
+        var (blue, red, set) = (NewItem("Blue pen"), NewItem("Red pen"), NewItem("Pen set"));
+        new ItemDAO().UpdateAsync(set, nameof(ItemVO.ItemClass), MadeGoods()).GetAwaiter().GetResult();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        AppServer.BaseForm.AppFormBase.currentObj = set.Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcItemRaw") is GridControl { DataSource: IList { Count: 1 } });
+        item.Dispose();
+        var table = new System.Data.DataTable();
+        table.Columns.AddRange([new("ItemCode"), new("RawItemCode"), new("Quantity")]);
+        table.Rows.Add(set.Code, blue.Code, "3");
+        table.Rows.Add(set.Code, red.Code, "2");
+        var list = Open<frmItemIndex>();
+        var imports = (ToolStripDropDownButton)((ToolStrip)list.Controls.Find("tsItemIndex", true)[0]).Items["btnImports"];
+        OnDialog<AppServer.Commons.frmImportFromExcel>(o => true, o =>
+        {
+            ((GridControl)o.Controls.Find("gcEntryVoucherImport", true)[0]).DataSource = table;
+            ((DevExpress.XtraBars.Navigation.NavButton)Member(o, "btnImport")).PerformClick();
+        }, () => imports.DropDownItems["btnRawItemsImport"].PerformClick());
+        NoError();
+        AppServer.BaseForm.AppFormBase.currentObj = set.Id;
+        item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcItemRaw") is GridControl { DataSource: IList { Count: > 0 } });
+        var rows = ((IList)((GridControl)Member(item, "gcItemRaw")).DataSource).OfType<Data.VO.Store.Manufacturing.ItemRawVO>().Where(o => o.Item != null);
+        Assert.Equal([("Blue pen", 3m), ("Red pen", 2m)], rows.Select(o => (o.Item.EnglishName, o.Quantity)).OrderBy(o => o.EnglishName));
+    }
 }

@@ -181,6 +181,8 @@ public class ItemFDM : FDMBase
                 if (storeCode != null)
                     line.Store = stores.FirstOrDefault(o => o.Code == storeCode || o.Name == storeCode)
                         ?? throw new BEException(storeCode, BEException.MessageNumber.StoreRequired);
+                if (line.Id == Guid.Empty)
+                    parent.ItemRaws.Add(line);
                 await _dao.PersistAsync(line);
                 imported++;
             }
