@@ -725,6 +725,43 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             documents.Persist(document).GetAwaiter().GetResult();
         });
 
+    [Fact]
+    public void Lines_of_the_multiple_entry_screen_taking_the_same_element_are_picked_and_keep_their_own_amounts()
+    {
+        EmployeeVO employee = null!;
+        var nextMonth = DateTime.Today.AddMonths(1);
+        Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Tarek", "Tarek award", "Tarek per day", "Tarek bonus", "Tarek bonus");
+            var (screen, lines) = AddMultiple(list);
+            lines.SetRowCellValue(0, "Element.Name", null);
+            lines.SetRowCellValue(0, "OnceOffCalculation.Name", null);
+            lines.SetRowCellValue(0, "SalaryOnceOff.EffectiveDate", nextMonth);
+            lines.SetRowCellValue(0, "Quantity", 2m);
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").First().Amount == 200m);
+            foreach (var (row, date) in new[] { (1, DateTime.Today), (2, nextMonth) })
+            {
+                lines.FocusedRowHandle = row;
+                lines.SetRowCellValue(row, "Element.Name", null);
+                lines.SetRowCellValue(row, "SalaryOnceOff.EffectiveDate", date);
+            }
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Take(3).Select(o => o.Amount).SequenceEqual([200m, 100m, 100m]));
+            UiSession.Press(screen, "tsMultipleDeductionsAndAllowances", "btnSave");
+            UiSession.Until(Saved);
+        }, () =>
+        {
+            employee = EmployeeWithSalary("Tarek", 3000, 1000, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Tarek bonus", 100);
+            Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Tarek award", 80);
+            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Tarek per day",
+                Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30 * [Quantity]" }).GetAwaiter().GetResult();
+        });
+
+        decimal Paid(DateTime month) => Assert.Single(new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = employee }, null)
+            .GetAwaiter().GetResult().SalaryCalcEmployees).OnceOffAllowanceTotal;
+        Assert.Equal((100m, 300m), (Paid(DateTime.Today), Paid(nextMonth)));
+    }
+
     // --- helpers ---
 
     /// <summary>A new employee's sick leave order of the three days before today (FDM layer).</summary>

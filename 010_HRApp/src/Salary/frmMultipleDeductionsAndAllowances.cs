@@ -456,22 +456,15 @@ namespace HRApp.Salary
         }
         private void CalculateElelemnets()
         {
-            foreach (var item in gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)
+            var item = gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO;
+            // Formula elements get their amount from the element's formula, evaluated
+            // against the basic salary of the employee on the focused row.
+            if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Formula)
             {
-                if (item.Element != null)
-                {
-                    // Formula elements get their amount from the element's formula, evaluated
-                    // against the basic salary of the employee on the focused row.
-                    if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Formula)
-                    {
-                        EmployeeVO employee_ = (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Employee;
-                        item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employee_.BasicSalary));
-                        (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>).Single(o => o.Element.Id == item.Element.Id).Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employee_.BasicSalary));
-                    }
-                    else { 
-                    (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Amount =Convert.ToDecimal(item.Element.Amount);
-                    }
-                }
+                item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), item.Employee.BasicSalary));
+            }
+            else { 
+            item.Amount =Convert.ToDecimal(item.Element.Amount);
             }
             gvSalaryOnceOff.RefreshData();
         }
