@@ -300,9 +300,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Lubna late", 20);
         });
 
-        decimal Paid(DateTime month) => Assert.Single(new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = employee }, null)
-            .GetAwaiter().GetResult().SalaryCalcEmployees).OnceOffDeductionTotal;
-        Assert.Equal((50m, 20m), (Paid(DateTime.Today), Paid(nextMonth)));
+        Assert.Equal((50m, 20m), (Payroll(employee, DateTime.Today).OnceOffDeductionTotal, Payroll(employee, nextMonth).OnceOffDeductionTotal));
     }
 
     [Fact]
@@ -757,12 +755,14 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                 Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30 * [Quantity]" }).GetAwaiter().GetResult();
         });
 
-        decimal Paid(DateTime month) => Assert.Single(new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = employee }, null)
-            .GetAwaiter().GetResult().SalaryCalcEmployees).OnceOffAllowanceTotal;
-        Assert.Equal((100m, 300m), (Paid(DateTime.Today), Paid(nextMonth)));
+        Assert.Equal((100m, 300m), (Payroll(employee, DateTime.Today).OnceOffAllowanceTotal, Payroll(employee, nextMonth).OnceOffAllowanceTotal));
     }
 
     // --- helpers ---
+
+    /// <summary>The employee's line of the month's payroll, as the payroll works it out.</summary>
+    static SalaryCalcEmployeeVO Payroll(EmployeeVO employee, DateTime month) =>
+        Assert.Single(new SalaryCalculationFDM().CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = employee }, null).GetAwaiter().GetResult().SalaryCalcEmployees);
 
     /// <summary>A new employee's sick leave order of the three days before today (FDM layer).</summary>
     static VacationOrderVO VacationOrder(string name)
