@@ -1306,11 +1306,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     public void A_credit_invoice_to_a_party_picked_on_its_screen_keeps_its_type_and_party_opened_again_and_posts_to_the_partys_account(InvoiceVO.Kinds kind, CustomerSupplierVO.Kinds partyKind, string name, decimal balance)
     {
         var item = NewItem(name + " item");
-        var parties = new CustomerSupplierFDM();
-        var party = parties.GetNewCustSupp(null, partyKind).GetAwaiter().GetResult();
-        party.LocalName = party.EnglishName = name;
-        party.Account = TestAccounts.New(name).GetAwaiter().GetResult();
-        parties.Persist(party, false).GetAwaiter().GetResult();
+        var party = Party(partyKind, name);
         var property = Property(kind, TestAccounts.New(name + " debit").GetAwaiter().GetResult(), TestAccounts.New(name + " credit").GetAwaiter().GetResult());
         property.InvoicePropertyTypes = [new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Cash }, new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Credit }];
         new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
@@ -1325,12 +1321,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         type.Focus();
         type.SelectedIndex = 1;
         type.ClosePopup();
-        OnDialog<AccountsProj.Common.frmAccountingShow>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == party.Id), select =>
-        {
-            var grid = (GridControl)select.Controls.Find("gcSelect", true)[0];
-            ((ColumnView)grid.MainView).FocusedRowHandle = Enumerable.Range(0, ((ColumnView)grid.MainView).RowCount).First(h => (((ColumnView)grid.MainView).GetRow(h) as AppBaseEntity)?.Id == party.Id);
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(grid.Grid, [EventArgs.Empty]);
-        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(customer, [EventArgs.Empty]));
+        Pick(customer, party);
         Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 68);
         Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
         UiSession.Press(invoice, "tsInvoice", "btnPrevious");
@@ -1345,4 +1336,67 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((InvoiceVO.InvoiceTypes.Credit, party.Id, name), (stored.Type, stored.CustomerSupplier?.Id, stored.ClientName));
         Assert.Equal(balance, new ReconciliationDAO().GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
+
+    /// <summary>
+    /// After a Credit sale (purchase) of 68 to the party picked with the customer box's button is saved, the screen's new invoice
+    /// shows an empty customer box and its 6 is stored with no party and no client name, posted to the property's account;
+    /// the first keeps the party, and a third with the party picked again is the party's.
+    /// </summary>
+    [Theory]
+    [InlineData(InvoiceVO.Kinds.Sales, CustomerSupplierVO.Kinds.Customer, "Alpha Trading", 1)]
+    [InlineData(InvoiceVO.Kinds.Purchases, CustomerSupplierVO.Kinds.Supplier, "Beta Supplies", -1)]
+    public void The_new_invoice_after_a_credit_invoice_to_a_party_shows_and_stores_no_party(InvoiceVO.Kinds kind, CustomerSupplierVO.Kinds partyKind, string name, decimal sign)
+    {
+        var item = NewItem(name + " item");
+        var party = Party(partyKind, name);
+        var (debit, credit) = (TestAccounts.New(name + " debit").GetAwaiter().GetResult(), TestAccounts.New(name + " credit").GetAwaiter().GetResult());
+        var property = Property(kind, debit, credit);
+        property.InvoicePropertyTypes = [new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Cash }, new() { InvoiceProperty = property, Type = InvoiceVO.InvoiceTypes.Credit }];
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(kind, property);
+        UiSession.Until(() => invoice.gridViewInvoice.DataSource is IList { Count: > 0 } && invoice.gridViewInvoice.Columns["Code"] != null);
+        var type = (WinControls.WinLookUpEdit)Member(invoice, "cbType");
+        var customer = (WinControls.WinButtonEdit)Member(invoice, "stbCustomer");
+        type.Focus();
+        type.SelectedIndex = 1;
+        type.ClosePopup();
+        Pick(customer, party);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 68);
+        foreach (var price in new[] { 6m, 7m })
+        {
+            Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+            UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "0");
+            Assert.Equal("", customer.Text);
+            if (price == 7)
+                Pick(customer, party);
+            Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, price);
+        }
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        var stored = session.QueryOver<InvoiceVO>().Where(o => o.InvoiceProperty.Id == property.Id).List().OrderBy(o => o.InvoiceTotalNet);
+        Assert.Equal(new (Guid?, string?)[] { (null, null), (party.Id, name), (party.Id, name) }, stored.Select(o => (o.CustomerSupplier?.Id, o.ClientName)));
+        var balances = new ReconciliationDAO();
+        Assert.Equal((sign * 6, sign * 75), (balances.GetAccountBalance((sign > 0 ? debit : credit).Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult(), balances.GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult()));
+    }
+
+    /// <summary>A customer (supplier) of the name with an account of its own.</summary>
+    private static CustomerSupplierVO Party(CustomerSupplierVO.Kinds kind, string name)
+    {
+        var parties = new CustomerSupplierFDM();
+        var party = parties.GetNewCustSupp(null, kind).GetAwaiter().GetResult();
+        party.LocalName = party.EnglishName = name;
+        party.Account = TestAccounts.New(name).GetAwaiter().GetResult();
+        parties.Persist(party, false).GetAwaiter().GetResult();
+        return party;
+    }
+
+    /// <summary>Picks the party in the list the customer box's button opens, with a double click as the user does.</summary>
+    private static void Pick(WinControls.WinButtonEdit customer, CustomerSupplierVO party) =>
+        OnDialog<AccountsProj.Common.frmAccountingShow>(select => Lists<AppBaseEntity>(select, "gcSelect", o => o.Id == party.Id), select =>
+        {
+            var grid = (GridControl)select.Controls.Find("gcSelect", true)[0];
+            ((ColumnView)grid.MainView).FocusedRowHandle = Enumerable.Range(0, ((ColumnView)grid.MainView).RowCount).First(h => (((ColumnView)grid.MainView).GetRow(h) as AppBaseEntity)?.Id == party.Id);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(grid.Grid, [EventArgs.Empty]);
+        }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(customer, [EventArgs.Empty]));
 }

@@ -282,6 +282,7 @@ public partial class InvoiceHelper
 
             stbAccountDebit.Text = AppHelper.AccountDefault != null ? AppHelper.AccountDefault.Name : null;
             stbDiscountAcc.Text = AppHelper.AccountDiscount != null ? AppHelper.AccountDiscount.Name : null;
+            stbCustomer.Text = _invoice.CustomerSupplier != null ? _invoice.CustomerSupplier.Name : null;
 
             // The discount applies only when the gross total is positive. Zero or negative totals
             // reset it to 0.
