@@ -456,15 +456,21 @@ namespace HRApp.Salary
         }
         private void CalculateElelemnets()
         {
-            var item = gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO;
-            // Formula elements get their amount from the element's formula, evaluated
-            // against the basic salary of the employee on the focused row.
-            if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Formula)
+            foreach (var item in new[] { gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO })
             {
-                item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), item.Employee.BasicSalary));
-            }
-            else { 
-            item.Amount =Convert.ToDecimal(item.Element.Amount);
+                if (item.Element != null)
+                {
+                    // Formula elements get their amount from the element's formula, evaluated
+                    // against the basic salary of the employee on the focused row.
+                    if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Formula)
+                    {
+                        EmployeeVO employee_ = (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Employee;
+                        item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employee_.BasicSalary));
+                    }
+                    else { 
+                    (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Amount =Convert.ToDecimal(item.Element.Amount);
+                    }
+                }
             }
             gvSalaryOnceOff.RefreshData();
         }
