@@ -510,6 +510,8 @@ namespace AccountsProj.Accounts.BankReconciliation
             // The record is reloaded by Code after saving so the form holds the stored values,
             // such as the Id given on insert.
             _reconciliation = await _fdm.GetReconciliationBy(_reconciliation.Code);
+
+            await beginEdit();
         }
 
         async void stbAccount_SelectClick(object sender, EventArgs e)
