@@ -157,10 +157,18 @@ namespace AccountsProj.Accounts.BankReconciliation
             // keeps its time of day, which is why the form load sets only the start.
             _search.From = new DateTime(dtFrom.DateTime.Year,dtFrom.DateTime.Month,dtFrom.DateTime.Day);
             _search.To = dtToDate.DateTime;
-            // Blank code boxes send 0. Non-numeric text makes Convert.ToInt32 throw, and the
-            // exception is not caught here.
-            _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
-            _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
+            // Blank code boxes send 0. Non-numeric text makes Convert.ToInt32 throw; the
+            // exception is shown and the search is not run.
+            try
+            {
+                _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
+                _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+                return;
+            }
             // Branch, account and customer are set only by their select handlers. These checks
             // clear them when the box text is empty, so a value chosen earlier stays in the search
             // until its box is emptied.
