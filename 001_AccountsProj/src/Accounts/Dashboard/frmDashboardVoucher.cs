@@ -146,7 +146,14 @@ namespace AccountsProj.Accounts.Dashboard
         /// </summary>
         private async void btnRefresh_Click(object sender, EventArgs e)
         {
-            await setChartsData();
+            try
+            {
+                await setChartsData();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private void frmDashboardVoucher_FormClosing(object sender, FormClosingEventArgs e)
