@@ -114,7 +114,7 @@ namespace AccountsProj.Accounts.OpeningBalance
                 && Convert.ToDecimal(e.Value) < 0)
             {
                 AppHelper.ShowMessage("The amount must be greater than zero");
-                ((IList<CustomerSupplierVO>)gvCustomer.DataSource)[gvCustomer.FocusedRowHandle].OpeningBalance = 0;
+                ((CustomerSupplierVO)gvCustomer.GetRow(e.RowHandle)).OpeningBalance = 0;
             }
             else
             {
