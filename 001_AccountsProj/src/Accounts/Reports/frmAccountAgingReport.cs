@@ -199,6 +199,8 @@ namespace AccountsProj.Accounts.Reports
 
         private async void refreshGrid()
         {
+            try
+            {
             _search.To = dtToDate.DateTime;
             // Convert.ToInt32 throws on empty, non-numeric or out-of-range text in either period
             // box.
@@ -232,6 +234,11 @@ namespace AccountsProj.Accounts.Reports
             // The result is kept in _list because printing uses the same list.
             _list = await _fdm.GetAccountAgingReportBy(_search);
             pivotGridControl1.DataSource = _list;
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
         #endregion
 
@@ -262,15 +269,16 @@ namespace AccountsProj.Accounts.Reports
             if (e.DataField == Credit || e.DataField == Debit)
             {
                 PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
-                // Each row overwrites CustomValue, so the cell shows Credit minus Debit of the
-                // last drill-down row. For example, Credit 500 and Debit 200 give 300. With no
+                // Each row adds to a running total, so the cell shows Credit minus Debit summed
+                // over all drill-down rows. For example, Credit 500 and Debit 200 give 300. With no
                 // rows, no custom value is set.
+                decimal total = 0;
                 for (int i = 0; i < ds.RowCount; i++)
                 {
                     PivotDrillDownDataRow row = ds[i];
                     decimal Value = (decimal)row[Credit ] - (decimal)row[Debit];
-                    
-                    e.CustomValue = Value ;
+                    total += Value;
+                    e.CustomValue = total ;
                 }
             }
         }
