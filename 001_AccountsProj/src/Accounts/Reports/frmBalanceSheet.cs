@@ -331,7 +331,14 @@ namespace AccountsProj.Accounts.Reports
                     break;
 
                 case "btnRefresh":
-                    await this.dgSearch();
+                    try
+                    {
+                        await this.dgSearch();
+                    }
+                    catch (Exception exception)
+                    {
+                        AppHelper.ShowException(this, exception);
+                    }
                     break;
 
                 case "btnShowCustomization":
@@ -513,9 +520,10 @@ namespace AccountsProj.Accounts.Reports
                             else
                             {
                                 // For the remaining types a positive balance is the abnormal side
-                                // and gets brackets; None and the credit-natured types fall
-                                // through to the plain format.
-                                if (currentAccount.Balance > 0 && currentAccount.AccountType != AccountVO.AccountTypes.None && currentAccount.AccountType != AccountVO.AccountTypes.Liabilities && currentAccount.AccountType != AccountVO.AccountTypes.Income && currentAccount.AccountType != AccountVO.AccountTypes.Price && currentAccount.AccountType != AccountVO.AccountTypes.CapitalRights && currentAccount.AccountType != AccountVO.AccountTypes.BankTreasury && currentAccount.AccountType != AccountVO.AccountTypes.Discount && currentAccount.AccountType != AccountVO.AccountTypes.Provision)
+                                // and gets brackets; None, the credit-natured and the
+                                // debit-natured types fall through to the plain format.
+                                if (currentAccount.Balance > 0 && currentAccount.AccountType != AccountVO.AccountTypes.None && currentAccount.AccountType != AccountVO.AccountTypes.Liabilities && currentAccount.AccountType != AccountVO.AccountTypes.Income && currentAccount.AccountType != AccountVO.AccountTypes.Price && currentAccount.AccountType != AccountVO.AccountTypes.CapitalRights && currentAccount.AccountType != AccountVO.AccountTypes.BankTreasury && currentAccount.AccountType != AccountVO.AccountTypes.Discount && currentAccount.AccountType != AccountVO.AccountTypes.Provision
+                                    && currentAccount.AccountType != AccountVO.AccountTypes.Asset && currentAccount.AccountType != AccountVO.AccountTypes.Expenses && currentAccount.AccountType != AccountVO.AccountTypes.OwnerBalance && currentAccount.AccountType != AccountVO.AccountTypes.StoreExpense && currentAccount.AccountType != AccountVO.AccountTypes.Vat && currentAccount.AccountType != AccountVO.AccountTypes.Tax && currentAccount.AccountType != AccountVO.AccountTypes.Codes && currentAccount.AccountType != AccountVO.AccountTypes.Inventory)
                                 {
                                     e.DisplayText = string.Format(AppHelper.FractionPlacePositiveInBrackets, currentAccount.Balance);
                                 }
