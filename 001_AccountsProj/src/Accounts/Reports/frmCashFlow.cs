@@ -38,8 +38,8 @@ namespace AccountsProj.Accounts.Reports
         {
             try
             {
-                await beginEdit();
                 createGrid();
+                await beginEdit();
             }
             catch (Exception ex)
             {
@@ -227,7 +227,7 @@ namespace AccountsProj.Accounts.Reports
                     // older range.
                     list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? dtFrom.LabelArabic : dtFrom.Label, _search.From.ToShortDateString()));
                     list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? dtToDate.LabelArabic : dtToDate.Label, _search.To.ToShortDateString()));
-                    list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? cbCurrency.LabelArabic : cbCurrency.Label, _search.Currency.Name));
+                    list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? cbCurrency.LabelArabic : cbCurrency.Label, _search.Currency?.Name));
                     // Branch may be null when no branch was chosen. In that case the header value
                     // is null.
                     list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? stbBranch.LabelArabic : stbBranch.Label, _search.Branch?.Name));
@@ -316,7 +316,7 @@ namespace AccountsProj.Accounts.Reports
         /// </summary>
         private void gvCashFlow_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            var src = (CashFlowVO)gvCashFlow.GetRow(e.ListSourceRow);
+            var src = _list[e.ListSourceRow];
 
             if (!src.IsTotal)
             {
@@ -343,7 +343,7 @@ namespace AccountsProj.Accounts.Reports
         {
             try
             {
-                var src = (CashFlowVO)gvCashFlow.GetRow(e.ListSourceRowIndex);
+                var src = (CashFlowVO)gvCashFlow.GetRow(gvCashFlow.GetRowHandle(e.ListSourceRowIndex));
                 // Total rows keep the column's default format, so footer-like rows show plain
                 // sums.
                 if (src == null || src.IsTotal)
