@@ -376,8 +376,8 @@ namespace AccountsProj.Accounts.Reports
 
             frmTeacher frm = new frmTeacher();
 
-            // The ledger gets the editor dates as they stand, without the day truncation and the
-            // extra hour used by the search.
+            // The ledger gets the editor dates as they stand, without the day bounds used by the
+            // search.
             frm.TeacherShow(dtFrom.DateTime, dtToDate.DateTime, null, null, row, _search.Branch, null);
         }
 
@@ -391,11 +391,11 @@ namespace AccountsProj.Accounts.Reports
                 // dtFrom is set from DateTime.Now, so without this the period would start at the
                 // current clock time and skip that day's earlier entries.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The end bound is the picked date plus one hour. If the editor holds midnight of
-                // the last day, the query runs up to 01:00 of that day, not to its end. Change
+                // The end bound is the last second of the picked day, so the whole last day is
+                // included whatever time the editor holds. Change
                 // this together with the ledger call in showLedger, which passes the raw editor
                 // dates.
-                _search.To = (dtToDate.DateTime).AddHours(1);
+                _search.To = (dtToDate.DateTime).Date.AddDays(1).AddSeconds(-1);
                 _search.ShowZeroAccount = cbZeroAccounts.Checked;
                 _search.ParentIds = tvCustomerParent.GetIdsAllCheckedNodes(cbCustomerParent);
 
