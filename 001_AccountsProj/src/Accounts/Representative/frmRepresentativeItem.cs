@@ -109,12 +109,14 @@ namespace AccountsProj.Accounts.Representative
             if (_representative.Id != Guid.Empty)
             {
 
-                _representative = await _fdm.GetRepresentativeBy(_representative.Id);
+                if (!readFromCard)
+                    _representative = await _fdm.GetRepresentativeBy(_representative.Id);
                 Text += _representative.Code + " : " + _representative.Name;
             }
             else
             {
-                _representative = await _fdm.GetNewRepresentative(_representative.Parent, _representative.Kind);
+                if (!readFromCard)
+                    _representative = await _fdm.GetNewRepresentative(_representative.Parent, _representative.Kind);
                 Text += "New";
             }
 
@@ -263,7 +265,7 @@ namespace AccountsProj.Accounts.Representative
                 if (isNew)
                 {
                     AppHelper.Id = Guid.Empty;
-                    _representative = new RepresentativeVO();
+                    _representative = new RepresentativeVO { Parent = _representative.Parent, Kind = _kind };
                     await BeginEdit();
                 }
             }
@@ -317,7 +319,7 @@ namespace AccountsProj.Accounts.Representative
             {
                 _representative = await _fdm.GetDataFromIdReader(_representative);
                 _isNew = false;
-                await BeginEdit();
+                await BeginEdit(true);
             }
             catch (Exception ex)
             {
