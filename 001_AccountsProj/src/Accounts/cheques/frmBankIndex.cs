@@ -232,10 +232,10 @@ namespace AccountsProj.Accounts.cheques
         {
             if (e.Control && e.KeyCode == Keys.Insert)
             {
-                // Ctrl+Insert puts a blank row at the focused position. With no row focused, the
-                // handle is negative and Insert throws, because this branch has no >= 0 check like
-                // the delete branch below.
-                _banks.Insert(gvBankIndex.FocusedRowHandle, new BankVO());
+                // Ctrl+Insert puts a blank row at the focused position. Like the delete branch
+                // below, it acts only when a data row (handle >= 0) is focused.
+                if (gvBankIndex.FocusedRowHandle >= 0)
+                    _banks.Insert(gvBankIndex.FocusedRowHandle, new BankVO());
                 gvBankIndex.RefreshData();
             }
 
@@ -264,7 +264,7 @@ namespace AccountsProj.Accounts.cheques
                         break;
                     // The selected Id is handed to frmBankItem through the shared AppHelper.Id.
                     // After the dialog closes, the grid is reloaded to show its changes.
-                    AppHelper.Id = _banks[gvBankIndex.FocusedRowHandle].Id;
+                    AppHelper.Id = ((BankVO)gvBankIndex.GetRow(gvBankIndex.FocusedRowHandle)).Id;
                     ShowFormDialog<frmBankItem>();
                     await dgSearch();
                     break;
@@ -273,12 +273,12 @@ namespace AccountsProj.Accounts.cheques
                     {
                         if (gvBankIndex.FocusedRowHandle < 0)
                             break;
-                        var itemObj = ((IList<BankVO>)gvBankIndex.DataSource)[gvBankIndex.FocusedRowHandle];
+                        var itemObj = (BankVO)gvBankIndex.GetRow(gvBankIndex.FocusedRowHandle);
                         // The row is removed from the grid only after Delete returns. If it
                         // throws, the catch shows the error and the row stays.
                         msg = await _fdm.Delete(itemObj);
                         AppHelper.ShowMessage(this, msg);
-                        ((IList<BankVO>)gvBankIndex.DataSource).RemoveAt(gvBankIndex.FocusedRowHandle);
+                        ((IList<BankVO>)gvBankIndex.DataSource).Remove(itemObj);
                         gvBankIndex.RefreshData();
                     }
                     catch (Exception ex)
