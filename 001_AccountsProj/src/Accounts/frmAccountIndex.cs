@@ -71,7 +71,7 @@ namespace AccountsProj.Accounts
                 btnMenuEdit.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             }
 
-            if (!currentForm.AllowAdd)
+            if (!currentForm.AllowDelete)
             {
                 btnMenuDelete.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             }
@@ -194,10 +194,10 @@ namespace AccountsProj.Accounts
             }
             // treeListViewState is created only after the first load in frmAccountIndex_Load. If
             // this runs before then, the field is still null.
-            treeListViewState.SaveState();
+            treeListViewState?.SaveState();
             ShowFormDialog<frmAccountItem>(null, true);
             await treeListFresh();
-            treeListViewState.LoadState();
+            treeListViewState?.LoadState();
         }
 
         private async Task accountEdit()
