@@ -226,7 +226,8 @@ namespace AccountsProj.Accounts
                     cb.Name = r.SubItems[e.Column].Text;
                     cb.Text = r.SubItems[e.Column].Text;
                     cb.Tag = e.Column;
-                    AccountVO account = new AccountVO();
+                    if (r.Tag is AccountVO account)
+                        _accountTypeValues[cb.Text] = Convert.ToInt32(account.AccountType);
                     if (!container.Controls.ContainsKey(cb.Text))
                     {
                         if (container.Controls.Count != 0)
@@ -250,7 +251,8 @@ namespace AccountsProj.Accounts
             {
                 long a = Convert.ToInt64(((CheckBox)sender).Text);
                 // Each code is added to the filter only once.
-                if (!_searchCodeParams.Contains(a)) _searchCodeParams.Add(a);
+                if (!((CheckBox)sender).Checked) _searchCodeParams.Remove(a);
+                else if (!_searchCodeParams.Contains(a)) _searchCodeParams.Add(a);
             }
             else if ((int)((CheckBox)sender).Tag == 2)
             {
@@ -258,13 +260,25 @@ namespace AccountsProj.Accounts
 
                 // Only row 0 of the array is used for the balance range. A new choice overwrites
                 // the earlier one instead of adding to it.
-                _searchDecimalParams[0,0]=((WinCheckBox)sender).FromValue;
-                _searchDecimalParams[0,1] = ((WinCheckBox)sender).ToValue;
+                var range = (WinCheckBox)sender;
+                if (range.Checked)
+                {
+                    _searchDecimalParams[0,0] = range.FromValue;
+                    _searchDecimalParams[0,1] = range.ToValue;
+                }
+                else if (_searchDecimalParams[0,0] == range.FromValue && _searchDecimalParams[0,1] == range.ToValue)
+                {
+                    _searchDecimalParams[0,0] = 0;
+                    _searchDecimalParams[0,1] = 0;
+                }
             }
             else if ((int)((CheckBox)sender).Tag == 3)
             {
-                int type = Convert.ToInt32(((CheckBox)sender).Tag);
-                if (!_searchAccountTypeParams.Contains(type)) _searchAccountTypeParams.Add(type);
+                if (_accountTypeValues.TryGetValue(((CheckBox)sender).Text, out int type))
+                {
+                    if (!((CheckBox)sender).Checked) _searchAccountTypeParams.Remove(type);
+                    else if (!_searchAccountTypeParams.Contains(type)) _searchAccountTypeParams.Add(type);
+                }
             }
             await lvAccountsSearch();
         }
@@ -327,6 +341,7 @@ namespace AccountsProj.Accounts
         List<long> _searchCodeParams = new List<long>();
         decimal[,] _searchDecimalParams = new decimal[10, 10];
         List<int> _searchAccountTypeParams = new List<int>();
+        private readonly Dictionary<string, int> _accountTypeValues = new Dictionary<string, int>();
         private async Task refreshSelectParent()
         {
             // Selecting a new tree node resets only the code filter. The balance and type filters
@@ -443,6 +458,7 @@ namespace AccountsProj.Accounts
                     // or the first selected list row.
                     if (ActiveControl is TreeView)
                     {
+                        if (tvMain.SelectedNode == null) return;
                         account = (AccountVO)tvMain.SelectedNode.Tag;
 
                     }
