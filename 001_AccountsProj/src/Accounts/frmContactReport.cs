@@ -46,7 +46,7 @@ namespace AccountsProj.Accounts
 
                     // The client name comes from the first row whose customer code is not an empty
                     // string. FirstOrDefault with ?. gives a null value when no row matches.
-                    list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? "اسم العميل" : "Client Name", ((IList<ContactVO>)gcContactReport.DataSource)
+                    list.Add(new Tuple<string, string>(AppHelper.RightToLeft ? "اسم العميل" : "Client Name", ((IList<ContactVO>)gcContactReport.DataSource ?? new List<ContactVO>())
                         .Where(o => o.CustomerSupplier?.Code != "").FirstOrDefault()?.CustomerSupplier?.Name));
 
                     // These dates come from _search, so the header shows the range of the last
