@@ -51,7 +51,8 @@ namespace AccountsProj.Accounts
                     AppHelper.ShowPivotGridPrintDefault(pivotGridControl1);
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try { await refreshGrid(); }
+                    catch (Exception ex) { AppHelper.ShowException(this, ex); }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationPivotGridControl(pivotGridControl1, Name);
@@ -211,7 +212,9 @@ namespace AccountsProj.Accounts
             // The typed text is first tried as an integral account code. A match filters by that
             // single account. Otherwise the multi-select dialog opens and fills accountIds
             // instead.
-            var acount = await _fdm.GetAccountByCode(stbAccount.Text, AccountVO.NodeTypes.Integral);
+            AccountVO acount;
+            try { acount = await _fdm.GetAccountByCode(stbAccount.Text, AccountVO.NodeTypes.Integral); }
+            catch (Exception ex) { AppHelper.ShowException(this, ex); return; }
             if (acount == null)
             {
                 var frm = new frmServerSelect(SearchKinds.Account);
