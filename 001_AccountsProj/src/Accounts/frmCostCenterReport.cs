@@ -210,7 +210,7 @@ namespace AccountsProj.Accounts
             column.Name = "LocalDebit";
             column.FieldName = "LocalDebit";
             column.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.True;
-            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Sum, ref gvTeacher, null);
+            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Custom, ref gvTeacher, null);
             this.gvTeacher.Columns.Add(column);
 
             column = new GridColumn();
@@ -218,7 +218,7 @@ namespace AccountsProj.Accounts
             column.Name = "LocalCredit";
             column.FieldName = "LocalCredit";
             column.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.True;
-            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Sum, ref gvTeacher, null);
+            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Custom, ref gvTeacher, null);
             this.gvTeacher.Columns.Add(column);
 
             column = new GridColumn();
@@ -227,7 +227,7 @@ namespace AccountsProj.Accounts
             column.FieldName = "Balance";
             column.OptionsColumn.AllowEdit = false;
             column.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.True;
-            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Sum, ref gvTeacher, null);
+            column.AddFooterSummary(DevExpress.Data.SummaryItemType.Custom, ref gvTeacher, null);
             this.gvTeacher.Columns.Add(column);
 
             column = new GridColumn();
