@@ -196,9 +196,10 @@ namespace AccountsProj.Accounts
             // names the user saved.
             if (_currency.Id == Guid.Empty)
             {
-                // This cast assumes a row is selected. A cleared selection gives null and throws
-                // here.
-                _currency.CurrencyCode = ((EnumKeyValue)cbCurrencyCode.GetSelectedDataRow()).Value;
+                // A cleared selection leaves the record and the names as they are.
+                if (!(cbCurrencyCode.GetSelectedDataRow() is EnumKeyValue selectedRow))
+                    return;
+                _currency.CurrencyCode = selectedRow.Value;
                 var curInfo = new Data.VO.Reports.CurrencyInfo(_currency);
                 tbEnglishName.Text = curInfo.EnglishCurrencyName;
                 tbEnglishSubName.Text = curInfo.EnglishCurrencyPartName;
