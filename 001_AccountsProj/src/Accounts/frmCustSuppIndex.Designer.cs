@@ -29,6 +29,7 @@ namespace AccountsProj.Accounts
     public class frmCustSuppIndex : AppServer.BaseForm.AppFormBase
     {
         public static CustomerSupplierVO.Kinds _Kind;
+        CustomerSupplierVO.Kinds _formKind;
         IList<CustomerSupplierVO> _list = new List<CustomerSupplierVO>();
         IList<CustomerSupplierVO> _listGrid = new List<CustomerSupplierVO>();
         CustomerSupplierFDM _fdm = new CustomerSupplierFDM();
@@ -45,11 +46,12 @@ namespace AccountsProj.Accounts
         {
             try
             {
+                _formKind = _Kind;
                 tsItems();
                 createGrid();
                 await tvRefresh();
                 InitSummaries();
-                Text = _Kind.ToString();
+                Text = _formKind.ToString();
             }
             catch (Exception ex)
             {
@@ -81,8 +83,15 @@ namespace AccountsProj.Accounts
             tsCustSuppIndex.AddToolDateTime();
             tsCustSuppIndex.Items["btnToDate"].TextChanged += FrmCustSuppIndex_TextChanged;
 
-            await cbRepresentative.Bind_Representative();
-            cbRepresentative.Text = HelperName.Representative;
+            try
+            {
+                await cbRepresentative.Bind_Representative();
+                cbRepresentative.Text = HelperName.Representative;
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
 
             tsCustSuppIndex.AddToolStripShowLeaseUnit();
 
@@ -119,6 +128,7 @@ namespace AccountsProj.Accounts
                         leaseId = (Guid)obj[i++];
                         customerId = (Guid)obj[i++];
                         leaseObj = _listGrid.Where(o => o.Id == customerId).FirstOrDefault();
+                        if (leaseObj == null) { continue; }
                         index = _listGrid.IndexOf(leaseObj);
                         _listGrid[index].LeaseId = leaseId;
                         _listGrid[index].RealEstateName = Convert.ToString(obj[i++]);
@@ -323,7 +333,7 @@ namespace AccountsProj.Accounts
 
         private string GetFormName()
         {
-            return "frmCustSuppIndex" + _Kind.ToString();
+            return "frmCustSuppIndex" + _formKind.ToString();
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -347,7 +357,7 @@ namespace AccountsProj.Accounts
         private async Task tvRefresh()
         {
             tvCustSuppIndex.Nodes.Clear();
-            _list = await _fdm.GetAll(_Kind, CustomerSupplierVO.NodeTypes.Tree);
+            _list = await _fdm.GetAll(_formKind, CustomerSupplierVO.NodeTypes.Tree);
             _list.Insert(0, new CustomerSupplierVO { LocalName = "الكل", EnglishName = "All", Code = "" });
             PopulateTreeView(null, null);
             _list = _list.Where(item => item.NodeType == 0).ToList();
@@ -412,7 +422,7 @@ namespace AccountsProj.Accounts
                 if (taskGetCustomers != null && !taskGetCustomers.IsCompleted) { return; }
 
                 _search.Code = tsCustSuppIndex.Items["tbSearch"].Text;
-                _search.Kind = _Kind;
+                _search.Kind = _formKind;
                 _search.To = toDateTime;
                 _search.IncludeLeads = true;
 
@@ -425,7 +435,7 @@ namespace AccountsProj.Accounts
                 {
                     gcCustSuppIndex.DataSource = _listGrid;
                 }));
-                sslCount.Text = _Kind.ToString() + " : " + _listGrid.Count;
+                sslCount.Text = _formKind.ToString() + " : " + _listGrid.Count;
             }
             catch (Exception ex)
             {
@@ -516,7 +526,7 @@ namespace AccountsProj.Accounts
                 selectedCustomer = await _fdm.GetCustomerSupplierBy(selectedCustomer.Id);
                 fromCustomerSupplierVO = selectedCustomer.Parent;
             }
-            new frmCustomerSupplierTransfer().FormShow(_Kind, fromCustomerSupplierVO, selectedCustomer);
+            new frmCustomerSupplierTransfer().FormShow(_formKind, fromCustomerSupplierVO, selectedCustomer);
             await tvRefresh();
         }
 
@@ -546,7 +556,7 @@ namespace AccountsProj.Accounts
                 customerSupplierVO = ((CustomerSupplierVO)gvCustSuppIndex.GetRow(gvCustSuppIndex.FocusedRowHandle)).Parent;
             }
 
-            InvoiceHelper.CustomerShowForm(null, Guid.Empty, customerSupplierVO, _Kind, true);
+            InvoiceHelper.CustomerShowForm(null, Guid.Empty, customerSupplierVO, _formKind, true);
             await tvRefresh();
         }
 
@@ -614,9 +624,11 @@ namespace AccountsProj.Accounts
             _search.CustomerId = customerId;
             IList<CustomerSupplierVO> _listWithoutled = await _fdm.GetCustomerSupplyListBy(_search);
             CustomerSupplierVO customer = _listGrid.Where(item => item.Id == customerId).FirstOrDefault();
-            _listGrid.Remove(customer);
+            int index = _listGrid.IndexOf(customer);
             CustomerSupplierVO customerModified = _listWithoutled.Where(item => item.Id == customerId).FirstOrDefault();
-            _listGrid.Add(customerModified);
+            if (customerModified == null) { _listGrid.Remove(customer); }
+            else if (index >= 0) { _listGrid[index] = customerModified; }
+            else { _listGrid.Add(customerModified); }
             gcCustSuppIndex.DataSource = _listGrid;
             gvCustSuppIndex.RefreshData();
             _search.CustomerId = Guid.Empty;
@@ -682,7 +694,9 @@ namespace AccountsProj.Accounts
         private async void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             radialMenu1.Collapse(false);
-            CustomerSupplierVO customerSupplier = await _fdm.GetCustomerSupplierBy(((CustomerSupplierVO)(gvCustSuppIndex.GetRow(gvCustSuppIndex.FocusedRowHandle))).Id);
+            CustomerSupplierVO focusedRow = gvCustSuppIndex.GetRow(gvCustSuppIndex.FocusedRowHandle) as CustomerSupplierVO;
+            if (focusedRow == null) { return; }
+            CustomerSupplierVO customerSupplier = await _fdm.GetCustomerSupplierBy(focusedRow.Id);
             AccountVO accountVO = await _fdm.GetCustomerSupplierAccoun(customerSupplier);
             new frmVoucher().VoucherShowDialog(VoucherVO.VoucherKinds.Payment, Guid.Empty, null, true, true, null, customerSupplier, false, null, null, accountVO);
             await refreshOneRow(customerSupplier.Id);
@@ -691,7 +705,9 @@ namespace AccountsProj.Accounts
         private async void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             radialMenu1.Collapse(false);
-            CustomerSupplierVO customerSupplier = await _fdm.GetCustomerSupplierBy(((CustomerSupplierVO)(gvCustSuppIndex.GetRow(gvCustSuppIndex.FocusedRowHandle))).Id);
+            CustomerSupplierVO focusedRow = gvCustSuppIndex.GetRow(gvCustSuppIndex.FocusedRowHandle) as CustomerSupplierVO;
+            if (focusedRow == null) { return; }
+            CustomerSupplierVO customerSupplier = await _fdm.GetCustomerSupplierBy(focusedRow.Id);
             AccountVO accountVO = await _fdm.GetCustomerSupplierAccoun(customerSupplier);
             new frmVoucher().VoucherShowDialog(VoucherVO.VoucherKinds.Receive, Guid.Empty, null, true, true, null, customerSupplier, false, null, null, accountVO);
             await refreshOneRow(customerSupplier.Id);
