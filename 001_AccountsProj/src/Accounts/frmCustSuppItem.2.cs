@@ -46,11 +46,12 @@ namespace AccountsProj.Accounts
             f.ShowDialog();
             // The dialog hands back its choice through AppHelper.Obj, not a return value, so this
             // must be read straight after ShowDialog and before anything else can overwrite it.
-            _custSupp.Parent = AppHelper.Obj as CustomerSupplierVO;
-            if (_custSupp.Parent == null)
+            CustomerSupplierVO parent = AppHelper.Obj as CustomerSupplierVO;
+            if (parent == null)
             {
                 return;
             }
+            _custSupp.Parent = parent;
             // A code is generated from the chosen parent only for a new record; an existing record
             // keeps its code when the parent changes.
             if (_custSupp.Id == Guid.Empty)
@@ -235,14 +236,15 @@ namespace AccountsProj.Accounts
             }
             // An item counts as a duplicate only with the same barcode, so one item may appear
             // once per unit barcode.
-            if (_custSupp.CustomerSupplierItemPrices.Any((CustomerSupplierItemPricesVO o) => o.Item != null && o.Item.Id == item.Id && o.BarCode == AppHelper.Code))
+            ItemAttributeVO unit = secondaryUnit ?? await _fdm.GetMainUnit(item);
+            if (_custSupp.CustomerSupplierItemPrices.Any((CustomerSupplierItemPricesVO o) => o.Item != null && o.Item.Id == item.Id && o.BarCode == unit.BarCode))
             {
                 AppHelper.ShowMessage(this, "the Item is existed");
                 return;
             }
             customerSupplierItemPrice.Item = item;
             customerSupplierItemPrice.CustomerSupplier = _custSupp;
-            customerSupplierItemPrice.Unit = secondaryUnit ?? await _fdm.GetMainUnit(item);
+            customerSupplierItemPrice.Unit = unit;
             // BarCode is always taken from the final unit, so the value set from the typed barcode
             // above is replaced here.
             customerSupplierItemPrice.BarCode = customerSupplierItemPrice.Unit.BarCode;
@@ -265,7 +267,15 @@ namespace AccountsProj.Accounts
         {
             // The focused row handle is used as a list index, which holds only while the grid is
             // neither sorted nor filtered.
+            if (gridViewItemPrices.FocusedRowHandle < 0 || gridViewItemPrices.FocusedRowHandle >= _custSupp.CustomerSupplierItemPrices.Count)
+            {
+                return;
+            }
             CustomerSupplierItemPricesVO customerSupplierItemPricesToDelete = _custSupp.CustomerSupplierItemPrices[gridViewItemPrices.FocusedRowHandle];
+            if (customerSupplierItemPricesToDelete.Item == null)
+            {
+                return;
+            }
             ((IList<CustomerSupplierItemPricesVO>)gridViewItemPrices.DataSource).Remove(customerSupplierItemPricesToDelete);
             gridViewItemPrices.RefreshData();
         }
