@@ -104,8 +104,8 @@ namespace AccountsProj.Accounts
             gvRepresentative.Columns["Representative.Contact.CellPhone"].Caption = HelperName.CellPhone;
             gvRepresentative.Columns["Representative.Contact.LandPhone"].Caption = HelperName.LandPhone;
             gvRepresentative.Columns["Representative.Contact.Fax"].Caption = HelperName.Fax;
-            gvRepresentative.Columns["Representative.Contact.Email"].Caption = HelperName.Fax;
-            gvRepresentative.Columns["Representative.Note"].Caption = HelperName.Fax;
+            gvRepresentative.Columns["Representative.Contact.Email"].Caption = "Email";
+            gvRepresentative.Columns["Representative.Note"].Caption = HelperName.Note;
             gvRepresentative.Columns["Representative.Photo"].Caption = HelperName.Photo;
 
             // The grid is read-only, and the auto-filter row is the only way to search it in
@@ -160,7 +160,7 @@ namespace AccountsProj.Accounts
                 if (_custSupp == null || _custSupp.Documents == null || _custSupp.Documents.Count == 0)
                     return;
 
-                ((IList<DocumentVO>)gvDocument.DataSource).RemoveAt(gvDocument.FocusedRowHandle);
+                ((IList<DocumentVO>)gvDocument.DataSource).RemoveAt(gvDocument.GetDataSourceRowIndex(gvDocument.FocusedRowHandle));
                 gvDocument.RefreshData();
                 AppHelper.ShowMessage(this, "Deleted");
             }
