@@ -218,6 +218,10 @@ namespace AccountsProj.Accounts
 						MemoryStream stream = new MemoryStream(_custSupp.Photo);
 						pictureEdit.Image = Image.FromStream(stream);
 					}
+					else
+					{
+						pictureEdit.Image = null;
+					}
 				}
 
 				cbType.DataSourceEnum(typeof(CustomerSupplierVO.NodeTypes));
@@ -576,17 +580,19 @@ namespace AccountsProj.Accounts
 				case "btnNext":
 					if (_custSupp == null)
 						return;
-					_custSupp = await _fdm.GetNext(_custSupp.Number, _custSupp.Kind);
-					if (_custSupp == null)
+					var next = await _fdm.GetNext(_custSupp.Number, _custSupp.Kind);
+					if (next == null)
 						return;
+					_custSupp = next;
 					await BeginEdit();
 					break;
 				case "btnPrevious":
 					if (_custSupp == null)
 						return;
-					_custSupp = await _fdm.GetPrevious(_custSupp.Number, _custSupp.Kind);
-					if (_custSupp == null)
+					var previous = await _fdm.GetPrevious(_custSupp.Number, _custSupp.Kind);
+					if (previous == null)
 						return;
+					_custSupp = previous;
 					await BeginEdit();
 					break;
 				case "btnWhatsapp":
