@@ -45,6 +45,8 @@ namespace AccountsProj.Accounts
 
         private async void tsCustSupp_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            try
+            {
             switch (e.ClickedItem.Name)
             {
                 case "btnExit":
@@ -120,6 +122,11 @@ namespace AccountsProj.Accounts
                     new AppServer.Commons.Messages.frmWhatsAppMessage().ShowWhatsAppForm(_custSupp.CellPhone, "", true);
                     break;
             }
+            }
+            catch (Exception ex)
+            {
+                this.ShowException(ex);
+            }
         }
 
         private async Task BeginEdit()
@@ -145,19 +152,21 @@ namespace AccountsProj.Accounts
                     isNew = false;
 
                 this.tbLocalName.Text = _custSupp.LocalName;
-                // With no parent the previous record's parent text is not cleared, and endEdit
+                // With no parent the parent text is cleared, and endEdit
                 // keeps Parent only while stbParent has text.
                 if (_custSupp.Parent != null)
                     this.stbParent.Text = _custSupp.Parent.EnglishName;
+                else
+                    this.stbParent.Text = "";
                 this.tbCellPhone.Text = _custSupp.CellPhone;
                 this.tbEmail.Text = _custSupp.Email;
                 this.tbTaxNumber.Text = _custSupp.TaxNumber;
                 this.dtDateOfBirth.DateTime = _custSupp.DateOfBirth;
 
                 this.stbDiscount.Text = _custSupp.Discount?.Name;
-                // DiscountCardExpiryDate is nullable and .Value throws when it has no value; the
-                // catch below then reports it and the remaining fields keep their old text.
-                this.dtDiscountCardExpiryDate.DateTime = _custSupp.DiscountCardExpiryDate.Value;
+                // DiscountCardExpiryDate is nullable; when it has no value the control gets the
+                // default date.
+                this.dtDiscountCardExpiryDate.DateTime = _custSupp.DiscountCardExpiryDate.GetValueOrDefault();
                 this.tbDiscountCardNumber.Text = _custSupp.DiscountCardNumber;
 
                 this.tbWorkAdrees.Text = _custSupp.WorkAdrees;
