@@ -524,19 +524,25 @@ namespace AccountsProj.Accounts
                         if (number == 0)
                             number = Convert.ToInt32(tbCode.Text);
                         
-                        _voucher = await TaskExtensions.TaskMonitor(_fdm.GetPreviousVoucher(number, _voucherProperty.Id), this, true);
+                        var previous = await TaskExtensions.TaskMonitor(_fdm.GetPreviousVoucher(number, _voucherProperty.Id), this, true);
                         // An empty or missing result means there is no neighbour, and the current
                         // display stays as it is.
-                        if (_voucher != null && _voucher.Id != Guid.Empty)
+                        if (previous != null && previous.Id != Guid.Empty)
+                        {
+                            _voucher = previous;
                             await BeginEdit();
+                        }
                     }
                     break;
                 case "btnNext":
                     if (_voucher != null)
                     {
-                        _voucher = await TaskExtensions.TaskMonitor(_fdm.GetNextVoucher(_voucher.Number, _voucherProperty.Id), this, true);
-                        if (_voucher != null && _voucher.Id != Guid.Empty)
+                        var next = await TaskExtensions.TaskMonitor(_fdm.GetNextVoucher(_voucher.Number, _voucherProperty.Id), this, true);
+                        if (next != null && next.Id != Guid.Empty)
+                        {
+                            _voucher = next;
                             await BeginEdit();
+                        }
                     }
                     break;
                 case "btnSearch":
@@ -740,7 +746,7 @@ namespace AccountsProj.Accounts
                 {
                     account = cs.Account;
                 }
-                else if ((cs.Kind == CustomerSupplierVO.Kinds.Customer || cs.Kind == CustomerSupplierVO.Kinds.Teacher) && cs.Parent.Account is not null)
+                else if ((cs.Kind == CustomerSupplierVO.Kinds.Customer || cs.Kind == CustomerSupplierVO.Kinds.Teacher) && cs.Parent?.Account is not null)
                 {
                     account = cs.Parent.Account;
                 }
