@@ -86,15 +86,15 @@ namespace AccountsProj.Accounts
             {
                 _search.Currency = (CurrencyVO)this.cbCurrency.GetSelectedEntity;
                 _search.From = this.dtFrom.DateTime;
-                // The upper bound is the chosen To value plus one hour, not the end of that day.
-                // For example, a To value of 10:00 searches up to 11:00.
-                _search.To = this.dtToDate.DateTime.AddHours(1);
+                // The upper bound is the end of the chosen To day.
+                // For example, a To value of 10:00 searches up to the last moment of that day.
+                _search.To = this.dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
                 _search.VoucherKind = this.cbVoucherKind.EditValue == null ? default(VoucherVO.VoucherKinds?) : (VoucherVO.VoucherKinds)cbVoucherKind.EditValue;
                 // An empty box means 0. Text that is not a whole number, or lies outside
-                // -32768..32767, makes Convert.ToInt16 throw. The catch below then shows the error
+                // the Int32 range, makes Convert.ToInt32 throw. The catch below then shows the error
                 // and the grid keeps its previous rows.
-                _search.FromCode = this.tbFromMovementNo.Text == "" ? 0 : Convert.ToInt16(this.tbFromMovementNo.Text);
-                _search.ToCode = this.tbToMovementNo.Text == "" ? 0 : Convert.ToInt16(this.tbToMovementNo.Text);
+                _search.FromCode = this.tbFromMovementNo.Text == "" ? 0 : Convert.ToInt32(this.tbFromMovementNo.Text);
+                _search.ToCode = this.tbToMovementNo.Text == "" ? 0 : Convert.ToInt32(this.tbToMovementNo.Text);
 
                 // Branch and property are written into _search directly by their select handlers.
                 // Here they are reset only when the box text is empty, so a cleared box drops that
@@ -320,7 +320,7 @@ namespace AccountsProj.Accounts
 
                         // The header values come from _search, which holds the filters of the last
                         // refresh, not the editors' current contents. The To line therefore shows
-                        // the date of the bound that already has the extra hour added.
+                        // the date of the bound, which is the end of the chosen To day.
                         tupleList.Add(new Tuple<string, string>(AppHelper.RightToLeft ? dtFrom.LabelArabic : dtFrom.Label, this._search.From.ToShortDateString()));
                         tupleList.Add(new Tuple<string, string>(AppHelper.RightToLeft ? dtToDate.LabelArabic : dtToDate.Label, this._search.To.ToShortDateString()));
                         tupleList.Add(new Tuple<string, string>(AppHelper.RightToLeft ? cbVoucherKind.LabelArabic : cbVoucherKind.Label, this.cbVoucherKind.Text));
