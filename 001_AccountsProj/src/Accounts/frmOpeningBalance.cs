@@ -50,8 +50,8 @@ namespace AccountsProj.Accounts
 
                 cbfinancialYears.Select();
 
-                // The reload is called directly after the combo box is given focus, so its focus
-                // check lets the first year load.
+                // The reload is called directly with no sender, so its focus check lets the first
+                // year load.
                 cbfinancialYears_SelectedValueChanged(null, null);
 
                 // Delete is hidden on this screen. The btnDelete case in the toolbar handler is
@@ -704,9 +704,8 @@ namespace AccountsProj.Accounts
         private async void cbfinancialYears_SelectedValueChanged(object sender, EventArgs e)
         {
             // Only a change made by the user reloads. A programmatic change while the list is
-            // being bound is ignored, which also makes the call from Load return at once unless
-            // the combo box has focus.
-            if (!cbfinancialYears.ContainsFocus)
+            // being bound is ignored; the direct call from Load passes no sender and goes through.
+            if (sender != null && !cbfinancialYears.ContainsFocus)
                 return;
 
             // A negative ItemIndex means nothing is selected, so _financialYear would be null.
@@ -721,8 +720,9 @@ namespace AccountsProj.Accounts
         }
         private async void cbBranch_EditValueChanged(object sender, EventArgs e)
         {
-            // This runs before any year is chosen too, and then _financialYear is null when the
-            // voucher is looked up.
+            // This runs before any year is chosen too; nothing is looked up until a year is set.
+            if (_financialYear == null)
+                return;
             await getOpeningBalanceVoucher();
         }
     }
