@@ -827,9 +827,8 @@ namespace AccountsProj.Accounts
                 // From is rebuilt from year, month and day only, which drops any time of day the
                 // editor holds.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // To is sent as the chosen To value plus one hour, so entries stamped up to an
-                // hour after that moment are included.
-                _search.To = dtToDate.DateTime.AddHours(1);
+                // To is sent as the end of the chosen day, so the whole To day is included.
+                _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
                 _search.ShowZeroAccount = cbZeroAccounts.Checked;
                 _search.ShowParent = cbShowParent.Checked;
 
@@ -1274,7 +1273,7 @@ namespace AccountsProj.Accounts
                     tupleListE.Add(new Tuple<string, string>(AppServer.AppCode.AppHelper.RightToLeft ? dtToDate.LabelArabic : dtToDate.Label
                         , _search.To.ToShortDateString()));
                     tupleListE.Add(new Tuple<string, string>(AppServer.AppCode.AppHelper.RightToLeft ? cbCurrency.LabelArabic : cbCurrency.Label,
-                        _search.Currency.Name));
+                        _search.Currency?.Name));
 
                     tupleListE.Add(new Tuple<string, string>(AppServer.AppCode.AppHelper.RightToLeft ? stbBranch.LabelArabic : stbBranch.Label,
                         _search.Branch?.Name));
