@@ -190,21 +190,23 @@ namespace AccountsProj.Accounts
         }
         void stbOpposite_SelectClick(object sender, EventArgs e)
         {
-            this._voucher.OppositeAccount = (sender as WinControls.WinButtonEdit).ShowEntitySelect<AccountVO>(SearchKinds.AccountTransaction);
-            // The selection is stored on the voucher before this check. Cancelling leaves
-            // OppositeAccount null but keeps the last chosen account in _oppositeAccountCurrent.
-            if (this._voucher.OppositeAccount == null)
+            var oppositeAccount = (sender as WinControls.WinButtonEdit).ShowEntitySelect<AccountVO>(SearchKinds.AccountTransaction);
+            // The selection is checked before it is stored on the voucher. Cancelling keeps
+            // OppositeAccount and _oppositeAccountCurrent as they were.
+            if (oppositeAccount == null)
                 return;
+            this._voucher.OppositeAccount = oppositeAccount;
             _oppositeAccountCurrent = this._voucher.OppositeAccount;
             stbOpposite.Text = this._voucher.OppositeAccount.Code + " : " + this._voucher.OppositeAccount.Name;
         }
         void stbDiscountAcc_SelectClick(object sender, EventArgs e)
         {
-            this._voucher.DiscountAccount = (sender as WinControls.WinButtonEdit).ShowEntitySelect<AccountVO>(SearchKinds.AccountTransaction);
-            // Same as the opposite account: cancelling nulls DiscountAccount on the voucher but
-            // keeps _discountAccountCurrent and the text box as they were.
-            if (this._voucher.DiscountAccount == null)
+            var discountAccount = (sender as WinControls.WinButtonEdit).ShowEntitySelect<AccountVO>(SearchKinds.AccountTransaction);
+            // Same as the opposite account: cancelling keeps DiscountAccount on the voucher
+            // and _discountAccountCurrent as they were.
+            if (discountAccount == null)
                 return;
+            this._voucher.DiscountAccount = discountAccount;
             _discountAccountCurrent = this._voucher.DiscountAccount;
             stbDiscountAcc.Text = this._voucher.DiscountAccount.Code + " : " + this._voucher.DiscountAccount.Name;
         }
