@@ -47,8 +47,8 @@ namespace AccountsProj.Accounts
                         IsEnterKeyPressed = true;
                         await selectAccount(gvVoucher.FocusedRowHandle, gvVoucher.FocusedColumn.Name);
                         // The cheque update is skipped when the chosen account came without a
-                        // customer or supplier, or when the voucher has no cheques.
-                        if (_voucher.VoucherCheques != null && _voucher.VoucherCheques.Count > 0 && _voucher.VoucherItems[gvVoucher.FocusedRowHandle].CustomerSupplier != null)
+                        // customer or supplier, or when the voucher has no cheque at the focused row.
+                        if (_voucher.VoucherCheques != null && gvVoucher.FocusedRowHandle >= 0 && gvVoucher.FocusedRowHandle < _voucher.VoucherCheques.Count && _voucher.VoucherItems[gvVoucher.FocusedRowHandle].CustomerSupplier != null)
                         {
                             // Copies the selected customer or supplier name into both name fields
                             // of the cheque at the same index as the focused voucher row, so
@@ -327,7 +327,7 @@ namespace AccountsProj.Accounts
                     && customerSupply.Account != null)
                 accountSelect = customerSupply.Account;
             else if ((customerSupply.Kind == Kinds.Customer || customerSupply.Kind == Kinds.Supplier)
-                    && customerSupply.Parent.Account != null)
+                    && customerSupply.Parent != null && customerSupply.Parent.Account != null)
                 accountSelect = customerSupply.Parent.Account;
             else if (customerSupply.Kind == Kinds.Customer)
                 accountSelect = await _fdm.GetAccountByDefaultTypes(DefaultAccountsTypes.Customer);
