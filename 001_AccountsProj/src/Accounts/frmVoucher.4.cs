@@ -50,17 +50,17 @@ namespace AccountsProj.Accounts
                     _voucher.InvoiceVouchers[0].InvoiceItemVouchers = payments;
                 else
                 {
-                    // SingleOrDefault throws if two invoice vouchers share that invoice Id, so
-                    // only one row per invoice is expected here.
-                    var existingInvoiceVoucher = _voucher.InvoiceVouchers.SingleOrDefault(o => o.Invoice.Id == _voucher.InvoiceVouchers[0].Invoice.Id);
+                    // FirstOrDefault takes the first invoice voucher with that invoice Id, so
+                    // several rows for the same invoice are allowed here.
+                    var existingInvoiceVoucher = _voucher.InvoiceVouchers.FirstOrDefault(o => o.Invoice.Id == _voucher.InvoiceVouchers[0].Invoice.Id);
                     if (existingInvoiceVoucher != null)
                     {
-                        // The matching row is removed and added back, so it moves to the end of
-                        // the list. Any code that reads InvoiceVouchers[0] afterwards may see a
-                        // different invoice.
+                        // The matching row is removed and inserted back at the same position, so
+                        // InvoiceVouchers[0] still refers to the same invoice afterwards.
+                        int existingIndex = _voucher.InvoiceVouchers.IndexOf(existingInvoiceVoucher);
                         _voucher.InvoiceVouchers.Remove(existingInvoiceVoucher);
                         existingInvoiceVoucher.InvoiceItemVouchers = payments;
-                        _voucher.InvoiceVouchers.Add(existingInvoiceVoucher);
+                        _voucher.InvoiceVouchers.Insert(existingIndex, existingInvoiceVoucher);
                     }
                 }
             }
