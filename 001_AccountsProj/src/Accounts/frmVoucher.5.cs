@@ -101,12 +101,11 @@ namespace AccountsProj.Accounts
                     return;
                 if (row.Invoice.InvoiceVouchers != null && row.Invoice.InvoiceVouchers.Count > 0)
                 {
-                    // The focused handle of the outer grid is reused as an index into this
-                    // invoice's own InvoiceVouchers list; it must be below that list's count or
-                    // the indexer throws, which the catch below reports.
-                    var invoice = row.Invoice.InvoiceVouchers[this.gvInvoiceVoucher.FocusedRowHandle];
+                    // The focused row of the outer grid is itself the voucher whose item details
+                    // are loaded and shown.
+                    var invoice = row;
                     invoice.InvoiceItemVouchers = await this._fdm.GetInvoiceItemVouchers(row.Invoice, row);
-                    this.gcPaymentDetails.DataSource = row.Invoice.InvoiceVouchers[this.gvInvoiceVoucher.FocusedRowHandle].InvoiceItemVouchers;
+                    this.gcPaymentDetails.DataSource = invoice.InvoiceItemVouchers;
                     this.gvPaymentDetails.RefreshData();
                 }
             }
