@@ -233,7 +233,15 @@ namespace AccountsProj.Accounts
                 // strings in step.
                 column = new GridColumn { VisibleIndex = 3, Name = nameof(VoucherChequeVO.Bank) + ".Name", FieldName = nameof(VoucherChequeVO.Bank) + ".Id" };
                 column.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-                bankLookUp.DataSource = await _fdm.GetBankAll();
+                try
+                {
+                    bankLookUp.DataSource = await _fdm.GetBankAll();
+                }
+                catch (Exception ex)
+                {
+                    this.FindForm()?.ShowException(ex);
+                    return;
+                }
                 bankLookUp.Name = "storeLookUp";
                 bankLookUp.DisplayMember = "Name";
                 bankLookUp.ValueMember = "Id";
@@ -321,7 +329,7 @@ namespace AccountsProj.Accounts
         {
             // The bank is matched by the Id held in the editor; Single throws when that Id is not
             // in the loaded list.
-            BankVO theBank = ((IList<BankVO>)bankLookUp.DataSource).Single(o => o.Id == new Guid((sender as LookUpEdit).EditValue.ToString()));
+            BankVO theBank = (sender as LookUpEdit).EditValue == null ? null : ((IList<BankVO>)bankLookUp.DataSource).Single(o => o.Id == new Guid((sender as LookUpEdit).EditValue.ToString()));
             VoucherChequeVO cheque = (VoucherChequeVO)gvVoucherCheque.GetRow(gvVoucherCheque.FocusedRowHandle);
             cheque.Bank = theBank;
             // The bank's account becomes the opposite account only while the voucher has none;
@@ -389,8 +397,8 @@ namespace AccountsProj.Accounts
                     if (gvVoucherCheque.FocusedRowHandle < 0)
                         return;
                     VoucherChequeVO detailObj = (VoucherChequeVO)gvVoucherCheque.GetRow(gvVoucherCheque.FocusedRowHandle);
-                    // A credit voucher's cheque marked Issued cannot be deleted.
-                    if (detailObj.VoucherMain.VoucherType == VoucherVO.VoucherTypes.Credit && detailObj.chequeStatus == VoucherChequeVO.ChequeStatuses.Issued)
+                    // A credit voucher's cheque marked Collected cannot be deleted.
+                    if (detailObj.VoucherMain.VoucherType == VoucherVO.VoucherTypes.Credit && detailObj.chequeStatus == VoucherChequeVO.ChequeStatuses.Collected)
                     {
                         MessageBox.Show("You can NOT delete PDC voucher and collected \n\n لا يمكن حذف الشيكات الاجلة المحصلة", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
@@ -515,7 +523,7 @@ namespace AccountsProj.Accounts
             }
             gvVoucherCheque.CloseEditor();
             gvVoucherCheque.UpdateCurrentRow();
-            RefreshData(ref _voucher);
+            gvVoucherCheque.RefreshData();
             // Like every calcSum call, this adds another blank row.
             calcSum();
         }
