@@ -66,7 +66,14 @@ namespace AccountsProj.Accounts
                     AppHelper.ShowPrintDefault(gcVoucherFollowup);
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnExit":
                     Close();
