@@ -130,16 +130,24 @@ namespace AccountsProj.Accounts
                 _search.BookNumber = tbBookNumber.Text;
                 _search.SpecialNumber = tbSpecialNumber.Text;
                 _search.Document = tbDocument.Text;
-                // An empty box leaves FromCode at its previous value rather than clearing it.
+                // An empty box resets FromCode to its default value.
                 // Non-numeric or out-of-range text makes Convert.ToInt32 throw, which the catch
                 // below reports.
                 if (tbFromNumber.Text != "")
                 {
                     _search.FromCode = Convert.ToInt32(tbFromNumber.Text);
                 }
+                else
+                {
+                    _search.FromCode = default;
+                }
                 if (tbToNumber.Text != "")
                 {
                     _search.ToCode = Convert.ToInt32(tbToNumber.Text);
+                }
+                else
+                {
+                    _search.ToCode = default;
                 }
                 if (cbVoucherKind.EditValue == null)
                 { _search.VoucherKind = null; }
