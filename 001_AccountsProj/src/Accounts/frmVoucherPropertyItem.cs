@@ -947,7 +947,7 @@ namespace AccountsProj.Accounts
             if (customerSupply.Kind == CustomerSupplierVO.Kinds.Customer ||
                 customerSupply.Kind == CustomerSupplierVO.Kinds.Supplier)
             {
-                if (customerSupply.Parent.Account != null) return customerSupply.Parent.Account;
+                if (customerSupply.Parent?.Account != null) return customerSupply.Parent.Account;
             }
 
 
