@@ -182,9 +182,9 @@ public partial class frmTaxReturnTotal : AppFormBase
         // The time part of the start date is dropped, so the range starts at midnight of the
         // chosen day.
         _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-        // The end value keeps the editor's time and adds one hour. For example, a day picked at
-        // 00:00 becomes 01:00 of that same day.
-        _search.To = dtToDate.DateTime.AddHours(1);
+        // The end value is the last second of the chosen day, whatever time the editor holds. For
+        // example, a day picked at 00:00 becomes 23:59:59 of that same day.
+        _search.To = dtToDate.DateTime.Date.AddDays(1).AddSeconds(-1);
         if (string.IsNullOrEmpty(stbBranch.Text))
         {
             _search.Branch = null;
