@@ -176,7 +176,7 @@ namespace AccountsProj.Common
                                 // leaves ItemPrice unchanged.
                                 if (total > decimal.Zero)
                                 {
-                                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].ItemPrice = total / row.Quantity - row.DiscountedMoney;
+                                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].ItemPrice = (total + row.DiscountedMoney) / row.Quantity;
                                     AppServer.AppCode.AppInvoiceHelper.ItemPriceRound(ref gridViewInvoice, e.RowHandle, invoice);
                                 }
                             }
