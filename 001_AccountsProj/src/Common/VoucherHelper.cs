@@ -129,7 +129,7 @@ namespace AccountsProj.Common
                 frmEntryVoucher instanceVoucherEntry = new frmEntryVoucher();
                 instanceVoucherEntry.SaveEventHandler += (s, e) => value(s, e);
                 frmEntryVoucher instanceVoucher = new frmEntryVoucher();
-                instanceVoucher.VoucherShowDialog(_voucher.Id, _voucher.VoucherProperty);
+                instanceVoucherEntry.VoucherShowDialog(_voucher.Id, _voucher.VoucherProperty);
             }
             else if (_voucher.VoucherKind == VoucherVO.VoucherKinds.ChequeVoucher)
             {
@@ -143,7 +143,7 @@ namespace AccountsProj.Common
                     frmChequeCollection intanceChequeCollect = new frmChequeCollection();
                     intanceChequeCollect.SaveEventHandler += (s, e) => value(s, e);
                     frmChequeCollection intanceCheque = new frmChequeCollection();
-                    intanceCheque.ChequeOpen(null, _voucher, true);
+                    intanceChequeCollect.ChequeOpen(null, _voucher, true);
                 }
             }
             else if (_voucher.VoucherKind == VoucherVO.VoucherKinds.OpeningVoucher)
