@@ -488,7 +488,9 @@ namespace AccountsProj.Common
 
                 if (hasRelatedCustomers)
                 {
-                    cbKind.EditValue = 1;
+                    cbKind.EditValue = Kinds.Customer;
+                    _kind = Kinds.Customer;
+                    await search().TaskMonitor(this);
                     return;
                 }
 
@@ -500,7 +502,9 @@ namespace AccountsProj.Common
 
                 if (hasRelatedCustomers)
                 {
-                    cbKind.EditValue = 2;
+                    cbKind.EditValue = Kinds.Supplier;
+                    _kind = Kinds.Supplier;
+                    await search().TaskMonitor(this);
                     return;
                 }
 
@@ -664,7 +668,7 @@ namespace AccountsProj.Common
                         customerSupplierKind = CustomerSupplierVO.Kinds.Customer;
                     }
                     var currentCustomerSupplier = (IList<CustomerSupplierVO>) gvSelect.DataSource;
-                    var customer = currentCustomerSupplier[gvSelect.FocusedRowHandle];
+                    var customer = (CustomerSupplierVO)gvSelect.GetFocusedRow();
                     CustomerSupplierVO parentCustomerSupplier = (await _fdm.GetCustomerSupplierBy(customer.Id)).Parent;
                     InvoiceHelper.CustomerShowForm(_invoiceProperty, Guid.Empty,parentCustomerSupplier, customerSupplierKind,true);
                     await search().TaskMonitor(this);
@@ -683,7 +687,7 @@ namespace AccountsProj.Common
                 {
                     if (gvSelect.FocusedRowHandle > -1)
                     {
-                        representatives = ((IList<RepresentativeVO>)gvSelect.DataSource)[gvSelect.FocusedRowHandle];
+                        representatives = (RepresentativeVO)gvSelect.GetFocusedRow();
                     }
                     // A focused sub representative is replaced by its parent, so the new one goes
                     // into the same group.
@@ -717,10 +721,10 @@ namespace AccountsProj.Common
                 if (gvSelect.FocusedRowHandle > -1)
                 {
                     var currentCustomerSupplier = (IList<CustomerSupplierVO>)gvSelect.DataSource;
-                    var customer = currentCustomerSupplier[gvSelect.FocusedRowHandle];
+                    var customer = (CustomerSupplierVO)gvSelect.GetFocusedRow();
 
                     
-                    InvoiceHelper.CustomerShowForm(null, (customer).Id, null, CustomerSupplierVO.Kinds.Customer, true);
+                    InvoiceHelper.CustomerShowForm(null, (customer).Id, null, _kind == Kinds.Customer ? CustomerSupplierVO.Kinds.Customer : CustomerSupplierVO.Kinds.Supplier, true);
                     await search().TaskMonitor(this);
                     return;
                 }
@@ -728,7 +732,7 @@ namespace AccountsProj.Common
             if (_kind==Kinds.Representative && gvSelect.FocusedRowHandle > -1 )
             {
                     var currentRepresentative = (IList<RepresentativeVO>)gvSelect.DataSource;
-                    var representative = currentRepresentative[gvSelect.FocusedRowHandle];
+                    var representative = (RepresentativeVO)gvSelect.GetFocusedRow();
 
                     var frm = new frmRepresentativeItem();
                     if (AppHelper.RightToLeft)
