@@ -151,13 +151,17 @@ namespace AccountsProj.Common
 
         /// <summary>
         /// Adds a contact through frmContactItem. Cancelling leaves AppHelper.Contact null and
-        /// nothing is saved. This path relies on _customerSupplier being set, since it reads its
-        /// Id.
+        /// nothing is saved. This path does nothing unless _customerSupplier is set, since it reads
+        /// its Id.
         /// </summary>
         private async void btnAddNew_Click(object sender, EventArgs e)
         {
             try
             {
+                if (_customerSupplier == null)
+                {
+                    return;
+                }
                 AppHelper.Contact = null;
                 ShowFormDialog<frmContactItem>();
                 if (AppHelper.Contact == null)
@@ -198,14 +202,28 @@ namespace AccountsProj.Common
 
         private async void wbSearch_Click(object sender, EventArgs e)
         {
-            await refreshGrid();
+            try
+            {
+                await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private async void tbSearch_TextChanged(object sender, EventArgs e)
         {
             // Only typing by the user triggers a reload; programmatic changes during Load do not.
-            if (tbSearch.Focused)
-                await refreshGrid();
+            try
+            {
+                if (tbSearch.Focused)
+                    await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
 
