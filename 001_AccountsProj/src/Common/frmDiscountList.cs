@@ -118,8 +118,15 @@ namespace AccountsProj.Common
                     // Guid.Empty opens the discount form for a new record, while edit passes the
                     // focused row's Id. The grid is reloaded afterwards so the new discount shows
                     // up.
-                    new frmDiscount().FormShow(Guid.Empty);
-                    await dgRefresh();
+                    try
+                    {
+                        new frmDiscount().FormShow(Guid.Empty);
+                        await dgRefresh();
+                    }
+                    catch (Exception ex)
+                    {
+                        this.ShowException(ex);
+                    }
                     break;
 
                 case "btnEdit":
@@ -153,7 +160,14 @@ namespace AccountsProj.Common
                     break;
 
                 case "btnRefresh":
-                    await dgRefresh();
+                    try
+                    {
+                        await dgRefresh();
+                    }
+                    catch (Exception ex)
+                    {
+                        this.ShowException(ex);
+                    }
                     break;
 
                 case "btnPrint":
