@@ -237,9 +237,8 @@ namespace AccountsProj.Common
                     btnPost.Glyph = ((System.Drawing.Image)(componentResourceManager.GetObject("btnPost.Glyph")));
                 }
                 _search.From = dtFrom.DateTime;
-                // The To date gains one hour instead of a full day. Entries later than 01:00 on
-                // the To date fall outside the range if the server compares the time part.
-                _search.To = dtToDate.DateTime.AddHours(1);
+                // The To date is taken to the end of its day, so the whole To day is included.
+                _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
                 // The number bounds are set only when their text is not empty. Clearing a box
                 // leaves the earlier value in _search. Text that is not a number throws here and
                 // is caught below, and the search is skipped.
@@ -360,7 +359,7 @@ namespace AccountsProj.Common
                             // A failed invoice post is handed to the fraction settlement path and
                             // the loop moves on to the next entry. The shared invoice object may
                             // carry state from an earlier failure into later posts.
-                            InvoiceFractionSettlementSave(ex, invoice);
+                            await InvoiceFractionSettlementSave(ex, invoice);
                         }
                     }
                     completed++;
@@ -391,10 +390,10 @@ namespace AccountsProj.Common
         }
 
         /// <summary>
-        /// async void, so the caller does not wait for it. Its retry post and message can finish
-        /// after the loop has moved on or after the grid has reloaded.
+        /// Returns a task, so the caller waits for the retry post and message to finish
+        /// before the loop moves on.
         /// </summary>
-        private async void InvoiceFractionSettlementSave(Exception ex, InvoiceVO _invoice)
+        private async Task InvoiceFractionSettlementSave(Exception ex, InvoiceVO _invoice)
         {
             try
             {
@@ -532,13 +531,14 @@ namespace AccountsProj.Common
         private void stbInvoiceProperty_SelectClick(object sender, EventArgs e)
         {
             new frmServerSelect(SearchKinds.InvoiceProperty).ShowDialog();
-            // Clears the stored invoice property when the dialog returns nothing. The other select
-            // handlers keep their old value in that case.
-            _search.InvoiceProperty = AppHelper.Obj as InvoicePropertiesVO;
-            if (_search.InvoiceProperty == null)
+            // Keeps the stored invoice property when the dialog returns nothing, like the other
+            // select handlers.
+            InvoicePropertiesVO _invoiceProperty = AppHelper.Obj as InvoicePropertiesVO;
+            if (_invoiceProperty == null)
             {
                 return;
             }
+            _search.InvoiceProperty = _invoiceProperty;
             stbInvoiceProperty.Text = _search.InvoiceProperty.Name;
         }
 
