@@ -168,6 +168,8 @@ namespace AccountsProj.Common
                     // closes.
                     if (_voucher.Id != Guid.Empty)
                     {
+                        try
+                        {
                         // Commits a cell that is still being edited, so a changed TaskDate is in
                         // the list before it is copied back.
                         gvRecurringTasks.CloseEditor();
@@ -182,6 +184,13 @@ namespace AccountsProj.Common
                         if (!string.IsNullOrEmpty(result))
                         {
                             AppServer.AppCode.AppHelper.ShowMessage(this, result);
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            // A failed save keeps the dialog open.
+                            AppServer.AppCode.AppHelper.ShowException(this, ex);
+                            break;
                         }
                     }
                      Close();
@@ -212,7 +221,8 @@ namespace AccountsProj.Common
                     break;
 
                 case "btnEdit":
-                    AppServer.AppCode.AppHelper.Obj = AppServer.AppCode.AppHelper.ScheduleRecurring.RecurringTasks[gvRecurringTasks.FocusedRowHandle];
+                    AppServer.AppCode.AppHelper.Obj = gvRecurringTasks.GetRow(gvRecurringTasks.FocusedRowHandle) as Data.VO.Commons.RecurringTaskVO;
+                    if (AppServer.AppCode.AppHelper.Obj == null) break;
                     ShowFormDialog<AppServer.Commons.frmRecurringTask>();
                refreshDataGrid();
                     break;
@@ -221,7 +231,8 @@ namespace AccountsProj.Common
                       try
                     {
                         // A done task is rejected before any server call or list change.
-                        if (AppServer.AppCode.AppHelper.ScheduleRecurring.RecurringTasks[gvRecurringTasks.FocusedRowHandle].IsDone)
+                        Data.VO.Commons.RecurringTaskVO selectedTask = gvRecurringTasks.GetRow(gvRecurringTasks.FocusedRowHandle) as Data.VO.Commons.RecurringTaskVO;
+                        if (selectedTask.IsDone)
                         {
                         AppServer.AppCode.AppHelper.ShowException(this, new Exception("You can not delete the done task"));
                             return;
@@ -231,8 +242,7 @@ namespace AccountsProj.Common
                         // the grid in both cases.
                         if (_voucher.Id != Guid.Empty)
                         {  _voucher.ScheduleRecurring.RecurringTasks = (System.Collections.Generic.IList<Data.VO.Commons.RecurringTaskVO>)(gcRecurringTasks.DataSource as System.Collections.Generic.List<Data.VO.Commons.RecurringTaskVO>);
-                                 Data.VO.Commons.RecurringTaskVO task = ((gvRecurringTasks.DataSource as
-                                            IList<Data.VO.Commons.RecurringTaskVO>)[gvRecurringTasks.FocusedRowHandle]);
+                                 Data.VO.Commons.RecurringTaskVO task = selectedTask;
                                string result= await _fdm.Delete(task);
                             // Unlike Save, the result is shown even when it is empty.
                             AppServer.AppCode.AppHelper.ShowMessage(this, result);
@@ -240,11 +250,11 @@ namespace AccountsProj.Common
                         }
 
                         //detach
-                        AppServer.AppCode.AppHelper.ScheduleRecurring.RecurringTasks[gvRecurringTasks.FocusedRowHandle].ScheduleRecurring = null;
+                        selectedTask.ScheduleRecurring = null;
                         (gvRecurringTasks.DataSource as IList<Data.VO.Commons.RecurringTaskVO>)
-                            .RemoveAt(gvRecurringTasks.FocusedRowHandle);
+                            .Remove(selectedTask);
                         // A plain List raises no change events, so the view must be refreshed
-                        // after RemoveAt to redraw rows and groups.
+                        // after Remove to redraw rows and groups.
                         gvRecurringTasks.RefreshData(); //for group
 
                     }
