@@ -1464,7 +1464,7 @@ namespace AccountsProj.Orders
             // Auto width is turned off so this wide grid scrolls instead of shrinking each column.
             gvOrder.OptionsView.ColumnAutoWidth = false;
 
-            List<ItemAttributeVO> colors = (await fdm.GetItemAttribute(ItemAttributeVO.Kinds.Size)).ToList();
+            List<ItemAttributeVO> colors = (await fdm.GetItemAttribute(ItemAttributeVO.Kinds.Color)).ToList();
             // The blank first entry has an empty Id. It is the "no value" choice that
             // ColorLookUp_EditValueChanged turns into null.
             colors.Insert(0, new ItemAttributeVO() { });
@@ -1506,7 +1506,8 @@ namespace AccountsProj.Orders
                 isStillCalculating = true;
                 // Each line's share is totalDiscount times the line's TotalCost. For example, 0.1
                 // × 250 = 25.
-                decimal itemDiscount = totalDiscount * ((IList<OrderItemVO>)gvOrder.DataSource)[i].TotalCost;
+                i = gvOrder.GetRowHandle(((IList<OrderItemVO>)gvOrder.DataSource).IndexOf(item));
+                decimal itemDiscount = totalDiscount * item.TotalCost;
                 // Each share is rounded to the company's fraction digits on its own, so the line
                 // discounts can differ from the footer total by a rounding amount.
                 gvOrder.SetRowCellValue(i, gvOrder.Columns["Discount"], decimal.Round(itemDiscount, AppHelper.Fraction));
