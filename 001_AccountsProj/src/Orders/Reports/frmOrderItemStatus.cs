@@ -262,23 +262,30 @@ namespace AccountsProj.Orders.Reports
             // empty grid.
             if (gvOrderItemStatus.FocusedRowHandle < 0)
                 return;
-            if (_reportMode == OrderItemVO.ReportModes.SaleInvoiceItem)
+            try
             {
-                var currentObj = (InvoiceItemVO)gvOrderItemStatus.GetRow(gvOrderItemStatus.FocusedRowHandle);
-                // The invoice is fetched again by id rather than taken from the row, so the editor
-                // gets the complete invoice.
-                var invoice = await _fdm.GetInvoiceBy(currentObj.Invoice.Id);
-                InvoiceHelper.InvoiceEdit(invoice, false);
-            }
-            else
-            {
-                var currentObj = (OrderItemVO)gvOrderItemStatus.GetRow(gvOrderItemStatus.FocusedRowHandle);
-                // Touch-screen orders open in the touch order form. All other orders open in the
-                // standard form.
-                if (currentObj.OrderParent.OrderProperty.IsTouchScreen)
-                    await new frmOrderTouch().OrderShow(currentObj.OrderParent.OrderProperty, true, null, currentObj.OrderParent.Id);
+                if (_reportMode == OrderItemVO.ReportModes.SaleInvoiceItem)
+                {
+                    var currentObj = (InvoiceItemVO)gvOrderItemStatus.GetRow(gvOrderItemStatus.FocusedRowHandle);
+                    // The invoice is fetched again by id rather than taken from the row, so the editor
+                    // gets the complete invoice.
+                    var invoice = await _fdm.GetInvoiceBy(currentObj.Invoice.Id);
+                    InvoiceHelper.InvoiceEdit(invoice, false);
+                }
                 else
-                    new frmOrder().OrderShow(currentObj.OrderParent.Id, currentObj.OrderParent.OrderProperty, false);
+                {
+                    var currentObj = (OrderItemVO)gvOrderItemStatus.GetRow(gvOrderItemStatus.FocusedRowHandle);
+                    // Touch-screen orders open in the touch order form. All other orders open in the
+                    // standard form.
+                    if (currentObj.OrderParent.OrderProperty.IsTouchScreen)
+                        await new frmOrderTouch().OrderShow(currentObj.OrderParent.OrderProperty, true, null, currentObj.OrderParent.Id);
+                    else
+                        new frmOrder().OrderShow(currentObj.OrderParent.Id, currentObj.OrderParent.OrderProperty, false);
+                }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
             }
         }
 
