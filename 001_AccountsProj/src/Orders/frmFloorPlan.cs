@@ -136,10 +136,9 @@ namespace AccountsProj.Orders
                     floorPlan.FloorLevel = ((FloorPlanVO)_simpleButton.Tag).FloorLevel;
                     floorPlan.Kind = ((FloorPlanVO)_simpleButton.Tag).Kind;
                     newControl.Tag = floorPlan;
-                    // The stored position is taken from the source button, not the new one, so the
-                    // saved point stays at the source until the new button is clicked and
-                    // re-measured.
-                    SetControlPositionFromAbsolute(_simpleButton, floorPlan);
+                    // The stored position is taken from the new button, so the saved point matches
+                    // where it is displayed.
+                    SetControlPositionFromAbsolute(newControl, floorPlan);
                     _floorPlans.Add(floorPlan);
                     newControl.Click += CurrentControl_Click;
                     newControl.MouseDown += CurrentControl_MouseDown;
@@ -363,17 +362,24 @@ namespace AccountsProj.Orders
 
         private async void CurrentControl_DoubleClick(object sender, EventArgs e)
         {
-            if (sender is SimpleButton simpleButton)
+            try
             {
-                _floorPlan = (FloorPlanVO)simpleButton.Tag;
-                if (!string.IsNullOrEmpty(_floorPlan.PropertyFormID) && _floorPlan.PropertyID.HasValue)
+                if (sender is SimpleButton simpleButton)
                 {
-                    await OpenForm(_floorPlan.PropertyFormID, _floorPlan.PropertyID.Value);
+                    _floorPlan = (FloorPlanVO)simpleButton.Tag;
+                    if (!string.IsNullOrEmpty(_floorPlan.PropertyFormID) && _floorPlan.PropertyID.HasValue)
+                    {
+                        await OpenForm(_floorPlan.PropertyFormID, _floorPlan.PropertyID.Value);
+                    }
+                    else
+                    {
+                        await OrderShow();
+                    }
                 }
-                else
-                {
-                    await OrderShow();
-                }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
             }
         }
 
@@ -478,7 +484,7 @@ namespace AccountsProj.Orders
                 orderProperty = await _fdm.GetOrderProperty(OrderVO.OrderTypes.DineIn, false, true);
             }
 
-            await new frmOrderTouch().OrderShow(orderProperty, true, _floorPlan, orderId, _invoice, default(InvoiceVO.Categories));
+            await new frmOrderTouch().OrderShow(orderProperty, true, _floorPlan, orderId, _invoice, _category);
             // Close is called before the status refresh below; the remaining awaits still run
             // against this form's controls.
             if (_closeAfterOrderSaving)
