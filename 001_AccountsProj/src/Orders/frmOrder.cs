@@ -200,7 +200,7 @@ namespace AccountsProj.Orders
         {
             // Only clicks by the user count. checkExistingCostCenter sets Checked in code while
             // the box has no focus, and that must not insert rows.
-            if (!(sender as CheckBox).Focused) { return; }
+            if (!(sender as CheckBox).Focused || !(sender as CheckBox).Checked) { return; }
             // _costCenterChecked holds the cost center only while this insert runs, then it is
             // cleared.
             _costCenterChecked = (CostCenterVO)(sender as CheckBox).Tag;
@@ -352,6 +352,7 @@ namespace AccountsProj.Orders
                 panelProjectCenter.Controls.Add(newCheckBox);
                 Counter++;
             }
+            checkExistingCostCenter();
 
             // When cost centers exist, the header opens on the cost center page.
             navigationFrame1.SelectedPage = navigationPage2;
@@ -1293,8 +1294,8 @@ namespace AccountsProj.Orders
                     
                     break;
                 case "btnPrintDefault":
-                    // The default print binds only rows that have an item, then appends a blank
-                    // row to that list.
+                    // The default print binds only rows that have an item, then the grid is bound
+                    // to the order's items again.
                     this.gcOrder.DataSource = gridOrderItems.Where(o => o.Item != null).ToList();
                     PrintDefaultHelper.tupleList = new List<Tuple<string, string>>()
                     {
@@ -1307,7 +1308,7 @@ namespace AccountsProj.Orders
                         new Tuple<string, string> (AppHelper.RightToLeft ? tbNote.LabelArabic : tbNote.Label, _order.Note),
                     };
                     AppHelper.ShowPrintDefault(this.gcOrder);
-                    gridViewInvoiceAddNewRow();
+                    this.gcOrder.DataSource = _order.OrderItems;
                     break;
                 case "btnNext":
                     // Next and Previous need a loaded order. At either end the current order
