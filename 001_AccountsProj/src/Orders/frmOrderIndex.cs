@@ -370,7 +370,7 @@ namespace AccountsProj.Orders
                     break;
 
                 case DateRanges.ByDay:
-                    gvOrderIndex.Columns["OrderDate"].GroupInterval = ColumnGroupInterval.DateYear;
+                    gvOrderIndex.Columns["OrderDate"].GroupInterval = ColumnGroupInterval.Date;
                     gvOrderIndex.Columns["OrderDate"].GroupIndex = 0;
                     gvOrderIndex.ExpandAllGroups();
 
