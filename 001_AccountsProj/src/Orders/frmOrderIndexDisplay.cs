@@ -85,7 +85,8 @@ namespace AccountsProj.Orders
                 {
                     case OrderVO.Statuses.pending:
                         args.Status = OrderVO.Statuses.processing;
-                        break;
+                        tileOrderIndex.RefreshData();
+                        return;
                     case OrderVO.Statuses.processing:
                         break;
                     case OrderVO.Statuses.ready:
