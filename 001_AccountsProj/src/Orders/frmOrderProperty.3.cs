@@ -67,10 +67,11 @@ namespace AccountsProj.Orders
             // land on consecutive rows.
             for (int i = 0; i < _itemList.Count; i++)
             {
-                ((IList<OrderDefaultValueVO>)gvOrderDefaultValue.DataSource).ModifyAt(gvOrderDefaultValue.FocusedRowHandle, async x =>
+                var unit = secondaryUnit ?? await _fdm.GetMainUnit(_itemList[i]);
+                ((IList<OrderDefaultValueVO>)gvOrderDefaultValue.DataSource).ModifyAt(gvOrderDefaultValue.FocusedRowHandle, x =>
                 {
                     x.Item = _itemList[i];
-                    x.Unit = secondaryUnit ?? await _fdm.GetMainUnit(_itemList[i]);
+                    x.Unit = unit;
                 });
                 // An empty row is added only when no fully blank row exists, so the grid keeps at
                 // most one blank line to type into.
