@@ -88,7 +88,8 @@ namespace AccountsProj.Orders
                     _search.RepresentativeId = Guid.Empty;
                 if (string.IsNullOrEmpty(stbCostCenter.Text))
                     _search.CostCenter = null;
-                _orders = await _fdm.GetOrdersBy(_orderType, _kind, _search, _requestType);
+                try { _orders = await _fdm.GetOrdersBy(_orderType, _kind, _search, _requestType); }
+                catch (Exception ex) { AppHelper.ShowException(this, ex); return; }
             }
             gcOrder.DataSource = _orders;
             gvOrder.BestFitColumns();
@@ -253,6 +254,7 @@ namespace AccountsProj.Orders
                     _orderItems.Clear();
                     if (AppHelper.Orders.Any(o => o.CustomerSupplier.Id != AppHelper.Orders[0].CustomerSupplier.Id) == true)
                     {
+                        AppHelper.Orders.Clear();
                         AppHelper.ShowMessage(msg);
                         return;
                     }
@@ -411,19 +413,23 @@ namespace AccountsProj.Orders
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Only an order in Received status that exactly matches the typed code is returned
-                // directly and closes the form. If there is no match, the grid is refreshed with
-                // Code used as a filter.
-                var orderSearch = await _fdm.getOrderByCode(tbCode.Text, _orderType, _kind, Statuses.Received);
-                if (orderSearch == null)
-                    gvOrder_RefreshData(setTextBoxCodeFocus: false);
-                else
+                try
                 {
-                    // This relies on Load having set AppHelper.Orders to a list already.
-                    AppHelper.Orders.Clear();
-                    AppHelper.Orders.Add(orderSearch);
-                    Close();
+                    // Only an order in Received status that exactly matches the typed code is returned
+                    // directly and closes the form. If there is no match, the grid is refreshed with
+                    // Code used as a filter.
+                    var orderSearch = await _fdm.getOrderByCode(tbCode.Text, _orderType, _kind, Statuses.Received);
+                    if (orderSearch == null)
+                        gvOrder_RefreshData(setTextBoxCodeFocus: false);
+                    else
+                    {
+                        // This relies on Load having set AppHelper.Orders to a list already.
+                        AppHelper.Orders.Clear();
+                        AppHelper.Orders.Add(orderSearch);
+                        Close();
+                    }
                 }
+                catch (Exception ex) { AppHelper.ShowException(this, ex); }
             }
         }
 
