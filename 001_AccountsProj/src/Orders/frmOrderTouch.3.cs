@@ -12,7 +12,7 @@ namespace AccountsProj.Orders
     {
         async private void gvOrder_KeyDown(object? sender, KeyEventArgs e)
         {
-            if (gvOrder.FocusedColumn.Name == "Code" || gvOrder.FocusedColumn.Name == "Name")
+            if (e.KeyCode == Keys.Enter && (gvOrder.FocusedColumn.Name == "Code" || gvOrder.FocusedColumn.Name == "Name"))
             {
                 if (gvOrder.EditingValue != null)
                 {
