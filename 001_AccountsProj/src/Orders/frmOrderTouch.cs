@@ -67,6 +67,7 @@ namespace AccountsProj.Orders
         /// Marks that the focused cell has not received a key yet.
         /// </summary>
         private bool _isFirstCellFocused;
+        private bool _isDecimalPointPending;
         private ItemAttributeVO secondaryUnit;
         private decimal _itemPrice;
         private bool isStillCalculating;
@@ -158,7 +159,8 @@ namespace AccountsProj.Orders
             {
                 // A zero cell, or the first key after a cell gains focus, starts from "0" instead
                 // of the old value, so typing 7 on a cell holding 3 gives "07" and not "37".
-                if (Convert.ToDecimal(gvOrder.FocusedValue) == 0 || _isFirstCellFocused == true)
+                decimal focusedNumber;
+                if ((decimal.TryParse(gvOrder.FocusedValue.ToString(), out focusedNumber) && focusedNumber == 0) || _isFirstCellFocused == true)
                 {
                     addText = "0";
                 }
@@ -226,15 +228,17 @@ namespace AccountsProj.Orders
                 // digit replaces ".0" with "." before it is added, so "12", ".", "5" gives "12.0"
                 // and then "12.5".
                 addText += ".0";
+                _isDecimalPointPending = true;
             }
             else
             {
-                // Only a ".0" past the first character is collapsed, so a value starting with ".0"
-                // keeps it and the digit is appended after it.
-                if (addText.IndexOf(".0") >= 1)
+                // Only the trailing ".0" just added by "." is collapsed, so a zero typed after the
+                // point is kept and the digit is appended after it.
+                if (_isDecimalPointPending && addText.EndsWith(".0") && addText.IndexOf(".0") >= 1)
                 {
-                    addText = addText.Replace(".0", ".");
+                    addText = addText.Substring(0, addText.Length - 1);
                 }
+                _isDecimalPointPending = false;
                 addText += button.Text;
             }
             // The editor is opened first because EditingValue writes to the active in-place
