@@ -99,6 +99,8 @@ namespace AccountsProj.Orders
 
         private async void dgSearch()
         {
+            try
+            {
             // The lower bound is fixed at fifty years back, so the search is bounded in practice
             // only by the To date.
             _search.From = DateTime.Now.AddYears(-50);
@@ -188,37 +190,42 @@ namespace AccountsProj.Orders
 
 
                 //weeks
-                if (_orderWorksheet.Any(o => o.SalesWeek1 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity1"] != null && _orderWorksheet.Any(o => o.SalesWeek1 > 0))
                 {
                     // A week caption changes only when some row has a positive week value, and it
                     // takes the first such value. Otherwise the caption keeps whatever it had
                     // before, including a value from an earlier search.
                     bandedGridView.Columns["SalesWeekQuantity1"].Caption = _orderWorksheet.First(o => o.SalesWeek1 > 0).SalesWeek1.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek2 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity2"] != null && _orderWorksheet.Any(o => o.SalesWeek2 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity2"].Caption = _orderWorksheet.First(o => o.SalesWeek2 > 0).SalesWeek2.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek3 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity3"] != null && _orderWorksheet.Any(o => o.SalesWeek3 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity3"].Caption = _orderWorksheet.First(o => o.SalesWeek3 > 0).SalesWeek3.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek4 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity4"] != null && _orderWorksheet.Any(o => o.SalesWeek4 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity4"].Caption = _orderWorksheet.First(o => o.SalesWeek4 > 0).SalesWeek4.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek5 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity5"] != null && _orderWorksheet.Any(o => o.SalesWeek5 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity5"].Caption = _orderWorksheet.First(o => o.SalesWeek5 > 0).SalesWeek5.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek6 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity6"] != null && _orderWorksheet.Any(o => o.SalesWeek6 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity6"].Caption = _orderWorksheet.First(o => o.SalesWeek6 > 0).SalesWeek6.ToString();
                 }
-                if (_orderWorksheet.Any(o => o.SalesWeek7 > 0))
+                if (bandedGridView.Columns["SalesWeekQuantity7"] != null && _orderWorksheet.Any(o => o.SalesWeek7 > 0))
                 {
                     bandedGridView.Columns["SalesWeekQuantity7"].Caption = _orderWorksheet.First(o => o.SalesWeek7 > 0).SalesWeek7.ToString();
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                AppCode.AppHelper.ShowException(this, ex);
             }
         }
 
