@@ -37,28 +37,27 @@ namespace AccountsProj.PointOfSale
                 case Keys.F1:
                     if (btnCash.Enabled)
                     {
-                        // The payment runs through Task.Run, so it starts on a thread-pool thread
-                        // rather than the UI thread. The key handler returns at once, and any
-                        // exception thrown inside the task is not observed here.
-                        Task.Run(async () => { await endEditCashPayment();});
+                        // The payment is queued on the UI thread with BeginInvoke. The key handler
+                        // returns at once, and any exception reaches the UI thread's handler.
+                        BeginInvoke(new Action(async () => { await endEditCashPayment(); }));
                     }
                      break;
                 case Keys.F2:
                     if (btnCard.Enabled)
                     {
-                        Task.Run(async () => { await endEditCreditCard();});
+                        BeginInvoke(new Action(async () => { await endEditCreditCard(); }));
                     }
                    break;
                 case Keys.F3:
                     if (btnCredit.Enabled)
                     {
-                        Task.Run(async () => { await endEditCreditCustomer(); });
+                        BeginInvoke(new Action(async () => { await endEditCreditCustomer(); }));
                     }
                    break;
                 case Keys.F4:
                     if (btnMultiPayment.Enabled)
                     {
-                        Task.Run(async () => { await endEditMultiPayment(); });                       
+                        BeginInvoke(new Action(async () => { await endEditMultiPayment(); }));
                     }
                    break;
                 case Keys.F6:
@@ -348,7 +347,7 @@ namespace AccountsProj.PointOfSale
         private void btnWholeSale_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             // The flag is toggled first. switchWholesaleButton then asks for supervisor approval
-            // when turning wholesale on, and leaves the flag set even if approval is refused.
+            // when turning wholesale on, and clears the flag again if approval is refused.
             if (_isWholesalePrice)
             {
                 _isWholesalePrice = false;
@@ -373,6 +372,10 @@ namespace AccountsProj.PointOfSale
                     btnWholeSale.Appearance.ForeColor = Color.LightPink;
                     btnWholeSale.AppearancePressed.BackColor = Color.LightSalmon;
                     _invoice.WholesaleAuthorisedUser = frmSupervisourLogin.AuthorisedUser;
+                }
+                else
+                {
+                    _isWholesalePrice = false;
                 }
                 // The shared authorisation is reset after every wholesale prompt, so it cannot
                 // carry over to a later void or to another prompt.
