@@ -143,15 +143,17 @@ namespace AccountsProj.PointOfSale.LoyaltyPoints
             if (e.DataField.Name == "Balance")
             {
                 PivotDrillDownDataSource pivotDrillDownDataSource = e.CreateDrillDownDataSource();
+                decimal total = 0;
                 for (int i = 0; i < pivotDrillDownDataSource.RowCount; i++)
                 {
                     PivotDrillDownDataRow row = pivotDrillDownDataSource[i];
                     // The indexes are positions in pivotGridControl1.Fields, not names, so adding,
                     // removing or reordering fields in createGrid changes which values this
                     // subtraction reads.
-                    decimal value = (decimal)row[3] - (decimal)row[4];
-                    e.CustomValue = value;
+                    decimal value = (decimal)row[3] - (decimal)row[5];
+                    total += value;
                 }
+                e.CustomValue = total;
             }
         }
 
