@@ -223,6 +223,10 @@ namespace AccountsProj.PointOfSale
             if (isPrintLastSale && invoice.InvoiceProperty.IsPointOfSale && invoice.Id == Guid.Empty && invoice.InvoiceProperty.PrintAfterSaveOnly)
             {
                 invoice = await dao.GetLastInvoice(invoice);
+                if (invoice == null)
+                {
+                    return;
+                }
             }
             else if (invoice.InvoiceProperty.IsPointOfSale && invoice.Id == Guid.Empty)
             {
@@ -355,6 +359,12 @@ namespace AccountsProj.PointOfSale
 
         public void ApplayDiscount(OrderVO _order, bool IsDiscountInclusiveTax, OrderFDM fdm,ref GridView gvOrder, ref decimal totalDiscount, ref bool isStillCalculating , string orderDiscount ,  decimal totalGross , decimal orderTotal , bool discountCalac = true)
         {
+            // A zero total would make the gross percentage below divide by zero, so the discount
+            // window is not opened.
+            if (_order.OrderTotal == 0)
+            {
+                return;
+            }
             using (frmPOSDiscount _frmDiscount = new frmPOSDiscount())
             {
                 // The order form always works in tax-inclusive mode, while the spread at line 331
@@ -363,8 +373,8 @@ namespace AccountsProj.PointOfSale
                 _frmDiscount.InvoiceTotal =  _order.OrderItems.Sum(o => o.TotalGross);
                 _frmDiscount.TotalGross = _order.TotalGross;
                 _frmDiscount.InvoiceTotalNet = _order.OrderTotalNet;
-                // An OrderTotal of zero throws DivideByZeroException here, because no guard is in
-                // place as there is for invoices.
+                // OrderTotal is not zero here, because the guard above returns first, as it does
+                // for invoices.
                 _frmDiscount.TotalGrossPercentage = _order.TotalGross / _order.OrderTotal;
                 _frmDiscount.ShowDialog();
                 totalDiscount = _frmDiscount.Discount;
