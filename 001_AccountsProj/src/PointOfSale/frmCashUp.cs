@@ -36,6 +36,7 @@ namespace AccountsProj.PointOfSale
         Guid _cashupId;
         string msg = "";
         AlertControl alert = new AlertControl();
+        private bool _retryingEdit;
 
         #endregion
 
@@ -905,10 +906,20 @@ namespace AccountsProj.PointOfSale
             {
                 AppHelper.ShowException(this, ex);
 
-                // The retry starts from a blank cash-up. If the same failure happens again, this
-                // recursion does not stop.
+                // The retry starts from a blank cash-up. It runs once; a second failure only
+                // shows the error.
+                if (_retryingEdit)
+                    return;
                 _cashUp = new CashUpVO();
-                await beginEdit();
+                _retryingEdit = true;
+                try
+                {
+                    await beginEdit();
+                }
+                finally
+                {
+                    _retryingEdit = false;
+                }
             }
         }
 
