@@ -90,8 +90,9 @@ namespace AccountsProj.PointOfSale
             // For example, a From value of 14:30 on some day becomes 00:00 of that same day.
             _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
             // The To bound is the picked value plus one hour, time part included. A picker holding
-            // 10:00 sends 11:00, and one holding midnight sends 01:00 of the same day.
-            _search.To = dtToDate.DateTime.AddHours(1);
+            // 10:00 sends 11:00, and one holding midnight sends midnight of the next day, so the
+            // whole picked day is covered.
+            _search.To = dtToDate.DateTime.TimeOfDay == TimeSpan.Zero ? dtToDate.DateTime.AddDays(1) : dtToDate.DateTime.AddHours(1);
             // Empty text means 0. Text that is not a whole number makes Convert.ToInt32 throw a
             // FormatException, and that exception leaves this method for the caller to handle.
             _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text)? Convert.ToInt32(tbFromCode.Text) : 0;
@@ -486,8 +487,15 @@ namespace AccountsProj.PointOfSale
                 case "btnAdd":
                     // An empty Guid with true opens a new cash-up. The grid is then fully
                     // reloaded, because the new row is not yet in _cashUps.
-                    await Common.CashUpHelper.OpenCashUp(null, Guid.Empty, true);
-                    await dgSearch();
+                    try
+                    {
+                        await Common.CashUpHelper.OpenCashUp(null, Guid.Empty, true);
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnEdit":
                     // A negative handle means no data row is focused, such as in an empty grid or
