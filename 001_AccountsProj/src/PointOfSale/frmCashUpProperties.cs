@@ -132,7 +132,14 @@ namespace AccountsProj.PointOfSale
                     AppHelper.ShowPrintDefault(gcCashUpProperties);
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
             }
         }
