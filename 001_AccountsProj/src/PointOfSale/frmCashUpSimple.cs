@@ -176,11 +176,22 @@ namespace AccountsProj.PointOfSale
             }
             catch (Exception x)
             {
-                // After an error the record is replaced with an empty one and loading runs again;
-                // if the retry also fails it recurses once more with no bound.
+                // After an error the record is replaced with an empty one and loading runs again
+                // once; if the retry also fails loading stops there.
                 AppServer.AppCode.AppHelper.ShowException(this, x);
                 _cashUp = new CashUpVO();
-                await beginEdit();
+                if (!_beginEditRetrying)
+                {
+                    _beginEditRetrying = true;
+                    try
+                    {
+                        await beginEdit();
+                    }
+                    finally
+                    {
+                        _beginEditRetrying = false;
+                    }
+                }
             }
         }
 
@@ -284,6 +295,8 @@ namespace AccountsProj.PointOfSale
         private Guid _cashupId;
 
         private string msg = "";
+
+        private bool _beginEditRetrying;
 
         private AlertControl alert = new AlertControl();
 
