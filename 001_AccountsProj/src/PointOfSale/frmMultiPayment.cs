@@ -180,7 +180,8 @@ namespace AccountsProj.PointOfSale
         {
             try
             {
-                tbfocusedLast = (TempWinTextBox)sender;
+                if (!_noCreditMultiWindows)
+                    tbfocusedLast = (TempWinTextBox)sender;
 
                 if (string.IsNullOrEmpty(tbCustomerCashPaid.Text))
                 {
@@ -311,9 +312,8 @@ namespace AccountsProj.PointOfSale
                 else
                 {
                     CashPaid = Convert.ToDecimal(tbCashPaid.Text);
-                    // Fails when cash due is empty, because Convert.ToDecimal on an empty string
-                    // throws; the error is then shown in the message box below.
-                    tbChange.Text = (CashPaid - Convert.ToDecimal(tbCustomerCashPaid.Text)).ConvertToString();
+                    // An empty cash due counts as zero.
+                    tbChange.Text = (CashPaid - (string.IsNullOrEmpty(tbCustomerCashPaid.Text) ? 0 : Convert.ToDecimal(tbCustomerCashPaid.Text))).ConvertToString();
                 }
 
                 AcceptButton = btnPay;
@@ -474,12 +474,12 @@ namespace AccountsProj.PointOfSale
             if (cbUseAllPoints.Checked)
             {
                 // Use All takes the whole balance when its value does not cover the total;
-                // otherwise it takes just enough points to cover the total. Example: total 20,
-                // rate 0.5, balance 100 gives 40 points.
+                // otherwise it takes the most whole points whose value does not exceed the total.
+                // Example: total 20, rate 0.5, balance 100 gives 40 points.
                 if (_invoiceTotal > (LoyaltyPointsBalance * RedeemRate))
                     tbUsePoints.Text = LoyaltyPointsBalance.ToString();
                 else
-                    tbUsePoints.Text = ((decimal)Convert.ToInt32(_invoiceTotal / RedeemRate)).ConvertToString();
+                    tbUsePoints.Text = ((decimal)Convert.ToInt32(Math.Floor(_invoiceTotal / RedeemRate))).ConvertToString();
             }
             else
                 tbUsePoints.Text = "0";
