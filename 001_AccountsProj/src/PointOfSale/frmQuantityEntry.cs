@@ -164,7 +164,7 @@ namespace AccountsProj.PointOfSale
             }
             else if (btn.Text == ".")
             {
-                currentTyping.Append(".0");
+                currentTyping.Append(".");
             }
             else
             {
