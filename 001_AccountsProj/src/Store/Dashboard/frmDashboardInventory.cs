@@ -146,7 +146,14 @@ namespace AccountsProj.Store.Dashboard
 
         private async void btnRefresh_Click(object sender, EventArgs e)
         {
-            await SetChartsData();
+            try
+            {
+                await SetChartsData();
+            }
+            catch (System.Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
 
         }
 
