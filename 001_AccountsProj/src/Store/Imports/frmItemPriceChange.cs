@@ -151,10 +151,13 @@ namespace AccountsProj.Store.Imports
                 case "btnDelete":
                     try
                     {
-                        // Close() does not return, so the delete call below still runs for an
-                        // unsaved change.
+                        // Close() does not return, so an unsaved change leaves the switch here
+                        // and the delete call below runs only for a stored change.
                         if (_itemPriceChangeId == Guid.Empty)
+                        {
                             this.Close();
+                            break;
+                        }
                         string result = await _fdm.DeleteItemPriceChange(_itemPriceChange);
                         AppServer.AppCode.AppHelper.ShowMessage(this, result);
                         this.Close();
