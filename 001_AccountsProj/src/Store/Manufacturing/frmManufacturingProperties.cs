@@ -60,6 +60,8 @@ namespace AccountsProj.Store.Manufacturing
         /// </summary>
         private async void tsManufacturingProperties_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            try
+            {
             switch (e.ClickedItem.Name)
             {
                 case "btnExit": this.Close(); break;
@@ -69,6 +71,11 @@ namespace AccountsProj.Store.Manufacturing
                 case "btnPrint": currentObj = gvManufacturingProperties.GetFilteredDataSource<ManufacturingPropertyVO>(_list); ; break;
                 case "btnPrintDefault": AppHelper.ShowPrintDefault(gcManufacturingProperties); ; break;
                 case "btnRefresh": await dgSearch(); ; break;
+            }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
             }
         }
         /// <summary>
