@@ -363,7 +363,14 @@ namespace AccountsProj.Store.Reports
                     break;
                 case "btnRefresh":
 
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
 
                     break;
                 case "btnPrintDefault":
@@ -387,12 +394,8 @@ namespace AccountsProj.Store.Reports
         private void stbCustomer_SelectClick(object sender, EventArgs e)
         {
             // The customer picker is opened through stbBranch's method; for goods receipt notes it
-            // is opened a second time with a supplier search, and only that second result is used.
-            var entitySelect = stbBranch.ShowEntitySelect(SearchKinds.CustomerSupplier);
-            if (_kind == InvoiceVO.Kinds.GoodsReceiptNote)
-            {
-                entitySelect = stbBranch.ShowEntitySelect(SearchKinds.SupplierDebitGreaterThanZero);
-            }
+            // is opened with a supplier search instead.
+            var entitySelect = stbBranch.ShowEntitySelect(_kind == InvoiceVO.Kinds.GoodsReceiptNote ? SearchKinds.SupplierDebitGreaterThanZero : SearchKinds.CustomerSupplier);
             if (entitySelect != null)
             {
                 // Only a CustomerSupplierVO result is accepted; any other returned type or a
