@@ -244,9 +244,9 @@ namespace AccountsProj.Store.Reports
 
                 stbItem.Text = _item.Name;
                 _search.Item = _item;
-                // ItemIds grows with each pick and is reset only by refreshGrid when stbItem is
-                // empty, so picking twice without clearing sends both ids.
-                _search.ItemIds.Add(_item.Id);
+                // ItemIds holds only the latest pick and is also reset by refreshGrid when stbItem
+                // is empty.
+                _search.ItemIds = new List<Guid> { _item.Id };
             }
         }
 
