@@ -155,7 +155,14 @@ namespace AccountsProj.Store.Reports
                     AppHelper.ShowPivotGridPrintDefault(this.pivotGridControl1);
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationPivotGridControl(pivotGridControl1, this.Name);//Show Layout Customization
@@ -179,7 +186,8 @@ namespace AccountsProj.Store.Reports
             _search.To = dtToDate.DateTime;
 
             // Both period boxes must hold integer text, or Convert.ToInt32 throws a
-            // FormatException and the refresh stops before any search runs.
+            // FormatException, shown by the click handler, and the refresh stops before any search
+            // runs.
             _search.DaysPeriodAging = Convert.ToInt32(tbDaysPeriod.Text); 
             _search.CountPeriod = Convert.ToInt32(tbCountPeriod.Text);
 
@@ -216,9 +224,11 @@ namespace AccountsProj.Store.Reports
                 // EditValue is expected to be the currency Guid, as bound by InitializeSearch.
                 _search.Currency = (Guid)cbCurrency.EditValue;
             }
-            // The kind is unboxed directly, so cbKind must have a selected value; a null EditValue
-            // throws here.
-            _search.Kind = (InvoiceVO.Kinds)cbKind.EditValue;
+            // A null EditValue means every kind; otherwise the value is unboxed to the kind.
+            if (cbKind.EditValue == null)
+                _search.Kind = null;
+            else
+                _search.Kind = (InvoiceVO.Kinds)cbKind.EditValue;
 
             // The fetched list is kept in _list as well as bound to the grid, so the Print button
             // can hand over the same rows.
