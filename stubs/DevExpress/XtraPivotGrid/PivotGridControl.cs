@@ -299,7 +299,7 @@ public class PivotGridControl : UserControl, ISupportInitialize
             var rowKey = Grid.Rows[hit.RowIndex].Tag as string;
             var values = _rowKeys.FirstOrDefault(k => KeyText(k) == rowKey);
             var field = _rowFields[hit.ColumnIndex];
-            return new PivotGridHitInfo(PivotGridHitTest.Value, new PivotFieldValueEventArgs(field, values?[hit.ColumnIndex]));
+            return new PivotGridHitInfo(PivotGridHitTest.Value, new PivotFieldValueEventArgs(field, values?[hit.ColumnIndex], this, Records(rowKey ?? "*", "*").ToList()));
         }
         return new PivotGridHitInfo(PivotGridHitTest.Cell, null);
     }

@@ -246,7 +246,14 @@ namespace AccountsProj.Store.Reports
                     AppHelper.ShowPivotGridPrintDefault(pivotGridControl1);
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationPivotGridControl(pivotGridControl1, Name);
@@ -302,10 +309,9 @@ namespace AccountsProj.Store.Reports
                     // do nothing.
                     if (field.FieldName.Equals("OrderItemSource.OrderParent.Code") || field.FieldName.Equals("Invoice.Code"))
                     {
-                        var _currentCell = pivotGridControl1.Cells.FocusedCell;
-                        // Uses the focused cell, not the clicked header, to find the underlying
-                        // rows. Only the first source row is used.
-                        var _DrillDownSource = pivotGridControl1.CreateDrillDownDataSource(_currentCell.X, _currentCell.Y);
+                        // Uses the clicked header to find the underlying rows. Only the first
+                        // source row is used.
+                        var _DrillDownSource = hitTest.ValueInfo.CreateDrillDownDataSource();
                         if (_DrillDownSource.RowCount > 0)
                         {
                             var _drillDownRows = _DrillDownSource[0];
