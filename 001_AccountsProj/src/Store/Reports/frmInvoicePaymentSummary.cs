@@ -124,9 +124,13 @@ namespace AccountsProj.Store.Reports
             string msg = "";
             // The whole loaded list is adjusted, not only the filtered rows, and the grid is
             // reloaded afterwards.
-            await _fdm.invoicesAdjustment(_list);
-            refreshGrid();
-            AppHelper.ShowMessage((Form)this, msg);
+            try
+            {
+                await _fdm.invoicesAdjustment(_list);
+                refreshGrid();
+                AppHelper.ShowMessage((Form)this, msg);
+            }
+            catch (Exception ex) { AppHelper.ShowException((Form)this, ex); }
         }
         private void invoiceEdit()
         {
@@ -175,8 +179,9 @@ namespace AccountsProj.Store.Reports
                 _search.Document = tbDocument.Text;
                 _search.BookNumber = tbBookNumber.Text;
                 _search.ClientName = stbCustomer.Text;
-                // These two fields are reset only when the box text is empty. Otherwise they keep
+                // These three fields are reset only when the box text is empty. Otherwise they keep
                 // the object set by the select handlers, not the typed text.
+                if (stbCustomer.Text.Equals("")) _search.CustomerSupplier = null;
                 if(stbCostCenter.Text.Equals(""))_search.CostCenter = null;
                 if (stbBranch.Text.Equals("")) _search.Branch = null;
                 // An empty currency, voucher kind or status sends null, which leaves that filter
