@@ -153,7 +153,14 @@ namespace AccountsProj.Store.Reports
                     AppHelper.ShowPivotGridPrintDefault(pivotGridControl1);
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationPivotGridControl(pivotGridControl1, Name);
@@ -205,8 +212,8 @@ namespace AccountsProj.Store.Reports
             _search.Document = tbDocument.Text;
             _search.BookNumber = tbBookNumber.Text;
             // An empty box becomes 0. Text that is not a whole number throws FormatException, and
-            // a value beyond int range throws OverflowException; either one escapes the async void
-            // click handler.
+            // a value beyond int range throws OverflowException; either one is shown by the click
+            // handler.
             _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
             _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
             _search.ClientName = stbCustomer.Text;
@@ -214,6 +221,10 @@ namespace AccountsProj.Store.Reports
 
             // The filter is cleared only when the box text is empty. Otherwise the object chosen
             // in the select dialog stays in _search, which lives across refreshes.
+            if (this.stbCustomer.Text.Equals(""))
+            {
+                _search.CustomerSupplier = null;
+            }
             if (this.stbCostCenter.Text.Equals(""))
             {
                 _search.CostCenter = null;
