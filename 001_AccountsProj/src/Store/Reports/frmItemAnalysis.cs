@@ -76,9 +76,9 @@ namespace AccountsProj.Store.Reports
                 // Only the date part of the start is kept, so every movement on the first day is
                 // included whatever time the picker holds.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The end bound keeps the picked time and adds one hour, so a To value of 31 Aug
-                // 10:00 searches up to 11:00; the start bound is cut to midnight of its day.
-                _search.To = dtToDate.DateTime.AddHours(1);
+                // The end bound is set to the last second of its day, so a To value of 31 Aug
+                // searches up to 31 Aug 23:59:59; the start bound is cut to midnight of its day.
+                _search.To = new DateTime(dtToDate.DateTime.Year, dtToDate.DateTime.Month, dtToDate.DateTime.Day, 23, 59, 59);
 
                 _search.Store = (Guid?)cbStore.EditValue;
                 _search.ItemClass = (Guid?)cbItemClass.EditValue;
