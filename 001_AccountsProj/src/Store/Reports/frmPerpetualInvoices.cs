@@ -78,7 +78,14 @@ namespace AccountsProj.Store.Reports
                     Close();
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnPrintDefault":
                     AppHelper.ShowPrintDefault(gcPerpetualInvoices);
@@ -445,20 +452,21 @@ namespace AccountsProj.Store.Reports
 
         private void gvInvoiceItem_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
-            RecursExpand(gvPerpetualInvoices , _invoices[gvPerpetualInvoices.FocusedRowHandle].InvoiceItemsList.Count);
+            RecursExpand(gvPerpetualInvoices , gvPerpetualInvoices.FocusedRowHandle);
         }
 
         private async void gvPerpetualInvoices_RowClick(object sender, RowClickEventArgs e)
         {
             // Invoice items are loaded lazily, once per invoice. A non-null InvoiceItemsList means
             // this invoice was already fetched, so it is not fetched again.
-            if (_invoices[gvPerpetualInvoices.FocusedRowHandle].InvoiceItemsList != null ) return;
+            var invoice = gvPerpetualInvoices.GetRow(e.RowHandle) as Data.VO.Store.InvoiceVO;
+            if (invoice == null || invoice.InvoiceItemsList != null ) return;
 
-            Data.EntityBase obj = _invoices[gvPerpetualInvoices.FocusedRowHandle];
+            Data.EntityBase obj = invoice;
             // The current item filter is sent with the request. An invoice loaded earlier keeps
             // the lines filtered by the ItemIds in force at that time until the next search
             // replaces _invoices.
-            IList<Data.VO.Store.InvoiceItemVO> invoiceItems = await _fdm.getInvoiceItemsBy(_invoices[gvPerpetualInvoices.FocusedRowHandle].Id, _search.ItemIds);
+            IList<Data.VO.Store.InvoiceItemVO> invoiceItems = await _fdm.getInvoiceItemsBy(invoice.Id, _search.ItemIds);
 
             // Sorted by price items
             invoiceItems = invoiceItems.OrderBy(o => o.ItemPrice).ToList();
@@ -476,9 +484,10 @@ namespace AccountsProj.Store.Reports
 
         private void gvPerpetualInvoices_DoubleClick(object sender, EventArgs e)
         {
-            // FocusedRowHandle is used as an index into _invoices. This relies on the view showing
-            // rows in the same order as the list.
-            var v = _invoices[(sender as GridView).FocusedRowHandle];
+            // The invoice is read from the focused row of the view, so sorting and grouping do
+            // not change which invoice opens.
+            var v = (sender as GridView).GetFocusedRow() as Data.VO.Store.InvoiceVO;
+            if (v == null) return;
             // The invoice opens by its kind and id, taken from the focused invoice.
             new AccountsProj.Store.frmInvoice().InvoiceShow(v.Kind, null, v.Id, false, null);
         }
@@ -488,7 +497,7 @@ namespace AccountsProj.Store.Reports
 
             // The invoice id is handed to frmInvoice through AppHelper.Id, which ShowFormChild's
             // form reads. It must be set before the form is shown.
-            AppHelper.Id = _invoices[gvPerpetualInvoices.FocusedRowHandle].InvoiceItemsList[(sender as GridView).FocusedRowHandle].Invoice.Id;
+            AppHelper.Id = ((Data.VO.Store.InvoiceItemVO)(sender as GridView).GetFocusedRow()).Invoice.Id;
 
             ShowFormChild<AccountsProj.Store.frmInvoice>(null);
         }
