@@ -33,6 +33,7 @@ namespace AccountsProj.Store.Reports
         InvoiceFDM _fdm = new InvoiceFDM();
         InvoiceFDM.Search _search = new InvoiceFDM.Search();
         IList<ItemVO> _itemList = new List<ItemVO>();
+        bool _posted = false;
 
         private async void frmGeneralInventory_Load(object sender, EventArgs e)
         {
@@ -223,15 +224,16 @@ namespace AccountsProj.Store.Reports
                 return;
             // The colour is passed through static members of the movement form before it opens. A
             // line without a colour leaves whatever those members already hold.
-            if (_list[gvGeneralInventory.FocusedRowHandle].Item.Color != null)
+            int index = gvGeneralInventory.GetDataSourceRowIndex(gvGeneralInventory.FocusedRowHandle);
+            if (_list[index].Item.Color != null)
             {
 
-                frmItemMovement.ItemColorParameter = _list[gvGeneralInventory.FocusedRowHandle].Item.Color.Name;
-                frmItemMovement.ItemColorIdParameter = _list[gvGeneralInventory.FocusedRowHandle].Item.Color.Id;
+                frmItemMovement.ItemColorParameter = _list[index].Item.Color.Name;
+                frmItemMovement.ItemColorIdParameter = _list[index].Item.Color.Id;
 
             }
 
-            ShowReportIndex<frmItemMovement>(_list[gvGeneralInventory.FocusedRowHandle].Item.Code);
+            ShowReportIndex<frmItemMovement>(_list[index].Item.Code);
         }
 
         private async void tsGeneralInventory_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
@@ -245,7 +247,8 @@ namespace AccountsProj.Store.Reports
                     // The search runs again after posting, so the balances shown include the new
                     // adjustment.
                     await endEdit();
-                    await dgSearch();
+                    if (_posted)
+                        await dgSearch();
                     break;
                 case "btnRefresh":
                     await dgSearch();
@@ -349,6 +352,7 @@ namespace AccountsProj.Store.Reports
 
         async Task endEdit()
         {
+            _posted = false;
             try
             {
                 // The selected store is attached to the first line only. An empty list fails at
@@ -376,6 +380,7 @@ namespace AccountsProj.Store.Reports
                 string mess = await _fdm.GenerateInvoiceForStockAdjustment(_list, dtToDate.DateTime, _search.Branch);
 
                 AppHelper.ShowMessage(this, mess);
+                _posted = true;
             }
             catch (Exception ex)
             {
@@ -552,6 +557,7 @@ namespace AccountsProj.Store.Reports
             if (_list == null)
                 return;
             _list.Clear();
+            gvGeneralInventory.RefreshData();
         }
 
         private void btnAggregating_Click(object sender, EventArgs e)
