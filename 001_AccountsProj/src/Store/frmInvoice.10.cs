@@ -61,7 +61,7 @@ public partial class frmInvoice : AppFormBase
 							if (_invoice.Id == Guid.Empty)
 								_isNew = true;
 
-							if (_invoice.Followups != null)
+							if (_invoice.Followups == null)
 								_invoice.Followups = new List<FollowupVO>();
 
 							// Only followups tied to an invoice are added, and Contains keeps a
