@@ -312,12 +312,12 @@ namespace AccountsProj.Store
 
             // FormShow returns the chosen store id, or Guid.Empty when none is picked. Only a real
             // choice replaces the store on the focused row. The row is found by indexing the data
-            // source with the focused row handle.
+            // source with the data source index of the focused row handle.
             var StoreId = new AccountsProj.Store.Reports.frmItemBalanceMini().FormShow(ItemIds, true, showPoint);
             if (StoreId != Guid.Empty)
             {
                 var result = (IList<InvoiceItemVO>)gridViewInvoice.DataSource;
-                var row = result[gridViewInvoice.FocusedRowHandle];
+                var row = result[gridViewInvoice.GetDataSourceRowIndex(gridViewInvoice.FocusedRowHandle)];
                 row.Store = await _fdm.GetStoreById(StoreId);
             }
         }
