@@ -86,7 +86,7 @@ namespace AccountsProj.Store
             {
                 account = _invoice.CustomerSupplier.Account;
             }
-            else if (account == null && _invoice.CustomerSupplier != null)
+            else if (account == null && _invoice.CustomerSupplier != null && _invoice.CustomerSupplier.Parent != null)
             {
                 // Without an own account, the parent's account is used; both are unproxied before
                 // reading.
