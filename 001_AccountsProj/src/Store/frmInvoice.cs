@@ -361,12 +361,12 @@ namespace AccountsProj.Store
 
         private void orderControlsDisEnabled()
         {
-            // Because && binds tighter than ||, the null check on _invoice guards only the Return
-            // branch; the two adjustment comparisons still dereference _invoice directly.
-            if (_invoice != null && _invoice.Type == InvoiceVO.InvoiceTypes.Return &&
+            // The null check on _invoice guards the Return branch and both adjustment
+            // comparisons.
+            if (_invoice != null && (_invoice.Type == InvoiceVO.InvoiceTypes.Return &&
                 _invoice.CustomerSupplier != null ||
                 _invoice.Type == InvoiceVO.InvoiceTypes.AdditionAjustment ||
-                _invoice.Type == InvoiceVO.InvoiceTypes.DeductionAjustment)
+                _invoice.Type == InvoiceVO.InvoiceTypes.DeductionAjustment))
             {
                 stbCustomer.Enabled = false;
                 cbType.Enabled = false;
