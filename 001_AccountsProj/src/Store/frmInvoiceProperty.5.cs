@@ -57,7 +57,7 @@ namespace AccountsProj.Store
             // If nothing usable was picked, the row keeps its current account.
             if (r == null)
                 return;
-                ((IList<InvoiceDefaultValueVO>)gvInvoiceDefaultValueList.DataSource)[gvInvoiceDefaultValueList.FocusedRowHandle].ItemAccount =r;
+                dr.ItemAccount =r;
                 gvInvoiceDefaultValueList.UpdateCurrentRow();
             
         }
@@ -77,7 +77,7 @@ namespace AccountsProj.Store
             if (gvCurrencyNoteList.FocusedColumn.Name == "Photo")
                 DocumentHelper.OpenFileDialog((p) =>
                 {
-                    ((IList<CurrencyNoteVO>)gvCurrencyNoteList.DataSource)[gvCurrencyNoteList.FocusedRowHandle].Photo = p;
+                    ((CurrencyNoteVO)gvCurrencyNoteList.GetRow(gvCurrencyNoteList.FocusedRowHandle)).Photo = p;
                     // Redraws the open editor so the new photo shows at once.
                     gvCurrencyNoteList.RefreshEditor(true);
 
