@@ -108,20 +108,27 @@ namespace AccountsProj.Store
 
         /// <summary>
         /// Shared by the Edit button and double-click. An exception from the empty-grid check
-        /// propagates to the caller, because no catch is set up here.
+        /// is caught and shown here.
         /// </summary>
         private async Task itemEdit()
         {
-            await this.InvokeOnUIThreadAsync(() =>
+            try
             {
-                if (gvInvoicePropertyIndex.RowCount == 0)
-                    throw new Exception("There is no data in the grid");
+                await this.InvokeOnUIThreadAsync(() =>
+                {
+                    if (gvInvoicePropertyIndex.RowCount == 0)
+                        throw new Exception("There is no data in the grid");
 
-                Guid Id = (gvInvoicePropertyIndex.GetRow(gvInvoicePropertyIndex.FocusedRowHandle) as InvoicePropertiesVO).Id;
-                // The dialog is modal, so the refresh below runs only after the editor closes.
-                ShowFormDialog<frmInvoiceProperty>(Id);
-            });
-            await refreshGrid();
+                    Guid Id = (gvInvoicePropertyIndex.GetRow(gvInvoicePropertyIndex.FocusedRowHandle) as InvoicePropertiesVO).Id;
+                    // The dialog is modal, so the refresh below runs only after the editor closes.
+                    ShowFormDialog<frmInvoiceProperty>(Id);
+                });
+                await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private async Task refreshGrid()
