@@ -29,7 +29,7 @@ namespace AccountsProj.Store;
 public partial class frmItem : AppFormBase
 {
     /// <summary>
-    /// Loads the item into every control on the card. Three cases: no selected object with a
+    /// Loads the item into every control on the card. Three cases: no item, no selected object with a
     /// non-empty helper Id builds a new item; no item yet loads by the selected Guid; otherwise the
     /// item already set by navigation is shown. Any exception is shown to the user and leaves the
     /// controls partly filled.
@@ -40,7 +40,7 @@ public partial class frmItem : AppFormBase
         {
             // A new item comes from the server so defaults are set there; the item class stays
             // editable only on this path.
-            if (currentObj == null && AppServer.AppCode.AppHelper.Id != Guid.Empty)
+            if (_item == null && currentObj == null && AppServer.AppCode.AppHelper.Id != Guid.Empty)
             {
                 _item = await _fdm.GetNewItem(AppServer.AppCode.AppHelper.Id);
             }

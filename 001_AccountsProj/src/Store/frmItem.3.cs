@@ -173,6 +173,7 @@ namespace AccountsProj.Store
                     {
                         currentObj = null;
                         AppHelper.Id = _item.ItemGroup.Id;
+                        _item = null;
                         await beginEdit();
                     }
                 }
