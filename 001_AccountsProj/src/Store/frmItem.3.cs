@@ -246,12 +246,12 @@ namespace AccountsProj.Store
         {
             new frmServerSelect(SearchKinds.ItemGroups).ShowDialog();
 
-            // This is assigned before the null check. A cancelled dialog, or a result that is not
-            // a StoreVO, leaves ItemGroup null while the box keeps its old text.
-            _item.ItemGroup = AppHelper.Obj as StoreVO;
+            // A cancelled dialog, or a result that is not a StoreVO, keeps the existing group.
+            StoreVO group = AppHelper.Obj as StoreVO;
 
-            if (_item.ItemGroup == null)
+            if (group == null)
                 return;
+            _item.ItemGroup = group;
 
             stbGroup.Text = getGroupFullPath(_item.ItemGroup);
         }
@@ -259,11 +259,12 @@ namespace AccountsProj.Store
         private async void stbItemClass_SelectClick(object sender, EventArgs e)
         {
             new frmServerSelect(Data.VO.Commons.SearchKinds.ItemClasses).ShowDialog();
-            // As with the group, ItemClass is overwritten with null when nothing is chosen.
+            // As with the group, ItemClass is kept when nothing is chosen.
             // Manufacturing details are refreshed only after a class is picked.
-            _item.ItemClass = AppHelper.Obj as ItemAttributeVO;
-            if (_item.ItemClass == null)
+            ItemAttributeVO itemClass = AppHelper.Obj as ItemAttributeVO;
+            if (itemClass == null)
                 return;
+            _item.ItemClass = itemClass;
             stbItemClass.Text = _item.ItemClass.Name;
 
             await showManufacturing();
@@ -323,7 +324,8 @@ namespace AccountsProj.Store
         private async void btnImageAdd_Click(object sender, EventArgs e)
         {
             FileVO file = new FileVO();
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
             // An empty FileName is taken to mean the user cancelled the dialog.
             if (openFileDialog1.FileName == "")
                 return;
