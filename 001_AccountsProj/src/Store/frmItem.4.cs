@@ -308,9 +308,8 @@ namespace AccountsProj.Store
                 tbPricePresent.Text = numbers.Substring(Int32.Parse(tbPriceDigitStart.Text) - 1, Int32.Parse(tbPriceDigits.Text));
                 if (!string.IsNullOrEmpty(tbPriceDecimal.Text) && tbPriceDecimal.Text != "0")
                     tbPricePresent.Text = tbPricePresent.Text.Insert(Int32.Parse(tbPriceDecimal.Text), ".");
-                // The expiry part is cut from the item code itself, not from the sample digits, so
-                // a code shorter than start plus digits throws here.
-                tbExpiryPresent.Text = tbCode.Text.Substring(Int32.Parse(tbExpiryDateDigitStart.Text) - 1, Int32.Parse(tbExpiryDateDigits.Text));
+                // The expiry part is cut from the sample digits, like the other previews.
+                tbExpiryPresent.Text = numbers.Substring(Int32.Parse(tbExpiryDateDigitStart.Text) - 1, Int32.Parse(tbExpiryDateDigits.Text));
                 // The starts are stored on the item only after every preview substring has
                 // succeeded. A failure above leaves the previous stored values in place.
                 _item.PriceDigitStart = Convert.ToInt16(tbPriceDigitStart.Text);
