@@ -35,9 +35,16 @@ namespace AccountsProj.Store
                 NewRow.Item = _item;
                 // Existing units are passed so the next barcode does not repeat one already on
                 // this item.
-                var BarCode = await _fdm.GetNextBarCode(NewRow, _item.Units);
-                NewRow.BarCode = BarCode;
-                AddItemUnitToList(NewRow);
+                try
+                {
+                    var BarCode = await _fdm.GetNextBarCode(NewRow, _item.Units);
+                    NewRow.BarCode = BarCode;
+                    AddItemUnitToList(NewRow);
+                }
+                catch (Exception ex)
+                {
+                    this.ShowException(ex);
+                }
             }
         }
 
