@@ -124,11 +124,18 @@ namespace AccountsProj.Store
 
             // The typed text in the search box becomes the code filter on every reload, including
             // refresh and after edits.
-            _search.Code = tsItemAttributeIndex.Items["tbSearch"].Text;
-            _list = await _fdm.GetBy(_search, _Kind);
-            gcItemAttribute.DataSource = _list;
-            // Counts every row fetched, not only the rows the grid's own filter shows.
-            ssAttribute.Text = "Item Total = " + (_list.Count.ToString());
+            try
+            {
+                _search.Code = tsItemAttributeIndex.Items["tbSearch"].Text;
+                _list = await _fdm.GetBy(_search, _Kind);
+                gcItemAttribute.DataSource = _list;
+                // Counts every row fetched, not only the rows the grid's own filter shows.
+                ssAttribute.Text = "Item Total = " + (_list.Count.ToString());
+            }
+            catch (Exception ex)
+            {
+                this.ShowException(ex);
+            }
         }
         private async void gvItemAttribute_DoubleClick(object sender, EventArgs e)
         {
