@@ -737,8 +737,8 @@ namespace AccountsProj.Store
                 gridViewItemMovement.Columns["InvoiceItem.ItemColor.Name"].Caption = "اللون";
                 gridViewItemMovement.Columns["InvoiceItem.ItemSize.Name"].Caption = "الحجم";
                 // These two captions exist only in the right-to-left branch.
-                gridViewItemMovement.Columns["InvoiceItem.Invoice.AccountDebit.Name"].Caption = "حساب الدائن";
-                gridViewItemMovement.Columns["InvoiceItem.Invoice.AccountCredit.Name"].Caption = "حساب المدين";
+                gridViewItemMovement.Columns["InvoiceItem.Invoice.AccountDebit.Name"].Caption = "حساب المدين";
+                gridViewItemMovement.Columns["InvoiceItem.Invoice.AccountCredit.Name"].Caption = "حساب الدائن";
             }
 
 
@@ -929,10 +929,12 @@ namespace AccountsProj.Store
                     // and stops the search.
                     _search.FromCode = Convert.ToInt32(tbFromNumber.Text);
                 }
+                else _search.FromCode = 0;
                 if (tbToNumber.Text != "")
                 {
                     _search.ToCode = Convert.ToInt32(tbToNumber.Text);
                 }
+                else _search.ToCode = 0;
 
                 // EditValue is unboxed as int before the enum cast, so the lookup must hold an
                 // int.
@@ -976,6 +978,10 @@ namespace AccountsProj.Store
                 // The customer filter is sent as text too, besides the CustomerSupplier object set
                 // by the selector.
                 _search.ClientName = stbCustomer.Text;
+                if (stbCustomer.Text == "")
+                {
+                    _search.CustomerSupplier = null;
+                }
 
                 if (stbBranch.Text == "")
                 {
