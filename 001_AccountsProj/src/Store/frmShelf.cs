@@ -92,6 +92,7 @@ namespace AccountsProj.Store
                         if (!isNew)
                         {
                             Close();
+                            break;
                         }
                         // Reached only for a new record: a fresh node keeps the same parent so the
                         // next entry starts there, and beginEdit sees an empty Id and asks for a
