@@ -131,6 +131,7 @@ namespace AccountsProj.Store
                 // starts the shelf-then-item picker instead of typing into an empty row. Existing
                 // rows edit normally.
                 if (gvShelfQuantityList.FocusedRowHandle >= 0) return;
+                e.Cancel = true;
                 await addShefItem();
             }
             catch (Exception ex)
