@@ -684,8 +684,8 @@ public partial class frmStockTransfer : AppFormBase
     {
         AppHelper.Code = stbBranch.Text;
         new frmServerSelect(SearchKinds.Branch).ShowDialog();
-        // A cancelled dialog sets the branch to null before stores reload, so the lists widen to
-        // all stores while the box keeps its old text.
+        // A cancelled dialog leaves the current branch, its stores and the box text as they are.
+        if ((AppHelper.Obj as BranchVO) == null) return;
         _stockTransfer.Branch = AppHelper.Obj as BranchVO;
         await Stores_Initializer();
        
@@ -973,7 +973,7 @@ public partial class frmStockTransfer : AppFormBase
             if (AppHelper.Code != "")
             {
                 item = await _fdm.GetItemByCode(AppHelper.Code);
-            isitemFetchedByCodeOnly = true;
+            isitemFetchedByCodeOnly = item != null;
         }
             else if (gvStockTransfer.EditingValue != null)
             {
@@ -1037,8 +1037,8 @@ public partial class frmStockTransfer : AppFormBase
                     {
                         string QuantityDigit = AppHelper.Code.Substring(itemcurrent.QuantityDigitStart - 1, itemcurrent.QuantityDigits);
                         // The quantity is built the same way. For example, "00750" with
-                        // QuantityDecimal 3 gives "00.750", which is 0.75. The result stays in
-                        // _itemQuantity and is reused for later rows until something else sets it.
+                        // QuantityDecimal 3 gives "00.750", which is 0.75. The result is held in
+                        // _itemQuantity until it is written to the row.
                         QuantityDigit = QuantityDigit.Insert(QuantityDigit.Length - itemcurrent.QuantityDecimal, ".");
                         _itemQuantity = Data.CommonMethods.TypeExtenions.ToDecimalBase(QuantityDigit);
                         _itemQuantity = itemcurrent.QuantityDivision != 0 ? (_itemQuantity / itemcurrent.QuantityDivision) : _itemQuantity;
@@ -1047,12 +1047,12 @@ public partial class frmStockTransfer : AppFormBase
                     if (itemcurrent.UseExpiryDate)
                     {
                         string expDay = AppHelper.Code.Substring(itemcurrent.ExpiryDateDigitStart - 1, itemcurrent.ExpiryDateDigits);
-                        // The last two digits of the expiry field are passed to DateTime as the
-                        // month and the first two as the day, under the current year. A value out
-                        // of range throws and lands in the catch below.
+                        // The last two digits of the expiry field are the year and the first two
+                        // the month; the date is the first of that month. A value out of range
+                        // throws and lands in the catch below.
                         Int16 Year = Int16.Parse(expDay.Substring(expDay.Length - 2, 2));
                         Int16 Month = Int16.Parse(expDay.Substring(0, 2));
-                        (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle].ExpiryDate = new DateTime(DateTime.Now.Year, Year, Month);
+                        (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle].ExpiryDate = new DateTime(System.Globalization.CultureInfo.InvariantCulture.Calendar.ToFourDigitYear(Year), Month, 1);
                     }
                 }
                 catch (Exception)
@@ -1064,6 +1064,7 @@ public partial class frmStockTransfer : AppFormBase
                 }
             }
             (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle].Quantity = _itemQuantity;
+            _itemQuantity = 1;
                 (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle].StoreFrom = _stockTransfer.StoreFrom != null ? _stockTransfer.StoreFrom : _mainStore;
                 (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle].StoreTo = _stockTransfer.StoreTo != null ? _stockTransfer.StoreTo : _mainStore;
                 // When the balance check fails, checkItemBalance has already blanked the row. The
@@ -1071,6 +1072,7 @@ public partial class frmStockTransfer : AppFormBase
                 // recalculating the footer.
                 if (await checkItemBalance((gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle]) == false)
                 {
+                    _itemPrice = 0;
                     return;
                 }
 
@@ -1088,7 +1090,7 @@ public partial class frmStockTransfer : AppFormBase
                 }
                 transferItem.Unit = unit;
                 StockTransferItemVO transferItem1 = (gvStockTransfer.DataSource as IList<StockTransferItemVO>)[RowHandle];
-                decimal itemPrice = await _fdm.GetItemPrice(_stockTransfer.StockTransferProperty, itemcurrent);
+                decimal itemPrice = _itemPrice != 0 ? _itemPrice : await _fdm.GetItemPrice(_stockTransfer.StockTransferProperty, itemcurrent);
                 transferItem1.ItemPrice = itemPrice;
                 // A zero price from the transfer property's pricing falls back to the item's cost
                 // price.
@@ -1567,6 +1569,7 @@ public partial class frmStockTransfer : AppFormBase
                 }
             }
         }
+        secondaryUnit = null;
         FooterCalculation();
         // Once lines come from requests, the code, name and unit columns lock for the rest of the
         // session.
