@@ -285,10 +285,10 @@ namespace AccountsProj.Store
 				}
 				try
 				{
-					// The focused row handle is used directly as the index into _stockTransfers. A
+					// The focused row is taken from the grid view by its handle. A
 					// fresh copy is read by Id before it is deleted, then the list is searched
 					// again.
-					StockTransferVO item = await _fdm.GetById(_stockTransfers[gvStockTransferIndex.FocusedRowHandle].Id);
+					StockTransferVO item = await _fdm.GetById(((StockTransferVO)gvStockTransferIndex.GetRow(gvStockTransferIndex.FocusedRowHandle)).Id);
 					msg = await _fdm.Delete(item);
 					this.ShowMessage(msg);
 					dgSearch();
@@ -318,13 +318,14 @@ namespace AccountsProj.Store
 				{
 					// One button toggles posting. A posted row is unposted and any other row is
 					// posted.
-					if (_stockTransfers[gvStockTransferIndex.FocusedRowHandle].IsPost)
+					StockTransferVO focused = (StockTransferVO)gvStockTransferIndex.GetRow(gvStockTransferIndex.FocusedRowHandle);
+					if (focused.IsPost)
 					{
-						msg = _fdm.UnPost(_stockTransfers[gvStockTransferIndex.FocusedRowHandle]);
+						msg = _fdm.UnPost(focused);
 					}
 					else
 					{
-						msg = _fdm.Post(_stockTransfers[gvStockTransferIndex.FocusedRowHandle]);
+						msg = _fdm.Post(focused);
 					}
 					this.ShowMessage(msg);
 				}
@@ -362,10 +363,9 @@ namespace AccountsProj.Store
 			_search.To = dtToDate.DateTime.AddHours(1.0);
 			_search.Document = tbDocument.Text;
 			_search.BookNumber = tbBookNumber.Text;
-			// An empty box means 0. Text that is not a whole number makes Convert.ToInt32 throw
-			// here, before any search runs.
-			_search.FromCode = ((!string.IsNullOrEmpty(tbFromCode.Text)) ? Convert.ToInt32(tbFromCode.Text) : 0);
-			_search.ToCode = ((!string.IsNullOrEmpty(tbToCode.Text)) ? Convert.ToInt32(tbToCode.Text) : 0);
+			// An empty box means 0. Text that is not a whole number also means 0.
+			_search.FromCode = (int.TryParse(tbFromCode.Text, out int fromCode) ? fromCode : 0);
+			_search.ToCode = (int.TryParse(tbToCode.Text, out int toCode) ? toCode : 0);
 			// Branch is cleared only when the box text is empty. Otherwise the value chosen in
 			// stbBranch_SelectClick is kept.
 			if (stbBranch.Text.Equals(""))
@@ -405,8 +405,8 @@ namespace AccountsProj.Store
 			{
 				_search.StockTransferProperty = null;
 			}
-			// The grid is bound to the same list that the click, style and delete handlers index
-			// by row handle.
+			// The grid is bound to the same list that the click, style and delete handlers read
+			// through the grid view by row handle.
 			_stockTransfers = await _fdm.GetBySearch(_search);
 			gcStockTransferIndex.DataSource = _stockTransfers;
 		}
@@ -415,7 +415,7 @@ namespace AccountsProj.Store
 		{
 			if (e.RowHandle >= 0)
 			{
-				if (_stockTransfers[e.RowHandle].IsPost)
+				if (((StockTransferVO)gvStockTransferIndex.GetRow(e.RowHandle)).IsPost)
 				{
 					// Relabels the shared Post button to match the clicked row's state.
 					tsStockTransferIndex.Items["btnPost"].Text = "UnPost";
@@ -431,7 +431,7 @@ namespace AccountsProj.Store
 		{
 			// Unposted rows get a blue gradient and an underlined font. Posted rows keep the
 			// default look.
-			if (e.RowHandle >= 0 && !_stockTransfers[e.RowHandle].IsPost)
+			if (e.RowHandle >= 0 && !((StockTransferVO)gvStockTransferIndex.GetRow(e.RowHandle)).IsPost)
 			{
 				e.Appearance.BackColor = Color.DeepSkyBlue;
 				e.Appearance.BackColor2 = Color.CornflowerBlue;
