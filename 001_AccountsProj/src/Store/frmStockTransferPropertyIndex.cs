@@ -62,6 +62,7 @@ namespace AccountsProj.Store
                     StockTransferPropertyVO selected = (StockTransferPropertyVO)gvOrderPropertyIndex.GetRow(gvOrderPropertyIndex.FocusedRowHandle);
                     if (selected == null) return;
                     ShowFormDialog<frmStockTransferProperty>(selected.Id);
+                    await refreshGrid();
                     break;
                 case "btnDelete":
                     // With no records loaded there is nothing to delete, so no message is shown.
