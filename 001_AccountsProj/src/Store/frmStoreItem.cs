@@ -123,8 +123,15 @@ namespace AccountsProj.Store
                             return;
                         }
 
-                        msg = await _fdm.Delete(_store);
-                        this.Close();
+                        try
+                        {
+                            msg = await _fdm.Delete(_store);
+                            this.Close();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
                         break;
                     }
 
@@ -195,11 +202,12 @@ namespace AccountsProj.Store
             else
             { frmItemSearch = new frmServerSelect(Data.VO.Commons.SearchKinds.Store); }
             frmItemSearch.ShowDialog();
-            _store.Parent = AppHelper.Obj as StoreVO;
-            if (_store.Parent == null)
+            var selectedParent = AppHelper.Obj as StoreVO;
+            if (selectedParent == null)
             {
                 return;
             }
+            _store.Parent = selectedParent;
             stbParent.Text = _store.Parent.Name;
         }
 
