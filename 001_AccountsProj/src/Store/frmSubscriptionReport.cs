@@ -593,8 +593,8 @@ namespace AccountsProj.Store
         }
 
         /// <summary>
-        /// The handler is async because Refresh awaits the search. An exception thrown there is not
-        /// caught here.
+        /// The handler is async because Refresh awaits the search. An exception thrown there is
+        /// shown to the user.
         /// </summary>
         private async void tsItemInventory_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
@@ -605,7 +605,14 @@ namespace AccountsProj.Store
                     break;
 
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
 
                 case "btnPrintDefault":
@@ -639,9 +646,9 @@ namespace AccountsProj.Store
             // The start date is cut to midnight so every row from that whole day matches, whatever
             // time the editor holds.
             _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month,dtFrom.DateTime.Day);
-            // The end bound keeps the editor's time of day and adds one hour; an end value of
-            // 08:22 is sent as 09:22. It is not widened to the end of the day.
-            _search.To = dtToDate.DateTime.AddHours(1);
+            // The end bound is the last moment of the picked day, so the whole end day is
+            // included whatever time the editor holds.
+            _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
             _search.BookNumber= tbBookNumber.Text;
 
@@ -652,18 +659,19 @@ namespace AccountsProj.Store
                 _search.Item= null;
             }           
             // Convert.ToInt32 throws on text that is not a whole number, and the Load handler
-            // shows that exception. An empty box leaves the number from the previous search
-            // unchanged.
+            // shows that exception. An empty box sends 0, which is no lower bound.
             if (tbFromNumber.Text != "")
             {
                 _search.FromCode= Convert.ToInt32(tbFromNumber.Text);
             }
-            // The same rule applies to the upper invoice number: empty text keeps the earlier
-            // value, and text that is not a number throws.
+            else _search.FromCode = 0;
+            // The same rule applies to the upper invoice number: empty text sends 0, and text
+            // that is not a number throws.
             if (tbToNumber.Text != "")
             {
                 _search.ToCode= Convert.ToInt32(tbToNumber.Text);
             }
+            else _search.ToCode = 0;
             if (cbInvoiceType.EditValue == null)
             {
                 _search.InvoiceType = null;
