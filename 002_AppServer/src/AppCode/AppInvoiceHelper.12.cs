@@ -105,11 +105,11 @@ namespace AppServer.AppCode
                     if (isQuantityCollect && quantityParent > 1)
                     {
                         ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.ItemGiftParentRow == parentRow).Quantity = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.ItemGiftParentRow == parentRow).Quantity + 1;
-                        // The row after the gift is replaced with a blank one and the loop moves
+                        // A blank row is inserted after the gift and the loop moves
                         // to the next offer without appending another row.
                         if (((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.ItemGiftParentRow == parentRow).Quantity > 1)
                         {
-                            ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[++RowHandle] = new InvoiceItemVO();
+                            ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Insert(++RowHandle, new InvoiceItemVO());
                             gridViewInvoice.RefreshData();
                             continue;
                         }
