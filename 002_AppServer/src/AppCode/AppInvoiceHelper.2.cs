@@ -78,13 +78,13 @@ namespace AppServer.AppCode
                 }
                 GridView view = sender as GridView;
 
-                if (((IList<InvoiceItemVO>)view.DataSource)[e.RowHandle].Item == null)
+                if (((IList<InvoiceItemVO>)view.DataSource)[view.GetDataSourceRowIndex(e.RowHandle)].Item == null)
                     return;
                 // Highlighting needs the isInInvoice mark set above, a parent offer that is not
                 // hidden, and colouring switched on for itemcurrent.
                 if (itemSpecialOffers.FirstOrDefault(o =>
-                   ((IList<InvoiceItemVO>)view.DataSource)[e.RowHandle].isInInvoice
-                   && (o.ItemSpecial.Id).Equals(((IList<InvoiceItemVO>)view.DataSource)[e.RowHandle].Item.Id)
+                   ((IList<InvoiceItemVO>)view.DataSource)[view.GetDataSourceRowIndex(e.RowHandle)].isInInvoice
+                   && (o.ItemSpecial.Id).Equals(((IList<InvoiceItemVO>)view.DataSource)[view.GetDataSourceRowIndex(e.RowHandle)].Item.Id)
                    && o.ItemParent.HideSpecialOfferInInvoice == false
                    && itemcurrent.ColorSpecialOffer
                    ) != null)
@@ -313,7 +313,7 @@ namespace AppServer.AppCode
             {
                 case ItemVO.SpecialQuantityKinds.Equal:
                     {
-                        double result = (double)((byte)itemcurrentQuantity / (byte)itemcurrent.SpecialQuantity);
+                        double result = Math.Truncate((double)itemcurrentQuantity / Convert.ToDouble(itemcurrent.SpecialQuantity));
                         string percent = "";
                         string discount = "0";
                         if (!string.IsNullOrEmpty(itemcurrent.Discount) && itemcurrent.Discount.Contains("%"))
