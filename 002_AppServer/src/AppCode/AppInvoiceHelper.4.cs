@@ -11,6 +11,7 @@ using static Data.VO.Store.ItemVO;
 using Data.VO.Commons;
 using static Data.VO.Store.InvoiceItemVO;
 using System.Data;
+using System.Globalization;
 using Data.VO.Accounts;
 using Data.VO.Settings;
 using AppServer.BaseForm;
@@ -315,7 +316,7 @@ namespace AppServer.AppCode
                             var year = Convert.ToInt16(barcoedingString.Substring(barcoedingString.Length-2,2));
                             var month = Convert.ToInt16(barcoedingString.Substring(0,2));
 
-                            ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].ExpiryDate = new DateTime(DateTime.Now.Year, year, month);
+                            ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].ExpiryDate = new DateTime(CultureInfo.InvariantCulture.Calendar.ToFourDigitYear(year), month, 1);
                         }
                         
                     }
@@ -330,15 +331,14 @@ namespace AppServer.AppCode
 
                 ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].Quantity = itemQuantity;
                 QuantityRound(ref gridViewInvoice, RowHandle, invoice);
-                // Sums the quantities of this item across all non-add-on rows, including the row
-                // just filled.
-                var itemQuantityTotal = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Where(o => o.Item != null && o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Sum(o => o.Quantity);
+                // Counts the non-add-on rows of this item, including the row just filled.
+                var itemQuantityTotal = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Where(o => o.Item != null && o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Count();
 
                 //In case Items Collect and if Invoice row has only 1 item
                 if (invoice.InvoiceProperty.IsQuantityCollect && itemQuantityTotal > 1 && !isConvertFromOrder && !itemcurrent.IsSpecialOfferEnable)
                 {
-                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Quantity =
-                        ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.Item != null && o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Quantity + 1;
+                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.Item != null && o != ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle] && o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Quantity =
+                        ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).First(o => o.Item != null && o != ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle] && o.Item.Id == itemcurrent.Id && o.itemSpecialOfferParent == null).Quantity + ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].Quantity;
                     if (itemQuantityTotal > 1)
 
                     {
