@@ -23,7 +23,7 @@ namespace AppServer.AppCode
             var total = default(decimal);
 
             var invoice = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[currentRowHandle].Invoice;
-            // Without an invoice, total stays zero, and the decimal division below throws. A row
+            // Without an invoice, total stays zero, and the discount is skipped. A row
             // needs an invoice and a non-zero base.
             if (invoice != null)
             {
@@ -37,6 +37,8 @@ namespace AppServer.AppCode
                 }
             }
 
+            if (total == 0)
+                return;
             var result = (decimal)fdm.FormulaCalculation(q, total, false);
             var paidBalance = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[currentRowHandle].TotalGross;
             ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[currentRowHandle].DiscountedMoney = result * (paidBalance / total);
@@ -108,6 +110,7 @@ namespace AppServer.AppCode
             {
                 if (((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle].Item != null)
                 {
+                    var focusedRow = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle];
                     if (((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle].Item.ItemSpecialOffers != null &&
                         ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle].Item.ItemSpecialOffers.Count > 0)
                     {
@@ -117,7 +120,7 @@ namespace AppServer.AppCode
                         var itemOfferList = new List<InvoiceItemVO>();
                         foreach (var itemSpecialOffer in ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle].Item.ItemSpecialOffers)
                         {
-                            itemOfferList.Add(((IList<InvoiceItemVO>)gridViewInvoice.DataSource).FirstOrDefault(o => o.Item != null && o.Item.Id == itemSpecialOffer.ItemSpecial.Id));
+                            itemOfferList.Add(((IList<InvoiceItemVO>)gridViewInvoice.DataSource).FirstOrDefault(o => o != focusedRow && o.Item != null && o.Item.Id == itemSpecialOffer.ItemSpecial.Id));
                         }
 
                         foreach (var item in itemOfferList)
@@ -125,7 +128,7 @@ namespace AppServer.AppCode
                             ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Remove(item);
                         }
                     }
-                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).RemoveAt(gridViewInvoice.FocusedRowHandle);
+                    ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Remove(focusedRow);
                 }
             }
             gridViewInvoice.RefreshData();
