@@ -29,7 +29,7 @@ namespace AppServer.AppCode
             string columnName = e.Column.Name;
             if (columnName == "SubscriptionFromDate")
             {
-                itemSubscription = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].Item;
+                itemSubscription = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].Item;
                 if (itemSubscription == null)
                     return;
 
@@ -37,30 +37,30 @@ namespace AppServer.AppCode
 
                 // Non-subscription items and rows without subscription data return early and keep
                 // the default display text.
-                if (itemSubscription.ItemClass == null || itemSubscription.ItemClass.Subscription == false || ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription == null)
+                if (itemSubscription.ItemClass == null || itemSubscription.ItemClass.Subscription == false || ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription == null)
                     return;
 
                 // SubscriptionDateTime decides whether the hour and minute are shown along with
                 // the date.
                 if (itemSubscription.ItemClass.SubscriptionDateTime)
-                    e.DisplayText = string.Format("{0:dd/MM/yyyy HH:mm}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription.SubscriptionFromDate);
+                    e.DisplayText = string.Format("{0:dd/MM/yyyy HH:mm}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription.SubscriptionFromDate);
                 else
-                    e.DisplayText = string.Format("{0:dd/MM/yyyy}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription.SubscriptionFromDate);
+                    e.DisplayText = string.Format("{0:dd/MM/yyyy}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription.SubscriptionFromDate);
             }
             else if (columnName == "SubscriptionToDate")
             {
-                itemSubscription = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].Item;
-                if (itemSubscription == null || itemSubscription.ItemClass == null || itemSubscription.ItemClass.Subscription == false || ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription == null)
+                itemSubscription = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].Item;
+                if (itemSubscription == null || itemSubscription.ItemClass == null || itemSubscription.ItemClass.Subscription == false || ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription == null)
                     return;
 
                 if (itemSubscription.ItemClass.SubscriptionDateTime)
-                    e.DisplayText = string.Format("{0:dd/MM/yyyy HH:mm}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription.SubscriptionToDate);
+                    e.DisplayText = string.Format("{0:dd/MM/yyyy HH:mm}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription.SubscriptionToDate);
                 else
-                    e.DisplayText = string.Format("{0:dd/MM/yyyy}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].InvoiceItemSubscription.SubscriptionToDate);
+                    e.DisplayText = string.Format("{0:dd/MM/yyyy}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].InvoiceItemSubscription.SubscriptionToDate);
             }
-            else if (columnName == "ItemExpiryDateOut" && ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].ItemExpiryDateOut != null)
+            else if (columnName == "ItemExpiryDateOut" && ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].ItemExpiryDateOut != null)
             {
-                e.DisplayText = string.Format("{0:" + AppHelper.FormatDate + "}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[e.RowHandle].ItemExpiryDateOut.ExpiryDateOut);
+                e.DisplayText = string.Format("{0:" + AppHelper.FormatDate + "}", ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.GetDataSourceRowIndex(e.RowHandle)].ItemExpiryDateOut.ExpiryDateOut);
             }
         }
 
