@@ -179,8 +179,8 @@ namespace AppServer.AppCode
         public static void SetSubscriptionToDate_ByCount(ref DevExpress.XtraGrid.Views.Grid.GridView gridViewInvoice, int RowHandle)
         {
             ItemVO itemVO = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].Item;
-            itemVO.ItemClass = itemVO.ItemClass.Unproxy<ItemAttributeVO>();
-            if (itemVO == null || itemVO.ItemClass == null || !itemVO.ItemClass.Subscription || ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].InvoiceItemSubscription.SubscriptionFromDate != null)
+            if (itemVO != null && itemVO.ItemClass != null) itemVO.ItemClass = itemVO.ItemClass.Unproxy<ItemAttributeVO>();
+            if (itemVO != null && itemVO.ItemClass != null && itemVO.ItemClass.Subscription && ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].InvoiceItemSubscription.SubscriptionFromDate != null)
             {
                 if (((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[RowHandle].InvoiceItemSubscription != null && itemVO.ItemClass.SubscriptionEffectKind == ItemAttributeVO.SubscriptionEffectKinds.ByCount)
                 {
@@ -231,6 +231,7 @@ namespace AppServer.AppCode
         private static void ExpiryDateLookUp_EditValueChanged(object sender, EventArgs e, ref DevExpress.XtraGrid.Views.Grid.GridView gridViewInvoice)
         {
             // EditValue must be a Guid or its string form; the lookup's ValueMember is "Id".
+            if ((sender as DevExpress.XtraEditors.LookUpEdit).EditValue == null) return;
             Guid id = new Guid((sender as DevExpress.XtraEditors.LookUpEdit).EditValue.ToString());
 
             // The column editor is cleared before the stock check, so it is removed even when the
@@ -413,6 +414,7 @@ namespace AppServer.AppCode
             // Lines without an item are skipped and receive no discount.
             foreach (var item in ((IEnumerable<InvoiceItemVO>)((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Where(o => o.Item != null).ToList()))
             {
+                index = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).IndexOf(item);
                 if (itemGroups != null && itemGroups.Count > 0)
                 {
                     if (itemGroups.Count == 0 || itemGroups.Any(o => o.Id == item.Item.ItemGroup.Id))
@@ -435,9 +437,11 @@ namespace AppServer.AppCode
                 else
                 {
                     isStillCalculating = true;
-                    // Without item groups, the line discount is totalDiscount multiplied by the
-                    // line's TotalCost, not a proportional share.
-                    totalInvoiceItemDis = totalDiscount * ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[index].TotalCost;
+                    // Without item groups, the line discount is a share of totalDiscount in
+                    // proportion to the line's gross over the gross of all item lines (none when
+                    // that gross is zero).
+                    var itemsGross = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource).Where(o => o.Item != null).Sum(o => o.TotalGross);
+                    totalInvoiceItemDis = itemsGross == 0 ? 0 : totalDiscount * ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[index].TotalGross / itemsGross;
                     gridViewInvoice.SetRowCellValue(index, gridViewInvoice.Columns["Discount"], Decimal.Round(totalInvoiceItemDis, AppHelper.Fraction));
                     gridViewInvoice.SetRowCellValue(index, gridViewInvoice.Columns["DiscountedMoney"], Decimal.Round(totalInvoiceItemDis, AppHelper.Fraction));
                     index++;
