@@ -90,23 +90,25 @@ namespace AppServer.AppCode
                 itemList.Add(item);
             }
             // Each item fills the row at rowHandle, then a blank row is appended at the end of the
-            // list and rowHandle moves on by one. Later items therefore land in fresh rows only
-            // when the starting row is the last one.
+            // list and rowHandle moves to that appended row. Later items therefore always land in
+            // fresh rows.
+            int lastFilledRow = rowHandle - 1;
             foreach (ItemVO item1 in itemList)
             {
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].Item = item1;
-                insertTax(taxDefualt, gvStageItem.FocusedRowHandle, true, ref gvStageItem);
+                insertTax(taxDefualt, rowHandle, true, ref gvStageItem);
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].Store = mainStore;
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].Quantity = decimal.One;
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].ItemPrice = item1.SalePrice;
                 PaymentKindAmountCalculation(ref gvStageItem, rowHandle, fdm);
+                lastFilledRow = rowHandle;
                 gridViewInvoiceAddNewRow(ref gvStageItem);
-                rowHandle = rowHandle + 1;
+                rowHandle = ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource).Count - 1;
             }
 
-            // After the loop, rowHandle is one past the last filled row. Focus goes back to that
+            // After the loop, lastFilledRow is the last filled row. Focus goes back to that
             // row, with the Quantity editor open.
-            gvStageItem.FocusedRowHandle = rowHandle - 1;
+            gvStageItem.FocusedRowHandle = lastFilledRow;
             gvStageItem.FocusedColumn = gvStageItem.Columns["Quantity"];
             gvStageItem.ShowEditor();
         }
@@ -319,12 +321,14 @@ namespace AppServer.AppCode
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmountInput = AppHelper.ConvertToString(((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].TotalNet);
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmount = ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].TotalNet;
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmountInput = "";
+                ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmount = decimal.Zero;
             }
             else if (((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].PaymentKind == MaintenanceStageItemVO.PaymentKinds.Insurance)
             {
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmountInput = AppHelper.ConvertToString(((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].TotalNet);
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmount = ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].TotalNet;
                 ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmountInput = "";
+                ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmount = decimal.Zero;
 
             }
             else if (((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].PaymentKind == MaintenanceStageItemVO.PaymentKinds.Mixed)
