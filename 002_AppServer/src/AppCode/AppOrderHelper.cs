@@ -23,6 +23,7 @@ using Data.VO.Settings;
 using Business.Store;
 using System.Drawing;
 using Data.VO.Accounts.Reports;
+using System.Runtime.CompilerServices;
 
 namespace AppServer.AppCode
 {
@@ -32,6 +33,10 @@ namespace AppServer.AppCode
         /// A single DAO instance is shared by every call that needs an item's main unit.
         /// </summary>
         static ItemUnitDAO daoItemUnit = new ItemUnitDAO();
+        /// <summary>
+        /// Special-offer row handlers attached to each grid, one pair per item id.
+        /// </summary>
+        private static readonly ConditionalWeakTable<GridView, Dictionary<object, Tuple<RowFilterEventHandler, RowStyleEventHandler>>> specialOfferHandlers = new ConditionalWeakTable<GridView, Dictionary<object, Tuple<RowFilterEventHandler, RowStyleEventHandler>>>();
         /// <summary>
         /// Adds the item or items resolved from AppHelper.Code (or the grid's editing value) at
         /// rowHandle. It sets price, unit, tax and rounding, appends a blank trailing row, and for
@@ -698,7 +703,7 @@ namespace AppServer.AppCode
                     }
                 }
 
-                if (((IList<OrderItemVO>)gvOrder.DataSource).Count >= RowHandle)
+                if (((IList<OrderItemVO>)gvOrder.DataSource).Count <= RowHandle)
                 {
                     return;
                 }
@@ -707,7 +712,7 @@ namespace AppServer.AppCode
                 RowHandle++;
             }
 
-            gvOrder.CustomRowFilter += (sender, e) =>
+            RowFilterEventHandler rowFilter = (sender, e) =>
             {
                 GridView view = sender as GridView;
 
@@ -736,7 +741,7 @@ namespace AppServer.AppCode
                     }
                 }
             };
-            gvOrder.RowStyle += (sender, e) =>
+            RowStyleEventHandler rowStyle = (sender, e) =>
             {
                 // Negative handles belong to group rows and the new-item row, which have no entry
                 // in the data source.
@@ -767,6 +772,19 @@ namespace AppServer.AppCode
                     }
                 }
             };
+
+            var handlers = specialOfferHandlers.GetOrCreateValue(gvOrder);
+            Tuple<RowFilterEventHandler, RowStyleEventHandler> previous;
+
+            if (handlers.TryGetValue(itemcurrent.Id, out previous))
+            {
+                gvOrder.CustomRowFilter -= previous.Item1;
+                gvOrder.RowStyle -= previous.Item2;
+            }
+
+            gvOrder.CustomRowFilter += rowFilter;
+            gvOrder.RowStyle += rowStyle;
+            handlers[itemcurrent.Id] = Tuple.Create(rowFilter, rowStyle);
         }
         /// <summary>
         /// RowHandle is passed by ref and stepped back to the parent row, so the caller's variable
@@ -779,9 +797,9 @@ namespace AppServer.AppCode
 
             if (itemcurrent.SpecialQuantityKind == ItemVO.SpecialQuantityKinds.RepeatedQuantity)
             {
-                double newDiscount = (byte)itemcurrentQuantity / (byte)itemcurrent.SpecialQuantity;
+                double newDiscount = (int)(itemcurrentQuantity / itemcurrent.SpecialQuantity);
                 string discountPercentageSign = "";
-                string discountPercentageValue = "0";
+                string discountPercentageValue = string.IsNullOrEmpty(itemcurrent.Discount) ? "0" : itemcurrent.Discount;
 
                 // A percentage discount such as "10%" is split into "10" and "%" and rebuilt as
                 // "10%".
@@ -791,7 +809,9 @@ namespace AppServer.AppCode
                     discountPercentageSign = "%";
                 }
 
-                newDiscount = Convert.ToDouble(discountPercentageValue);
+                // An amount is earned once per complete set; a percentage already scales with the
+                // line and is taken once a set is complete.
+                newDiscount = (discountPercentageSign == "" ? newDiscount : Math.Min(newDiscount, 1)) * Convert.ToDouble(discountPercentageValue);
 
                 if (newDiscount == 0)
                 {
