@@ -55,13 +55,13 @@ namespace AppServer.AttendanceMachine
             System.Diagnostics.ProcessStartInfo ProcessInfo;
             System.Diagnostics.Process Process;
 
-            // /K keeps the shell open after the command, so the process is ended explicitly below.
-            ProcessInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/K " + Command);
+            // /C closes the shell once the command finishes, so the process is awaited below.
+            ProcessInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/C " + Command);
             ProcessInfo.CreateNoWindow = true;
             ProcessInfo.UseShellExecute = true;
 
             Process = System.Diagnostics.Process.Start(ProcessInfo);
-            Process.Kill();
+            Process.WaitForExit();
         }
 
         public ICollection<Data.VO.HR.Attendance.AttendanceMachineVO> GetLogData(Data.VO.HR.Attendance.AttendanceMachineVO attendanceMachie, DateTime fromDate, DateTime toDate)
