@@ -207,6 +207,11 @@ namespace AppServer.BaseForm
                     }
 
                     cbKind.EditValueChanged += cbKind_SelectedIndexChanged;
+
+                    if (_multiSelect)
+                    {
+                        AppHelper.ObjectList = new List<object>();
+                    }
                 }
                 else
                 {
@@ -1173,14 +1178,13 @@ namespace AppServer.BaseForm
                         // calls are made for one pick.
                         if (selectedAccount.IsAccountAllocation == false && selectedAccount.AccountType == AccountVO.AccountTypes.Customers && await _fdm.GetNumberofAccounts(selectedAccount.Id) > 0)
                         {
-                            // The value is assigned as an int, not as the AccountSelectKinds enum
-                            // value.
-                            cbKind.EditValue = (int)AccountVO.AccountSelectKinds.Customer;
+                            // The value is assigned as the AccountSelectKinds enum value.
+                            cbKind.EditValue = AccountVO.AccountSelectKinds.Customer;
                             return;
                         }
                         if (selectedAccount.IsAccountAllocation == false && selectedAccount.AccountType == AccountVO.AccountTypes.Supplier && await _fdm.GetNumberofAccounts(selectedAccount.Id) > 0)
                         {
-                            cbKind.EditValue = (int)AccountVO.AccountSelectKinds.Supplier;
+                            cbKind.EditValue = AccountVO.AccountSelectKinds.Supplier;
                             return;
                         }
                         // Plain accounts, and allocation accounts that have children, are returned
