@@ -67,6 +67,8 @@ namespace AppServer.BaseForm
 
         private async void refreshGrid()
         {
+            try
+            {
 
             // Reads the search text from the toolbar item named "tbSearch", so that item name must
             // exist on the index toolbar.
@@ -76,6 +78,11 @@ namespace AppServer.BaseForm
             _list = await _fdm.GetBy(code );
             gcTemplate.DataSource = _list;
             gvTemplate.RefreshData();
+            }
+            catch (Exception exception)
+            {
+                this.ShowException(exception);
+            }
 
         }
 
