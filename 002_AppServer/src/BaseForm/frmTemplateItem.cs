@@ -95,8 +95,15 @@ namespace AppServer.BaseForm
                 case "btnDelete":
                     if (_template == null)
                         return;
-                    await _fdm.Delete(_template.Id);
-                    this.Close();
+                    try
+                    {
+                        await _fdm.Delete(_template.Id);
+                        this.Close();
+                    }
+                    catch (Exception exception)
+                    {
+                        this.ShowException(exception);
+                    }
                     break;
                 case "btnPrint":
                     currentObj = _template;
@@ -124,10 +131,17 @@ namespace AppServer.BaseForm
             // is kept.
             if (stbParent.Text.Equals(string.Empty))
                _template.Parent = null;
-            var message = await _fdm.Persist(_template);
-            this.ShowMessage(message);
+            try
+            {
+                var message = await _fdm.Persist(_template);
+                this.ShowMessage(message);
 
-            this.Close();
+                this.Close();
+            }
+            catch (Exception exception)
+            {
+                this.ShowException(exception);
+            }
         }
 
      
