@@ -223,7 +223,7 @@ namespace AppServer.Commons.AI
       if (gridView == null) return result;
 
       // rowIndex is passed directly as the row handle to GetRowCellValue.
-      for (int rowIndex = 0; rowIndex < gridView.RowCount; rowIndex++)
+      for (int rowIndex = 0; rowIndex < gridView.DataRowCount; rowIndex++)
       {
         var row = new Dictionary<string, object>();
 
@@ -244,7 +244,8 @@ namespace AppServer.Commons.AI
 
     /// <summary>
     /// Reads the raw rows of the pivot's DataSource, not the aggregated pivot cells. A source that
-    /// does not implement IEnumerable, such as a bare DataTable, yields an empty list.
+    /// is a DataTable is read through its default view. Any other source that does not implement
+    /// IEnumerable yields an empty list.
     /// </summary>
     public static List<Dictionary<string, object>> GetPivotGridData(PivotGridControl pivotGridControl)
     {
@@ -255,7 +256,22 @@ namespace AppServer.Commons.AI
       try
       {
         // Try to get data from PivotGridControl's underlying DataSource
-        if (pivotGridControl.DataSource is System.Collections.IEnumerable enumerable)
+        if (pivotGridControl.DataSource is System.Data.DataTable table)
+        {
+          // Rows are read through the table's default view, keyed by column name.
+          foreach (System.Data.DataRowView rowView in table.DefaultView)
+          {
+            var row = new Dictionary<string, object>();
+            foreach (System.Data.DataColumn column in table.Columns)
+            {
+              var cellValue = rowView[column.ColumnName];
+              row[column.ColumnName] = cellValue == DBNull.Value ? null : cellValue;
+            }
+            if (row.Count > 0)
+              result.Add(row);
+          }
+        }
+        else if (pivotGridControl.DataSource is System.Collections.IEnumerable enumerable)
         {
           // Null items are skipped entirely and add no row.
           foreach (var item in enumerable)
@@ -366,9 +382,9 @@ namespace AppServer.Commons.AI
 
     private static bool IsSimpleType(Type propertyType)
     {
-      // Only these types are stored as-is. Anything else, such as int?, DateTimeOffset or
-      // TimeSpan, is treated as complex and goes through nested-property flattening. Of the
-      // nullable types, only DateTime?, decimal? and Guid? are listed here.
+      // Only these types, and nullable forms of them, are stored as-is. Anything else, such as
+      // DateTimeOffset or TimeSpan, is treated as complex and goes through nested-property
+      // flattening.
       return propertyType.IsPrimitive ||
               propertyType == typeof(string) ||
               propertyType == typeof(DateTime) ||
@@ -377,7 +393,8 @@ namespace AppServer.Commons.AI
               propertyType.IsEnum ||
               propertyType == typeof(DateTime?) ||
               propertyType == typeof(decimal?) ||
-              propertyType == typeof(Guid?);
+              propertyType == typeof(Guid?) ||
+              (Nullable.GetUnderlyingType(propertyType) is Type underlyingType && IsSimpleType(underlyingType));
     }
 
     /// <summary>
@@ -447,7 +464,7 @@ namespace AppServer.Commons.AI
         return string.Empty;
 
       // Get form information
-      var namespaceName = GetFormNamespace<AppFormBase>(appFormBase);
+      var namespaceName = GetFormNamespace((System.Windows.Forms.Form)appFormBase);
       var formName = appFormBase.Name;
       var formTypeName = appFormBase.GetType().Name;
 
