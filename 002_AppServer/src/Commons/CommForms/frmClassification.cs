@@ -46,8 +46,12 @@ namespace AppServer.Commons.CommForms
                         return;
                     if (DialogResult.No == MessageBox.Show("Are you sure to DELETE THIS item?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
                         return;
-                    msg = await _fdm.Delete(_classification);
-                    this.Close();
+                    try
+                    {
+                        msg = await _fdm.Delete(_classification);
+                        this.Close();
+                    }
+                    catch (Exception ex) { AppServer.AppCode.AppHelper.ShowException(this, ex); }
                     break;
                 case "btnPrint":
                     currentObj = _classification;
@@ -81,7 +85,10 @@ namespace AppServer.Commons.CommForms
                 Text = _classification.Name;
             }
             cbType.DataSourceEnum(typeof(AccountVO.NodeTypes));
-            _classification.NodeType = (AccountVO.NodeTypes)cbType.EditValue;
+            if (_classification.Id != Guid.Empty)
+                cbType.EditValue = _classification.NodeType;
+            else
+                _classification.NodeType = (AccountVO.NodeTypes)cbType.EditValue;
             // Node type can be chosen only while the entry has no Id; after that the combo stays
             // locked.
             if (_classification.Id != Guid.Empty)
