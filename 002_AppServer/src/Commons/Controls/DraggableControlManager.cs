@@ -37,7 +37,7 @@ namespace AppServer.Commons.Controls
         private void Control_MouseMove(object sender, MouseEventArgs e)
         {
             // Negative means the pointer is left of or above the control.
-            if (e.X < 0 || e.Y < 0) return;
+            if (!isDragging && (e.X < 0 || e.Y < 0)) return;
             // Coordinates are relative to the control, so moving it by the delta puts the press
             // point back under the pointer: press at (10,5), pointer at (14,5) gives Left +4.
             if (isDragging)
