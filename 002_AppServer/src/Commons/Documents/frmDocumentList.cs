@@ -24,6 +24,7 @@ public partial class frmDocumentList : BaseForm.AppFormBase
     DocumentFDM _fdm = new();
     string msg = "";
     List<Guid> parentIds = new();
+    int searchVersion;
     DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit photoEditor = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
 
     /// <summary>
@@ -81,13 +82,16 @@ public partial class frmDocumentList : BaseForm.AppFormBase
     /// </summary>
     private async void dgSearch() {
         try {
-            parentIds.Clear();
+            parentIds = new();
+            int version = ++searchVersion;
             if (tvDocument.FocusedNode != null) {
                 Guid parentId = (tvDocument.GetDataRecordByNode(tvDocument.FocusedNode) as DocumentVO).Id;
                 parentIds.Add(parentId);
                 GetAllChildrenIds(tvDocument.FocusedNode.Nodes);
             }
-            _documentList = await _fdm.GetSubDocumentBy(tsDocumentList.Items["tbSearch"].Text, parentIds);
+            var result = await _fdm.GetSubDocumentBy(tsDocumentList.Items["tbSearch"].Text, parentIds);
+            if (version != searchVersion) return;
+            _documentList = result;
             gcDocumentList.DataSource = _documentList;
         }
         catch (Exception) { }
