@@ -165,9 +165,9 @@ namespace AppServer.Commons
                 // not interrupted.
                 if (_gvControls.ActiveEditor != null && _gvControls.IsEditing) { return; }
 
-                // Focuses the panel control named by the grid's focused row, which highlights on
-                // the panel the field that row describes.
-                EmployeeRequestPropertyDetailVO employeeRequestPropertyDetail = (_gvControls.DataSource as IList<EmployeeRequestPropertyDetailVO>)[_gvControls.FocusedRowHandle];
+                // Focuses the panel control named by the row that passed the check above, which
+                // highlights on the panel the field that row describes.
+                EmployeeRequestPropertyDetailVO employeeRequestPropertyDetail = (_gvControls.DataSource as IList<EmployeeRequestPropertyDetailVO>)[focusedRowHandle];
                 _mainPanel.Controls[employeeRequestPropertyDetail.ControlName].Focus();
             }
         }
@@ -356,7 +356,7 @@ namespace AppServer.Commons
         public async Task RefreshFormControls(Control pControls, IList<EmployeeRequestPropertyDetailVO> employeeRequestPropertyDetails)
         {
             // Dispose all controls
-            foreach (Control control in pControls.Controls)
+            foreach (Control control in pControls.Controls.Cast<Control>().ToList())
             { control.Dispose(); }
             pControls.Controls.Clear();
 
