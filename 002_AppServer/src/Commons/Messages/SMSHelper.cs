@@ -55,8 +55,15 @@ namespace AppServer.Commons.Messages
                 }
                 StringBuilder sb = new StringBuilder();
                 sb.Append(customerSupplier.CellPhone);
-                // Messages go out strictly one after another.
-                await ReminderSMS.Instance.SMSSend(sb, now);
+                // Messages go out strictly one after another; a failed send does not stop the rest.
+                try
+                {
+                    await ReminderSMS.Instance.SMSSend(sb, now);
+                }
+                catch (Exception ex)
+                {
+                    await AppHelper.ShowException(ex);
+                }
             }
         }
         public static async void SendToEmployees(IList<EmployeeVO> employees, IList<string> parameters, string SMSdMessage)
@@ -77,7 +84,14 @@ namespace AppServer.Commons.Messages
                 }
                 StringBuilder sb = new StringBuilder();
                 sb.Append(employee.Contact.CellPhone);
-                await ReminderSMS.Instance.SMSSend(sb, now);
+                try
+                {
+                    await ReminderSMS.Instance.SMSSend(sb, now);
+                }
+                catch (Exception ex)
+                {
+                    await AppHelper.ShowException(ex);
+                }
             }
         }
 
@@ -101,7 +115,14 @@ namespace AppServer.Commons.Messages
                 }
                 StringBuilder sb = new StringBuilder();
                 sb.Append(lease.Tenant.CellPhone);
-                await ReminderSMS.Instance.SMSSend(sb, now);
+                try
+                {
+                    await ReminderSMS.Instance.SMSSend(sb, now);
+                }
+                catch (Exception ex)
+                {
+                    await AppHelper.ShowException(ex);
+                }
             }
         }
     }
