@@ -110,6 +110,8 @@ namespace AppServer.Commons
             }
             catch (Exception ex)
             {
+                // The failure is shown, and the caller goes on to print the report.
+                await AppHelper.ShowException(ex);
             }
 
         }
