@@ -103,8 +103,8 @@ namespace AppServer.Commons.School
                 }
                 ((IList<GradeFeeItemVO>)gvGradeFeeItem.DataSource)[RowHandle].ItemPrice = itemcurrent.SalePrice;
                 // RowHandle is used as an index into the data source list, and each new row is
-                // added at the end of that list.
-                gridViewAddNewRow(ref gvGradeFeeItem);
+                // inserted right after the filled row.
+                ((IList<GradeFeeItemVO>)gvGradeFeeItem.DataSource).Insert(RowHandle + 1, new GradeFeeItemVO()); gvGradeFeeItem.RefreshData();
                 RowHandle += 1;
             }
 
