@@ -47,7 +47,14 @@ namespace AppServer.Commons.School
                     // With the id cleared, beginEdit asks GetNewGradeFee for a fresh schedule
                     // instead of reloading the current one.
                     _gradeFeeId = Guid.Empty;
-                    await beginEdit();
+                    try
+                    {
+                        await beginEdit();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnDelete":
                     try
