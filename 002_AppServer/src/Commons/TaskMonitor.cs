@@ -59,12 +59,15 @@ namespace AppServer.Commons
                 try
                 {
 
-                    _waitingForm = new frmWaitingForm
+                    var form = new frmWaitingForm
                     {
                         ShowOnTopMode = DevExpress.XtraWaitForm.ShowFormOnTopMode.AboveParent,
                         Owner = Parent as Form,
                     };
-                    _waitingForm.Show();
+                    form.Show();
+                    Interlocked.Exchange(ref _waitingForm, form);
+                    // Dispose may have run while the form was being created.
+                    if (_disposed) SafeCloseAndDispose(Interlocked.Exchange(ref _waitingForm, null));
                 }
                 catch (Exception)
                 {
@@ -84,10 +87,9 @@ namespace AppServer.Commons
             }
 
             // No continuation options are given, so cleanup runs whether the task succeeds, faults
-            // or is canceled. FromCurrentSynchronizationContext throws InvalidOperationException
-            // if the constructing thread has no current context.
-            _task.ContinueWith(_ => CleanupUI(),
-                TaskScheduler.FromCurrentSynchronizationContext());
+            // or is canceled. Cleanup is posted through the captured context, after form creation.
+            _task.ContinueWith(_ => _uiContext.Post(s => CleanupUI(), null),
+                TaskScheduler.Default);
         }
         private void CleanupUI()
         {
@@ -496,7 +498,7 @@ namespace AppServer.Commons
                     // cleanup
                     if (disabledControl != null)
                     {
-                        try { disabledControl.Enabled = true; } catch (Exception) { }
+                        try { ExecuteOnUIThread(disabledControl, () => disabledControl.Enabled = true); } catch (Exception) { }
                     }
                 }
 
@@ -540,7 +542,7 @@ namespace AppServer.Commons
                     // cleanup
                     if (disabledControl != null)
                     {
-                        try { disabledControl.Enabled = true; } catch (Exception) { }
+                        try { ExecuteOnUIThread(disabledControl, () => disabledControl.Enabled = true); } catch (Exception) { }
                     }
                 }
 
