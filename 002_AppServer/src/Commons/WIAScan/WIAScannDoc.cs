@@ -25,7 +25,7 @@ namespace AppServer.Commons.WIAScan
                     // WIA item collections are 1-based, so index 1 is the device's first item.
                     WIA.Item scannnerItem = scannerDevice.Items[1];
 
-                    AdjustScannerSettings(scannnerItem, 150, 0, 0, 8, 11, 0, 0, 125);
+                    AdjustScannerSettings(scannnerItem, 150, 0, 0, 8 * 150, 11 * 150, 0, 0, 1);
 
                     const string formatID_TIFF = WIA.FormatID.wiaFormatTIFF;
 
