@@ -41,7 +41,7 @@ namespace AppServer.Commons
     {
         public static DateTime? CombineDateTime_Nullable(this DevDateEdit dtDate, DevDateEdit dtTime)
         {
-            if (dtDate.Properties.AllowNullInput == DevExpress.Utils.DefaultBoolean.True)
+            if (dtDate.EditValue == null)
                 return null;
             // The date comes from dtDate and the time from dtTime down to whole seconds;
             // milliseconds are dropped.
@@ -62,9 +62,9 @@ namespace AppServer.Commons
         {
             if (Photo != null)
             {
-                // The stream is disposed when the method returns, although Image.FromStream
-                // expects its stream to stay open for the image's lifetime.
-                using (MemoryStream ms = new MemoryStream(Photo))
+                // The stream is left open because Image.FromStream expects its stream to stay
+                // open for the image's lifetime.
+                MemoryStream ms = new MemoryStream(Photo);
                 {
                     return Image.FromStream(ms);
                 }
@@ -86,7 +86,7 @@ namespace AppServer.Commons
                     (entityBase as VoucherVO).VoucherProperty.Branch = (entityBase as VoucherVO).Branch = AppHelper.CurrentUser.Branch;
                 else if (entityBase is StockTransferVO)
                     (entityBase as StockTransferVO).StockTransferProperty.Branch =
-                        (entityBase as StockTransferVO).StockTransferProperty.Branch = AppHelper.CurrentUser.Branch;
+                        (entityBase as StockTransferVO).Branch = AppHelper.CurrentUser.Branch;
 
                 winButtonEdit.Text = AppHelper.CurrentUser.Branch?.Name;
 
