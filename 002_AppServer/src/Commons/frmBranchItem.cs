@@ -61,14 +61,14 @@ namespace AppServer.Commons
 
                 cbHeaderFull.Checked = _branch.HeaderFull;
 
-                tbLandPhone.Text = _branch.Contact.LandPhone;
-                tbCellPhone.Text = _branch.Contact.CellPhone;
-                tbFax.Text = _branch.Contact.Fax;
-                tbEmail.Text = _branch.Contact.Email;
-                tbWebSite.Text = _branch.Contact.WebSite;
-                tbHomeAdrees.Text = _branch.Contact.HomeAdrees;
-                tbWorkAdrees.Text = _branch.Contact.WorkAdrees;
-                tbPostCode.Text = _branch.Contact.PostCode;
+                tbLandPhone.Text = _branch.Contact?.LandPhone;
+                tbCellPhone.Text = _branch.Contact?.CellPhone;
+                tbFax.Text = _branch.Contact?.Fax;
+                tbEmail.Text = _branch.Contact?.Email;
+                tbWebSite.Text = _branch.Contact?.WebSite;
+                tbHomeAdrees.Text = _branch.Contact?.HomeAdrees;
+                tbWorkAdrees.Text = _branch.Contact?.WorkAdrees;
+                tbPostCode.Text = _branch.Contact?.PostCode;
 
                 #region Tax =================
 
