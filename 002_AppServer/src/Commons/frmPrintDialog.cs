@@ -203,7 +203,8 @@ namespace AppServer.Commons
                 
                 _reportPath = null;
                 getFocusedReport();
-                await PrintHelper.ExportToMail(newReport, _focusedReport);
+                bool showDialog = _showDialog, multiPrint = isMultiPrint, firstInitialise = _firstInitialise;
+                await PrintHelper.ExportToMail(newReport, currentReport);
                 _copiesNumber = currentReport.CopiesNumber;
                 newReport.PrinterName = currentReport.PrinterName;
                 
@@ -221,14 +222,14 @@ namespace AppServer.Commons
                     return;
                 }
                 
-                if (isMultiPrint == true && _firstInitialise == true && _showDialog == false)
+                if (multiPrint == true && firstInitialise == true && showDialog == false)
                 {
                     newReport.ShowPreview();
                     Close();
                     return;
                 }
 
-                if (_firstInitialise == false && _showDialog == false)
+                if (firstInitialise == false && showDialog == false)
                 {
                     newReport.ShowPreviewDialog();
                     _firstInitialise = false;
@@ -483,12 +484,13 @@ namespace AppServer.Commons
                     { 
                         if (MessageBox.Show("Are you sure you want to delete this Report?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                             break;
-                        if (_reports[gvPrintDialog.FocusedRowHandle].Id == Guid.Empty)
+                        ReportVO selectedReport = (ReportVO)gvPrintDialog.GetRow(gvPrintDialog.FocusedRowHandle);
+                        if (selectedReport.Id == Guid.Empty)
                         {
                             alert.Show(this, "Error", "The Report has NOT been saved yet", ".......", Properties.Resources.close16);
                             break;
                         }
-                        msg = await _fdm.Delete(_reports[gvPrintDialog.FocusedRowHandle]);
+                        msg = await _fdm.Delete(selectedReport);
                         await dgSearch();
                         alert.Show(this, "Notification", msg, ".......", Properties.Resources.Document_Up);
                     }
@@ -757,6 +759,7 @@ namespace AppServer.Commons
                 FillReportDataSource(ref newReport, false, _currentReport);
 
                 mdiController.OpenReport(newReport);
+                _stream = null;
                 designForm.ShowDialog();
                
                     if(_stream != null)
@@ -876,7 +879,7 @@ namespace AppServer.Commons
                    )
                 {
                     SearchParameterVO v = p.GetValue(obj) as SearchParameterVO;
-                    if(v.FromDate.Year == 1 || v.ToDate.Year == 1)
+                    if(v == null || v.FromDate.Year == 1 || v.ToDate.Year == 1)
                         return "";
                     return v.FromDate.ToString("dd_MM_yyyy") + " to " + v.ToDate.ToString("dd_MM_yyyy");
                 }
