@@ -67,9 +67,11 @@ namespace AppServer.Commons
         {
             try
             {
-                // A task whose non-empty Id is already in the list only gets its date changed.
-                // Only additions go through the same-day check.
-                if (_task.Id != Guid.Empty && AppHelper.ScheduleRecurring.RecurringTasks.Any(o => o.Id == _task.Id))
+                // A task that is already in the list, as the same object or by non-empty Id, only
+                // gets its date changed. Only additions go through the same-day check.
+                if (AppHelper.ScheduleRecurring.RecurringTasks.Any(o => ReferenceEquals(o, _task)))
+                    _task.TaskDate = dtTaskDate.DateTime;
+                else if (_task.Id != Guid.Empty && AppHelper.ScheduleRecurring.RecurringTasks.Any(o => o.Id == _task.Id))
                 {
                     var task = AppHelper.ScheduleRecurring.RecurringTasks.Single(o => o.Id == _task.Id);
                     task.TaskDate = dtTaskDate.DateTime;
