@@ -965,4 +965,61 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         timer.Start();
         open();
     }
+
+    /// <summary>
+    /// Customer / supplier balances, To Date picked as a day (midnight): a client's debit posted at noon of that day
+    /// shows as its balance.
+    /// </summary>
+    [Fact]
+    public void CustomerSupplierBalanceLastDay()
+    {
+        CustomerSupplierVO client = null!;
+        Works("frmCustomerSupplierBalance", "frmCustomerSupplierBalance", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcBalance", true)[0];
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbTypes", true)[0]).EditValue = CustomerSupplierVO.Kinds.Customer;
+            ((DevExpress.XtraEditors.DateEdit)screen.Controls.Find("dtToDate", true)[0]).DateTime = DateTime.Today;
+            UiSession.Press(screen, "tsCustomerSupplierBalance", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TrialBalanceVO> rows && rows.Any(o => o.Customer?.Id == client.Id && o.Balance == 37));
+        }, () =>
+        {
+            var clients = new CustomerSupplierFDM();
+            client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+            client.LocalName = client.EnglishName = "Client 37";
+            clients.Persist(client, false).GetAwaiter().GetResult();
+            PostedVoucher(37, o => (o.VoucherItems[0].CustomerSupplier, o.VoucherDate) = (client, DateTime.Today.AddHours(12)));
+        });
+    }
+
+    /// <summary>Bank list sorted by name (header clicked): the bank focused, Delete: that bank is deleted, the others kept.</summary>
+    [Fact]
+    public void BankDeleteSorted()
+    {
+        var banks = new BankFDM();
+        BankVO alpha = null!;
+        Works("frmBankIndex", "frmBankIndex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcBankIndex", true)[0];
+            Focus(screen, "gcBankIndex", alpha.Id);
+            var name = grid.Grid.Columns.Cast<DataGridViewColumn>().First(o => (o.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "LocalName");
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+                .Invoke(grid.Grid, [new DataGridViewCellMouseEventArgs(name.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))]);
+            Focus(screen, "gcBankIndex", alpha.Id);
+            var listed = ((IList<BankVO>)grid.DataSource).Count;
+            UiSession.Press(screen, "tsBankIndex", "btnDelete");
+            UiSession.Until(() => ((IList<BankVO>)grid.DataSource).Count < listed);
+        }, () =>
+        {
+            // Listed by number: Zeta, Mid, Alpha; sorted by name Alpha comes before both.
+            foreach (var bankName in new[] { "Zeta bank", "Mid bank", "Alpha bank" })
+            {
+                var bank = banks.getNewBank().GetAwaiter().GetResult();
+                bank.LocalName = bank.EnglishName = bankName;
+                banks.Persist(bank).GetAwaiter().GetResult();
+                alpha = bank;
+            }
+        });
+        var stored = banks.GetBanks("").GetAwaiter().GetResult();
+        Assert.Equal(["Mid bank", "Zeta bank"], stored.Select(o => o.LocalName).Where(o => o is "Alpha bank" or "Mid bank" or "Zeta bank").OrderBy(o => o));
+    }
 }
