@@ -1022,4 +1022,62 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         var stored = banks.GetBanks("").GetAwaiter().GetResult();
         Assert.Equal(["Mid bank", "Zeta bank"], stored.Select(o => o.LocalName).Where(o => o is "Alpha bank" or "Mid bank" or "Zeta bank").OrderBy(o => o));
     }
+
+    /// <summary>
+    /// General ledger: From and To picked as today (the editor holds the day at midnight), Refresh: the line of a voucher
+    /// posted at 15:00 today shows.
+    /// </summary>
+    [Fact]
+    public void GeneralLedgerTakesTheWholeToDay()
+    {
+        AccountVO debit = null!;
+        Works("frmGeneralLedger", "frmGeneralLedger", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gridControl1", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO>);
+            var loaded = grid.DataSource;
+            ((DevExpress.XtraEditors.DateEdit)screen.Controls.Find("dtFrom", true)[0]).DateTime = DateTime.Today;
+            ((DevExpress.XtraEditors.DateEdit)screen.Controls.Find("dtToDate", true)[0]).DateTime = DateTime.Today;
+            UiSession.Press(screen, "tsGeneralLedger", "btnRefresh");
+            UiSession.Until(() => grid.DataSource != loaded);
+            Assert.Contains((IList<TeacherVO>)grid.DataSource, o => o.Account?.Id == debit.Id && o.LocalDebit == 96);
+        }, () => (debit, _) = PostedVoucher(96, o => o.VoucherDate = DateTime.Today.AddHours(15)));
+    }
+
+    /// <summary>
+    /// Entry voucher, Recurring Tasks: the tasks filtered down to the second one, which is focused, Delete: the second task is
+    /// deleted and the first is kept.
+    /// </summary>
+    [Fact]
+    public void RecurringTaskDeleteOnAFilteredGrid()
+    {
+        VoucherVO voucher = null!;
+        Works("frmEntryVoucher", "frmEntryVoucher", screen =>
+        {
+            UiSession.Press(screen, "tsEntryVoucher", "btnLast");
+            UiSession.Until(() => ((Control)screen.Controls.Find("tbCode", true)[0]).Text == voucher.Code.ToString());
+            OnDialog("frmVoucherRecurringTask", dialog =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcRecurringTasks", true)[0]).MainView;
+                UiSession.Until(() => view.RowCount == 2);
+                view.ActiveFilterString = "[TaskNumber] = 2";
+                view.FocusedRowHandle = 0;
+                UiSession.Press(dialog, "tsRecurringTask", "btnDelete");
+                UiSession.Until(() => new RepositoryBase().GetAll<Data.VO.Commons.RecurringTaskVO>().GetAwaiter().GetResult().Count == 1);
+            }, () => UiSession.Press(screen, "tsEntryVoucher", "btnRecurringTask"));
+        }, () =>
+        {
+            voucher = SavedVoucher(35);
+            voucher.ScheduleRecurring = new Data.VO.Commons.ScheduleRecurringVO
+            {
+                RecurringTasks = new List<Data.VO.Commons.RecurringTaskVO>
+                {
+                    new() { TaskNumber = 1, TaskDate = DateTime.Today.AddDays(1), Amount = 35 },
+                    new() { TaskNumber = 2, TaskDate = DateTime.Today.AddDays(2), Amount = 35 },
+                },
+            };
+            new FDM.Commons.ScheduleRecurringFDM().Persist(voucher).GetAwaiter().GetResult();
+        });
+        Assert.Equal(1, new RepositoryBase().GetAll<Data.VO.Commons.RecurringTaskVO>().GetAwaiter().GetResult().Single().TaskNumber);
+    }
 }

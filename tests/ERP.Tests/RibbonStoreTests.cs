@@ -728,9 +728,21 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void A_discount_typed_on_a_sale_line_comes_off_the_line_the_footer_and_what_the_customer_owes()
     {
-        var item = NewItem("Discounted item");
-        var party = TestAccounts.New("Discount party").GetAwaiter().GetResult();
-        var property = Property(InvoiceVO.Kinds.Sales, party, TestAccounts.New("Discount account").GetAwaiter().GetResult());
+        var party = DiscountedSaleLine("Discount", (invoice, view) =>
+        {
+            Ribbon.Wait(0.5, () => false);
+            Assert.Equal(50m, ((InvoiceItemVO)view.GetRow(0)).TotalNet);
+            Assert.Equal("50", Text(invoice, "tbInvoiceTotalNet"));
+        });
+        Assert.Equal(50m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
+    /// <summary>A sale of 3 at 20 entered on the invoice screen with 10 typed in the line's Discount cell; <paramref name="then"/> runs on the line before the save. Returns the customer's account.</summary>
+    private static AccountVO DiscountedSaleLine(string name, Action<frmInvoice, GridView> then)
+    {
+        var item = NewItem(name + " item");
+        var party = TestAccounts.New(name + " party").GetAwaiter().GetResult();
+        var property = Property(InvoiceVO.Kinds.Sales, party, TestAccounts.New(name + " account").GetAwaiter().GetResult());
         Main();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
@@ -740,11 +752,9 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             view.ShowEditor();
             view.EditingValue = "10";
             view.CloseEditor();
-            Ribbon.Wait(0.5, () => false);
-            Assert.Equal(50m, ((InvoiceItemVO)view.GetRow(0)).TotalNet);
-            Assert.Equal("50", Text(invoice, "tbInvoiceTotalNet"));
+            then(invoice, view);
         });
-        Assert.Equal(50m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+        return party;
     }
 
     /// <summary>A saved sale opened again on its screen shows its own date, and a save keeps it.</summary>
@@ -1441,5 +1451,20 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Member(item, "gcItemRaw") is GridControl { DataSource: IList { Count: > 0 } });
         var rows = ((IList)((GridControl)Member(item, "gcItemRaw")).DataSource).OfType<Data.VO.Store.Manufacturing.ItemRawVO>().Where(o => o.Item != null);
         Assert.Equal([("Blue pen", 3m), ("Red pen", 2m)], rows.Select(o => (o.Item.EnglishName, o.Quantity)).OrderBy(o => o.EnglishName));
+    }
+
+    /// <summary>A net total typed on a sale line that carries a discount prices the line to give that net: 3 less 10 typed as 80 net is priced 30.</summary>
+    [Fact]
+    public void A_net_total_typed_on_a_discounted_sale_line_prices_the_line_to_give_that_net()
+    {
+        DiscountedSaleLine("Net", (_, view) =>
+        {
+            view.FocusedColumn = view.Columns["TotalNet"];
+            view.ShowEditor();
+            view.EditingValue = "80";
+            view.CloseEditor();
+            Ribbon.Wait(0.5, () => false);
+            Assert.Equal(30m, ((InvoiceItemVO)view.GetRow(0)).ItemPrice);
+        });
     }
 }
