@@ -1467,4 +1467,37 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             Assert.Equal(30m, ((InvoiceItemVO)view.GetRow(0)).ItemPrice);
         });
     }
+
+    // Floor plan: a table added on the plan (issue 53).
+
+    /// <summary>Table 12 picked on the plan, a table added beside it and the plan saved: the new table is stored where it is shown, 140 pixels right of Table 12 (it was stored on top of Table 12).</summary>
+    [Fact]
+    public void A_table_added_beside_a_table_on_the_floor_plan_is_saved_where_it_is_shown()
+    {
+        Ribbon.SignIn();
+        var floor = new TemplateVO { Kind = TemplateVO.Kinds.FloorPlan, LocalName = "Terrace", EnglishName = "Terrace" };
+        new FDM.Commons.TemplateFDM().Persist(floor).GetAwaiter().GetResult();
+        var costCenters = new CostCenterFDM();
+        var table = costCenters.GetNew(null, default).GetAwaiter().GetResult();
+        table.LocalName = table.EnglishName = "Table 12";
+        costCenters.Persist(table).GetAwaiter().GetResult();
+        var orders = new OrderFDM();
+        var property = orders.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Terrace dine in";
+        property.OrderType = OrderVO.OrderTypes.DineIn;
+        property.OrderPropertyCostCenterList.Add(new OrderPropertyCostCenterVO { CostCenter = table, OrderProperty = property });
+        orders.Persist(property).GetAwaiter().GetResult();
+        var plan = Open<AccountsProj.Orders.frmFloorPlan>();
+        UiSession.Until(() => plan.Controls.Find("Table 12", true).Length > 0);
+        var before = new FloorPlanFDM().GetFloorPlan_Tables().GetAwaiter().GetResult().Select(o => o.Id).ToList();
+        Click(plan.Controls.Find("Table 12", true)[0]);
+        Click((Control)Member(plan, "btnAdd"));
+        Click((Control)Member(plan, "btnSave"));
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        var tables = new FloorPlanFDM().GetFloorPlan_Tables().GetAwaiter().GetResult();
+        var picked = tables.Single(o => o.CostCenterId == table.Id);
+        var added = tables.Single(o => !before.Contains(o.Id) && o.LocalName.StartsWith("New table"));
+        Assert.Equal((picked.PointX + 140, picked.PointY), (added.PointX, added.PointY));
+    }
 }
