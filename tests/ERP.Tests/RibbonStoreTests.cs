@@ -1500,4 +1500,33 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var added = tables.Single(o => !before.Contains(o.Id) && o.LocalName.StartsWith("New table"));
         Assert.Equal((picked.PointX + 140, picked.PointY), (added.PointX, added.PointY));
     }
+
+    /// <summary>The colour column of an order line offers the colours (it offered the sizes): a saved order opened again, its line given the colour Crimson and saved, keeps Crimson.</summary>
+    [Fact]
+    public void A_line_of_a_saved_order_opened_again_takes_a_colour_and_keeps_it()
+    {
+        var attributes = new ItemAttributeFDM();
+        var colour = attributes.GetNewItemAttribute(ItemAttributeVO.Kinds.Color).GetAwaiter().GetResult();
+        colour.LocalName = colour.EnglishName = "Crimson";
+        attributes.Persist(colour).GetAwaiter().GetResult();
+        var size = attributes.GetNewItemAttribute(ItemAttributeVO.Kinds.Size).GetAwaiter().GetResult();
+        size.LocalName = size.EnglishName = "Size 44";
+        attributes.Persist(size).GetAwaiter().GetResult();
+        var order = SavedOrder("Coloured order item");
+        var screen = new AccountsProj.Orders.frmOrder { MdiParent = Main() };
+        screen.OrderShow(order.Id, order.OrderProperty);
+        var view = (GridView)((GridControl)Member(screen, "gcOrder")).MainView;
+        UiSession.Until(() => view.DataSource is IList { Count: > 1 } && view.Columns["ItemColor.Id"] != null);
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["ItemColor.Id"];
+        view.ShowEditor();
+        var box = (ComboBox)view.ActiveEditor!;
+        box.SelectedIndex = box.FindStringExact("Crimson");
+        Ribbon.Wait(0.5, () => false);
+        UiSession.Press(screen, "tsOrder", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        Assert.Equal(colour.Id, session.Get<OrderVO>(order.Id).OrderItems.Single(o => o.Item != null).ItemColor?.Id);
+    }
 }
