@@ -1529,4 +1529,33 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
         Assert.Equal(colour.Id, session.Get<OrderVO>(order.Id).OrderItems.Single(o => o.Item != null).ItemColor?.Id);
     }
+
+    // Store reports and the invoice screen (issue 53).
+
+    /// <summary>The item analysis run to today's date (the box at midnight, as a picked day is) shows a sale made earlier today.</summary>
+    [Fact]
+    public void The_item_analysis_to_todays_date_shows_a_sale_made_today()
+    {
+        InvoiceVO sale = null!;
+        Shows("frmItemAnalysis", "frmItemAnalysis", () => sale = PostedSale("Analysed today item"), "tsItemAnalysis", report =>
+            Lists<InvoiceItemMovementVO>(report, "gcGeneralInventory", o => o.Item?.Id == sale.InvoiceItems[0].Item.Id),
+            report => ((DevExpress.XtraEditors.DateEdit)Member(report, "dtToDate")).DateTime = DateTime.Today);
+    }
+
+    /// <summary>A saved sale with a followup, opened again on its screen and saved, keeps its followup.</summary>
+    [Fact]
+    public void A_saved_sale_with_a_followup_opened_again_and_saved_keeps_its_followup()
+    {
+        Main();
+        var sale = Saved(InvoiceVO.Kinds.Sales, NewItem("Followed item"), o => o.Followups =
+            [new FollowupVO { Invoice = o, Code = "F-" + o.Code, Note = "Call back", SendDate = DateTime.Now, SeenDate = DateTime.Now }]);
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(sale.Kind, sale.InvoiceProperty, sale.Id);
+        UiSession.Until(() => Text(invoice, "tbInvoiceTotalNet") == "10");
+        UiSession.Press(invoice, "tsInvoice", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        Assert.Equal(["Call back"], session.Get<InvoiceVO>(sale.Id).Followups.Select(o => o.Note));
+    }
 }
