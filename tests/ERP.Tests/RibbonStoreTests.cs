@@ -1558,4 +1558,40 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
         Assert.Equal(["Call back"], session.Get<InvoiceVO>(sale.Id).Followups.Select(o => o.Note));
     }
+
+    // Invoice grid logic (issue 53).
+
+    /// <summary>A sale of Pen 1 at 100 and Book 3 at 100 given 40 off in its footer's invoice discount: the 40 is shared by the lines as their gross, 10 and 30.</summary>
+    [Fact]
+    public void An_invoice_discount_typed_in_a_sales_footer_is_shared_by_its_lines_as_their_gross()
+    {
+        var (pen, book) = (NewItem("Shared pen"), NewItem("Shared book"));
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("Shared party").GetAwaiter().GetResult(), TestAccounts.New("Shared sales").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        var view = invoice.gridViewInvoice;
+        UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["Code"] != null);
+        foreach (var (row, item, quantity) in new[] { (0, pen, 1m), (1, book, 3m) })
+        {
+            UiSession.Until(() => view.RowCount > row);
+            view.FocusedRowHandle = row;
+            view.FocusedColumn = view.Columns["Code"];
+            view.ShowEditor();
+            view.EditingValue = item.Code;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!
+                .Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+            UiSession.Until(() => (view.GetRow(row) as InvoiceItemVO)?.Item?.Id == item.Id);
+            view.FocusedRowHandle = row;
+            view.SetRowCellValue(row, "Quantity", quantity);
+            view.SetRowCellValue(row, "ItemPrice", 100m);
+        }
+        Ribbon.Wait(0.5, () => false);
+        Set(invoice, "tbInvoiceDiscount", "40");
+        invoice.GetType().GetMethod("tbInvoiceDiscount_Leave", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(invoice, [null, EventArgs.Empty]);
+        Ribbon.Wait(1, () => false);
+        NoError();
+        var lines = ((IList<InvoiceItemVO>)view.DataSource).Where(o => o.Item != null);
+        Assert.Equal([("Shared pen", 10m), ("Shared book", 30m)], lines.Select(o => (o.Item.EnglishName, o.DiscountedMoney)));
+    }
 }
