@@ -1594,4 +1594,26 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var lines = ((IList<InvoiceItemVO>)view.DataSource).Where(o => o.Item != null);
         Assert.Equal([("Shared pen", 10m), ("Shared book", 30m)], lines.Select(o => (o.Item.EnglishName, o.DiscountedMoney)));
     }
+
+    /// <summary>On a point of sale that collects quantities, an item picked three times on the favourites list (kept open) comes in as one line of quantity 3.</summary>
+    [Fact]
+    public void A_point_of_sale_collecting_quantities_takes_an_item_picked_three_times_as_one_line_of_3()
+    {
+        var item = NewItem("Collected item");
+        var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Collect box").GetAwaiter().GetResult(), TestAccounts.New("Collect sales").GetAwaiter().GetResult());
+        property.IsQuantityCollect = true;
+        new InvoiceFDM().Persist(property).GetAwaiter().GetResult();
+        Main();
+        var pos = new AccountsProj.PointOfSale.frmPointOfSale();
+        pos.ShowForm(property);
+        var view = (GridView)Member(pos, "gvInvoice");
+        UiSession.Until(() => view.DataSource is IList);
+        // As the favourites list hands the three picks over: the code, the count as the quantity, the first free row.
+        pos.GetType().GetField("_itemQuantity", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(pos, 3m);
+        AppServer.AppCode.AppHelper.Code = item.Code;
+        var inserted = pos.itemInsert(0);
+        UiSession.Until(() => inserted.IsCompleted);
+        NoError();
+        Assert.Equal([3m], ((IList<InvoiceItemVO>)view.DataSource).Where(o => o.Item?.Id == item.Id).Select(o => o.Quantity));
+    }
 }
