@@ -63,4 +63,31 @@ public class BranchScreenTests : IClassFixture<DatabaseFixture>, IDisposable
 
         UiSession.Until(() => Lists("South branch"));
     }
+
+    /// <summary>A stored branch with no contact opens on its item screen with its tax number, and Save keeps that number.</summary>
+    [Fact]
+    public void A_branch_without_a_contact_keeps_its_tax_number_when_saved_on_its_item_screen()
+    {
+        var fdm = new BranchFDM();
+        var branch = fdm.GetById(Guid.Empty).GetAwaiter().GetResult();
+        branch.LocalName = branch.EnglishName = "North branch";
+        branch.TaxNumber = "310122393500003";
+        branch.Contact = null;
+        fdm.Persist(branch).GetAwaiter().GetResult();
+        UiSession.SignInAdministrator();
+        UiSession.UseFormsContext();
+        // Save writes to the signed-in user's company (held in memory), which this test's database may not have stored.
+        AppServer.AppCode.AppHelper.CurrentUser.Company ??= new BranchVO();
+
+        // The list's Edit hands the branch to the item screen through AppHelper.Id.
+        AppServer.AppCode.AppHelper.Id = branch.Id;
+        using var item = new frmBranchItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbCode", true)[0].Text != "");
+        UiSession.Press(item, "tsBranchItem", "btnSave");
+        // A saved existing branch closes its screen.
+        UiSession.Until(() => item.IsDisposed);
+
+        Assert.Equal("310122393500003", fdm.GetById(branch.Id).GetAwaiter().GetResult().TaxNumber);
+    }
 }

@@ -40,4 +40,28 @@ public class FixedAssetTests : IClassFixture<DatabaseFixture>
         Assert.Equal(300m, voucher.VoucherItems.Single(o => o.Account.Id == accumulated.Id).LocalCredit);
         Assert.Empty(await new RecurringTaskBE().RunTasks());
     }
+
+    /// <summary>
+    /// The asset screen's Edit on a task added in this session (no Id yet): the task dialog moves that task to the new
+    /// date and adds no second task.
+    /// </summary>
+    [Fact]
+    public void Editing_a_task_not_yet_saved_changes_its_date_and_adds_no_task()
+    {
+        UiSession.UseFormsContext();
+        var schedule = new ScheduleRecurringVO();
+        var task = new RecurringTaskVO { TaskDate = new DateTime(2026, 3, 1), TaskNumber = 1, ScheduleRecurring = schedule };
+        schedule.RecurringTasks.Add(task);
+        AppServer.BaseForm.AppFormBase.currentObj = null;
+        AppServer.AppCode.AppHelper.ScheduleRecurring = schedule;
+        AppServer.AppCode.AppHelper.Obj = task;
+
+        using var dialog = new AppServer.Commons.frmRecurringTask();
+        dialog.Show();
+        ((WinControls.DevExpressControls.DevDateEdit)dialog.Controls.Find("dtTaskDate", true)[0]).DateTime = new DateTime(2026, 3, 15);
+        ((System.Windows.Forms.Button)dialog.Controls.Find("btnAddRecurringTask", true)[0]).PerformClick();
+
+        Assert.Same(task, Assert.Single(schedule.RecurringTasks));
+        Assert.Equal(new DateTime(2026, 3, 15), task.TaskDate);
+    }
 }

@@ -756,4 +756,29 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 form.Dispose();
         }
     }
+
+    /// <summary>
+    /// A unit classification stored as a group, edited on its list (Edit, a note typed, Save): it is still stored as a
+    /// group.
+    /// </summary>
+    [Fact]
+    public void A_unit_classification_edited_on_its_list_keeps_its_node_type()
+    {
+        var fdm = new ClassificationFDM();
+        var status = Query(fdm.GetNew(ClassificationVO.ClassificationTypes.RealEstateStatus));
+        status.LocalName = status.EnglishName = "Vacant";
+        status.NodeType = AccountVO.NodeTypes.Group;
+        Query(fdm.Persist(status));
+        // The list's grid has no name: it is the screen's only grid.
+        ColumnView Grid(Form f) => (ColumnView)f.Controls.OfType<GridControl>().Single().MainView;
+        int Row(Form f) => Enumerable.Range(0, Grid(f).RowCount).Where(h => (Grid(f).GetRow(h) as ClassificationVO)?.Id == status.Id).DefaultIfEmpty(-1).First();
+
+        Work("frmClassificationList_Unit",
+            On("frmClassificationList", f => { Grid(f).FocusedRowHandle = Row(f); Press(f, "tsClassification", "btnEdit"); }, f => Row(f) >= 0),
+            On("frmClassification", f => { Fill(f, ("tbNote", "Edited")); Press(f, "tsClassification", "btnSave"); },
+                f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            Until(() => Query(fdm.GetClassificationBy(status.Id)).Note == "Edited"));
+
+        Assert.Equal(AccountVO.NodeTypes.Group, Query(fdm.GetClassificationBy(status.Id)).NodeType);
+    }
 }
