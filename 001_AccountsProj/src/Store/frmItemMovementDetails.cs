@@ -746,16 +746,16 @@ namespace AccountsProj.Store
                 if (this.tbFromNumber.Text != "")
                 {
                     // Convert.ToInt32 throws on non-numeric text, which aborts the whole search
-                    // and reaches the catch; an empty box leaves the previous FromCode in _search
-                    // rather than clearing it.
+                    // and reaches the catch; an empty box sends 0, which is no lower bound.
                     _search.FromCode = Convert.ToInt32(tbFromNumber.Text);
                 }
+                else _search.FromCode = 0;
                 if (this.tbToNumber.Text != "")
                 {
-                    // As with FromCode, clearing the box does not reset ToCode, so the last
-                    // entered upper bound stays in force.
+                    // As with FromCode, an empty box sends 0, which is no upper bound.
                     _search.ToCode = Convert.ToInt32(tbToNumber.Text);
                 }
+                else _search.ToCode = 0;
                 if (cbInvoiceKind.EditValue == null)
                 {
                     _search.Kind = null;
