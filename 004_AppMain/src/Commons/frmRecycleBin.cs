@@ -114,9 +114,9 @@ namespace AppMain.Commons
             try
             {
                 _search.From = dtFrom.DateTime;
-                // The upper bound is the picked date plus one hour. For example, a To value of
-                // 10:00 is sent as 11:00.
-                _search.To = dtToDate.DateTime.AddHours(1);
+                // The upper bound is the last moment of the picked day, so the whole end day is
+                // included whatever time the editor holds.
+                _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
                 _search.Currency = (Guid?)cbCurrency.EditValue;
                 // _search is reused on every refresh, so the user list is cleared first. Without
                 // this, ids from earlier refreshes would pile up. Each Tag holds the user Guid set
