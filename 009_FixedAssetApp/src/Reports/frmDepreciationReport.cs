@@ -109,9 +109,9 @@ namespace FixedAssetApp.Reports
                 // The start is cut to midnight so the whole first day is included. For example,
                 // 3rd at 14:30 becomes 3rd at 00:00.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The end is the picked value plus one hour. For example, 30th at 00:00 becomes
-                // 30th at 01:00, so only the first hour of the end day falls inside the range.
-                _search.To = dtToDate.DateTime.AddHours(1);
+                // The end is midnight after the picked day, which the search leaves out, so the
+                // whole end day falls inside the range.
+                _search.To = dtToDate.DateTime.Date.AddDays(1);
 
                 // The branch is reset only when the box is empty. Otherwise the value chosen in
                 // stbBranch_SelectClick stays in the search.
