@@ -344,9 +344,9 @@ public partial class frmSalaryElementIndex : AppFormBase
         // The start of the range is cut to midnight of the chosen day, so records from earlier
         // that same day are still included.
         _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-        // The end of the range keeps the control's time of day and adds one hour; the time part of
-        // the upper bound comes from whatever DateTime the editor holds.
-        _search.To = dtToDate.DateTime.AddHours(1);
+        // The end of the range is the last moment of the picked day, whatever time of day the
+        // editor holds.
+        _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
         // An empty code box becomes 0; non-numeric text makes Convert.ToInt32 throw, and the
         // exception escapes this async void method.
         _search.FromCode = (!string.IsNullOrEmpty(tbFromCode.Text)) ? Convert.ToInt32(tbFromCode.Text) : 0;
