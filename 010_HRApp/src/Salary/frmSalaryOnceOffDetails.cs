@@ -383,9 +383,9 @@ namespace HRApp.Salary
         {
             //Search
             _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-            // One hour is added to the end picker's value as it stands. For example, 3 Sep 00:00
-            // becomes 3 Sep 01:00.
-            _search.To = dtToDate.DateTime.AddHours(1);
+            // The end is the last moment of the picked day. For example, 3 Sep 00:00 becomes
+            // 3 Sep 23:59:59.
+            _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
             // Empty code boxes send 0. Text that is not a whole number makes Convert.ToInt32
             // throw.
