@@ -332,9 +332,9 @@ namespace HRApp.Salary
         async Task dgSearch()
         {
             // From is cut to midnight, so a From of 14:30 on a day searches from 00:00 that day.
-            // To is the picked value plus one hour: a To at 00:00 admits rows up to 01:00.
+            // To is the last moment of the picked day: a To at 00:00 admits rows up to 23:59:59.
             _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-            _search.To = dtToDate.DateTime.AddHours(1);
+            _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
             // An empty box gives 0. Text that is not a whole number makes Convert.ToInt32 throw.
             _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
             _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
