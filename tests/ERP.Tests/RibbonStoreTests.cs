@@ -1616,4 +1616,57 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
         Assert.Equal([3m], ((IList<InvoiceItemVO>)view.DataSource).Where(o => o.Item?.Id == item.Id).Select(o => o.Quantity));
     }
+
+    // Item screen and stock transfer list (issue 53).
+
+    /// <summary>A saved item opened on its item screen, its group picker cancelled, then saved: the item keeps its group.</summary>
+    [Fact]
+    public void An_item_saved_after_its_group_picker_is_cancelled_keeps_its_group()
+    {
+        var pen = NewItem("Grouped pen");
+        var group = Stock().Group;
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        AppServer.BaseForm.AppFormBase.currentObj = pen.Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Text(item, "tbCode") == pen.Code && Text(item, "stbGroup") != "");
+        var groupBox = item.Controls.Find("stbGroup", true)[0];
+        OnDialog<AppServer.BaseForm.frmServerSelect>(o => true, o => o.Close(),
+            () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(groupBox, [EventArgs.Empty]));
+        UiSession.Press(item, "tsItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Data.DAO.RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+        Assert.Equal(group.Id, new ItemDAO().GetBy(pen.Id).GetAwaiter().GetResult().ItemGroup?.Id);
+    }
+
+    /// <summary>The stock transfer list sorted by a column header, so that a transfer's row is not at its place in the list behind the grid: Delete takes out the focused transfer, and the one at that place in the list stays.</summary>
+    [Fact]
+    public void Delete_on_the_stock_transfer_list_sorted_by_a_column_deletes_the_focused_transfer()
+    {
+        var ours = new List<StockTransferVO>();
+        Ribbon.Opens("frmStockTransferIndex", "frmStockTransferIndex", () => ours.AddRange([Transferred("Alpha moved item"), Transferred("Beta moved item")]), list =>
+        {
+            var grid = (GridControl)list.Controls.Find("gcStockTransferIndex", true)[0];
+            var view = (ColumnView)grid.MainView;
+            UiSession.Press(list, "tsStockTransferIndex", "btnRefresh");
+            UiSession.Until(() => ours.All(t => Lists<StockTransferVO>(list, "gcStockTransferIndex", o => o.Id == t.Id)));
+            var header = grid.Grid.Columns.Cast<DataGridViewColumn>().First(o => (o.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "StoreTo.Name");
+            int handle = -1;
+            // A header click sorts ascending, a second one descending: one of the two moves a transfer of ours.
+            for (int click = 0; click < 2 && handle < 0; click++)
+            {
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)!
+                    .Invoke(grid.Grid, [new DataGridViewCellMouseEventArgs(header.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))]);
+                handle = Enumerable.Range(0, view.RowCount)
+                    .Where(h => ours.Any(t => t.Id == (view.GetRow(h) as StockTransferVO)?.Id) && view.GetDataSourceRowIndex(h) != h).DefaultIfEmpty(-1).First();
+            }
+            Assert.True(handle >= 0);
+            var focused = (StockTransferVO)view.GetRow(handle);
+            var atItsPlace = ((IList<StockTransferVO>)grid.DataSource)[handle];
+            view.FocusedRowHandle = handle;
+            UiSession.Press(list, "tsStockTransferIndex", "btnDelete");
+            UiSession.Until(() => new StockTransferFDM().GetById(focused.Id).GetAwaiter().GetResult() == null);
+            Assert.NotNull(new StockTransferFDM().GetById(atItsPlace.Id).GetAwaiter().GetResult());
+        });
+    }
 }
