@@ -1669,4 +1669,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             Assert.NotNull(new StockTransferFDM().GetById(atItsPlace.Id).GetAwaiter().GetResult());
         });
     }
+
+    /// <summary>The item screen opened for a new item of a group (as the Item List's Add opens it): a save leaves it on the next new item, and its First button then shows a stored item.</summary>
+    [Fact]
+    public void A_new_item_screen_saves_an_item_offers_the_next_new_one_and_its_First_button_shows_a_stored_item()
+    {
+        var group = Stock().Group;
+        NewItem("Stored pen");
+        AppServer.AppCode.AppHelper.Id = group.Id;
+        AppServer.BaseForm.AppFormBase.currentObj = null;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Text(item, "tbCode") != "");
+        Set(item, "tbEnglishName", "Saved pen");
+        Set(item, "tbLocalName", "Saved pen");
+        UiSession.Press(item, "tsItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        UiSession.Until(() => ((ItemVO)Member(item, "_item")).Id == Guid.Empty);
+        Assert.Equal("", Text(item, "tbEnglishName"));
+        UiSession.Press(item, "tsItem", "btnFirst");
+        UiSession.Until(() => ((ItemVO)Member(item, "_item")).Id != Guid.Empty && Text(item, "tbEnglishName") != "");
+    }
 }
