@@ -211,7 +211,7 @@ namespace AppServer.Commons
             try
             {
                 // ViewFile returns false when the file cannot be opened.
-                if(((IList<FileVO>)gcLinks.DataSource)[gvLinks.FocusedRowHandle].ViewFile() == false)
+                if(((FileVO)gvLinks.GetRow(gvLinks.FocusedRowHandle)).ViewFile() == false)
                 {
                     MessageBox.Show("File not found or not available");
                 }
@@ -242,8 +242,9 @@ namespace AppServer.Commons
                 if (DialogResult.Yes == MessageBox.Show(msg, "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
                 {
                     // The store is deleted first; if that throws, the row stays in the grid.
-                    await _fdm.Delete(((IList<FileVO>)gcLinks.DataSource)[gvLinks.FocusedRowHandle]);
-                    ((IList<FileVO>)gcLinks.DataSource).Remove(((IList<FileVO>)gcLinks.DataSource)[gvLinks.FocusedRowHandle]);
+                    FileVO file = (FileVO)gvLinks.GetRow(gvLinks.FocusedRowHandle);
+                    await _fdm.Delete(file);
+                    ((IList<FileVO>)gcLinks.DataSource).Remove(file);
                     gvLinks.RefreshData();
                 }                 
             }
