@@ -22,6 +22,7 @@ namespace AppServer.DashBoard
         MenuVO _parent;
         string msg = "";
         Guid _menuId = Guid.Empty;
+        bool _menuLoaded;
         public frmMenuItem()
         {
             InitializeComponent();
@@ -44,7 +45,11 @@ namespace AppServer.DashBoard
             {
                 // Replaces _menu entirely, so any FormID set by ShowForm is discarded. Locking the
                 // type keeps an existing entry's kind fixed.
-                _menu = await _fdm.GetMenu(_menuId);
+                if (!_menuLoaded)
+                {
+                    _menu = await _fdm.GetMenu(_menuId);
+                    _menuLoaded = true;
+                }
                 cbMenuType.Enabled = false;
             }
             else if (this._parent != null)
