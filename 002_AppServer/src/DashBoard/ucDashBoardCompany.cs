@@ -171,7 +171,6 @@ namespace AppServer.DashBoard
                 tileItem.Frames.Add(tileItemFrame2);
                 this.tileGroupCompany.Items.Add(this.tileItem);
 
-                this.tileItem.Dispose();
                 _id++;
 
             }
