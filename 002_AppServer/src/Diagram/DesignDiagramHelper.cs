@@ -198,8 +198,8 @@ namespace AppServer.Diagram
                     }
                 }
             };
-            // Only items whose DataContext holds an Action respond to a double-click. Anything
-            // else is ignored.
+            // Only items whose DataContext, or whose container's DataContext, holds an Action
+            // respond to a double-click. Anything else is ignored.
             _diagramControl.MouseDoubleClick += (s, e) =>
             {
                 DiagramItem shape = _diagramControl.CalcHitItem(e.Location);
@@ -207,7 +207,7 @@ namespace AppServer.Diagram
                     return;
                 if (shape is DiagramItem clikedItem)
                 {
-                    Action context = clikedItem.DataContext as Action;
+                    Action context = (clikedItem.DataContext as Action) ?? ((clikedItem.ParentItem as DiagramContainer)?.DataContext as Action);
                     context?.Invoke();
                 }
             };
