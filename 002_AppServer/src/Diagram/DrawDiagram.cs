@@ -74,7 +74,7 @@ namespace AppServer.Diagram
                         DrawMindMapDiagramTree(parentItem, childParentShape);
                     }
 
-                    if (parentItem.Children != null && parentItem.Children.Count > 0)
+                    else if (parentItem.Children != null && parentItem.Children.Count > 0)
                     {
                         DrawMindMapDiagramTree(parentItem, childParentShape);
                     }
