@@ -43,7 +43,7 @@ namespace AppServer.ExcelSheet
                 {
                     DataRow row = dt.NewRow();
                     row[0] = Convert.ToString(arrRow[i].Split('\t')[0]);
-                    row[1] = Convert.ToDateTime(arrRow[i].Split('\t')[1].ToString() + " " + arrRow[i].Split(' ')[2].ToString());
+                    row[1] = Convert.ToDateTime(arrRow[i].Split('\t')[1].Trim());
                     row[2] = Convert.ToInt32(arrRow[i].Split('\t')[4]);
                     dt.Rows.Add(row);
                 }
