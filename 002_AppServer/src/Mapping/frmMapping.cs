@@ -85,13 +85,13 @@ namespace AppServer.Mapping
             {
                 return;
             }
-            if (e.Result.ResultCode != RequestResultCode.Success)
+            if (e.Result.ResultCode != RequestResultCode.Success || e.Result.Locations.Length == 0)
             {
                 AppHelper.ShowMessage(this, "The Bing Geocode service does not work for this location.");
                 return;
             }
 
-            // Reached only on success, where the first location is taken as the answer.
+            // Reached only on success with at least one location, where the first location is taken as the answer.
             var address = (BingAddress)e.Result.Locations[0].Address;
             if (AppHelper.LocationInformation == null)
             {
