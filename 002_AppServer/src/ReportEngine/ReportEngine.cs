@@ -126,10 +126,15 @@ namespace AppServer.ReportEngine
                         paramList = GetParametersList(parameterInfos);
                     }
                 }
+                else
+                {
+                    parameterInfos = method.GetParameters();
+                    paramList = GetParametersList(parameterInfos);
+                }
 
                 // A return type of Task or Task<T> counts as awaitable. Any other return type runs
                 // synchronously through the invokeNoneAsyncMethod helpers.
-                bool isAsync = method.ReturnType.IsAssignableFrom(typeof(Task)) ||
+                bool isAsync = typeof(Task).IsAssignableFrom(method.ReturnType) ||
                                (method.ReturnType.IsGenericType &&
                                 method.ReturnType.GetGenericTypeDefinition() == typeof(Task<>));
                 Task task = null;
