@@ -49,6 +49,7 @@ namespace AppServer.XtraGrid
         /// One value for all grids that use RefreshData_RowFixed.
         /// </summary>
         static int _prevFocusedRowHandle;
+        static readonly Font _secondScreenFont = new Font(FontFamily.GenericMonospace, 15, FontStyle.Bold);
         public static void SetPivotGridControlAppearance(ref PivotGridControl pivotGridControl1)
         {
             pivotGridControl1.OptionsBehavior.HorizontalScrolling = DevExpress.XtraPivotGrid.PivotGridScrolling.CellsArea;
@@ -694,9 +695,10 @@ namespace AppServer.XtraGrid
             var focusedGridFieldName = gridView.FocusedColumn.FieldName;
             var objectModel = new CostCenterVO();
             var currentGridLookUp = (sender as SearchLookUpEdit).Properties;
-            // new Guid throws when the popup view has no focused row or its Id is not a Guid
-            // string.
-            var uc = await new CostCenterVO().ShowList(currentGridLookUp, new Guid(currentGridLookUp.View.GetFocusedRowCellValue("Id")?.ToString()));
+            // With no focused row in the popup view, Guid.Empty is passed; new Guid throws when
+            // the Id is not a Guid string.
+            var focusedId = currentGridLookUp.View.GetFocusedRowCellValue("Id")?.ToString();
+            var uc = await new CostCenterVO().ShowList(currentGridLookUp, string.IsNullOrEmpty(focusedId) ? Guid.Empty : new Guid(focusedId));
             if (uc != null)
             {
                 gridView.SetFocusedRowCellValue(focusedGridFieldName, uc.Id);
@@ -1234,7 +1236,7 @@ namespace AppServer.XtraGrid
             }
             e.Appearance.Options.UseFont = true;
             e.Appearance.FontStyleDelta = FontStyle.Bold;
-            e.Appearance.Font = new Font(FontFamily.GenericMonospace, 15, FontStyle.Bold);
+            e.Appearance.Font = _secondScreenFont;
             e.Appearance.TextOptions.WordWrap = WordWrap.NoWrap;
         }
 
@@ -1326,6 +1328,7 @@ namespace AppServer.XtraGrid
             // The header lists every column, visible or not, while the rows below use only visible
             // columns.
             res += string.Join(" / ", gridView.Columns.Select(c => c.Caption));
+            res += Environment.NewLine;
 
             for (int i = 0; i < gridView.RowCount; i++)
             {
@@ -1348,7 +1351,8 @@ namespace AppServer.XtraGrid
         }
         public static async System.Threading.Tasks.Task SetMasterRowExpandedAsync(this GridView gridView, int rowHandle, bool expanded)
         {
-            await System.Threading.Tasks.Task.Run(() => gridView.SetMasterRowExpanded(rowHandle, expanded));
+            gridView.SetMasterRowExpanded(rowHandle, expanded);
+            await System.Threading.Tasks.Task.FromResult(0);
         }
 
         public static async System.Threading.Tasks.Task UpdateCurrentRowDataFromDatabase<T>(this GridControl gridControl) where T : AppBaseEntity
