@@ -13,6 +13,7 @@ namespace AttendanceService
     {
         private readonly System.Timers.Timer _timer;
         private ConnectionService _connectionService;
+        private int _passRunning;
         public BrilliantAttendanceService(ConnectionService connectionService)
         {
             _connectionService = connectionService;
@@ -28,6 +29,10 @@ namespace AttendanceService
 
         public async Task StartService()
         {
+            if (System.Threading.Interlocked.CompareExchange(ref _passRunning, 1, 0) != 0)
+            {
+                return;
+            }
             string message = string.Empty;
             try
             {
@@ -52,7 +57,14 @@ namespace AttendanceService
                 var logger = LogManager.GetCurrentClassLogger();
                 logger.Log(LogLevel.Info, message);
                 logger.Log(LogLevel.Info, $" Finished at  { DateTime.Now.ToString()} \r\n\r\n\r\n\r\n");
-                await Data.Connection.SessionDiscounect(false);
+                try
+                {
+                    await Data.Connection.SessionDiscounect(false);
+                }
+                finally
+                {
+                    System.Threading.Interlocked.Exchange(ref _passRunning, 0);
+                }
             }
         }
 
