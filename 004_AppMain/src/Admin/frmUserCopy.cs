@@ -31,12 +31,19 @@ namespace AppMain.Admin
                
         }
         /// <summary>
-        /// async void so the awaited load can run from the event; exceptions from beginEdit are not
-        /// caught here.
+        /// async void so the awaited load can run from the event; exceptions from beginEdit are
+        /// reported here.
         /// </summary>
         private async void frmUserCopy_Load(object sender, EventArgs e)
         {
-            await beginEdit();
+            try
+            {
+                await beginEdit();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
         async Task beginEdit()
         {
