@@ -237,9 +237,10 @@ namespace AppMain.Admin
                 // The item group list is sent alongside the user because it is not a property of
                 // UserVO.
                 AppHelper.ShowMessage(await _fdm.Persist(_user, _itemGrouplist));
-                // This copies the saved files path onto AppHelper.CurrentUser for the running
-                // session.
-                AppHelper.CurrentUser.FilesPath = _user.FilesPath;
+                // When the edited user is the session user, this copies the saved files path onto
+                // AppHelper.CurrentUser for the running session.
+                if (AppHelper.CurrentUser.Id == _user.Id)
+                    AppHelper.CurrentUser.FilesPath = _user.FilesPath;
                 this.Close();
             }
             catch (Exception ex)
@@ -643,7 +644,7 @@ namespace AppMain.Admin
                     if (!_user.FollowupUsers.Any(o => o.SeenUser.Id == users[i].Id))
                     {
                         var newFollowupUser = new FollowupUserVO();
-                        newFollowupUser.OwnerUser = users[i];
+                        newFollowupUser.OwnerUser = _user;
                         newFollowupUser.SeenUser = users[i];
                         _user.FollowupUsers.Add(newFollowupUser);
                     }
@@ -658,7 +659,7 @@ namespace AppMain.Admin
             // nothing to remove.
             if (gvFollowupUsers.FocusedRowHandle < 0)
                 return;
-            ((IList<FollowupUserVO>)gvFollowupUsers.DataSource).RemoveAt(gvFollowupUsers.FocusedRowHandle);
+            ((IList<FollowupUserVO>)gvFollowupUsers.DataSource).RemoveAt(gvFollowupUsers.GetDataSourceRowIndex(gvFollowupUsers.FocusedRowHandle));
             gvFollowupUsers.RefreshData();
         }
 
