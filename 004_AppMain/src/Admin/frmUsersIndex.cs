@@ -117,13 +117,20 @@ namespace AppMain.Admin
         }
         private async System.Threading.Tasks.Task userEdit()
         {
-            // Edit, reached from the toolbar or a double click, has no try block here, so this
-            // exception leaves an async void handler unhandled.
-            if (gvUsers.RowCount == 0) { throw new Exception("There is no data in the grid"); }
-            AppHelper.Id = (gvUsers.GetRow(gvUsers.FocusedRowHandle) as UserVO).Id;
+            // Edit, reached from the toolbar or a double click, catches its own exceptions here,
+            // since both callers are async void handlers.
+            try
+            {
+                if (gvUsers.RowCount == 0) { throw new Exception("There is no data in the grid"); }
+                AppHelper.Id = (gvUsers.GetRow(gvUsers.FocusedRowHandle) as UserVO).Id;
 
-            this.ShowFormDialog<frmUserItem>();
-            await this.refreshGrid();
+                this.ShowFormDialog<frmUserItem>();
+                await this.refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private async void frmUsersIndex_Load(object sender, EventArgs e)
