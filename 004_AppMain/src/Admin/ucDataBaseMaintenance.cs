@@ -167,10 +167,9 @@ namespace AppMain.Admin
                 // the file is rewritten from its stored contents minus one entry.
                 Config cf = new Config();
                 cf.Connections = Config.GetConnections();
-                // FocusedRowHandle is used as an index into the freshly loaded list, so this
-                // relies on the grid rows staying in the same order as Config.GetConnections
-                // returns them.
-                cf.Connections.RemoveAt(gvDataBaseMaintenance.FocusedRowHandle);
+                // The focused row handle is mapped to its data source index, so this relies on
+                // Config.GetConnections returning the connections in the same order each time.
+                cf.Connections.RemoveAt(gvDataBaseMaintenance.GetDataSourceRowIndex(gvDataBaseMaintenance.FocusedRowHandle));
                 Config.Save(cf);
                 gcDataBaseMaintenance.DataSource = Config.GetConnections();
 
@@ -186,8 +185,8 @@ namespace AppMain.Admin
         }
 
         /// <summary>
-        /// Order is database first, then messages, then menus. The result text appears only if all
-        /// three finish without throwing.
+        /// Order is database first, then messages, then menus. The result text appears when all
+        /// three finish, or after the retry when any of them throws.
         /// </summary>
         private async Task btnUpdateClick()
         {
@@ -213,10 +212,11 @@ namespace AppMain.Admin
             catch (Exception ex)
             {
                 _ = ex;
-                this.ParentForm.ShowMessage("\n Please be patient, While we Trying to fix the issue");
+                this.ParentForm.ShowMessage(ex.Message + "\n Please be patient, While we Trying to fix the issue");
                 // On any failure only the database update is run once more. The messages and menus
-                // are not repeated, and this result is not shown.
+                // are not repeated, and this result is shown.
                 string msg = await Connection.DataBaseUpdate((Connection)gvDataBaseMaintenance.GetFocusedRow());
+                MessageBox.Show(this, msg, "Info");
 
             }
         }
