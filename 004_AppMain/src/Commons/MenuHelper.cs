@@ -423,11 +423,12 @@ public class MenuHelper
             //Get the InvoicePropertiesVO. 
             InvoicePropertiesVO voucherPropertiesVO = await new InvoicePropertiesDAO().GetBy((Guid)e.Item.Tag);
             // A point-of-sale property that is not touch screen opens the standard POS form.
-            // Execution then goes on to the last line, so frmInvoice is opened as well.
+            // The return keeps the invoice form from opening too.
             if (voucherPropertiesVO.InvoiceKind == InvoiceVO.Kinds.Point_of_sale && voucherPropertiesVO.IsPointOfSale &&
                 !voucherPropertiesVO.IsTouchScreen)
             {
                 new frmPointOfSale().ShowForm(voucherPropertiesVO, Guid.Empty, false, null);
+                return;
             }
 
             // A touch-screen point-of-sale property opens only the touch form. The return keeps
@@ -585,7 +586,9 @@ public class MenuHelper
 
             // Groups are matched to a page by the parent's Id, not by reference. This keeps the
             // match working when the list holds separate copies of the same menu row.
-            var groups = menuList.Where(o => o.MenuType == MenuVO.MenuTypes.Group 
+            var groups = menuList.Where(o => o != null
+                                             && o.MenuType == MenuVO.MenuTypes.Group 
+                                             && o.Parent != null
                                              && o.Parent.Id == menuPage.Id).ToList();
             
             foreach (MenuVO group in groups)
@@ -599,7 +602,8 @@ public class MenuHelper
                 currentPage.Groups.Add(currentGroup);
 
                 //Get the menu that is specific to the group.
-                var menus = menuList.Where(o => o.MenuType == MenuVO.MenuTypes.Menu 
+                var menus = menuList.Where(o => o != null
+                                                && o.MenuType == MenuVO.MenuTypes.Menu 
                                                 && o.Parent != null
                                                 && o.Parent.Id == group.Id).ToList();
 
@@ -903,40 +907,47 @@ public class MenuHelper
     /// <param name="resourceDirectory">The resource directory.</param>
     private static async void LoadMaintenanceRequestPropertiesMenu(RibbonPageGroup ribbonPageGroup, RibbonControl ribbonControl, string resourceDirectory)
     {
-        //Load the Maintenance Request Properties Menu
-        IList<MaintenanceRequestPropertyVO> maintenanceRequestPropertiesList = await _fdmUser.GetMaintenanceRequestProperty(AppHelper.CurrentUser);
-
-        BarLinkContainerItem barItemContainer = new BarLinkContainerItem();
-
-        foreach (MaintenanceRequestPropertyVO maintenanceRequestPropertyVO in maintenanceRequestPropertiesList)
+        try
         {
-            //Define the Maintenance Request Property
-            DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem()
-            {
-                Caption = maintenanceRequestPropertyVO.Name,
-                Name = maintenanceRequestPropertyVO.EnglishName,
-                Id = maintenanceRequestPropertyVO.Number,
-                Tag = maintenanceRequestPropertyVO.Id,
-            };
+            //Load the Maintenance Request Properties Menu
+            IList<MaintenanceRequestPropertyVO> maintenanceRequestPropertiesList = await _fdmUser.GetMaintenanceRequestProperty(AppHelper.CurrentUser);
 
-            if (maintenanceRequestPropertyVO.ImageIco != null)
+            BarLinkContainerItem barItemContainer = new BarLinkContainerItem();
+
+            foreach (MaintenanceRequestPropertyVO maintenanceRequestPropertyVO in maintenanceRequestPropertiesList)
             {
-                MemoryStream ms = new MemoryStream(maintenanceRequestPropertyVO.ImageIco);
-                item.Glyph = Image.FromStream(ms);
-                item.LargeGlyph = Image.FromStream(ms);
+                //Define the Maintenance Request Property
+                DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem()
+                {
+                    Caption = maintenanceRequestPropertyVO.Name,
+                    Name = maintenanceRequestPropertyVO.EnglishName,
+                    Id = maintenanceRequestPropertyVO.Number,
+                    Tag = maintenanceRequestPropertyVO.Id,
+                };
+
+                if (maintenanceRequestPropertyVO.ImageIco != null)
+                {
+                    MemoryStream ms = new MemoryStream(maintenanceRequestPropertyVO.ImageIco);
+                    item.Glyph = Image.FromStream(ms);
+                    item.LargeGlyph = Image.FromStream(ms);
+                }
+
+
+                item.ItemClick += maintenanceRequestProperty_ItemClick;
+
+                ribbonControl.Items.AddRange([item]);
+                barItemContainer.AddItem(item);
             }
 
-
-            item.ItemClick += maintenanceRequestProperty_ItemClick;
-
-            ribbonControl.Items.AddRange([item]);
-            barItemContainer.AddItem(item);
+            barItemContainer.Caption = AppHelper.RightToLeft ? "طلبات الصيانة" : "Maintenance Requests";
+            barItemContainer.Glyph = Image.FromFile(resourceDirectory + "MaintenanceRequestList.png");
+            barItemContainer.LargeGlyph = Image.FromFile(resourceDirectory + "MaintenanceRequestList.png");
+            ribbonControl.Pages[ribbonPageGroup.Page.PageIndex].Groups[ribbonPageGroup.Name].ItemLinks.Add(barItemContainer);
         }
-
-        barItemContainer.Caption = AppHelper.RightToLeft ? "طلبات الصيانة" : "Maintenance Requests";
-        barItemContainer.Glyph = Image.FromFile(resourceDirectory + "MaintenanceRequestList.png");
-        barItemContainer.LargeGlyph = Image.FromFile(resourceDirectory + "MaintenanceRequestList.png");
-        ribbonControl.Pages[ribbonPageGroup.Page.PageIndex].Groups[ribbonPageGroup.Name].ItemLinks.Add(barItemContainer);
+        catch (Exception ex)
+        {
+            await AppHelper.ShowException(ex);
+        }
     }
 
     private static async void maintenanceRequestProperty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
