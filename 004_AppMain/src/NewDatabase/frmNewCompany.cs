@@ -208,7 +208,8 @@ namespace AppMain.NewDatabase
         {
             wizardPage3.Text = "السنة المالية";
             wizardPage3.DescriptionText = "بيانات السنة المالية";
-            // The end date defaults to one year from today.
+            // The start date defaults to today and the end date to one year from today.
+            dtStart.DateTime = DateTime.Now;
             dtEnd.DateTime = DateTime.Now.AddYears(1);
             dtStart.Label = "بداية السنة";
             dtEnd.Label = "نهاية السنة";
@@ -261,10 +262,17 @@ namespace AppMain.NewDatabase
         /// </summary>
         private async void wizardControl1_FinishClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            await EndEditUserAdmin();
-            await endEditCompany();
-            await setFinancialYear();
-            await EndEditCurrency();
+            try
+            {
+                await EndEditUserAdmin();
+                await endEditCompany();
+                await setFinancialYear();
+                await EndEditCurrency();
+            }
+            catch (Exception ex)
+            {
+                this.ShowException(ex);
+            }
         }
 
         /// <summary>
@@ -304,7 +312,7 @@ namespace AppMain.NewDatabase
             tbMainEnglishSubName.Text = MainCurrency.EnglishSubName;
             tbMainLocalName.Text = MainCurrency.LocalName;
             tbMainLocalShortName.Text= MainCurrency.LocalSubName;
-            tbMainLocalShortName.Text = MainCurrency.ShortName;
+            tbMainEnglishShortName.Text = MainCurrency.ShortName;
             tbMainPrice.Text = MainCurrency.Price.ToString();
             MainCurrency.Type = CurrencyVO.Types.Main;
         }
@@ -327,7 +335,7 @@ namespace AppMain.NewDatabase
             MainCurrency.EnglishSubName = tbMainEnglishSubName.Text;
             MainCurrency.LocalName = tbMainLocalName.Text;
             MainCurrency.LocalSubName = tbMainLocalShortName.Text;
-            MainCurrency.ShortName = tbMainLocalShortName.Text;
+            MainCurrency.ShortName = tbMainEnglishShortName.Text;
             MainCurrency.Price = Convert.ToDecimal(tbMainPrice.Text);
             MainCurrency.Type = CurrencyVO.Types.Main;
             await _fdm.CurrencyPersist(MainCurrency);
@@ -409,6 +417,9 @@ namespace AppMain.NewDatabase
                     if (databaseFile.BackupFileName != "EmptyCompany")
                     {
                         Server server = new Server(cbServer.Text);
+                        server.ConnectionContext.LoginSecure = false;
+                        server.ConnectionContext.Login = tbUser.Text;
+                        server.ConnectionContext.Password = tbPassword.Text;
                         // RestoreSQL searches this application folder, not the Path of the focused
                         // row.
                         databaseFilePath = AppDomain.CurrentDomain.BaseDirectory + @"NewDatabase\Masters\";
