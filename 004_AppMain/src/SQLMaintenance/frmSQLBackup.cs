@@ -59,13 +59,16 @@ namespace  AppMain.SQLMaintenance
             try
             {
                 string Msg = "";
-                // With no folder chosen, no backup runs, yet the message is still shown and the
-                // form closes.
-                if (!string.IsNullOrWhiteSpace(fbd.SelectedPath))
+                // With no folder chosen, no backup runs and the user is asked to choose one.
+                if (!string.IsNullOrWhiteSpace(stbBackupTo.Text))
                 {
-                    // The backup uses the dialog's chosen path, not stbBackupTo.Text, so typing a
-                    // folder into the box has no effect.
-                    Msg = new FDMBase().SQLDatabaseBackUp(_connection, fbd.SelectedPath, tbDataBaseName.Text);
+                    // The backup uses the folder shown in the Backup To box, typed or chosen.
+                    Msg = new FDMBase().SQLDatabaseBackUp(_connection, stbBackupTo.Text, tbDataBaseName.Text);
+                }
+                else
+                {
+                    MessageBox.Show("Please select the backup folder");
+                    return;
                 }
 
                 MessageBox.Show(Msg);
