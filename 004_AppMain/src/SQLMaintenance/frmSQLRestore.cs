@@ -326,6 +326,17 @@ namespace AppMain.SQLMaintenance
                     MessageBox.Show(ex.Message);
                     return false;
                 }
+                finally
+                {
+                    // Return the database to multi-user once the restore has finished or failed.
+                    try
+                    {
+                        srv.ConnectionContext.ExecuteNonQuery("USE master; ALTER DATABASE [" + database?.Replace("]", "]]") + "] SET MULTI_USER;");
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
         }
 
@@ -344,7 +355,6 @@ namespace AppMain.SQLMaintenance
             string sqlCommand = $@"
                         USE master;
                         ALTER DATABASE [{safeDatabaseName}] SET SINGLE_USER WITH ROLLBACK IMMEDIATE;
-                        ALTER DATABASE [{safeDatabaseName}] SET MULTI_USER;
                     ";
 
             try
