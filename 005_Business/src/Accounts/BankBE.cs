@@ -20,11 +20,12 @@ namespace Business.Accounts
             // remove empty banks
             banks = banks.Where(o => o.LocalName != null || o.EnglishName != null).ToList();
 
-            // Each new bank fetches its number with its own call before anything is saved. Banks
-            // with an Id keep their number.
+            // The number is fetched once before anything is saved and each further new bank takes
+            // the next one. Banks with an Id keep their number.
+            var nextNumber = await dao.getLastNumber();
             foreach (BankVO bank in banks)
                 if (bank.Id == Guid.Empty)
-                    bank.Number = await dao.getLastNumber();
+                    bank.Number = nextNumber++;
             return await dao.PersistList(banks);
         }
 
