@@ -42,9 +42,9 @@ namespace Business.Commons
                     ftpClient.Connect();
 
                     //Check directory if exist
-                    var directory = Path.GetDirectoryName(remotePath);
-                    // Path.GetDirectoryName uses the local separator, so the remote path is split
-                    // the same way it is written, e.g. '2025/Automation/EmpAttendanceMIS.pdf'
+                    var directory = Path.GetDirectoryName(remotePath)?.Replace('\\', '/');
+                    // Path.GetDirectoryName uses the local separator, so the result is turned back
+                    // to '/' for the remote path, e.g. '2025/Automation/EmpAttendanceMIS.pdf'
                     // gives '2025/Automation'.
                     if (!ftpClient.DirectoryExists(directory))
                     {
