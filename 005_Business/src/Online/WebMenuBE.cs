@@ -583,13 +583,13 @@ namespace Business.Online
                     webMenuList = await _dao.LoadNavMenu(allowedRoutes);
                 }
 
-                GetAllowedWebMenuListForUserKind(webMenuList, OnlineUserSessionManager.CurrentOnlineUser?.UserKind);
+                webMenuList = GetAllowedWebMenuListForUserKind(webMenuList, OnlineUserSessionManager.CurrentOnlineUser?.UserKind);
             }
 
             else
             {
                 webMenuList = await _dao.LoadNavMenu(true);
-                GetAllowedWebMenuListForUserKind(webMenuList, null);
+                webMenuList = GetAllowedWebMenuListForUserKind(webMenuList, null);
             }
 
             // Module filtering runs after the user-kind filtering, so an item has to pass both to
