@@ -432,7 +432,7 @@ namespace Business.Store
             }
             else if (secondaryUnit != null && price == decimal.Zero)
             {
-                var itemUnit = item.Units.FirstOrDefault(o => o.Unit != null && o.Unit.Id == secondaryUnit.Id && o.Unit.ConversionRate == 1);
+                var itemUnit = item.Units.FirstOrDefault(o => o.Unit != null && o.Unit.Id == secondaryUnit.Id);
                 if (itemUnit == null || itemUnit.SalePrice == decimal.Zero)
                 {
                     // When no matching unit is found, the rate falls back to 1, so the base price
