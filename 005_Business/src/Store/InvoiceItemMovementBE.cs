@@ -284,7 +284,7 @@ namespace Business.Store
 
                 invoiceItemMovementVO.InvoiceItem.Total = (objects[15] != null ? (decimal)objects[15] : 0) * exchangeRate;
                 invoiceItemMovementVO.InvoiceItem.ItemProfit = (objects[16] != null ? (decimal)objects[16] : 0) * exchangeRate;
-                invoiceItemMovementVO.InvoiceItem.ItemProfitMargin = (objects[17] != null ? (decimal)objects[17] : 0) * exchangeRate;
+                invoiceItemMovementVO.InvoiceItem.ItemProfitMargin = objects[17] != null ? (decimal)objects[17] : 0;
 
 
                 invoiceItemMovementVO.InvoiceItem.Invoice = new InvoiceVO();
@@ -307,7 +307,7 @@ namespace Business.Store
                 invoiceItemMovementVO.InvoiceItem.ItemSize = new ItemAttributeVO() { LocalName = (string)objects[26], EnglishName = (string)objects[27] };
                 invoiceItemMovementVO.InvoiceItem.CostCenter = new CostCenterVO() { LocalName = (string)objects[28], EnglishName = (string)objects[29] };
                 invoiceItemMovementVO.InvoiceItem.DiscountedMoney = Convert.ToDecimal(objects[30]) * exchangeRate;
-                invoiceItemMovementVO.InvoiceItem.PercentageTax = Convert.ToDecimal(objects[31]) * exchangeRate;
+                invoiceItemMovementVO.InvoiceItem.PercentageTax = Convert.ToDecimal(objects[31]);
                 invoiceItemMovementVO.InvoiceItem.TaxAmount = Convert.ToDecimal(objects[32]) * exchangeRate;
                 invoiceItemMovementVO.InvoiceItem.GetTotal = false;
                 invoiceItemMovementVO.InvoiceItem.Quantity = Convert.ToDecimal(objects[33]);
