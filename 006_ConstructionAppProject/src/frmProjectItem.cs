@@ -84,6 +84,11 @@ namespace ConstructionApp.Project
             }
 
             // For a new, unsaved project, OwnerId is the Id of the object from GetNewProject.
+            foreach (var oldLinks in tabLinks.Controls.OfType<ucLinks>().ToList())
+            {
+                tabLinks.Controls.Remove(oldLinks);
+                oldLinks.Dispose();
+            }
             var linksDialog = new ucLinks() { OwnerId = _project.Id, Dock = DockStyle.Fill };
             tabLinks.Controls.Add(linksDialog);
         }
@@ -166,7 +171,9 @@ namespace ConstructionApp.Project
             }
             else
             {
-                pictureEdit1.Image?.Dispose();
+                var oldImage = pictureEdit1.Image;
+                pictureEdit1.Image = null;
+                oldImage?.Dispose();
             }
 
             //date
@@ -345,27 +352,57 @@ namespace ConstructionApp.Project
 
                     break;
                 case "btnFirst":
-
-                    _project = await _fdm.GetFirst();
-                    await beginEdit();
-
+                    try
+                    {
+                        _project = await _fdm.GetFirst();
+                        await beginEdit();
+                        tabsLoading();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
 
                     break;
                 case "btnNext":
                     if (_project == null) return;
                     // Paging moves by project Number. For example, Number 7 asks GetByNumber for
                     // 8, and Previous asks for 6. The result replaces _project before rebinding.
-                    _project = await _fdm.GetByNumber(_project.Number + 1);
-                    await beginEdit();
+                    try
+                    {
+                        _project = await _fdm.GetByNumber(_project.Number + 1);
+                        await beginEdit();
+                        tabsLoading();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnPrevious":
                     if (_project == null) return;
-                    _project = await _fdm.GetByNumber(_project.Number - 1);
-                    await beginEdit();
+                    try
+                    {
+                        _project = await _fdm.GetByNumber(_project.Number - 1);
+                        await beginEdit();
+                        tabsLoading();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnLast":
-                    _project = await _fdm.GetLast();
-                    await beginEdit();
+                    try
+                    {
+                        _project = await _fdm.GetLast();
+                        await beginEdit();
+                        tabsLoading();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
             }
         }
