@@ -247,7 +247,14 @@ namespace ConstructionApp.Project
 
         private async void gcProjectList_DoubleClick(object sender, EventArgs e)
         {
-            await beginEdit();
+            try
+            {
+                await beginEdit();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         /// <summary>
@@ -282,12 +289,26 @@ namespace ConstructionApp.Project
                     var frmProjectAdd = new frmProjectItem();
                     frmProjectAdd.ShowProject(Id, parent);
 
-                    await tvRefresh();
+                    try
+                    {
+                        await tvRefresh();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
 
                 case "btnEdit":
 
-                    await beginEdit();
+                    try
+                    {
+                        await beginEdit();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
 
                     break;
 
@@ -331,7 +352,14 @@ namespace ConstructionApp.Project
                     break;
 
                 case "btnRefresh":
-                    await tvRefresh();
+                    try
+                    {
+                        await tvRefresh();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
 
                     break;
 
@@ -443,7 +471,14 @@ namespace ConstructionApp.Project
 
         private async void tvDepartment_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
         {
-           await refreshGrid();
+            try
+            {
+                await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
         private void tvDepartment_GetStateImage(object sender, GetStateImageEventArgs e)
         {
