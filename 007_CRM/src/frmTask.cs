@@ -224,11 +224,18 @@ namespace CRM
     {
       // The callback reloads the event list once the helper has added an event, keeping the grid
       // in step with stored data.
-      await this._helper.AddTaskEvent(this._task,
+      try
+      {
+        await this._helper.AddTaskEvent(this._task,
                 async () =>
                 {
                     await this.refreshTaskEventList();
                 });
+      }
+      catch (System.Exception ex)
+      {
+        AppCode.AppHelper.ShowException((Form) this, ex);
+      }
     }
 
     /// <summary>
@@ -312,6 +319,8 @@ namespace CRM
 
     private async void tsTask_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
     {
+      Data.VO.CRM.TaskVO currentTask = this._task;
+      System.Guid currentId = currentTask.Id;
       try
       {
         switch (e.ClickedItem.Name)
@@ -390,6 +399,8 @@ namespace CRM
       }
             catch (System.Exception ex)
             {
+                if (this._task == currentTask)
+                    currentTask.Id = currentId;
                 AppCode.AppHelper.ShowException((Form)this, ex);
             }
     }
