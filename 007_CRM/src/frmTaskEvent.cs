@@ -283,7 +283,6 @@ namespace CRM
                     _taskEvent.MeetingModeKind = (TaskEventVO.MeetingMode?)(int?)this.cbMeetingModeKind.EditValue;
                     _taskEvent.CheckInTime = (DateTime?)this.dtCheckInTime.EditValue;
                     _taskEvent.CheckOutTime = (DateTime?)this.dtCheckOutTime.EditValue;          
-                    _taskEvent.GeoLatitude = this.tbGeoLatitude.Text.TryParseNullableInt("GeoLatitude");
                     if (string.IsNullOrEmpty(this.tbGeoLatitude.Text))
                     {
                         _taskEvent.GeoLatitude = null;
@@ -296,7 +295,18 @@ namespace CRM
                     {
                         throw new Business.BEException(nameof(_taskEvent.GeoLatitude), Business.BEException.MessageNumber.InvalidNumber);
                     }
-                    _taskEvent.GeoLongitude = this.tbGeoLongitude.Text.TryParseNullableInt("GeoLongitude");
+                    if (string.IsNullOrEmpty(this.tbGeoLongitude.Text))
+                    {
+                        _taskEvent.GeoLongitude = null;
+                    }
+                    else if (double.TryParse(this.tbGeoLongitude.Text, out var lon))
+                    {
+                        _taskEvent.GeoLongitude = lon;
+                    }
+                    else
+                    {
+                        throw new Business.BEException(nameof(_taskEvent.GeoLongitude), Business.BEException.MessageNumber.InvalidNumber);
+                    }
                     break;
                 case TaskEventVO.EventTypes.Email:
                     _taskEvent.EmailTo = this.tbEmailTo.Text;
