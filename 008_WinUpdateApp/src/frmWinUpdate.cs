@@ -54,7 +54,7 @@ namespace WinUpdateApp
                 // Get FTP response
                 using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
                 using (Stream responseStream = response.GetResponseStream())
-                using (FileStream fileStream = File.Create(fileName))
+                using (FileStream fileStream = File.Create(fileName + ".part"))
                 {
                     byte[] buffer = new byte[1024];
                     int bytesRead;
@@ -64,10 +64,14 @@ namespace WinUpdateApp
                         fileStream.Write(buffer, 0, bytesRead);
                     }
                 }
+                File.Delete(fileName);
+                File.Move(fileName + ".part", fileName);
             }
             catch (Exception ex)
             {
                 Console.WriteLine("Error downloading file: " + ex.Message);
+                if (File.Exists(fileName + ".part"))
+                    File.Delete(fileName + ".part");
             }
         }
             async void doUpdate()
@@ -80,9 +84,10 @@ namespace WinUpdateApp
                 if (ExtractFolder is not null)
                 {
                     Process[] procs = Process.GetProcessesByName("AppMain");
-                    if (procs.Length > 0)
+                    foreach (Process proc in procs)
                     {
-                        procs[0].Kill();
+                        proc.Kill();
+                        proc.WaitForExit();
                     }
 
                     UpdateProgressBar(60, "Brilliant is busy completing the update on this PC, Please wait until we finish updating");
@@ -91,7 +96,7 @@ namespace WinUpdateApp
                     Process.Start(Path.Combine(destFile, "AppMain.exe"));
 
                     UpdateProgressBar(90, "");
-                    this.Close();
+                    this.Invoke(new Action(() => this.Close()));
                 }
             }
             catch (Exception ex)
