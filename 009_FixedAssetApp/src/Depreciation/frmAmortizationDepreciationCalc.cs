@@ -111,8 +111,8 @@ public class frmAmortizationDepreciationCalc : AppFormBase
 
         //comboboxes
         cbDepreciationKinds.DataSourceEnumerationValue(new[] { AssetStatuses.Running, AssetStatuses.Disposed, AssetStatuses.All }.ToBindingList());
-        // The status filter starts on Disposed rather than Running or All.
-        cbDepreciationKinds.EditValue = AssetStatuses.Disposed;
+        // The status filter starts on Running rather than Disposed or All.
+        cbDepreciationKinds.EditValue = AssetStatuses.Running;
     }
     private void tsTrialBalanceInit()
     {
