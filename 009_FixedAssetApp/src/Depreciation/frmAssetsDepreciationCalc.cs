@@ -52,6 +52,8 @@ namespace FixedAssetApp.Depreciation
 
         private FixedAssetFDM.Search _search = new FixedAssetFDM.Search();
 
+        private int _searchVersion;
+
         private RepositoryItemPictureEdit _photoEditor = new RepositoryItemPictureEdit();
 
         #region Initialization
@@ -405,9 +407,23 @@ namespace FixedAssetApp.Depreciation
                 // empty item, so it always holds one of the three listed statuses.
                 _search.AssetStatuse = (AssetStatuses)cbDepreciationKinds.EditValue;
 
+                var search = new FixedAssetFDM.Search
+                {
+                    From = _search.From,
+                    To = _search.To,
+                    Branch = _search.Branch,
+                    ParentId = _search.ParentId,
+                    CalcTo = _search.CalcTo,
+                    AssetStatuse = _search.AssetStatuse
+                };
+                int version = ++_searchVersion;
+
                 // The query runs off the UI thread, so the form stays responsive while the data
                 // loads.
-                _fixedAssets = await Task.Run(() => _fdm.GetByForReport(_search)).TaskMonitor();
+                var result = await Task.Run(() => _fdm.GetByForReport(search)).TaskMonitor();
+                if (version != _searchVersion)
+                    return;
+                _fixedAssets = result;
                 // Every loaded asset starts ticked. The user unticks the assets to leave out of
                 // the posting.
                 _fixedAssets.ForEach(o => o.IsDepreciate = true);
