@@ -238,7 +238,7 @@ namespace FixedAssetApp
 
         private async Task BeginEdit()
         {
-            if (AppHelper.Id != Guid.Empty)
+            if (AppHelper.Id != Guid.Empty && (_fixedAsset == null || _fixedAsset.Id == Guid.Empty || _fixedAsset.Id == AppHelper.Id))
             {
                 _fixedAsset = await _fdm.GetById(AppHelper.Id);
             }
@@ -302,7 +302,9 @@ namespace FixedAssetApp
             }
             else
             {
-                pictureEdit.Image?.Dispose();
+                Image oldImage = pictureEdit.Image;
+                pictureEdit.Image = null;
+                oldImage?.Dispose();
             }
             saleVisibility();
 
@@ -626,7 +628,7 @@ namespace FixedAssetApp
                     // grid stops showing it after the server delete.
                     if (_fixedAsset.Depreciations.Any(o => o.Id == depreciation.Id))
                     {
-                        _fixedAsset.Depreciations.RemoveAt(gvDepreciation.FocusedRowHandle);
+                        _fixedAsset.Depreciations.Remove(depreciation);
                     }
                     // With no depreciation left, the accumulated total on the General tab is reset
                     // to 0.
@@ -738,9 +740,11 @@ namespace FixedAssetApp
 
         private void btnEditRecurringTask_Click(object sender, EventArgs e)
         {
-            // The focused grid row handle is used as the index into RecurringTasks, so it must
-            // match the list order.
-            AppHelper.Obj = (RecurringTaskVO)_fixedAsset.ScheduleRecurring.RecurringTasks[gvRecurringTasks.FocusedRowHandle];
+            // The focused grid row is the task edited, so sorting or filtering the grid does not
+            // change which task opens. Without a schedule or a focused task there is nothing to edit.
+            if (_fixedAsset.ScheduleRecurring == null || !(gvRecurringTasks.GetFocusedRow() is RecurringTaskVO task))
+                return;
+            AppHelper.Obj = task;
             AppHelper.ScheduleRecurring = _fixedAsset.ScheduleRecurring;
             ShowFormDialog<frmRecurringTask>();
             _fixedAsset.ScheduleRecurring = AppHelper.ScheduleRecurring;
