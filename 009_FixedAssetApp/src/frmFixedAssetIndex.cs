@@ -393,9 +393,8 @@ namespace FixedAssetApp
 
         private async void beginEdit()
         {
-            // This return comes before the tree is checked, so editing a tree node also needs a
-            // grid row to be focused.
-            if (gvFixedAsset.FocusedRowHandle < 0)
+            // Without a focused grid row, only a selected tree node can be edited.
+            if (gvFixedAsset.FocusedRowHandle < 0 && !(ActiveControl is TreeView))
             {
                 return;
             }
