@@ -273,7 +273,7 @@ namespace HRApp.Attendance.Reports
                                  break;
                                 AttendanceEmployeeSummaryVO obj = (AttendanceEmployeeSummaryVO)gvTimeSheetEmployeeList.GetRow(gvTimeSheetEmployeeList.FocusedRowHandle);
                                 AppHelper.ShowMessage(this, msg);
-                            ((IList<AttendanceEmployeeSummaryVO>)gvTimeSheetEmployeeList.DataSource).RemoveAt(gvTimeSheetEmployeeList.FocusedRowHandle);
+                            ((IList<AttendanceEmployeeSummaryVO>)gvTimeSheetEmployeeList.DataSource).RemoveAt(gvTimeSheetEmployeeList.GetDataSourceRowIndex(gvTimeSheetEmployeeList.FocusedRowHandle));
                             gvTimeSheetEmployeeList.RefreshData();
                         }
                         catch (Exception ex)
