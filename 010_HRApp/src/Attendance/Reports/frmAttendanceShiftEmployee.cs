@@ -383,7 +383,7 @@ namespace HRApp.Attendance.Reports
             {
                 return string.Empty;
             }
-            bool isNegative = timeSpan.Value.TotalMinutes > 0;
+            bool isNegative = timeSpan.Value.TotalMinutes < 0;
             string result = timeSpan.Value.ToString(@"hh\:mm");
             return isNegative ? "-" + result : result;
         }
