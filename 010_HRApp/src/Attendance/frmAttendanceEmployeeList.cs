@@ -100,8 +100,15 @@ public partial class frmAttendanceEmployeeList : AppFormBase
                 break;
 
             case "btnAdd":
-                ShowFormDialog<frmAttendanceEmployeeItem>();
-                await dgSearch();
+                try
+                {
+                    ShowFormDialog<frmAttendanceEmployeeItem>();
+                    await dgSearch();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
             case "btnEdit":
                 // A negative handle means no data row is focused, such as on an empty grid. Edit
@@ -161,7 +168,14 @@ public partial class frmAttendanceEmployeeList : AppFormBase
                 break;
 
             case "btnRefresh":
-                await dgSearch();
+                try
+                {
+                    await dgSearch();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
 
 
