@@ -227,7 +227,7 @@ namespace HRApp.Attendance
             // GetRow returns null when no day row is focused, for example on an empty day list,
             // and the cast then yields null.
             AttendanceDayVO att = (AttendanceDayVO)gvAttendanceDays.GetRow(gvAttendanceDays.FocusedRowHandle);
-            gcAttendanceTimes.DataSource = att.AttendanceTimes;
+            gcAttendanceTimes.DataSource = att?.AttendanceTimes;
             gvAttendanceTimes.RefreshData();
         }
 
