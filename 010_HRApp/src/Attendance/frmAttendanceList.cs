@@ -97,9 +97,16 @@ namespace HRApp.Attendance
                     break;
 
                 case "btnAdd":
-                    ShowFormDialog<frmAttendanceItem>();
-                    // A full reload follows the dialog so a new row appears in the grid.
-                    await dgSearch();
+                    try
+                    {
+                        ShowFormDialog<frmAttendanceItem>();
+                        // A full reload follows the dialog so a new row appears in the grid.
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
 
                 case "btnEdit":
@@ -161,7 +168,14 @@ namespace HRApp.Attendance
                     break;
 
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
 
                 default:
