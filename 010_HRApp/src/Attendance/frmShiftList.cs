@@ -146,20 +146,41 @@ namespace HRApp.Attendance
                     Close();
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnAdd":
-                    // The list reloads right after the editor opens. Whether the edit shows up
-                    // depends on frmShift.Show returning only after saving.
-                    new frmShift().Show(null);
-                    await dgSearch();
+                    try
+                    {
+                        // The list reloads right after the editor opens. Whether the edit shows up
+                        // depends on frmShift.Show returning only after saving.
+                        new frmShift().Show(null);
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnEdit":
-                    var selected = gvShiftList.GetFocusedRow() as ShiftVO;
-                    if (selected != null)
+                    try
                     {
-                        new frmShift().Show(selected.Id);
-                        await dgSearch();
+                        var selected = gvShiftList.GetFocusedRow() as ShiftVO;
+                        if (selected != null)
+                        {
+                            new frmShift().Show(selected.Id);
+                            await dgSearch();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
                     }
 
                     break;
