@@ -73,12 +73,14 @@ namespace HRApp.Common
           addOnceOffCalculation(ref sender);
           break;
         }
-        // The focused row handle is used directly as the index into the bound list.
+        // The focused row handle is mapped to its index in the bound list.
         case Keys.Control | Keys.Delete:
         {
           if (sender is GridView gv)
           {
-            ((IList<OnceOffCalculationEmployeeVO>)gv.DataSource).RemoveAt(gv.FocusedRowHandle);
+            int index = gv.GetDataSourceRowIndex(gv.FocusedRowHandle);
+            if (index >= 0)
+              ((IList<OnceOffCalculationEmployeeVO>)gv.DataSource).RemoveAt(index);
             gv.RefreshData();
           }
           break;
@@ -103,7 +105,7 @@ namespace HRApp.Common
         if (AppHelper.Obj is OnceOffCalculationSettingVO vo)
         {
           IList<OnceOffCalculationEmployeeVO> list = (IList<OnceOffCalculationEmployeeVO>)gridView.DataSource;
-          list[gridView.FocusedRowHandle].OnceOffCalculationSetting = vo;
+          list[gridView.GetDataSourceRowIndex(gridView.FocusedRowHandle)].OnceOffCalculationSetting = vo;
           OnceOffCalculationEmployee_AddNewRow(ref gridView);
         }
       }
