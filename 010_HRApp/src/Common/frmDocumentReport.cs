@@ -131,14 +131,21 @@ namespace HRApp.Common
             _search.To = dtToDate.DateTime;
             if (tbFromNumber.Text != "")
             {
-                // Non-numeric text throws a FormatException; an empty box leaves the earlier
-                // FromCode in _search untouched.
+                // Non-numeric text throws a FormatException; an empty box clears FromCode.
                 _search.FromCode = Convert.ToInt32(tbFromNumber.Text);
+            }
+            else
+            {
+                _search.FromCode = default;
             }
             if (tbToNumber.Text != "")
             {
-                // An empty box leaves the earlier ToCode in _search untouched.
+                // An empty box clears ToCode.
                 _search.ToCode = Convert.ToInt32(tbToNumber.Text);
+            }
+            else
+            {
+                _search.ToCode = default;
             }
             // cbStatuses shows an unselected item, so EditValue can be null; the cast runs only
             // for a picked status.
@@ -225,7 +232,14 @@ namespace HRApp.Common
                     }
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationGridForm(gvDocumentList, this.Name);
