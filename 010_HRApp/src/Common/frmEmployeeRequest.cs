@@ -231,8 +231,15 @@ public class frmEmployeeRequest : AppFormBase
             case "btnFirst":
                 // First, Next, Previous and Last overwrite _employeeRequestID before reloading, so
                 // Delete then acts on the record now shown.
-                _employeeRequestID = await _fdm.GetFirstEmployeeRequest();
-                await beginEdit();
+                try
+                {
+                    _employeeRequestID = await _fdm.GetFirstEmployeeRequest();
+                    await beginEdit();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
             #endregion
 
@@ -240,22 +247,43 @@ public class frmEmployeeRequest : AppFormBase
             case "btnNext":
                 // Next and Previous step by the request Number, not by id, so they depend on the
                 // Number held in memory.
-                _employeeRequestID = await _fdm.GetNextEmployeeRequest(_employeeRequest.Number);
-                await beginEdit();
+                try
+                {
+                    _employeeRequestID = await _fdm.GetNextEmployeeRequest(_employeeRequest.Number);
+                    await beginEdit();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
             #endregion
 
             #region Button Previous
             case "btnPrevious":
-                _employeeRequestID = await _fdm.GetPreviousEmployeeRequest(_employeeRequest.Number);
-                await beginEdit();
+                try
+                {
+                    _employeeRequestID = await _fdm.GetPreviousEmployeeRequest(_employeeRequest.Number);
+                    await beginEdit();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
             #endregion
 
             #region Button Last
             case "btnLast":
-                _employeeRequestID = await _fdm.GetLastEmployeeRequest();
-                await beginEdit();
+                try
+                {
+                    _employeeRequestID = await _fdm.GetLastEmployeeRequest();
+                    await beginEdit();
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
                 break;
                 #endregion
         }
