@@ -94,6 +94,10 @@ namespace HRApp.Common
                     // and the search is not run.
                     _search.FromNumber = System.Convert.ToInt32(tbFromNumber.Text);
                 }
+                else
+                {
+                    _search.FromNumber = 0;
+                }
                 if (!string.IsNullOrEmpty(tbToNumber.Text))
                 {
                     _search.ToNumber = System.Convert.ToInt32(tbToNumber.Text);
