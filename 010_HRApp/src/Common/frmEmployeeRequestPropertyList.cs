@@ -129,13 +129,20 @@ namespace HRApp.Common
                     // A negative focused row handle means no data row is focused (for example an
                     // empty grid or a group row), so edit does nothing.
                     if (gvEmployeeRequestPropertyList.FocusedRowHandle < 0) return;
-                    var vo = gvEmployeeRequestPropertyList.GetRow(gvEmployeeRequestPropertyList.FocusedRowHandle) as EmployeeRequestPropertyVO;
-                    if (vo == null) return;
-                    var frmEdit = new frmEmployeeRequestProperty();
-                    // Unlike add and delete, this branch has no try/catch, so an exception from
-                    // the form or the reload is not passed to AppHelper.ShowException.
-                    frmEdit.ShowForm(vo.Id);
-                    await refreshGrid();
+                    try
+                    {
+                        var vo = gvEmployeeRequestPropertyList.GetRow(gvEmployeeRequestPropertyList.FocusedRowHandle) as EmployeeRequestPropertyVO;
+                        if (vo == null) return;
+                        var frmEdit = new frmEmployeeRequestProperty();
+                        // As with add and delete, an exception from the form or the reload is
+                        // passed to AppHelper.ShowException.
+                        frmEdit.ShowForm(vo.Id);
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnDelete":
                     if (gvEmployeeRequestPropertyList.FocusedRowHandle < 0) return;
@@ -158,7 +165,14 @@ namespace HRApp.Common
                     }
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 default:
                     break;
