@@ -74,9 +74,9 @@ public partial class frmEmployeeServiceEndList : AppFormBase
             // Drops the time of day so records from earlier on the start day are included. For
             // example, 5 Mar 14:30 becomes 5 Mar 00:00.
             _search.FromDate = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-            // The end bound goes one month past the picked date and keeps its time of day. For
-            // example, 19 Aug becomes 19 Sep.
-            _search.ToDate = dtToDate.DateTime.AddMonths(1);
+            // The end bound covers the whole picked day. For example, 19 Aug becomes 19 Aug
+            // 23:59:59.9999999.
+            _search.ToDate = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
             // An empty box becomes 0. Non-numeric text or a value outside the Int32 range throws,
             // and the catch below shows that error.
             _search.FromCode = !string.IsNullOrEmpty(tbFromNumber.Text) ? Convert.ToInt32(tbFromNumber.Text) : 0;
