@@ -341,8 +341,8 @@ namespace HRApp.Common
         {
             try
             {
-                // The focused row handle is used directly as the index into the bound list. This
-                // holds because the grid binds straight to the entry's list.
+                // The focused row is looked up through the grid and removed from the bound list
+                // by reference, since the grid binds straight to the entry's list.
                 var row = (OnceOffCalculationEmployeeVO)gvOnceOffCalculationEmployee.GetRow(gvOnceOffCalculationEmployee.FocusedRowHandle);
                 if (row == null)
                     return;
@@ -351,7 +351,7 @@ namespace HRApp.Common
                 if (AppHelper.ConfirmBeforeDeleted() == DialogResult.No)
                     return;
 
-                ((IList<OnceOffCalculationEmployeeVO>)gvOnceOffCalculationEmployee.DataSource).RemoveAt(gvOnceOffCalculationEmployee.FocusedRowHandle);
+                ((IList<OnceOffCalculationEmployeeVO>)gvOnceOffCalculationEmployee.DataSource).Remove(row);
                 gvOnceOffCalculationEmployee.RefreshData();
             }
             catch (Exception ex)
