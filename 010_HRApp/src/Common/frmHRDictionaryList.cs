@@ -159,14 +159,28 @@ namespace HRApp.Common
                         // saved.
                         ShowFormDialog<frmHRDictionary>();
 
-                        await dgSearch();
+                        try
+                        {
+                            await dgSearch();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
 
                         break;
                     }
                 case "btnEdit":
                     {
 
-                        await beginEdit();
+                        try
+                        {
+                            await beginEdit();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
 
                         break;
                     }
@@ -210,7 +224,14 @@ namespace HRApp.Common
                     }
                 case "btnRefresh":
                     {
-                        await dgSearch();
+                        try
+                        {
+                            await dgSearch();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
                         break;
                     }
                 case "btnPrintDefault":
