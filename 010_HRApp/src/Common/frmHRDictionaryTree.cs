@@ -122,7 +122,14 @@ namespace HRApp.Common
 
                         ShowFormDialog<frmHRDictionary>(parent, true);
 
-                        await dgSearch();
+                        try
+                        {
+                            await dgSearch();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
                         break;
                     }
                 case "btnEdit":
@@ -168,7 +175,14 @@ namespace HRApp.Common
                     }
                 case "btnRefresh":
                     {
-                        await dgSearch();
+                        try
+                        {
+                            await dgSearch();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
                         break;
                     }
             }
