@@ -423,6 +423,7 @@ namespace HRApp.Salary {
         /// Dispatches on item Name, so renaming a toolbar item silently disables its action.
         /// </summary>
         private async void tsSalaryCalculationIndex_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+            try {
 
             switch (e.ClickedItem.Name) {
                 case ("btnExit"):
@@ -452,6 +453,9 @@ namespace HRApp.Salary {
                     AppHelper.ShowCustomizationGridForm(gvSalaryCalculationIndex, this.Name);
                     break;
             }
+            } catch (Exception ex) {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         /// <summary>
@@ -476,10 +480,11 @@ namespace HRApp.Salary {
                 _search.Employee = (EmployeeVO)AppHelper.Obj;
                 this.stbEmployee.Text = _search.Employee.Name;
 
-                // emailTo is set only when a contact exists. Otherwise it keeps its previous
-                // value.
+                // emailTo is set from the contact when one exists. Otherwise it is cleared.
                 if (employee.Contact!=null) {
                     emailTo = _search.Employee.Contact.Email;
+                } else {
+                    emailTo = null;
                 }
             }
         }
