@@ -261,10 +261,9 @@ namespace HRApp.Salary
             {
                 // The From date is cut to midnight so the whole first day is included.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The upper bound is one month past the chosen To date and keeps its time of day.
-                // For example, 31 March becomes 30 April, because AddMonths clamps to the last day
-                // of the month.
-                _search.To = dtToDate.DateTime.AddMonths(1);
+                // The upper bound is the last moment of the chosen To date, so the whole last day
+                // is included.
+                _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
                 // An empty box means 0. Text that is not a whole number makes Convert throw. The
                 // catch below then shows the error, and the grid keeps its previous rows.
