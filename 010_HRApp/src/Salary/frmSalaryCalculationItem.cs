@@ -385,10 +385,12 @@ namespace HRApp.Salary
 					{
 						return;
 					}
+					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
 				case "btnFirst":
 					_salaryCalculation = _fdm.GetFirstSalaryCalculation();
+					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
 				case "btnPrevious":
@@ -401,21 +403,27 @@ namespace HRApp.Salary
 					// number.
 					if (prevNumber == 0)
 					{
-						prevNumber = Convert.ToInt16(tbCode.Text);
+						if (!int.TryParse(tbCode.Text, out prevNumber))
+						{
+							return;
+						}
 					}
 					_salaryCalculation = _fdm.GetPreviousSalaryCalculation(prevNumber);
 					if (_salaryCalculation?.Id == Guid.Empty)
 					{
 						return;
 					}
+					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
 				case "btnLast":
 					_salaryCalculation = _fdm.GetLastSalaryCalculation();
+					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
 				case "tbSearch":
 					_salaryCalculation = await _fdm.GetSalaryCalculationBy(tsSalaryCalculationItem.Items["tbSearch"].Text);
+					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
 					break;
 			}
@@ -551,6 +559,7 @@ namespace HRApp.Salary
 			}
 
 			((IList<SalaryCalcEmployeeVO>)gvEmpoyeeIndex.DataSource).Remove(employee);
+			_employeeIds_Include.RemoveAll(id => id == employee.Employee?.Id);
 			_salaryCalculation.SalaryCalcEmployees = (IList<SalaryCalcEmployeeVO>)gvEmpoyeeIndex.DataSource;
 			gvEmpoyeeIndex_Refresh();
 
