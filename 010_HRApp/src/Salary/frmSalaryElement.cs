@@ -129,6 +129,7 @@ namespace HRApp.Salary
             if (_salaryElementId != Guid.Empty)
             {
                 _salaryElement = await _fdm.GetBy(_salaryElementId);
+                _salaryElementId = Guid.Empty;
             }
             else if (_salaryElement.Id == Guid.Empty)
             {
@@ -171,11 +172,22 @@ namespace HRApp.Salary
                 tsSalaryElement.Items["btnDelete"].Visible = false;
 
             }
+            else
+            {
+                gHeader.Enabled = true;
+                gvSalaryElement.OptionsBehavior.Editable = true;
+                tsSalaryElement.Items["btnSave"].Enabled = true;
+                tsSalaryElement.Items["btnDelete"].Visible = true;
+            }
 
             // Once a voucher is saved, its employee can no longer be changed.
             if (_salaryElement.Id != Guid.Empty)
             {
                 stbEmployee.Enabled = false;
+            }
+            else
+            {
+                stbEmployee.Enabled = true;
             }
         }
 
@@ -202,6 +214,7 @@ namespace HRApp.Salary
         {
             _salaryElement.Employee = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
 
+            if (_salaryElement.Employee == null) return;
             if (!await _fdm.HasAnyActiveSalaryElement(_salaryElement.Employee))
             {
                 msg = AppHelper.RightToLeft ? "يوجد لهذا الموظف بدلات و حسومات فعالة" : "there is an active Salalry elelemnts for this Employee";
@@ -268,6 +281,7 @@ namespace HRApp.Salary
                 case "btnNew":
                     AppHelper.Obj = null;
                     _salaryElementId = Guid.Empty;
+                    _salaryElement = new SalaryElementVO();
                     await beginEdit();
                     break;
                 case "btnDelete":
@@ -320,10 +334,11 @@ new Tuple<string,string>(this.Text, this.Text)
                     break;
                 case "btnNext":
                     if (_salaryElement == null) return;
-                    _salaryElement = await _fdm.GetNextSalaryElement(_salaryElement.Number);
+                    var nextElement = await _fdm.GetNextSalaryElement(_salaryElement.Number);
                     // An empty Id means there is no record in that direction, so the controls keep
                     // showing the previous voucher.
-                    if (_salaryElement?.Id == Guid.Empty) return;
+                    if (nextElement == null || nextElement.Id == Guid.Empty) return;
+                    _salaryElement = nextElement;
                     await beginEdit();
                     break;
                 case "btnFirst":
@@ -337,10 +352,12 @@ new Tuple<string,string>(this.Text, this.Text)
                     // point for stepping back.
                     if (_number == 0)
                     {
-                        _number = Convert.ToInt16((tbCode.Text));
+                        if (!int.TryParse(tbCode.Text, out int codeNumber)) return;
+                        _number = codeNumber;
                     }
-                    _salaryElement = await _fdm.GetPreviousSalaryElement(_number);
-                    if (_salaryElement?.Id == Guid.Empty) return;
+                    var previousElement = await _fdm.GetPreviousSalaryElement(_number);
+                    if (previousElement == null || previousElement.Id == Guid.Empty) return;
+                    _salaryElement = previousElement;
                     await beginEdit();
                     break;
                 case "btnLast":
@@ -367,8 +384,11 @@ new Tuple<string,string>(this.Text, this.Text)
                     addElement();
                 }
             }
-            // Every cell change appends another blank row, the same way beginEdit does.
-            gridViewAddNewRow();
+            // A change in the last row appends another blank row, the same way beginEdit does.
+            if (e.RowHandle == gvSalaryElement.RowCount - 1)
+            {
+                gridViewAddNewRow();
+            }
         }
 
         void addElement()
