@@ -341,6 +341,8 @@ public partial class frmSalaryElementIndex : AppFormBase
 
     async void dgSearch()
     {
+        try
+        {
         // The start of the range is cut to midnight of the chosen day, so records from earlier
         // that same day are still included.
         _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
@@ -348,7 +350,7 @@ public partial class frmSalaryElementIndex : AppFormBase
         // editor holds.
         _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
         // An empty code box becomes 0; non-numeric text makes Convert.ToInt32 throw, and the
-        // exception escapes this async void method.
+        // exception is shown to the user.
         _search.FromCode = (!string.IsNullOrEmpty(tbFromCode.Text)) ? Convert.ToInt32(tbFromCode.Text) : 0;
         _search.ToCode = (!string.IsNullOrEmpty(tbToCode.Text)) ? Convert.ToInt32(tbToCode.Text) : 0;
         // The employee and branch filters are set only by the select buttons; clearing the box
@@ -381,6 +383,9 @@ public partial class frmSalaryElementIndex : AppFormBase
         // list, so delete and print read the latest result.
         _salaryElements = await _fdm.GetSalaryElementListBy(_search);
         gcSalaryElementIndex.DataSource = _salaryElements;
+        }
+        catch (Exception ex)
+        { AppHelper.ShowException(this, ex); }
     }
     private void gvOrderIndex_DoubleClick(object sender, EventArgs e)
     {
