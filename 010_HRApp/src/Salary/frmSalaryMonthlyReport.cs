@@ -150,8 +150,8 @@ namespace HRApp.Salary
             PivotGridField fMonth = new PivotGridField("SalaryCalculation.SalaryMonth", PivotArea.ColumnArea);
             fMonth.Caption = HelperName.Month;
             fMonth.Width = 75;
-            // Groups salary dates by month, so all rows within one month share a single column.
-            fMonth.GroupInterval = DevExpress.XtraPivotGrid.PivotGroupInterval.DateMonth;
+            // Groups salary dates by month and year, so all rows within one month of one year share a single column.
+            fMonth.GroupInterval = DevExpress.XtraPivotGrid.PivotGroupInterval.DateMonthYear;
             fMonth.GroupIntervalNumericRange = 1;
             this.pivotGridControl1.Fields.Add(fMonth);
 
@@ -252,7 +252,14 @@ namespace HRApp.Salary
                     AppHelper.ShowPivotGridPrintDefault(this.pivotGridControl1);
                     break;
                 case "btnRefresh":
-                    await this.dgSearch();
+                    try
+                    {
+                        await this.dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnShowCustomization":
                     AppHelper.ShowCustomizationPivotGridControl(this.pivotGridControl1, this.Name);
