@@ -335,9 +335,9 @@ namespace HRApp.Salary
             // To is the last moment of the picked day: a To at 00:00 admits rows up to 23:59:59.
             _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
             _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
-            // An empty box gives 0. Text that is not a whole number makes Convert.ToInt32 throw.
-            _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
-            _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
+            // An empty box gives 0. Text that is not a whole number also gives 0.
+            _search.FromCode = int.TryParse(tbFromCode.Text, out int fromCode) ? fromCode : 0;
+            _search.ToCode = int.TryParse(tbToCode.Text, out int toCode) ? toCode : 0;
 
             // Employee and Branch are set only by the select buttons. They are cleared here only
             // when the box text is empty, so a non-empty box keeps the last selection.
