@@ -197,6 +197,7 @@ namespace HRApp.Salary
             if (AppHelper.Id != Guid.Empty)
             {
                 _salaryOnceOff = await _fdm.GetById(AppHelper.Id);
+                AppHelper.Id = Guid.Empty;
             }
             else if (_salaryOnceOff == null || _salaryOnceOff.Id == Guid.Empty)
             {
@@ -291,6 +292,7 @@ namespace HRApp.Salary
                 case "btnNew":
                     AppHelper.Obj = null;
                     AppHelper.Id = Guid.Empty;
+                    _salaryOnceOff = null;
                     await beginEdit();
                     break;
                 case "btnDelete":
@@ -343,11 +345,11 @@ namespace HRApp.Salary
                     break;
                 case "btnNext":
                     if (_salaryOnceOff == null) return;
-                    _salaryOnceOff = await _fdm.GetNextSalaryOnceOff(_salaryOnceOff.Number);
-                    // An empty Id means there is no further record. beginEdit is skipped, so the
-                    // screen keeps the old values while _salaryOnceOff already holds the returned
-                    // object.
-                    if (_salaryOnceOff?.Id == Guid.Empty) return;
+                    var nextSalaryOnceOff = await _fdm.GetNextSalaryOnceOff(_salaryOnceOff.Number);
+                    // A null result or an empty Id means there is no further record. beginEdit is
+                    // skipped, so the screen and _salaryOnceOff keep the current record.
+                    if (nextSalaryOnceOff == null || nextSalaryOnceOff.Id == Guid.Empty) return;
+                    _salaryOnceOff = nextSalaryOnceOff;
                     await beginEdit();
                     break;
                 case "btnFirst":
@@ -367,8 +369,9 @@ namespace HRApp.Salary
                     {
                         code = Convert.ToInt16(tbCode.Text);
                     }
-                    _salaryOnceOff = await _fdm.GetPreviousSalaryOnceOff(code);
-                    if (_salaryOnceOff?.Id == Guid.Empty) return;
+                    var previousSalaryOnceOff = await _fdm.GetPreviousSalaryOnceOff(code);
+                    if (previousSalaryOnceOff == null || previousSalaryOnceOff.Id == Guid.Empty) return;
+                    _salaryOnceOff = previousSalaryOnceOff;
                     await beginEdit();
                     break;
                 case "btnLast":
@@ -538,9 +541,10 @@ namespace HRApp.Salary
         }
 
         /// <summary>
-        /// Recalculates the amount of every row that has an element. Percentage elements are
-        /// evaluated against the basic salary of the employee on the focused row; other elements
-        /// copy the element amount into the focused row.
+        /// Recalculates amounts after an element is picked. Percentage elements of every row are
+        /// evaluated against the basic salary of the row's own employee, and rows without an
+        /// employee are skipped; other elements copy the element amount into the focused row only,
+        /// so the amounts of the other rows stay as entered.
         /// </summary>
         void CalculateElelemnets()
         {
@@ -551,13 +555,14 @@ namespace HRApp.Salary
 
                     if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Percentage)
                     {
-                        EmployeeVO employeeVO = ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].Employee;
+                        EmployeeVO employeeVO = item.Employee;
+                        if (employeeVO == null) continue;
                         item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employeeVO.BasicSalary, false));
-                        ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource).Where(o => o.Element.Id == item.Element.Id).Single().Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employeeVO.BasicSalary, false));
+                        ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource).Where(o => o == item).Single().Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employeeVO.BasicSalary, false));
                     }
-                    else
+                    else if (item == ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle])
                     {
-                        ((IList<SalaryOnceOffItemVO>)gvSalaryOnceOff.DataSource)[gvSalaryOnceOff.FocusedRowHandle].Amount = Convert.ToDecimal(item.Element.Amount);
+                        item.Amount = Convert.ToDecimal(item.Element.Amount);
                     }
                 }
 
