@@ -194,9 +194,9 @@ public partial class frmVacationSummaryBalance : AppFormBase
     {
         try
         {
-            // The query end date is pushed one month past the picked date, so the report covers a
-            // month beyond what the date box shows.
-            _search.To = dtToDate.DateTime.AddMonths(1);
+            // The query end date is the last moment of the picked day, so the report covers what
+            // the date box shows.
+            _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
             _search.FromCode = !string.IsNullOrEmpty(tbFromNumber.Text) ? Convert.ToInt32(tbFromNumber.Text) : 0;
             _search.ToCode = !string.IsNullOrEmpty(tbToNumber.Text) ? Convert.ToInt32(tbToNumber.Text) : 0;
