@@ -74,24 +74,52 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
                 }
                 break;
             case "btnNext":
-                // Next and previous need a current record as their anchor. Without one, BeginEdit
-                // just reloads or creates a record.
-                if (_ReturnVacation != null)
-                    _ReturnVacation = await _fdm.GetNextReturnVacation(_ReturnVacation);
-                await BeginEdit();
+                try
+                {
+                    // Next and previous need a current record as their anchor. Without one, BeginEdit
+                    // just reloads or creates a record.
+                    if (_ReturnVacation != null)
+                        _ReturnVacation = await _fdm.GetNextReturnVacation(_ReturnVacation);
+                    await BeginEdit();
+                }
+                catch (Exception ex)
+                {
+                    ShowException(this, ex);
+                }
                 break;
             case "btnPrevious":
-                if (_ReturnVacation != null)
-                    _ReturnVacation = await _fdm.GetPreviousReturnVacation(_ReturnVacation);
-                await BeginEdit();
+                try
+                {
+                    if (_ReturnVacation != null)
+                        _ReturnVacation = await _fdm.GetPreviousReturnVacation(_ReturnVacation);
+                    await BeginEdit();
+                }
+                catch (Exception ex)
+                {
+                    ShowException(this, ex);
+                }
                 break;
             case "btnFirst":
-                _ReturnVacation = await _fdm.GetReturnVacationFirst();
-                await BeginEdit();
+                try
+                {
+                    _ReturnVacation = await _fdm.GetReturnVacationFirst();
+                    await BeginEdit();
+                }
+                catch (Exception ex)
+                {
+                    ShowException(this, ex);
+                }
                 break;
             case "btnLast":
-                _ReturnVacation = await _fdm.GetReturnVacationLast();
-                await BeginEdit();
+                try
+                {
+                    _ReturnVacation = await _fdm.GetReturnVacationLast();
+                    await BeginEdit();
+                }
+                catch (Exception ex)
+                {
+                    ShowException(this, ex);
+                }
                 break;
             case "btnPrint":
                 currentObj = _ReturnVacation;
@@ -109,6 +137,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
             if (currentObj is Guid id && id != Guid.Empty)
             {
                 _ReturnVacation = await _fdm.GetReturnVacationBy(id);
+                currentObj = null;
             }
             else if (_ReturnVacation == null)
             {
@@ -119,7 +148,7 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
             }
 
             tbNumber.Text = Convert.ToString(_ReturnVacation.Number);
-            tbCode.Text = Convert.ToString(_ReturnVacation.Number);
+            tbCode.Text = _ReturnVacation.Code;
             stbEmployee.Text = _ReturnVacation.Employee?.Name;
             stbVacationOrder.Text = _ReturnVacation.VacationOrder?.Vacation?.Name;
             dtReturnDate.DateTime = _ReturnVacation.ReturnDate;
@@ -196,6 +225,8 @@ public partial class frmReturnFromVacation : AppServer.BaseForm.AppFormBase
             stbVacationOrder.Enabled = true;
             stbVacationOrder.Clear();
         }
+        else
+            stbVacationOrder.Enabled = false;
     }
 
     private void stbVacationOrder_SelectClick(object sender, EventArgs e)
