@@ -246,9 +246,9 @@ namespace HRApp.Vacation {
             try {
                 // The time of day is dropped so rows from the whole start day are included.
                 this._search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The upper bound is pushed one month past the chosen date. Example: a To Date of
-                // 31 March searches up to 30 April.
-                this._search.To = dtToDate.DateTime.AddMonths(1);
+                // The upper bound is the end of the chosen day. Example: a To Date of 31 March
+                // searches up to the last moment of 31 March.
+                this._search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
                 this._search.FromCode = !String.IsNullOrEmpty(tbFromNumber.Text) ? Convert.ToInt32(tbFromNumber.Text) : 0;
                 this._search.ToCode = !String.IsNullOrEmpty(tbToNumber.Text) ? Convert.ToInt32(tbToNumber.Text) : 0;
                 // The employee filter lives in _search, set by the picker. Clearing the text box
@@ -300,8 +300,11 @@ namespace HRApp.Vacation {
                     try {
                         // The focused report row carries only the movement Id. The full record is
                         // loaded by that Id and handed to the delete call, and the returned text
-                        // is shown to the user.
-                        this.msg = await this._fdm.Delete(await this._fdm.GetById(((VacationBalanceReportVO)gvVacationOrderList.GetRow(gvVacationOrderList.FocusedRowHandle)!).Id));
+                        // is shown to the user. Only vacation order rows are deleted here.
+                        var vacationBalance = (VacationBalanceReportVO)gvVacationOrderList.GetRow(gvVacationOrderList.FocusedRowHandle)!;
+                        if (vacationBalance.MovmenetKind != VacationBalanceReportVO.MovmenetKinds.Order)
+                            break;
+                        this.msg = await this._fdm.Delete(await this._fdm.GetById(vacationBalance.Id));
                         AppHelper.ShowMessage(this, this.msg);
                         dgSearch();
                     } catch (Exception ex) {
