@@ -161,27 +161,33 @@ namespace HRApp.Vacation
 
         private async void beginEdit()
         {
-            // currentObj carries the Id of a saved record to open; an empty or non-Guid value
-            // starts a fresh calculation from GetNewVacationCalculation instead.
-            if (currentObj is Guid id && id != Guid.Empty)
+            try
             {
-                _vacationEmployee = await _fdm.GetById(id);
-                // Runs before the controls are filled, so the dates copied onto the object come
-                // from the controls' current values, not from the record just loaded.
-                await beginCalculataion();
-            }
-            else
-                _vacationEmployee = await _fdm.GetNewVacationCalculation();
-            this.tbCode.Text = _vacationEmployee.Code;
-            dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
-            dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
-            stbDepartment.Text = _vacationEmployee?.Department?.Name;
-            stbEmployee.Text = _vacationEmployee?.Employee?.Name;
-            cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
-            stbVacation.Text = _vacationEmployee.Vacation?.Name;
+                // currentObj carries the Id of a saved record to open; an empty or non-Guid value
+                // starts a fresh calculation from GetNewVacationCalculation instead.
+                if (currentObj is Guid id && id != Guid.Empty)
+                {
+                    _vacationEmployee = await _fdm.GetById(id);
+                    // For a saved record this fills the controls from the record just loaded.
+                    await beginCalculataion();
+                }
+                else
+                    _vacationEmployee = await _fdm.GetNewVacationCalculation();
+                this.tbCode.Text = _vacationEmployee.Code;
+                dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
+                dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
+                stbDepartment.Text = _vacationEmployee?.Department?.Name;
+                stbEmployee.Text = _vacationEmployee?.Employee?.Name;
+                cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
+                stbVacation.Text = _vacationEmployee.Vacation?.Name;
 
-            // Binds the grid only after the header fields are filled from the same object.
-            gvVacationEmployeeDetail_Refresh();
+                // Binds the grid only after the header fields are filled from the same object.
+                gvVacationEmployeeDetail_Refresh();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private void gvVacationEmployeeDetail_Refresh()
@@ -202,13 +208,19 @@ namespace HRApp.Vacation
         {
             try
             {
-                // A record with a non-empty Id counts as already calculated: only the two dates
-                // are copied onto it and no recalculation is requested, so navigating to a saved
+                // A record with a non-empty Id counts as already calculated: its header fields are
+                // shown in the controls and no recalculation is requested, so navigating to a saved
                 // record just shows its stored details.
                 if (_vacationEmployee.Id != Guid.Empty)
                 {
-                    _vacationEmployee.CalculationDate = dtCalcDate.DateTime;
-                    _vacationEmployee.CalculateTo = dtCalculateTo.DateTime;
+                    this.tbCode.Text = _vacationEmployee.Code;
+                    dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
+                    dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
+                    stbDepartment.Text = _vacationEmployee?.Department?.Name;
+                    stbEmployee.Text = _vacationEmployee?.Employee?.Name;
+                    cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
+                    stbVacation.Text = _vacationEmployee.Vacation?.Name;
+                    gvVacationEmployeeDetail_Refresh();
                     AppHelper.ShowMessage(this, "Salary Calculation is Done");
                     setReadOnly();
                     return;
@@ -283,7 +295,7 @@ namespace HRApp.Vacation
                 case "btnNew":
                     // Clearing currentObj marks the form as holding no saved record.
                     currentObj = Guid.Empty;
-                    await beginCalculataion();
+                    beginEdit();
 
                     break;
 
@@ -308,11 +320,12 @@ namespace HRApp.Vacation
                     // With no current record there is no Number to move from, so the button does
                     // nothing.
                     if (_vacationEmployee == null) return;
-                    _vacationEmployee = _fdm.GetNextVacationCalculation(_vacationEmployee.Number);
+                    var next = _fdm.GetNextVacationCalculation(_vacationEmployee.Number);
 
                     // An empty Id marks that there is no further record; the current view is then
                     // left as it is.
-                    if (_vacationEmployee?.Id == Guid.Empty) return;
+                    if (next?.Id == Guid.Empty) return;
+                    _vacationEmployee = next;
                     await beginCalculataion();
                     break;
                 case "btnFirst":
@@ -326,10 +339,11 @@ namespace HRApp.Vacation
                     // if that text is not a whole number in the Int16 range, for example "40000"
                     // or "A1".
                     if (index == 0) index = Convert.ToInt16(tbCode.Text);
-                    _vacationEmployee = _fdm.GetPreviousVacationCalculation(index);
+                    var prev = _fdm.GetPreviousVacationCalculation(index);
 
                     // Same end-of-list check as btnNext, using an empty Id.
-                    if (_vacationEmployee?.Id == Guid.Empty) return;
+                    if (prev?.Id == Guid.Empty) return;
+                    _vacationEmployee = prev;
                     await beginCalculataion();
                     break;
                 case "btnLast":
