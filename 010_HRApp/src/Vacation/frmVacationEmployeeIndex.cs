@@ -205,8 +205,8 @@ namespace HRApp.Vacation
             // (now plus 6 months), the query reaches 7 months ahead.
             _search.To = dtToDate.DateTime.AddMonths(1);
 
-            _search.FromNumber = !string.IsNullOrEmpty(tbFromNumber.Text) ? Convert.ToInt32(tbFromNumber.Text) : 0;
-            _search.ToNumber = !string.IsNullOrEmpty(tbToNumber.Text) ? Convert.ToInt32(tbToNumber.Text) : 0;
+            _search.FromNumber = !string.IsNullOrEmpty(tbFromNumber.Text) ? tbFromNumber.Text.ToInt() : 0;
+            _search.ToNumber = !string.IsNullOrEmpty(tbToNumber.Text) ? tbToNumber.Text.ToInt() : 0;
 
             // An empty box means the user cleared it, so the earlier picked entity is dropped and
             // no longer filters the search.
@@ -247,8 +247,14 @@ namespace HRApp.Vacation
                 {
                 _search.Vacation = null;
                 }
-            _vacationEmployeeList = await _fdm.GetVacationEmployeeDetailListBy(_search);
-            gcVacationEmployeeList.DataSource = _vacationEmployeeList;
+            try
+                {
+                _vacationEmployeeList = await _fdm.GetVacationEmployeeDetailListBy(_search);
+                gcVacationEmployeeList.DataSource = _vacationEmployeeList;
+                } catch (Exception ex)
+                {
+                this.ShowException(ex);
+                }
             }
 
         private async void tsVacationEmployeeList_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
