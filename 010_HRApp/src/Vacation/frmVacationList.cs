@@ -141,13 +141,27 @@ namespace HRApp.Vacation
                     this.Close();
                     break;
                 case "btnAdd":
-                    ShowFormDialog<frmVacation>();
-                    // The list is reloaded after the dialog closes, whether or not a record was
-                    // added.
-                    await dgSearch();
+                    try
+                    {
+                        ShowFormDialog<frmVacation>();
+                        // The list is reloaded after the dialog closes, whether or not a record was
+                        // added.
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnEdit":
-                    await beginEdit();
+                    try
+                    {
+                        await beginEdit();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnDelete":
                     try
@@ -173,7 +187,14 @@ namespace HRApp.Vacation
                     currentObj = gvVacationList.GetFilteredDataSource<VacationVO>(_list);
                     break;
                 case "btnRefresh":
-                    await dgSearch();
+                    try
+                    {
+                        await dgSearch();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnPrintDefault":
                     PrintDefaultHelper.tupleList = new List<Tuple<string, string>>
