@@ -274,10 +274,10 @@ namespace HRApp.Vacation {
                     }
                     break;
                 case "btnNew":
-                    // Clearing currentObj marks a new order. The recalculation still runs on the
-                    // order object that is currently loaded.
+                    // Clearing currentObj marks a new order, and a fresh order object is then
+                    // loaded into the form.
                     currentObj = Guid.Empty;
-                    await beginCalculataion();
+                    await vacationOrderLoad();
                     break;
                 case "btnDelete":
                     try {
@@ -293,6 +293,8 @@ namespace HRApp.Vacation {
                     break;
                 case "btnPrint":
                     EmployeeVO employeeVO = _vacationOrder.Employee;
+                    if (employeeVO == null)
+                        break;
                     IList<SalaryElementItemVO> salaryElementItemVOs =
                         await _fdm.GetSalaryElementByEmployee(_vacationOrder.Employee.Id);
                     employeeVO.SalaryElements = salaryElementItemVOs;
@@ -302,12 +304,13 @@ namespace HRApp.Vacation {
                 case "btnNext":
                     if (_vacationOrder == null)
                         return;
-                    _vacationOrder = _fdm.GetNextVacationOrder(_vacationOrder.Number);
+                    var nextOrder = _fdm.GetNextVacationOrder(_vacationOrder.Number);
                     // When the navigation call returns an empty order (Id is Guid.Empty), the
                     // handler returns without recalculating or refreshing the controls. A null
                     // result skips this check and goes on to beginCalculataion.
-                    if (_vacationOrder?.Id == Guid.Empty)
+                    if (nextOrder?.Id == Guid.Empty)
                         return;
+                    _vacationOrder = nextOrder;
                     await beginCalculataion();
                     break;
                 case "btnFirst":
@@ -320,9 +323,10 @@ namespace HRApp.Vacation {
                     int vacationOrder = _vacationOrder.Number;
                     if (vacationOrder == 0)
                         vacationOrder = Convert.ToInt16(tbCode.Text);
-                    _vacationOrder = _fdm.GetPreviousVacationOrder(vacationOrder);
-                    if (_vacationOrder?.Id == Guid.Empty)
+                    var previousOrder = _fdm.GetPreviousVacationOrder(vacationOrder);
+                    if (previousOrder?.Id == Guid.Empty)
                         return;
+                    _vacationOrder = previousOrder;
                     await beginCalculataion();
                     break;
                 case "btnLast":
