@@ -115,10 +115,10 @@ namespace HRApp.Vacation
         {
             try
             {
-                // A non-empty Guid in currentObj opens that record. Otherwise the request already
-                // held, such as one reached by navigation, stays. A blank request is created only
-                // when none is held.
-                if (currentObj is Guid guid && guid != Guid.Empty)
+                // When no request is held, a non-empty Guid in currentObj opens that record.
+                // Otherwise the request already held, such as one reached by navigation, stays. A
+                // blank request is created only when none is held.
+                if (_VacationRequest == null && currentObj is Guid guid && guid != Guid.Empty)
                 {
                     _VacationRequest = await _fdm.GetVacationRequestBy(guid);
                 }
@@ -129,7 +129,7 @@ namespace HRApp.Vacation
                     // chosen. The employee picker enables it again.
                     this.stbVacation.Enabled = false;
                 }
-                tbCode.Text = Convert.ToString(_VacationRequest.Number);
+                tbCode.Text = _VacationRequest.Code;
                 tbNumber.Text = Convert.ToString(_VacationRequest.Number);
                 stbEmployee.Text = _VacationRequest.Employee?.Name;
                 stbVacation.Text = _VacationRequest.Vacation?.Name;
