@@ -169,6 +169,7 @@ namespace HRApp
                 case "btnPrint": currentObj = _employee;  break;
                     
                 case "btnPrevious":
+                    try
                     {
                         int empNo = 1;
                         if (_employee != null && _employee.Number != 1)
@@ -177,8 +178,13 @@ namespace HRApp
                         _employee = await _fdm.GetEmployeeByNumber(empNo);
                         await beginEdit();
                     }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnNext":
+                    try
                     {
                         int empNo =1;
                         if (_employee != null && _employee.Number != 0)
@@ -187,14 +193,32 @@ namespace HRApp
                          _employee = await _fdm.GetEmployeeByNumber(empNo);
                         await beginEdit();
                     }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnFirst":
-                    _employee = await _fdm.GetEmployeeFirst();
-                    await beginEdit();
+                    try
+                    {
+                        _employee = await _fdm.GetEmployeeFirst();
+                        await beginEdit();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnLast":
-                    _employee = await _fdm.GetEmployeeLast();
-                    await beginEdit();
+                    try
+                    {
+                        _employee = await _fdm.GetEmployeeLast();
+                        await beginEdit();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnWhatsapp":
                     frmWhatsAppMessage frm = new frmWhatsAppMessage();
@@ -480,7 +504,14 @@ namespace HRApp
             }
             frmSalaryElement frm = new frmSalaryElement();
             frm.SalaryItemShow(id, eDate,_employee);
-            await gcSalaryElementIndexRefresh();
+            try
+            {
+                await gcSalaryElementIndexRefresh();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
 
         private void stbProfession_SelectClick(object sender, EventArgs e)
