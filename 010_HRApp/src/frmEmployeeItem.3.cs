@@ -56,7 +56,7 @@ public partial class frmEmployeeItem : AppFormBase
     {
         if(gvSkills.FocusedRowHandle<0)
             return;
-        ((IList<EmployeeSkillVO>)gvSkills.DataSource).RemoveAt(gvSkills.FocusedRowHandle);
+        ((IList<EmployeeSkillVO>)gvSkills.DataSource).Remove((EmployeeSkillVO)gvSkills.GetRow(gvSkills.FocusedRowHandle));
         gvSkills.RefreshData();
     }
 
@@ -142,7 +142,7 @@ public partial class frmEmployeeItem : AppFormBase
 
             if (AppHelper.ConfirmBeforeDeleted() == DialogResult.No)
                 return;
-            ((IList<DocumentVO>)gvDocument.DataSource).RemoveAt(gvDocument.FocusedRowHandle);
+            ((IList<DocumentVO>)gvDocument.DataSource).Remove((DocumentVO)gvDocument.GetRow(gvDocument.FocusedRowHandle));
             gvDocument.RefreshData();
             this.ShowMessage("Deleted");
         }
