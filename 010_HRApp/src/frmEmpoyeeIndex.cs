@@ -160,7 +160,7 @@ namespace HRApp
                     // The "All" node has an empty Id, so only a real sub-account department is
                     // pre-filled into the new employee form; group nodes are not.
                     HRDictionaryVO department = (HRDictionaryVO)tvDepartment.GetDataRecordByNode(tvDepartment.FocusedNode);
-                    if (department.Id != Guid.Empty && (department).NodeType == AccountVO.NodeTypes.SubAccount)
+                    if (department != null && department.Id != Guid.Empty && (department).NodeType == AccountVO.NodeTypes.SubAccount)
                     {
                         // Department is set as a static member before the form is created, so the
                         // value is seen by the next frmEmployeeItem instance shown.
@@ -200,10 +200,10 @@ namespace HRApp
                     // print.
                     IList<Guid> employeIds = AppServer.XtraGrid.FilteredDataSourceHelper.GetFilteredDataSource(gvEmpoyeeIndex, _employees)
                         .Select(o => o.Id).ToList();
-                    // This replaces _employees with the print set, so the field no longer matches
-                    // the grid until the next dgSearch.
-                    _employees = await _fdm.GetEmployeesBy(employeIds);
-                    currentObj = _employees;
+                    // The print set is kept apart from _employees, so the field still matches
+                    // the grid's data source.
+                    IList<EmployeeVO> printEmployees = await _fdm.GetEmployeesBy(employeIds);
+                    currentObj = printEmployees;
                     break;
                 case "btnPrintDefault":
                     AppServer.AppCode.PrintDefaultHelper.tupleList = new List<Tuple<string, string>>
