@@ -294,15 +294,15 @@ namespace MaintenanceApp.MaintenanceContract
         #region ==========  contractManagement  Function : All code goes into this region ==========
         /// <summary>
         /// Loads the contract and copies every field into the controls. A non-empty
-        /// _maintenanceContractId always reloads that contract from storage, so after the First,
-        /// Next, Previous or Last buttons assign a contract, the contract opened first is shown
-        /// again. A new contract is created only when there is no id and no contract yet.
+        /// _maintenanceContractId loads that contract from storage only while no contract is set,
+        /// so a contract assigned by the First, Next, Previous or Last buttons is shown as it is.
+        /// A new contract is created only when there is no id and no contract yet.
         /// </summary>
         private async Task BeginEdit()
         {
             try
             {
-                if (_maintenanceContractId != Guid.Empty)
+                if (_maintenanceContract == null && _maintenanceContractId != Guid.Empty)
                 {
                     _maintenanceContract = await _fdm.GetMaintenanceContractById(_maintenanceContractId, _maintenanceContractProperty.RequestProperty);
                 }
@@ -444,8 +444,8 @@ namespace MaintenanceApp.MaintenanceContract
         }
 
         /// <summary>
-        /// Copies the controls back into the contract before saving. Errors are shown and swallowed
-        /// here, so Persist still sends a contract that may be only partly updated.
+        /// Copies the controls back into the contract before saving. Errors are passed on to the
+        /// caller, so Persist does not send a contract that may be only partly updated.
         /// </summary>
         private void EndEdit()
         {
@@ -516,9 +516,9 @@ namespace MaintenanceApp.MaintenanceContract
                 gvOrderIndex.CloseEditor();
                 gvInvoices.CloseEditor();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                AppHelper.ShowException(this, ex);
+                throw;
             }
         }
 
