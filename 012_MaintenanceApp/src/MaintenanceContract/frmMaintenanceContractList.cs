@@ -347,6 +347,7 @@ namespace MaintenanceApp.MaintenanceContract
 
             // The default date window starts three months before now.
             dtFrom.DateTime = DateTime.Now.AddMonths(-3);
+            dtToDate.DateTime = DateTime.Now;
             cbKind.DataSourceEnum(typeof(RentPriceVO.RentalKinds));
             // Only the default value, Started and Ended are offered as date-search options.
             cbDateSearch.DataSourceEnumerationValue(EnumHelper.ToBindingList<LeaseVO.DateSearch>(default(LeaseVO.DateSearch), LeaseVO.DateSearch.Started, LeaseVO.DateSearch.Ended));
