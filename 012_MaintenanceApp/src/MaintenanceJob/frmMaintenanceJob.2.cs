@@ -96,21 +96,21 @@ public partial class frmMaintenanceJob : AppFormBase
         {
             case "Photo1":
                 DocumentHelper.OpenFileDialog((byte[] x) => {
-                    // The focused row handle is used directly as a list index, which holds only
-                    // while the grid rows map one-to-one to MaintenanceJobDetails in list order.
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo1 = x;
+                    // The focused row is mapped to its data source index, so sorting or filtering
+                    // the grid does not change which job item receives the photo.
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo1 = x;
                     gvJobItems.RefreshEditor(true);
                 });
                 break;
             case "Photo2":
                 DocumentHelper.OpenFileDialog((byte[] x) => {
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo2 = x;
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo2 = x;
                     gvJobItems.RefreshEditor(true);
                 });
                 break;
             case "Photo3":
                 DocumentHelper.OpenFileDialog((byte[] x) => {
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo3 = x;
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo3 = x;
                     gvJobItems.RefreshEditor(true);
                     gvJobItems.RefreshEditor(true);
                 });
@@ -128,35 +128,36 @@ public partial class frmMaintenanceJob : AppFormBase
         switch (columnName)
         {
             case "Photo1":
-                // An empty photo cell asks for a file, and a filled one opens the stored bytes.
-                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo1 == null)
+                // An empty photo cell asks for a file, and a filled one opens the stored bytes. The focused
+                // row is mapped to its data source index, as in insertPhotos.
+                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo1 == null)
                 {
                     insertPhotos();
                     return;
                 }
 
                 _maintenanceJob.Code.OpenFile(
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo1);
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo1);
                 break;
             case "Photo2":
-                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo2 == null)
+                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo2 == null)
                 {
                     insertPhotos();
                     return;
                 }
 
                 _maintenanceJob.Code.OpenFile(
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo2);
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo2);
                 break;
             case "Photo3":
-                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo3 == null)
+                if (_maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo3 == null)
                 {
                     insertPhotos();
                     return;
                 }
 
                 _maintenanceJob.Code.OpenFile(
-                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.FocusedRowHandle].Photo3);
+                    _maintenanceJob.MaintenanceJobDetails[gvJobItems.GetFocusedDataSourceRowIndex()].Photo3);
                 break;
         }
     }
@@ -279,7 +280,7 @@ public partial class frmMaintenanceJob : AppFormBase
             // On failure, stage items not linked to a saved invoice (no invoice item, or one with
             // an empty Guid) are kept, and every kept item is marked not invoiced, so a later
             // attempt starts from a consistent state.
-            foreach (var maintenanceJobItem in _maintenanceJob.MaintenanceJobDetails)
+            foreach (var maintenanceJobItem in _maintenanceJob.MaintenanceJobDetails.Where(o => o.MaintenanceJobStage != null))
             {
                 maintenanceJobItem.MaintenanceJobStage.MaintenanceStageItems =
                     maintenanceJobItem.MaintenanceJobStage.MaintenanceStageItems.Where(o=>o.InvoiceItem == null || o.InvoiceItem.Id == Guid.Empty).ToList();
@@ -350,7 +351,7 @@ public partial class frmMaintenanceJob : AppFormBase
 
                 // The right button event is passed on to the new editor so the same click acts on
                 // it.
-                gridView.ActiveEditor.SendMouse(e.Location, e.Button);
+                gridView.ActiveEditor?.SendMouse(e.Location, e.Button);
             }
         }
     }
