@@ -86,15 +86,22 @@ namespace MaintenanceApp.MaintenanceJob
         {
             try
             {
-                // Exceptions inside this async lambda are not caught by the surrounding try, since
+                // Exceptions inside this async lambda are caught within it, since
                 // Invoke returns at the lambda's first await.
                 Invoke(new MethodInvoker(async () =>
                 {
-                    await PropertyHelper.CreateGrid_MaintenanceJobItems(gvJobItems, true, _maintenanceJobProperty);  //create job item grid
-                    AppJobStageHelper.createMaintenanceJobInvoiceGrid(ref gvMaintenanceJobInvoice);  // creat invoice grid
-                    AppJobStageHelper.createMaintenanceJobVoucherGrid(ref gvMaintenanceJobVouchers ); // create voucher grid
-                    // Grids are built before BeginEdit so the job's data has columns to bind to.
-                    await BeginEdit();
+                    try
+                    {
+                        await PropertyHelper.CreateGrid_MaintenanceJobItems(gvJobItems, true, _maintenanceJobProperty);  //create job item grid
+                        AppJobStageHelper.createMaintenanceJobInvoiceGrid(ref gvMaintenanceJobInvoice);  // creat invoice grid
+                        AppJobStageHelper.createMaintenanceJobVoucherGrid(ref gvMaintenanceJobVouchers ); // create voucher grid
+                        // Grids are built before BeginEdit so the job's data has columns to bind to.
+                        await BeginEdit();
+                    }
+                    catch (Exception ex3)
+                    {
+                        AppHelper.ShowException(this, ex3);
+                    }
                 }));
             }
             catch (Exception ex)
