@@ -308,7 +308,7 @@ namespace MaintenanceApp.MaintenanceJob
 
                 _maintenanceJob.Note = tbNote.Text;
                 // These casts assume both lookups hold a value. A null EditValue throws here, and
-                // the catch below shows the error.
+                // the catch below passes the error on to the caller.
                 _maintenanceJob.Status = (MaintenanceJobVO.Statuses)cbStatus.EditValue;
                 _maintenanceJob.Priority = (MaintenanceRequestVO.Priorities)cbPriority.EditValue;
                 _maintenanceJob.MaintenanceAmount = tbMaintenanceAmount.Text.ToDecimal();
@@ -358,9 +358,9 @@ namespace MaintenanceApp.MaintenanceJob
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                AppHelper.ShowException(this, ex);
+                throw;
             }
         }
 
@@ -385,8 +385,8 @@ namespace MaintenanceApp.MaintenanceJob
                 tsMaintenanceJob.Enabled = false;
                 msg = string.Empty;
 
-                // EndEdit shows and absorbs its own errors, so a save can still go ahead with
-                // fields that were only partly copied.
+                // EndEdit passes its errors on, so a save does not go ahead with fields that
+                // were only partly copied.
                 EndEdit();
 
                 // The save runs off the UI thread. msg is set inside the lambda and read only
@@ -530,9 +530,10 @@ namespace MaintenanceApp.MaintenanceJob
                         catch (Exception) { }
                         break;
                     }
+                default: return;
             }
-            // Every key that gets here, including ones not handled above, is marked handled, so
-            // the grid does not run its default handling for them.
+            // Only the keys handled above are marked handled, so the grid does not run its
+            // default handling for them.
             e.Handled = true;
         }
         #endregion
