@@ -341,10 +341,8 @@ namespace MaintenanceApp.MaintenanceJob
             // The default range starts three months back, e.g. opened on 15 June it starts from 15
             // March at the current time of day.
             dtFrom.DateTime = DateTime.Now.AddMonths(-3);
-            // This reads the designer-time value of dtToDate and adds one hour to it, so the upper
-            // bound is that value plus one hour, not the current time. Changing the designer
-            // EditValue changes the default range.
-            dtToDate.DateTime = dtToDate.DateTime.AddHours(1);
+            // The upper bound is today; the search takes the whole To day.
+            dtToDate.DateTime = DateTime.Now;
             cbStatus.DataSourceEnum(typeof(MaintenanceJobVO.Statuses));
 
             cbPriority.DataSourceEnum(typeof(MaintenanceRequestVO.Priorities));
@@ -478,18 +476,23 @@ namespace MaintenanceApp.MaintenanceJob
         }
 
         /// <summary>
-        /// This method has no try/catch of its own, so exceptions surface to the toolbar or
-        /// double-click handler that called it. A null MaintenanceJobProperty on the row throws
-        /// here.
+        /// Exceptions, such as a null MaintenanceJobProperty on the row, are shown to the user.
         /// </summary>
         private async Task maintenanceJobEdit()
         {
-            if (gvMaintenanceJobs.FocusedRowHandle < 0) return;
-            var maintenanceJobVO = (MaintenanceJobVO)gvMaintenanceJobs.GetRow(gvMaintenanceJobs.FocusedRowHandle);
+            try
+            {
+                if (gvMaintenanceJobs.FocusedRowHandle < 0) return;
+                var maintenanceJobVO = (MaintenanceJobVO)gvMaintenanceJobs.GetRow(gvMaintenanceJobs.FocusedRowHandle);
 
-            var frm = new frmMaintenanceJob();
-            await frm.ShowForm(maintenanceJobVO.Id, null, maintenanceJobVO.MaintenanceJobProperty.Id, true);
-            await refreshGrid();
+                var frm = new frmMaintenanceJob();
+                await frm.ShowForm(maintenanceJobVO.Id, null, maintenanceJobVO.MaintenanceJobProperty.Id, true);
+                await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
         }
         #endregion
 
