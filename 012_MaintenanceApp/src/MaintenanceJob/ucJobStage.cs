@@ -300,7 +300,11 @@ namespace MaintenanceApp.MaintenanceJob
         {
             // The lookup's value member is Id, so EditValue holds a tax Id. It is matched against
             // the tax list bound at load, and the first match is passed on.
+            if (((LookUpEdit)sender).EditValue == null)
+                return;
             List<TaxVO> taxs = ((IList<TaxVO>)taxLookUp.DataSource).Where(o => o.Id == new Guid(((LookUpEdit)sender).EditValue.ToString())).ToList();
+            if (taxs.Count == 0)
+                return;
 
 
             AppServer.AppCode.AppJobStageHelper.insertTax(taxs[0], gvStageItem.FocusedRowHandle, true, ref gvStageItem);
@@ -310,6 +314,8 @@ namespace MaintenanceApp.MaintenanceJob
         {
             // Single throws when no store, or more than one, has the picked Id. The store is set
             // on the row object directly, at the index given by the focused row handle.
+            if (((LookUpEdit)sender).EditValue == null)
+                return;
             StoreVO store = ((IList<StoreVO>)storeLookUp.DataSource).Single(o => o.Id == new Guid(((LookUpEdit)sender).EditValue.ToString()));
 
             ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[gvStageItem.FocusedRowHandle].Store = store;
