@@ -224,7 +224,8 @@ namespace MaintenanceApp.MaintenanceModules
                 // Setting cbType.EditValue in BeginEdit does not reach this handler's body,
                 // because of the ContainsFocus guard below. So NodeType is taken from the control
                 // here.
-                _maintenanceModule.NodeType = (AccountVO.NodeTypes)cbType.EditValue;
+                if (cbType.EditValue is AccountVO.NodeTypes nodeType)
+                    _maintenanceModule.NodeType = nodeType;
                 _maintenanceModule.Code = tbCode.Text;
                 _maintenanceModule.EnglishName = tbEnglishName.Text;
                 _maintenanceModule.LocalName = tbLocalName.Text;
@@ -483,10 +484,11 @@ namespace MaintenanceApp.MaintenanceModules
         private void cbType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The layout only changes on a user edit. Programmatic EditValue sets during load are
-            // ignored, because LayoutConfig already runs after BeginEdit.
-            if (cbType.ContainsFocus)
+            // ignored, because LayoutConfig already runs after BeginEdit. A cleared box changes
+            // nothing.
+            if (cbType.ContainsFocus && cbType.EditValue is AccountVO.NodeTypes nodeType)
             {
-                _maintenanceModule.NodeType = (AccountVO.NodeTypes)cbType.EditValue;
+                _maintenanceModule.NodeType = nodeType;
                 LayoutConfig();
             }
         }
