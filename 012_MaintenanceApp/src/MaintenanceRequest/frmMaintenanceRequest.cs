@@ -344,8 +344,8 @@ namespace MaintenanceApp.MaintenanceRequest
         }
 
         /// <summary>
-        /// A deleted request, or one whose status is not open, disables all three groups. Nothing
-        /// re-enables them, so after browsing to such a request the form stays locked.
+        /// A deleted request, or one whose status is not open, disables all three groups. Any
+        /// other request enables them again, so browsing back to an open request unlocks the form.
         /// </summary>
         private void setReadOnly()
         {
@@ -354,6 +354,12 @@ namespace MaintenanceApp.MaintenanceRequest
                 groupControl1.Enabled = false;
                 groupControl2.Enabled = false;
                 groupControl3.Enabled = false;
+            }
+            else
+            {
+                groupControl1.Enabled = true;
+                groupControl2.Enabled = true;
+                groupControl3.Enabled = true;
             }
         }
 
@@ -385,8 +391,8 @@ namespace MaintenanceApp.MaintenanceRequest
         }
 
         /// <summary>
-        /// Copies the controls back into _maintenanceRequest before saving. Errors are shown but
-        /// not rethrown, so Persist still sends whatever was copied.
+        /// Copies the controls back into _maintenanceRequest before saving. Errors are passed on to
+        /// Persist, which shows them, so it does not send a partly copied request.
         /// </summary>
         private void EndEdit()
         {
@@ -395,8 +401,8 @@ namespace MaintenanceApp.MaintenanceRequest
                 _maintenanceRequest.Code = tbCode.Text;
                 _maintenanceRequest.Number = tbNumber.Text.ToInt();
                 _maintenanceRequest.Note = tbNote.Text;
-                // Only dtRequestDate is read for RequestDate, and dtRequestTime is not read here.
-                _maintenanceRequest.RequestDate = dtRequestDate.DateTime;
+                // RequestDate joins the date from dtRequestDate with the time of day from dtRequestTime.
+                _maintenanceRequest.RequestDate = dtRequestDate.DateTime.Date + dtRequestTime.DateTime.TimeOfDay;
                 _maintenanceRequest.DueDate = (DateTime?)dtDueDate.EditValue;
                 _maintenanceRequest.Note = tbNote.Text;
                 _maintenanceRequest.SpecialNumber = tbSpecialNumber.Text;
@@ -422,9 +428,9 @@ namespace MaintenanceApp.MaintenanceRequest
                 // including any blank rows added by Enter.
                 _maintenanceRequest.RequestKinds = (IList<MaintenanceRequestKindVO>)gcRequestKinds.DataSource;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                AppHelper.ShowException(this, ex);
+                throw;
             }
         }
         /// <summary>
@@ -544,9 +550,10 @@ namespace MaintenanceApp.MaintenanceRequest
 
         private void stbCustomer_SelectClick(object sender, EventArgs e)
         {
-            _maintenanceRequest.Customer = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.زبون, Guid.Empty) as CustomerSupplierVO;
-            if (_maintenanceRequest.Customer != null)
+            CustomerSupplierVO customer = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.زبون, Guid.Empty) as CustomerSupplierVO;
+            if (customer != null)
             {
+                _maintenanceRequest.Customer = customer;
                 // Contact fields refresh only when a customer was actually picked.
                 populateCustomerInfo();
             }
@@ -630,9 +637,10 @@ namespace MaintenanceApp.MaintenanceRequest
                     ((IList<MaintenanceRequestKindVO>)gvRequestKinds.DataSource).RemoveAt(gvRequestKinds.FocusedRowHandle);
                     gvRequestKinds.RefreshData();
                 }
-                // Every key is marked handled, so the grid's own handling of Enter and other keys
+                // Enter and Ctrl+Delete are marked handled, so the grid's own handling of those keys
                 // does not run.
-                e.Handled = true;
+                if (e.KeyData == Keys.Enter || e.KeyData == (Keys.Control | Keys.Delete))
+                    e.Handled = true;
             }
             catch (Exception ex)
             {
