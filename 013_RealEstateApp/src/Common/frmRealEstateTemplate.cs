@@ -69,12 +69,15 @@ namespace RealEstateApp.Common
                     break;
 
                 case "btnDelete":
-                    // Delete runs without confirmation, and exceptions from it are not caught
-                    // here.
+                    // Delete runs without confirmation; exceptions from it are shown to the user.
                     if (this._template == null)
                         return;
-                    await this._fdm.Delete(this._template.Id);
-                    this.Close();
+                    try
+                    {
+                        await this._fdm.Delete(this._template.Id);
+                        this.Close();
+                    }
+                    catch (Exception ex) { AppHelper.ShowException(this, ex); }
                     break;
 
                 case "btnPrint":
