@@ -313,16 +313,25 @@ namespace RealEstateApp.Leases
                     dtCheckOutDate.DateTime.Year,
                     dtCheckOutDate.DateTime.Month,
                     dtCheckOutDate.DateTime.Day);
-                _lease.Discount = Convert.ToDecimal(tbDiscount.Text);
-                _lease.CheckOuOtherCharge = Convert.ToDecimal(tbOtherCharge.Text);
-                _lease.CheckOutChargeDays = Convert.ToDecimal(tbChargeDays.Text);
+                readDecimal(tbDiscount.Text, v => _lease.Discount = v);
+                readDecimal(tbOtherCharge.Text, v => _lease.CheckOuOtherCharge = v);
+                readDecimal(tbChargeDays.Text, v => _lease.CheckOutChargeDays = v);
                 _lease.IsInsuranceReturn = cbReturnInsurance.Checked;
-                _lease.InsuranceReturn = Convert.ToDecimal(tbInsuranceReturn.Text);
+                readDecimal(tbInsuranceReturn.Text, v => _lease.InsuranceReturn = v);
                 _lease.IsTaxRefund = cbTaxRefund.Checked;
 
                 taxRefundCalculation();
             }
             catch (Exception) { }
+        }
+
+        // An empty box is read as zero; text that is not a number leaves the lease value as it is.
+        private static void readDecimal(string text, Action<decimal> assign)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+                assign(decimal.Zero);
+            else if (decimal.TryParse(text, out var value))
+                assign(value);
         }
         private void dtCheckOutDate_ValueChanged(object sender, EventArgs e)
         {
@@ -500,7 +509,7 @@ namespace RealEstateApp.Leases
                 try
                 {
                     // An empty management value becomes "0" so decimal.Parse below does not throw;
-                    // the other fee box has no such default.
+                    // an empty other fee box is read as zero below.
                     if (string.IsNullOrEmpty(tbManagementRevenueValue.Text))
                         tbManagementRevenueValue.Text = "0";
 
@@ -529,9 +538,11 @@ namespace RealEstateApp.Leases
                     _lease.ContractDate = dtContractDate.DateTime;
                     _lease.RentalKind = (RentPriceVO.RentalKinds)cbLeaseRentalKind.EditValue;
                     _lease.Status = (LeaseVO.Statuses)cbLeaseLeaseStatus.EditValue;
-                    // int.Parse throws on an empty days box, which stops every assignment after
-                    // it.
-                    _lease.DaysNumber = int.Parse(tbLeaseDaysNumber.Text);
+                    // An empty days box is read as zero.
+                    if (string.IsNullOrEmpty(tbLeaseDaysNumber.Text))
+                        _lease.DaysNumber = 0;
+                    else
+                        _lease.DaysNumber = int.Parse(tbLeaseDaysNumber.Text);
                     _lease.IsMultiUnits = cbIsMultiUnits.Checked;
                     if (string.IsNullOrEmpty(tbInsurance.Text))
                         _lease.Insurance = decimal.Zero;
@@ -542,7 +553,10 @@ namespace RealEstateApp.Leases
 
 
                     _lease.ManagementRevenueValue = decimal.Parse(tbManagementRevenueValue.Text);
-                    _lease.OtherFee = decimal.Parse(tbOtherFee.Text);
+                    if (string.IsNullOrEmpty(tbOtherFee.Text))
+                        _lease.OtherFee = decimal.Zero;
+                    else
+                        _lease.OtherFee = decimal.Parse(tbOtherFee.Text);
 
                     // The check-out fields are written inside the main save, so any check-out edit
                     // is saved with the lease.
