@@ -245,9 +245,9 @@ public partial class frmLeaseItem : AppFormBase {
         daysCalc();
         if (_lease.RealEstateUnit != null && _lease.RealEstateUnit.RentPrices.Count > 0) {
             tbLeaseTotalRentalFee.Focus();
-            // This assumes the unit has a rent price for the chosen kind; FirstOrDefault returns
-            // null when none matches.
-            _currentRentalValue = _lease.RealEstateUnit.RentPrices.FirstOrDefault(o => o.RentalKind == (RentPriceVO.RentalKinds)cbLeaseRentalKind.EditValue).Price;
+            // FirstOrDefault returns null when the unit has no rent price for the chosen kind; the
+            // current rental value is then kept.
+            _currentRentalValue = _lease.RealEstateUnit.RentPrices.FirstOrDefault(o => o.RentalKind == (RentPriceVO.RentalKinds)cbLeaseRentalKind.EditValue)?.Price ?? _currentRentalValue;
             tbLeaseTotalRentalFee.Text = AppHelper.ConvertToString(_currentRentalValue);
         }
         await leaseCalculation();
@@ -281,8 +281,8 @@ public partial class frmLeaseItem : AppFormBase {
     }
     async void dtLeaseStartDate_ValueChanged(object sender, EventArgs e) {
         if (dtLeaseStartDate.ContainsFocus || dtLeaseEndDate.ContainsFocus) {
-            await leaseCalculation();
             leaseRentalCalculation();
+            await leaseCalculation();
 
         }
     }
@@ -303,7 +303,8 @@ public partial class frmLeaseItem : AppFormBase {
     }
     async void tbLeaseDailyRentalFee_TextChanged(object sender, EventArgs e) {
         if (tbLeaseDailyRentalFee.Focused) {
-            _lease.DailyRentalFee = decimal.Parse(tbLeaseDailyRentalFee.Text);
+            if (!decimal.TryParse(tbLeaseDailyRentalFee.Text, out decimal dailyRentalFee)) return;
+            _lease.DailyRentalFee = dailyRentalFee;
             leaseRentalCalculation();
             await getRealOnlyValues();
         }
