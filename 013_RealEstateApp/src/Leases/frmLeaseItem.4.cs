@@ -751,7 +751,7 @@ namespace RealEstateApp.Leases
                 var account = ShowEntitySelect<AccountVO>(SearchKinds.UniqueCode);
                 if (account == null)
                     return;
-                (gvAddationalFees.DataSource as List<LeaseAdditionalFeeVO>)[gvAddationalFees.FocusedRowHandle].Account = account;
+                addationalFees.Account = account;
                 gvAddationalFees.RefreshData();
             }
             catch (Exception ex)
