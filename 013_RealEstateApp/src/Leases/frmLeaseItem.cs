@@ -321,7 +321,7 @@ namespace RealEstateApp.Leases
 
         void gvInvoiceRefresh()
         {
-            if (_lease.LeaseOrders == null)
+            if (_lease.LeaseInvoices == null)
                 return;
             // Like the order index, this binds a new list of invoices, so the grid only shows
             // changes after another refresh.
