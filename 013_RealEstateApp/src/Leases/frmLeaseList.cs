@@ -165,7 +165,7 @@ namespace RealEstateApp.Leases {
                 // Initialize search parameters on the UI thread
                 await UpdateSearchParametersOnUIThread();
 
-                IList<LeaseVO> updatedLeases = new List<LeaseVO>();
+                IList<LeaseVO> updatedLeases = _leases;
 
                 // Fetch data
                 if (leaseId != Guid.Empty) {
@@ -821,8 +821,8 @@ namespace RealEstateApp.Leases {
                 gvLease.Columns["RealEstateUnit.UnitType.Name"].Caption = "نوع الوحده";
                 gvLease.Columns["ManagementTaxAmount"].Caption = "مبلغ ضريبة الادارة";
                 gvLease.Columns["PropertyTaxAmount"].Caption = "مبلغ ضريبة العقار";
-                gvLease.Columns["PropertyTax.Name"].Caption = "ضريبة الادارة";
-                gvLease.Columns["ManagementTax.Name"].Caption = "ضريبة العقار";
+                gvLease.Columns["PropertyTax.Name"].Caption = "ضريبة العقار";
+                gvLease.Columns["ManagementTax.Name"].Caption = "ضريبة الادارة";
             }
 
 
