@@ -251,8 +251,15 @@ namespace RealEstateApp.Leases
             // Only user-driven selection refreshes; the programmatic SelectedNode assignment
             // during load runs while the tree is unfocused and so does not trigger a second query
             // here.
-            if (tvRealEstate.Focused)
-                await refreshGrid();
+            try
+            {
+                if (tvRealEstate.Focused)
+                    await refreshGrid();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
+            }
        }
 
         private void gvRealEstateUnits_DoubleClick(object sender, EventArgs e)
