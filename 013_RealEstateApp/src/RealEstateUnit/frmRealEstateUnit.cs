@@ -47,6 +47,7 @@ namespace RealEstateApp.RealEstateUnit
 
         private string msg = "";
         readonly RepositoryItemPictureEdit _photoEditor = new RepositoryItemPictureEdit();
+        ucLinks _ucLinks = null;
         #endregion
         public frmRealEstateUnit()
         {
@@ -218,13 +219,13 @@ namespace RealEstateApp.RealEstateUnit
             #endregion
 
             #region tabLinks
-            // The attachments control is created once with the Id at load time. Navigating with
-            // First, Next, Previous or Last, or saving a new unit, does not rebuild it, so it
-            // keeps the Id of the unit first shown.
-            ucLinks ucLinks = new ucLinks();
-            ucLinks.OwnerId = _realEstateUnit.Id;
-            ucLinks.Dock = System.Windows.Forms.DockStyle.Fill;
-            tabLinks.Controls.Add(ucLinks);
+            // The attachments control is rebuilt with the Id of the unit currently shown; beginEdit
+            // calls this again after navigating or saving a new unit.
+            _ucLinks?.Dispose();
+            _ucLinks = new ucLinks();
+            _ucLinks.OwnerId = _realEstateUnit.Id;
+            _ucLinks.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabLinks.Controls.Add(_ucLinks);
             #endregion
         }
         #endregion
@@ -287,7 +288,9 @@ namespace RealEstateApp.RealEstateUnit
                 }
                 else
                 {
-                    pictureEdit1.Image?.Dispose();
+                    Image oldImage = pictureEdit1.Image;
+                    pictureEdit1.Image = null;
+                    oldImage?.Dispose();
                 }
 
                 // Once a unit has a cost center the create option is locked. Enabled is never set
@@ -313,6 +316,9 @@ namespace RealEstateApp.RealEstateUnit
                 // createGridUnitFeatures.
                 GridHelper.ReportSetting(gvUnitFeatures, true, true);
                 #endregion
+
+                if (_ucLinks != null)
+                    tabsLoading();
 
 
             }
