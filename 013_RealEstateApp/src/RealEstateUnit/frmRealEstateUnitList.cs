@@ -416,15 +416,16 @@ namespace RealEstateApp.RealEstateUnit
         }
 
         /// <summary>
-        /// Copies the side panel inputs into _search. An empty code box means 0, and non-numeric
-        /// text makes Convert.ToInt32 throw. Cost center, branch, unit type and classification are
+        /// Copies the side panel inputs into _search. An empty or non-numeric code box means 0.
+        /// Building, cost center, branch, unit type and classification are
         /// only cleared here when their box is empty. Otherwise they keep the object set earlier by
         /// the matching select handler.
         /// </summary>
         void search()
         {
-            _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
-            _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
+            int code;
+            _search.FromCode = int.TryParse(tbFromCode.Text, out code) ? code : 0;
+            _search.ToCode = int.TryParse(tbToCode.Text, out code) ? code : 0;
             if (string.IsNullOrEmpty(stbCostCenter.Text))
                 _search.CostCenter = null;
 
@@ -448,6 +449,8 @@ namespace RealEstateApp.RealEstateUnit
                 _search.Flexi = tsRealEstateIndex.Items["tbSearch"].Text;
             if (string.IsNullOrEmpty(stbUnitType.Text))
                 _search.RealEstateUnitTypeId = Guid.Empty;
+            if (string.IsNullOrEmpty(stbParent.Text))
+                _search.ParentId = Guid.Empty;
             if (string.IsNullOrEmpty(stbClassification.Text))
                 _search.Classification = null;
 
@@ -740,7 +743,8 @@ namespace RealEstateApp.RealEstateUnit
                 case "btnDelete":
                     try
                     {
-                        RealEstateUnitVO realEstateUnit = tileView1.GetRow(tileView1.FocusedRowHandle) as RealEstateUnitVO;
+                        ColumnView activeView = IsReport ? (ColumnView)gvRealEstateIndex : tileView1;
+                        RealEstateUnitVO realEstateUnit = activeView.GetRow(activeView.FocusedRowHandle) as RealEstateUnitVO;
                         if (realEstateUnit != null)
                         {
                             // The unit is reloaded by id before deletion, so Delete receives the
@@ -809,7 +813,7 @@ namespace RealEstateApp.RealEstateUnit
             if (!IsReport)
             {
                 frmLeaseList.IsReport = true;
-                AppHelper.Obj = _listSub[tileView1.FocusedRowHandle];
+                AppHelper.Obj = tileView1.GetRow(tileView1.FocusedRowHandle) as RealEstateUnitVO;
 
             }
             else
@@ -837,6 +841,8 @@ namespace RealEstateApp.RealEstateUnit
             }
             else
             {
+                if (gvRealEstateIndex.FocusedRowHandle < 0)
+                    return;
                 AppHelper.Id = (gvRealEstateIndex.GetRow(gvRealEstateIndex.FocusedRowHandle) as RealEstateUnitVO).Id;
 
             }
