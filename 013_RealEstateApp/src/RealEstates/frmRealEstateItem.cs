@@ -115,8 +115,9 @@ namespace RealEstateApp.RealEstates
                 tabLandlordInfo.Text = "بيانات المالك";
             }
 
-            // The links panel is created once, for the record open at load time. Navigating later
-            // does not change its OwnerId.
+            // The links panel is rebuilt for the record that is currently open.
+            while (tabLinks.Controls.Count > 0)
+                tabLinks.Controls[0].Dispose();
             ucLinks uc = new ucLinks();
             uc.OwnerId = _realEstate.Id;
             uc.Dock = DockStyle.Fill;
@@ -157,6 +158,7 @@ namespace RealEstateApp.RealEstates
                 case "btnFirst":
                     _realEstate = await _fdm.GetFirstRealEstate();
                     await beginEdit();
+                    tabsLoading();
                     break;
 
                 // Next and Previous step the record Number by one. If there is a gap in the
@@ -167,6 +169,7 @@ namespace RealEstateApp.RealEstates
                         return;
                     _realEstate = await _fdm.GetRealEstateByNumber(_realEstate.Number + 1);
                     await beginEdit();
+                    tabsLoading();
                     break;
 
                 case "btnPrevious":
@@ -174,11 +177,13 @@ namespace RealEstateApp.RealEstates
                         return;
                     _realEstate = await _fdm.GetRealEstateByNumber(_realEstate.Number - 1);
                     await beginEdit();
+                    tabsLoading();
                     break;
 
                 case "btnLast":
                     _realEstate = await _fdm.GetLastRealEstate();
                     await beginEdit();
+                    tabsLoading();
                     break;
 
             }
@@ -266,7 +271,9 @@ namespace RealEstateApp.RealEstates
             }
             else
             {
-                pictureEdit1.Image?.Dispose();
+                System.Drawing.Image oldImage = pictureEdit1.Image;
+                pictureEdit1.Image = null;
+                oldImage?.Dispose();
             }
             // A record that already has a main cost center cannot request that a new one be
             // created.
@@ -278,8 +285,8 @@ namespace RealEstateApp.RealEstates
             if (_realEstate.Id == Guid.Empty)
                 cbCreateCostCenter.Checked = _realEstate.CreateCostCenter;
           
-            // The account pickers are filled in only for links that are set. A field whose link is
-            // null keeps the text from the previously shown record.
+            // The account pickers are filled in for links that are set, and cleared for links that
+            // are null.
             populateSelectionTextBox();
 
             beginEditItems();
@@ -325,7 +332,7 @@ namespace RealEstateApp.RealEstates
                 _realEstate.Contact.HomeAdrees = tbHomeAdrees.Text;
                 _realEstate.Contact.WorkAdrees = tbWorkAdrees.Text;
                 _realEstate.Contact.PostCode = tbPostCode.Text;
-                cbCreateCostCenter.Enabled = _realEstate.CreateCostCenter;
+                _realEstate.CreateCostCenter = cbCreateCostCenter.Checked;
                 endEditAccounts();
                 endEditItems();
                 // All form values have been copied into _realEstate before this call, so the save
@@ -408,7 +415,7 @@ namespace RealEstateApp.RealEstates
             AppHelper.Code = stbPropertyRevenue.Text;
             new frmServerSelect(SearchKinds.AccountViw).ShowDialog();
             // Closing the picker without a choice leaves AppHelper.Obj null or of another type.
-            // The account is then cleared, but its old text stays in the box.
+            // The account and its box are then cleared.
             _realEstate.PropertyRevenue = AppHelper.Obj as AccountVO;
             populateSelectionTextBox();
         }
@@ -478,34 +485,56 @@ namespace RealEstateApp.RealEstates
                     stbPropertyOwner.Text = _realEstate.PropertyOwner?.Code + " : " +
                                             _realEstate.PropertyOwner?.Name;
             }
+            else
+                stbPropertyOwner.Text = "";
 
             if (_realEstate.ManagementRevenue != null)
                 stbManagementRevenue.Text = _realEstate.ManagementRevenue?.Code.ToString() + " : "
                 + _realEstate.ManagementRevenue?.Name;
+            else
+                stbManagementRevenue.Text = "";
             if (_realEstate.ManagementUnearned != null)
                 stbManagementUnearned.Text = _realEstate.ManagementUnearned?.Code + " : "
                     + _realEstate.ManagementUnearned?.Name;
+            else
+                stbManagementUnearned.Text = "";
             if (_realEstate.PropertyRevenue != null)
                 stbPropertyRevenue.Text = _realEstate.PropertyRevenue?.Code.ToString() + " : "
                 + _realEstate.PropertyRevenue?.Name;
+            else
+                stbPropertyRevenue.Text = "";
             if (_realEstate.UnearnedRevenue != null)
                 stbUnearnedRevenue.Text = _realEstate.UnearnedRevenue?.Code.ToString() +
                      " : " + _realEstate.UnearnedRevenue?.Name;
+            else
+                stbUnearnedRevenue.Text = "";
             if (_realEstate.PropertyExpenses != null)
                 stbPropertyExpenses.Text = _realEstate.PropertyExpenses?.Code.ToString() 
                     + " : " + _realEstate.PropertyExpenses?.Name;
+            else
+                stbPropertyExpenses.Text = "";
             if (_realEstate.OtherRevenue != null)
                 stbOtherRevenue.Text = _realEstate.OtherRevenue?.Code.ToString() + 
                     " : " + _realEstate.OtherRevenue?.Name;
+            else
+                stbOtherRevenue.Text = "";
             if (_realEstate.TenantInsurance != null)
                 stbTenantInsurance.Text = _realEstate.TenantInsurance?.Code.ToString() + 
                     " : " + _realEstate.TenantInsurance?.Name;
+            else
+                stbTenantInsurance.Text = "";
             if (_realEstate.Nationality != null)
                 stbNationality.Text = _realEstate.Nationality?.Name;
+            else
+                stbNationality.Text = "";
             if (_realEstate.PropertyTax != null)
                 stbRealEstateTax.Text = _realEstate.PropertyTax?.Name;
+            else
+                stbRealEstateTax.Text = "";
             if (_realEstate.ManagementTax != null)
                 stbManagementTax.Text = _realEstate.ManagementTax?.Name;
+            else
+                stbManagementTax.Text = "";
 
         }
 
