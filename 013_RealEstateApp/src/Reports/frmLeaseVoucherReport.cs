@@ -249,9 +249,9 @@ namespace RealEstateApp.Reports
             // Keeps only the date part, so the range starts at midnight of the chosen day whatever
             // time the picker holds.
             _search.From = new DateTime( dtFrom.DateTime.Year , dtFrom.DateTime.Month , dtFrom.DateTime.Day );
-            // Adding one hour to the end date widens the range past the picked moment. With an end
-            // of 15:00 the search runs to 16:00, so vouchers up to an hour later are included.
-            _search.To = dtToDate.DateTime.AddHours( 1 );
+            // The end date is widened to the last second of the chosen day, so vouchers dated any
+            // time that day are included.
+            _search.To = dtToDate.DateTime.Date.AddDays( 1 ).AddSeconds( -1 );
             // Empty text means 0. Any other text must parse as an integer, or int.Parse throws a
             // FormatException.
             _search.FromCode = !string.IsNullOrEmpty( tbFromCode.Text ) ? int.Parse( tbFromCode.Text ) : 0;
@@ -337,7 +337,14 @@ namespace RealEstateApp.Reports
                     break;
 
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch( Exception ex )
+                    {
+                        AppHelper.ShowException( this , ex );
+                    }
                     break;
                 
                 case "btnShowCustomization":
@@ -365,7 +372,14 @@ namespace RealEstateApp.Reports
             // A tree selection replaces the building id filter with the selected node and all of
             // its children, then reloads at once.
             _search.RealEstateIds = WinControlExtention.Building_GetAllSelectedChildren( tvRealEstateIndex );
-            await refreshGrid();
+            try
+            {
+                await refreshGrid();
+            }
+            catch( Exception ex )
+            {
+                AppHelper.ShowException( this , ex );
+            }
         }
     }
 }
