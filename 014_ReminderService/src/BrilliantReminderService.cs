@@ -16,6 +16,7 @@ namespace ReminderService
     {
         private readonly Timer _timer;
         private ConnectionService _connectionService;
+        private int _running;
         public BrilliantReminderService(ConnectionService connectionService)
         {
 
@@ -50,8 +51,19 @@ namespace ReminderService
                     break;
             }
 
-            // Every elapse runs a full cycle through StartService, the same path as the first run.
-            _timer.Elapsed += async (object sender, ElapsedEventArgs eventArgs) => await StartService();
+            // Every elapse runs a full cycle through StartService, the same path as the first run,
+            // unless a previous cycle is still running.
+            _timer.Elapsed += async (object sender, ElapsedEventArgs eventArgs) =>
+            {
+                try
+                {
+                    await StartService();
+                }
+                catch (Exception ex)
+                {
+                    NLog.LogManager.GetCurrentClassLogger().Error(ex, " Reminder run failed at  " + DateTime.Now.ToString());
+                }
+            };
             _connectionService = connectionService;
         }
         /// <summary>
@@ -63,12 +75,21 @@ namespace ReminderService
             // This runs on every tick, but only the first call changes anything, because the timer
             // is already enabled afterwards.
             _timer.Start();
-            DataBaseConnection(_connectionService);
-            ReminderTask reminderTask = new ReminderTask();
-            await reminderTask.FireReminderAsync();
-            NLog.LogManager.GetCurrentClassLogger().Log(NLog.LogLevel.Info, " Finished at  " + DateTime.Now.ToString() + " \r\n\r\n\r\n\r\n");
-            // The session is closed after each run, so no connection is held between ticks.
-            await Connection.SessionDiscounect(false);
+            if (System.Threading.Interlocked.CompareExchange(ref _running, 1, 0) != 0)
+                return;
+            try
+            {
+                DataBaseConnection(_connectionService);
+                ReminderTask reminderTask = new ReminderTask();
+                await reminderTask.FireReminderAsync();
+                NLog.LogManager.GetCurrentClassLogger().Log(NLog.LogLevel.Info, " Finished at  " + DateTime.Now.ToString() + " \r\n\r\n\r\n\r\n");
+                // The session is closed after each run, so no connection is held between ticks.
+                await Connection.SessionDiscounect(false);
+            }
+            finally
+            {
+                System.Threading.Interlocked.Exchange(ref _running, 0);
+            }
         }
         public async Task StopService()
         {
