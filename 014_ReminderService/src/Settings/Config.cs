@@ -16,7 +16,7 @@ namespace ReminderService.Settings
         {
             get
             {
-                return Application.StartupPath + "\\config.xml";
+                return System.Windows.Forms.Application.StartupPath + "\\config.xml";
             }
         }
 
