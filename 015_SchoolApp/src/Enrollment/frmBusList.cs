@@ -94,6 +94,8 @@ namespace SchoolApp.Enrollment
         /// </summary>
         private async void tsBus_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            try
+            {
             switch (e.ClickedItem.Name)
             {
                 case "btnExit":
@@ -137,6 +139,11 @@ namespace SchoolApp.Enrollment
                     AppHelper.ShowCustomizationGridForm(gvBusList, Name);
                     break;
 
+            }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
             }
         }
 
