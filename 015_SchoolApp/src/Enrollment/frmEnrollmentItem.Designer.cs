@@ -903,7 +903,7 @@ namespace SchoolApp.Enrollment
             this.gcVoucherCheque.Location = new System.Drawing.Point(12, 346);
             this.gcVoucherCheque.MainView = this.gvVoucherCheque;
             this.gcVoucherCheque.Name = "gcVoucherCheque";
-            this.gcVoucherCheque.Size = new System.Drawing.Size(1098, 231);
+            this.gcVoucherCheque.Size = new System.Drawing.Size(1098, 102);
             this.gcVoucherCheque.TabIndex = 1017;
             this.gcVoucherCheque.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvVoucherCheque});
