@@ -318,6 +318,14 @@ namespace SchoolApp.Enrollment
                 else
                     _mainStore = ((IList<StoreVO>)_invoiceObjectList[2]).SingleOrDefault(o => o.IsMain);
             }
+            else
+            {
+                if (_enrollment.Invoice != null)
+                    _invoice = _enrollment.Invoice;
+                else
+                    _enrollment.Invoice = _invoice = await new InvoiceFDM().GetNewInvoice(await _fdm.getSchoolInvoiceProperty());
+                totalDiscount = _invoice.DiscountedMoney;
+            }
         }
 
         private async void unitLookUp_EditValueChanged(object sender, EventArgs e)
@@ -454,8 +462,8 @@ namespace SchoolApp.Enrollment
                 return;
             stbBus.Text = _enrollment.Bus.Code + ": " + _enrollment.Bus.Name;
             tbBusDriver.Text = _enrollment.Bus.Driver;
-            // Reads the bus contact without a null check, so a bus without a contact throws here.
-            tbBusDriverPhone.Text = _enrollment.Bus.Contact.CellPhone;
+            // A bus without a contact shows an empty driver phone.
+            tbBusDriverPhone.Text = _enrollment.Bus.Contact?.CellPhone;
             tbBusDrivingWay.Text = _enrollment.Bus.DrivingWay;
             tbBusPlateNumber.Text = _enrollment.Bus.PlateNumber;
             tbBusSupervisor.Text = _enrollment.Bus.Supervisor;
@@ -735,6 +743,7 @@ namespace SchoolApp.Enrollment
             if (gvEnrollmentFee.ActiveEditor == null || gvEnrollmentFee.FocusedRowHandle < 0)
                 return;
             // Enter inside the cell editor is routed to the grid key handler as well.
+            gvEnrollmentFee.ActiveEditor.KeyDown -= new System.Windows.Forms.KeyEventHandler(GvEnrollmentFee_KeyDown);
             gvEnrollmentFee.ActiveEditor.KeyDown += new System.Windows.Forms.KeyEventHandler(GvEnrollmentFee_KeyDown);
             GridView view = (GridView)sender;
 
@@ -868,6 +877,8 @@ namespace SchoolApp.Enrollment
                     if (!await endEdit(false))
                         return;
                     _enrollment = await _fdm.getEnrollmentBy(_enrollment.Code);
+                    _invoice = _enrollment.Invoice;
+                    GvEnrollmentFee_Refresh();
                 }
                 var voucherReference = this.Text;
                 var voucherNote = _enrollment.Note;
@@ -960,6 +971,7 @@ namespace SchoolApp.Enrollment
                     // then the cheque row is removed from the local list.
                     voucher = ((VoucherChequeVO)gvVoucherCheque.GetRow(gvVoucherCheque.FocusedRowHandle)).VoucherMain;
                     resultMessage = await _fdm.RemoveToRecycle(voucher);
+                    _enrollment.Vouchers.Remove(_enrollment.Vouchers.FirstOrDefault(o => o.VoucherCheques != null && o.VoucherCheques.Contains((VoucherChequeVO)gvVoucherCheque.GetRow(gvVoucherCheque.FocusedRowHandle))));
                     voucherChequeList.Remove((VoucherChequeVO)gvVoucherCheque.GetRow(gvVoucherCheque.FocusedRowHandle));
                 }
                 else if (gvPayments.FocusedRowHandle >= 0)
