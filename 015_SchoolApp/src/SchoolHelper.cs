@@ -227,11 +227,12 @@ namespace SchoolApp
 
             foreach (ItemVO i in itemList)
             {
-                // Only rows with handle 0 to 2 are filled, so at most three items land in the
-                // grid. Further selected items are dropped, and because RowHandle stops growing
-                // they never overwrite a row. Each filled row index must already exist in the data
-                // source list, or the indexer throws.
-                if (RowHandle <= 2)
+                // Items fill consecutive rows from the start row. Blank rows are appended when a
+                // row index is past the end of the data source list.
+                while (RowHandle >= ((IList<BusFeeVO>)gvEnrollmentFee.DataSource).Count)
+                {
+                    busFeeVOAddNewRow(ref gvEnrollmentFee);
+                }
                 {
                     ((IList<BusFeeVO>)gvEnrollmentFee.DataSource)[RowHandle].Item = i;
                     // An existing bus on the row is kept, and the passed bus is only set on rows
