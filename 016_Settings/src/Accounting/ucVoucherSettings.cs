@@ -31,7 +31,14 @@ namespace Settings.Accounting
 
         private async void ucVoucherSettings_Load(object sender, EventArgs e)
         {
-            await beginEdit();
+            try
+            {
+                await beginEdit();
+            }
+            catch (Exception ex)
+            {
+                AppServer.AppCode.AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         private async Task beginEdit()
@@ -62,7 +69,14 @@ namespace Settings.Accounting
         /// </summary>
         private async void btnSave_Click(object sender, EventArgs e)
         {
-            await endEdit();
+            try
+            {
+                await endEdit();
+            }
+            catch (Exception ex)
+            {
+                AppServer.AppCode.AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         protected override void Dispose(bool disposing)
