@@ -175,7 +175,7 @@ namespace Settings.AttendanceMachine
                 // The result text is kept on the row so the Note column and the status bar can
                 // show it.
                 entity.Message = AttendanceMachineHelper.Register_ConnectAttendanceMachine(entity);
-                ((IList<AttendanceMachineVO>)gvAttendanceMachine.DataSource)[gvAttendanceMachine.FocusedRowHandle].Message = entity.Message;
+                ((IList<AttendanceMachineVO>)gvAttendanceMachine.DataSource)[gvAttendanceMachine.GetDataSourceRowIndex(gvAttendanceMachine.FocusedRowHandle)].Message = entity.Message;
                 // Redraws the focused row so the new Message appears without reloading the list.
                 gvAttendanceMachine.RefreshRow(gvAttendanceMachine.FocusedRowHandle);
                 AppHelper.ShowMessage(entity.Message);
