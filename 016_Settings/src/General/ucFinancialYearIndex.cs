@@ -100,11 +100,25 @@ namespace Settings.General
                     // The dialog is modal, so the refresh runs after it closes and happens even
                     // when nothing was saved.
                     financialYearAdd();
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this.Parent as Form, ex);
+                    }
                     break;
                 case "btnEdit":
                     financialYearEdit();
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this.Parent as Form, ex);
+                    }
                     break;
                 case "btnDelete":
                     try
@@ -121,7 +135,14 @@ namespace Settings.General
                     }
                     break;
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this.Parent as Form, ex);
+                    }
                     break;
                 case "btnPrint":
                     AppHelper.ShowPrintDefault(gcFinancialYear);
