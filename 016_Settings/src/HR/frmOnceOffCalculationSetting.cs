@@ -137,6 +137,8 @@ public class frmOnceOffCalculationSetting : Form
     #region save
     private async Task endEdit()
     {
+        try
+        {
         _onceOffCalculationSetting.Number = tbNumber.Text.ToInt();
         _onceOffCalculationSetting.Code = tbCode.Text;
         _onceOffCalculationSetting.LocalName = tbLocalName.Text;
@@ -157,6 +159,11 @@ public class frmOnceOffCalculationSetting : Form
         }
         string message = await _fdm.Persist(_onceOffCalculationSetting);
         AppHelper.ShowMessage(this, message);
+        }
+        catch (Exception ex)
+        {
+            AppHelper.ShowException(this, ex);
+        }
     }
     #endregion
     #region equation
