@@ -91,7 +91,14 @@ namespace Settings.HR
                     // dialog saved.
                     frmOnceOffCalculationSetting frmOnceOffCalculationSetting = new(null);
                     frmOnceOffCalculationSetting.ShowDialog();
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(FindForm(), ex);
+                    }
                     break;
 
                 case "btnEdit":
@@ -103,7 +110,14 @@ namespace Settings.HR
                     break;
 
                 case "btnRefresh":
-                    await refreshGrid();
+                    try
+                    {
+                        await refreshGrid();
+                    }
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(FindForm(), ex);
+                    }
                     break;
             }
         }
