@@ -99,8 +99,9 @@ public class ucRealEstate : System.Windows.Forms.UserControl
                 // step above completed.
                 MessageBox.Show(await _fdm.PersistRealEstateSetting(_realEstateSetting), "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                AppHelper.ShowException(ParentForm, ex);
             }
         }
 
@@ -122,38 +123,45 @@ public class ucRealEstate : System.Windows.Forms.UserControl
         /// </summary>
         private async void beginEdit()
         {
-            _realEstateSetting = await _fdm.GetRealEstateSetting();
-            // No stored setting gives a new VO, so the selection handlers and save always have an
-            // object to write into.
-            if (_realEstateSetting==null)
+            try
             {
-                _realEstateSetting = new Data.VO.Settings.RealEstateSettingVO();
+                _realEstateSetting = await _fdm.GetRealEstateSetting();
+                // No stored setting gives a new VO, so the selection handlers and save always have an
+                // object to write into.
+                if (_realEstateSetting==null)
+                {
+                    _realEstateSetting = new Data.VO.Settings.RealEstateSettingVO();
+                }
+                // A null reference shows as empty text, which the save handler reads as "none".
+                stbVoucherProperty.Text = _realEstateSetting.VoucherProperty?.Name;
+                stbEntryVoucherPropertyCheckOut.Text = _realEstateSetting.EntryVoucherPropertyCheckOut?.Name;
+                // The enum list is bound before EditValue is set so the value matches an item. The
+                // save handler later unboxes EditValue back to the same enum.
+                cbUnearnedRevenueKind.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.UnearnedRevenueKinds));
+                cbUnearnedRevenueKind.EditValue = _realEstateSetting.UnearnedRevenueKind;
+                cbDaysCalculationType.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.DaysCalculationTypes));
+                cbDaysCalculationType.EditValue = _realEstateSetting.DaysCalculationType;
+                cbDistributeUnearnedRevenue.Checked = _realEstateSetting.DistributeUnearnedRevenue;
+                cbDistributeManagementRevenue.Checked = _realEstateSetting.DistributeManagementRevenue;
+                cbMonthEndUnearnedRecognition.Checked = _realEstateSetting.MonthEndUnearnedRecognition;
+                cbCheckoutAdjustment.Text = AppHelper.ConvertToString(_realEstateSetting.CheckoutAdjustment);
+                stbEntryVoucherProperty.Text = _realEstateSetting.EntryVoucherProperty?.Name;
+                stbRequestProperty.Text = _realEstateSetting.RequestProperty?.Name;
+                stbOrderProperty.Text = _realEstateSetting.OrderProperty?.Name;
+                stbInvoiceProperty.Text = _realEstateSetting.InvoiceProperty?.Name;
+                stbCostCenterCalculating.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.CostCenterCalculatings));
+                stbCostCenterCalculating.EditValue = _realEstateSetting.CostCenterCalculating;
+                cbDefaultLeaseType.DataSourceEnum(typeof(Data.VO.RealEstate.LeaseVO.LeaseTypes));
+                cbDefaultLeaseType.EditValue = _realEstateSetting.DefaultLeaseType;
+                cbLockLeaseType.Checked = _realEstateSetting.LockLeaseType;
+                cbEnableSettlement.Checked = _realEstateSetting.EnableSettlement;
+                tbSettlementLessThan.Text = AppHelper.ConvertToString(_realEstateSetting.SettlementLessThan);
+                stbSettlementAccount.Text = _realEstateSetting.SettlementAccount?.Name;
             }
-            // A null reference shows as empty text, which the save handler reads as "none".
-            stbVoucherProperty.Text = _realEstateSetting.VoucherProperty?.Name;
-            stbEntryVoucherPropertyCheckOut.Text = _realEstateSetting.EntryVoucherPropertyCheckOut?.Name;
-            // The enum list is bound before EditValue is set so the value matches an item. The
-            // save handler later unboxes EditValue back to the same enum.
-            cbUnearnedRevenueKind.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.UnearnedRevenueKinds));
-            cbUnearnedRevenueKind.EditValue = _realEstateSetting.UnearnedRevenueKind;
-            cbDaysCalculationType.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.DaysCalculationTypes));
-            cbDaysCalculationType.EditValue = _realEstateSetting.DaysCalculationType;
-            cbDistributeUnearnedRevenue.Checked = _realEstateSetting.DistributeUnearnedRevenue;
-            cbDistributeManagementRevenue.Checked = _realEstateSetting.DistributeManagementRevenue;
-            cbMonthEndUnearnedRecognition.Checked = _realEstateSetting.MonthEndUnearnedRecognition;
-            cbCheckoutAdjustment.Text = AppHelper.ConvertToString(_realEstateSetting.CheckoutAdjustment);
-            stbEntryVoucherProperty.Text = _realEstateSetting.EntryVoucherProperty?.Name;
-            stbRequestProperty.Text = _realEstateSetting.RequestProperty?.Name;
-            stbOrderProperty.Text = _realEstateSetting.OrderProperty?.Name;
-            stbInvoiceProperty.Text = _realEstateSetting.InvoiceProperty?.Name;
-            stbCostCenterCalculating.DataSourceEnum(typeof(Data.VO.Settings.RealEstateSettingVO.CostCenterCalculatings));
-            stbCostCenterCalculating.EditValue = _realEstateSetting.CostCenterCalculating;
-            cbDefaultLeaseType.DataSourceEnum(typeof(Data.VO.RealEstate.LeaseVO.LeaseTypes));
-            cbDefaultLeaseType.EditValue = _realEstateSetting.DefaultLeaseType;
-            cbLockLeaseType.Checked = _realEstateSetting.LockLeaseType;
-            cbEnableSettlement.Checked = _realEstateSetting.EnableSettlement;
-            tbSettlementLessThan.Text = AppHelper.ConvertToString(_realEstateSetting.SettlementLessThan);
-            stbSettlementAccount.Text = _realEstateSetting.SettlementAccount?.Name;
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         private void stbVoucherProperty_SelectClick(object sender, EventArgs e)
