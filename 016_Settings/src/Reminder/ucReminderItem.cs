@@ -266,6 +266,11 @@ namespace Settings.Reminder
         {
             var row = (sender as WinControls.WinButtonEdit).ShowEntitySelect(Data.VO.Commons.SearchKinds.ReminderEntity, new Guid()) as ReminderEntityVO;
             if (row == null) return;
+            if (_reminder.EntityName != row.EntityName)
+            {
+                _reminder.EntityKind = null;
+                _reminder.EntityType = null;
+            }
             _reminder.EntityName = row.EntityName;
             _reminder.LocalName = row.LocalName;
             _reminder.EnglishName = row.EnglishName;
