@@ -95,10 +95,10 @@ namespace Settings.Reminder
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Maximized;
             startInfo.FileName = "cmd.exe";
-            // The relative ReminderService.exe resolves against this folder.
+            // ReminderService.exe is given by full path, because an elevated shell may not start in this folder.
             startInfo.WorkingDirectory = DestinationPath;
             startInfo.Verb = "runas";
-            startInfo.Arguments = "/user:Administrator cmd/k ReminderService.exe install";
+            startInfo.Arguments = "/k \"\"" + DestinationPath + "\\ReminderService.exe\" install\"";
             process.StartInfo = startInfo;
             // Start does not wait, so the success alert below appears before the installer has
             // finished or reported a failure.
@@ -135,7 +135,8 @@ namespace Settings.Reminder
                 // C:\BrilliantService\<DataBaseName>.
                 DestinationPath = @"C:\BrilliantService";
                 startInfo.WorkingDirectory = DestinationPath + "\\" + Data.Connection.CurrentConnection.DataBaseName;
-                startInfo.Arguments = "/k ReminderService.exe uninstall";
+                startInfo.Verb = "runas";
+                startInfo.Arguments = "/k \"\"" + startInfo.WorkingDirectory + "\\ReminderService.exe\" uninstall\"";
                 process.StartInfo = startInfo;
                 process.Start();
 
