@@ -58,7 +58,14 @@ namespace Settings.Schools
 
         private async void btnSave_Click(object sender, System.EventArgs e)
         {
-            await endEdit();
+            try
+            {
+                await endEdit();
+            }
+            catch (System.Exception ex)
+            {
+                AppServer.AppCode.AppHelper.ShowException(this.ParentForm, ex);
+            }
         }
 
         private void stbInvoiceProperty_SelectClick(object sender, System.EventArgs e)
