@@ -92,7 +92,12 @@ namespace Settings
             if (service.Status == ServiceControllerStatus.Stopped)
             {
                 service.Start();
-                service.WaitForStatus(ServiceControllerStatus.Running);
+                service.Refresh();
+                while (service.Status == ServiceControllerStatus.StartPending)
+                {
+                    System.Threading.Thread.Sleep(250);
+                    service.Refresh();
+                }
             }
         }
 
@@ -119,7 +124,12 @@ namespace Settings
             }
 
             service.Start();
-            service.WaitForStatus(ServiceControllerStatus.Running);
+            service.Refresh();
+            while (service.Status == ServiceControllerStatus.StartPending)
+            {
+                System.Threading.Thread.Sleep(250);
+                service.Refresh();
+            }
         }
 
         public async Task SetStartType(string startType)
