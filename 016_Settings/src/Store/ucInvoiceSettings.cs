@@ -179,7 +179,14 @@ public class ucInvoiceSettings : UserControl
 
     private async void btnSave_Click(object sender, EventArgs e)
     {
-        await endEdit();
+        try
+        {
+            await endEdit();
+        }
+        catch (Exception ex)
+        {
+            AppHelper.ShowException(ParentForm, ex);
+        }
     }
 
     /// <summary>
