@@ -146,11 +146,18 @@ namespace Settings.Store
 
         private async void btnSave_Click(object sender, EventArgs e)
         {
-            // The pattern settings are saved first. Only the item list's save message is shown.
-            await endEditQRItem();
+            try
+            {
+                // The pattern settings are saved first. Only the item list's save message is shown.
+                await endEditQRItem();
 
-            string saveMsg = await _fdm.Persist(_itemQAVOs);
-            AppHelper.ShowMessage(this.FindForm(), saveMsg);
+                string saveMsg = await _fdm.Persist(_itemQAVOs);
+                AppHelper.ShowMessage(this.FindForm(), saveMsg);
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         async Task endEditQRItem()
