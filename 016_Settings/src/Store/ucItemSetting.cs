@@ -75,7 +75,14 @@ namespace Settings.Store
 
         private async void btnSave_Click(object sender, EventArgs e)
         {
-            await endEdit();
+            try
+            {
+                await endEdit();
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         private async Task endEdit()
