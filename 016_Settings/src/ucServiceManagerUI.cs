@@ -198,6 +198,8 @@ namespace Settings
             catch (Exception Ex)
             {
                 cbStartType.EditValue = null;
+                btnRefresh.Enabled = true;
+                cbStartType.Enabled = true;
                 AppHelper.ShowException(FindForm(), Ex);
             }
         }
