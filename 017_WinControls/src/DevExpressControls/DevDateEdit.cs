@@ -155,7 +155,7 @@ namespace WinControls.DevExpressControls
             if (Parent == null || string.IsNullOrEmpty(_label)) return;
 
             if (AppBaseEntity.RightToLeft)
-                label.Left = ComLib.GetArabicLabelLeft(this.Left, this.Width, _labelArabic.Length);
+                label.Left = ComLib.GetArabicLabelLeft(this.Left, this.Width, (_labelArabic ?? string.Empty).Length);
             else
                 label.Left = ComLib.GetEnglishLabelLeft(this.Left, this.Width, _label.Length);
 
