@@ -184,21 +184,26 @@ namespace WinControls
                     results.Add(Convert.ToInt32(enumValue), description);
                 }
             }
-            // The "All" key is the count of entries already added: with three kept members it is
-            // 3. Add throws if an enum value already uses that key.
+            // The "All" key starts at the count of entries already added: with three kept members it
+            // is 3. If an enum value already uses that key, the next unused key is taken.
             if (ShowUnselectedItem)
             {
+                int allKey = results.Count;
+                while (results.ContainsKey(allKey))
+                {
+                    allKey++;
+                }
                 if (AppBaseEntity.RightToLeft)
                 {
                     string TextLanguag = "الكل";
                     byte[] ArabicByteUtf8 = Encoding.UTF8.GetBytes(TextLanguag);
                     byte[] ArabicByteIso = Encoding.Convert(Encoding.UTF8, Encoding.GetEncoding("ISO-8859-6"), ArabicByteUtf8);
                     string TextArabic = Encoding.GetEncoding("ISO-8859-6").GetString(ArabicByteIso);
-                    results.Add(results.Count, TextLanguag);
+                    results.Add(allKey, TextLanguag);
                 }
                 else
                 {
-                    results.Add(results.Count, "All");
+                    results.Add(allKey, "All");
                 }
             }
             return results;
