@@ -134,7 +134,7 @@ namespace WinControls
             {
                 // A control already named like the caption, with spaces removed, means the label
                 // was added, which stops repeats.
-                if (string.IsNullOrEmpty(_label) || Parent.Controls.Find(_label.Replace(" ", ""), true).Length > 0)
+                if (string.IsNullOrEmpty(_label) || Width == 100 || Parent.Controls.Find(_label.Replace(" ", ""), true).Length > 0)
                 {
                     return;
                 }
@@ -159,7 +159,7 @@ namespace WinControls
                 tbLabel.Font = new Font("Arial", 10, FontStyle.Bold);
                 tbLabel.Text = _labelArabic;
             }
-            else if (tbLabel.Text.Equals(_label) == false)
+            else
             {
                 tbLabel.Left = Comm.ComLib.GetEnglishLabelLeft(Left, Width, _label.Length);
                 tbLabel.Text = _label;
