@@ -126,12 +126,12 @@ namespace WinControls
 
         /// <summary>
         /// Only the height is compared, so long lines that wrap never show a horizontal bar.
-        /// MeasureText does not wrap, so wrapped lines count as one line of height.
+        /// The text is measured wrapped to the client width, so wrapped lines count toward the height.
         /// </summary>
         private void AdjustScrollBarVisibility()
         {
             // Measure the text dimensions
-            Size textSize = TextRenderer.MeasureText(this.Text, this.Font);
+            Size textSize = TextRenderer.MeasureText(this.Text, this.Font, new Size(this.ClientSize.Width, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.TextBoxControl);
             // Get the client area dimensions
             Size clientArea = this.ClientSize;
             // Compare text dimensions with the client area
