@@ -250,15 +250,17 @@ namespace WinControls
                     this.ClosePopup();
                     break;
                 default:
+                    if (!(e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z) && !(e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) && !(e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9))
+                        break;
                     // When the editor text no longer matches the filter, for example because it
                     // still lists selected names, it is replaced instead of appended to.
                     if (!this.Text.Equals(gridView.FindFilterText))
                     {
                         this.Text = string.Empty;
                     }
-                    // KeyCode is cast to a char, so only letter and digit keys map to their own
-                    // characters.
-                    this.Text += (char)e.KeyCode;
+                    // KeyCode is cast to a char, so letter and digit keys map to their own
+                    // characters; a numpad digit is moved to its digit first.
+                    this.Text += e.KeyCode >= Keys.NumPad0 ? (char)(e.KeyCode - Keys.NumPad0 + '0') : (char)e.KeyCode;
                     this.SelectedText = string.Empty;
                     this.Focus();
                     break;
