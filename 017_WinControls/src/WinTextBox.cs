@@ -88,7 +88,8 @@ namespace WinControls
             // Rounding writes Text again, which re-enters this method; the second pass parses to
             // the same value, so the recursion ends. For example 2 places turns 1.005 into 1.00
             // under banker's rounding.
-            if (_isDecmailRound && _decmailRound > 0 && decimal.TryParse(this.Text, out decimal result))
+            if (_isDecmailRound && _decmailRound > 0 && decimal.TryParse(this.Text, out decimal result)
+                && decimal.Round(result, _decmailRound) != result)
             {
                 this.Text = decimal.Round(result, _decmailRound).ToString();
             }
@@ -165,7 +166,7 @@ namespace WinControls
                 if (_label is null || _label == "")
                     return;
 
-                if (this.Parent.Controls.Find(_label, true).Length > 0)
+                if (this.Parent.Controls.Find(_label, true).Length > 0 || this.Parent.Controls.Contains(this.tbLabel))
                     return;
                 assignLabel();
                 // Add Label to Form
@@ -189,7 +190,7 @@ namespace WinControls
             }
             if (AppBaseEntity.RightToLeft)
             {
-                this.tbLabel.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(this.Left, this.Width, _labelArabic.Length);
+                this.tbLabel.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(this.Left, this.Width, _labelArabic?.Length ?? 0);
                 this.tbLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
                 this.tbLabel.Font = new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold);
                 this.tbLabel.Text = _labelArabic;
@@ -271,7 +272,7 @@ namespace WinControls
 
             if (AppBaseEntity.RightToLeft)
             {
-                this.tbLabel.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(this.Left, this.Width, _labelArabic.Length);
+                this.tbLabel.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(this.Left, this.Width, _labelArabic?.Length ?? 0);
             }
             else
             {
