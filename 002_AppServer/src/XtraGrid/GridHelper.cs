@@ -672,9 +672,10 @@ namespace AppServer.XtraGrid
             var objectModel = new ProjectVO();
             var currentGridLookUp = (sender as SearchLookUpEdit).Properties;
 
-            // Same precondition as the cost-centre handler: the popup must have a focused row
-            // whose Id parses as a Guid. The filter restricts the list to projects.
-            var uc = await new ProjectVO().ShowList(currentGridLookUp, new Guid(currentGridLookUp.View.GetFocusedRowCellValue("Id")?.ToString()), new ProjectFilterVO() { IsOnlyProject = true });
+            // Same as the cost-centre handler: with no focused row in the popup view, Guid.Empty
+            // is passed. The filter restricts the list to projects.
+            var focusedId = currentGridLookUp.View.GetFocusedRowCellValue("Id")?.ToString();
+            var uc = await new ProjectVO().ShowList(currentGridLookUp, string.IsNullOrEmpty(focusedId) ? Guid.Empty : new Guid(focusedId), new ProjectFilterVO() { IsOnlyProject = true });
             if (uc != null)
             {
                 gridView.SetFocusedRowCellValue(focusedGridFieldName, uc.Id);
