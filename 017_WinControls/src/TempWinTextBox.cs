@@ -153,8 +153,7 @@ namespace WinControls
             }
             if (AppBaseEntity.RightToLeft)
             {
-                // LabelArabic must be set when right-to-left, or Length throws.
-                tbLabel.Left = Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic.Length);
+                tbLabel.Left = Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic?.Length ?? 0);
                 tbLabel.RightToLeft = RightToLeft.Yes;
                 tbLabel.Font = new Font("Arial", 10, FontStyle.Bold);
                 tbLabel.Text = _labelArabic;
