@@ -430,7 +430,7 @@ namespace WinControls
         {
             if (AppBaseEntity.RightToLeft)
             {
-                label.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic.Length);
+                label.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic?.Length ?? 0);
                 label.RightToLeft = RightToLeft.Yes;
                 label.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
                 this.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
@@ -549,7 +549,7 @@ namespace WinControls
 
             // Re-position the label to stay aligned with the control
             if (AppBaseEntity.RightToLeft)
-                label.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic.Length);
+                label.Left = WinControls.Comm.ComLib.GetArabicLabelLeft(Left, Width, _labelArabic?.Length ?? 0);
             else
                 label.Left = WinControls.Comm.ComLib.GetEnglishLabelLeft(Left, Width, _label.Length);
             label.Top = Top + 1;
