@@ -317,7 +317,7 @@ namespace AppServer.Commons
         {
             try
             {
-                string path = ((IList<FileVO>)gcLinks.DataSource)[gvLinks.FocusedRowHandle].Path;
+                string path = ((FileVO)gvLinks.GetRow(gvLinks.FocusedRowHandle)).Path;
                 PdfBE pdfBE = new PdfBE();
                 pdfBE.convertPdfToExcel(path,"");
             }
@@ -331,7 +331,7 @@ namespace AppServer.Commons
         {
             try
             {
-                string path = ((IList<FileVO>)gcLinks.DataSource)[gvLinks.FocusedRowHandle].Path;
+                string path = ((FileVO)gvLinks.GetRow(gvLinks.FocusedRowHandle)).Path;
                 PdfBE pdfBE = new PdfBE();
              pdfBE.ExtractPdfTextToWordDoc(path, "");
             }
