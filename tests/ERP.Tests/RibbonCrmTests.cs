@@ -224,6 +224,43 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists(list, "tvProjectList", "Villa"));
     });
 
+    /// <summary>
+    /// A project's files (Plan A uploaded first) on its item screen, sorted by name (header clicked: Permit B on top), Plan A
+    /// focused and deleted (its confirmation answered Yes): Plan A is deleted, Permit B stays.
+    /// </summary>
+    [Fact]
+    public void A_file_deleted_from_a_projects_files_sorted_by_name_is_the_file_focused()
+    {
+        Data.VO.Construction.ProjectVO project = null!;
+        Work("frmProjectList", "frmProjectList", seed: () =>
+        {
+            var projects = new FDM.Construction.ProjectFDM();
+            project = projects.GetNewProject(null).GetAwaiter().GetResult();
+            project.LocalName = project.EnglishName = "Tower with files";
+            projects.Persist(project).GetAwaiter().GetResult();
+            foreach (var (name, uploaded) in new[] { ("Plan A", DateTime.Today.AddDays(-1)), ("Permit B", DateTime.Today) })
+                new FileFDM().Persist(new FileVO { LocalName = name, EnglishName = name, OwnerId = project.Id, UploadDate = uploaded }).GetAwaiter().GetResult();
+        }, use: list =>
+        {
+            UiSession.Until(() => Lists(list, "tvProjectList", "Tower with files"));
+            Grid(list, "tvProjectList").FocusedRowHandle = Row(list, "tvProjectList", "Tower with files");
+            OnDialog("frmProjectItem", o => o.Controls.Find("gcLinks", true).Length > 0, item =>
+            {
+                var links = (GridControl)item.Controls.Find("gcLinks", true)[0];
+                ((DevExpress.XtraBars.Navigation.TabPane)item.Controls.Find("tabPane1", true)[0]).SelectedPage = (DevExpress.XtraBars.Navigation.TabNavigationPage)item.Controls.Find("tabLinks", true)[0];
+                UiSession.Until(() => Grid(item, "gcLinks").RowCount == 2);
+                var header = links.Grid.Columns.Cast<DataGridViewColumn>().First(o => (o.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "Name");
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)!
+                    .Invoke(links.Grid, [new DataGridViewCellMouseEventArgs(header.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))]);
+                Grid(item, "gcLinks").FocusedRowHandle = Row(item, "gcLinks", "Plan A");
+                OnDialog("MessageBoxForm", _ => true, box => box.Controls.OfType<Button>().First(o => o.Text.Contains("Yes")).PerformClick(),
+                    () => Invoke(links.Parent.Controls.Find("btnDelete", true)[0], "OnClick"));
+                Ribbon.Wait(5, () => Grid(item, "gcLinks").RowCount == 1);
+            }, () => UiSession.Press(list, "tsProjectList", "btnEdit"));
+        });
+        Assert.Equal("Permit B", Assert.Single(new FileFDM().GetFiles(project.Id).GetAwaiter().GetResult()).LocalName);
+    }
+
     // ---- helpers ----
 
     /// <summary>Clicks the ribbon item <paramref name="formId"/> (<see cref="Ribbon.Opens"/>) and works its screen, the dialogs worked by <see cref="OnDialog"/>.</summary>

@@ -493,6 +493,23 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
                 Find<DevExpress.XtraEditors.DateEdit>(f, "dtLeaseEndDate").DateTime.Date) == (start, DateTime.Today.AddYears(1).AddDays(-1))));
     }
 
+    /// <summary>A new lease, a daily fee typed on its Lease tab up to its decimal separator (the box rounds to two places): the separator stays, so the fraction can follow.</summary>
+    [Fact]
+    public void A_daily_fee_typed_up_to_its_decimal_separator_keeps_the_separator()
+    {
+        string typed = "";
+        Work("frmLeaseItem",
+            On("frmLeaseItem", f =>
+            {
+                Find<TabPane>(f, "tabPaneLease").SelectedPage = Find<TabNavigationPage>(f, "tabLease");
+                var fee = Find<Control>(f, "tbLeaseDailyRentalFee");
+                fee.Focus();
+                fee.Text = "12.";
+                typed = fee.Text;
+            }, f => f.Controls.Find("tbLeaseCode", true)[0].Text != ""));
+        Assert.Equal("12.", typed);
+    }
+
     /// <summary>
     /// A payment added on the lease list: the lease focused, Add Payment, on the receipt it opens (the tenant's line
     /// filled from the lease) the amount typed, Save: the receipt is stored on the lease.
