@@ -234,10 +234,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         Data.VO.Construction.ProjectVO project = null!;
         Work("frmProjectList", "frmProjectList", seed: () =>
         {
-            var projects = new FDM.Construction.ProjectFDM();
-            project = projects.GetNewProject(null).GetAwaiter().GetResult();
-            project.LocalName = project.EnglishName = "Tower with files";
-            projects.Persist(project).GetAwaiter().GetResult();
+            project = Project("Tower with files");
             foreach (var (name, uploaded) in new[] { ("Plan A", DateTime.Today.AddDays(-1)), ("Permit B", DateTime.Today) })
                 new FileFDM().Persist(new FileVO { LocalName = name, EnglishName = name, OwnerId = project.Id, UploadDate = uploaded }).GetAwaiter().GetResult();
         }, use: list =>
@@ -259,6 +256,24 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             }, () => UiSession.Press(list, "tsProjectList", "btnEdit"));
         });
         Assert.Equal("Permit B", Assert.Single(new FileFDM().GetFiles(project.Id).GetAwaiter().GetResult()).LocalName);
+    }
+
+    [Fact]
+    public void The_files_tab_of_a_project_follows_the_next_project_moved_to()
+    {
+        Data.VO.Construction.ProjectVO? annex = null;
+        Work("frmProjectList", "frmProjectList", seed: () => { Project("Harbour tower"); annex = Project("Harbour annex"); }, use: list =>
+        {
+            UiSession.Until(() => Lists(list, "tvProjectList", "Harbour tower"));
+            Grid(list, "tvProjectList").FocusedRowHandle = Row(list, "tvProjectList", "Harbour tower");
+            OnDialog("frmProjectItem", o => o.Controls.Find("tbNumber", true)[0].Text != "", item =>
+            {
+                UiSession.Press(item, "tsProjectItem", "btnNext");
+                UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "Harbour annex");
+                // Files seen or attached on the tab belong to the project shown.
+                Assert.Equal(annex!.Id, item.Controls.Find("tabLinks", true)[0].Controls.OfType<AppServer.Commons.ucLinks>().Single().OwnerId);
+            }, () => UiSession.Press(list, "tsProjectList", "btnEdit"));
+        });
     }
 
     // ---- helpers ----
@@ -421,6 +436,15 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         visit.LocalName = visit.EnglishName = "First visit";
         visit.Subject = subject;
         events.Persist(visit).GetAwaiter().GetResult();
+    }
+
+    static Data.VO.Construction.ProjectVO Project(string name)
+    {
+        var projects = new FDM.Construction.ProjectFDM();
+        var project = projects.GetNewProject(null).GetAwaiter().GetResult();
+        project.LocalName = project.EnglishName = name;
+        projects.Persist(project).GetAwaiter().GetResult();
+        return project;
     }
 
     static void TaskType(string name)

@@ -381,8 +381,9 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         var said = Answer();
         var backup = new frmSQLBackup(SqlServer());
         backup.Show();
-        // The folder the user picks in the folder dialog.
+        // The folder the user picks in the folder dialog, which the Backup To box then shows.
         ((FolderBrowserDialog)typeof(frmSQLBackup).GetField("fbd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).SelectedPath = Path.GetTempPath();
+        Set(backup, "stbBackupTo", Path.GetTempPath());
         ((Button)backup.Controls.Find("btnSave", true)[0]).PerformClick();
         UiSession.Until(() => said.Count > 0);
         // The message box tells of the server it could not reach; the screen stays open.
@@ -403,6 +404,22 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => said.Count > 0);
         // The message box tells of the server it could not reach.
         Assert.False(string.IsNullOrWhiteSpace(said[0].TrimEnd(':', ' ')), said[0]);
+    }
+
+    [Fact]
+    public void A_files_folder_given_to_a_new_user_leaves_the_signed_in_users_folder_as_it_was()
+    {
+        var list = Open<frmUsersIndex>();
+        var own = AppHelper.CurrentUser.FilesPath;
+        Ribbon.Add<frmUserItem>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "" && Field<TreeList>(item, "treeListMenu").DataSource != null, item =>
+        {
+            Set(item, "tbEnglishName", "Storekeeper");
+            Set(item, "tbUserName", "storekeeper");
+            Set(item, "tbPassword", "store");
+            Set(item, "stbFolderPath", Path.Combine(Path.GetTempPath(), "storekeeper"));
+        });
+        UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "storekeeper"));
+        Assert.Equal(own, AppHelper.CurrentUser.FilesPath);
     }
 
     [Fact]
