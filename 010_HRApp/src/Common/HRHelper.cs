@@ -178,12 +178,12 @@ namespace HRApp.Common
       gvAttendanceTimes.RefreshData();
     }
     /// <summary>
-    /// Removes the focused entry, using its row handle as the list index.
+    /// Removes the focused entry, its row handle mapped to its index in the bound list.
     /// </summary>
     internal static void RemoveAttendanceTime(ref GridView gvAttendanceTimes)
     {
 
-      ((IList<AttendanceTimeVO>)gvAttendanceTimes.DataSource).RemoveAt(gvAttendanceTimes.FocusedRowHandle);
+      ((IList<AttendanceTimeVO>)gvAttendanceTimes.DataSource).RemoveAt(gvAttendanceTimes.GetDataSourceRowIndex(gvAttendanceTimes.FocusedRowHandle));
       gvAttendanceTimes.RefreshData();
     }
     //Employees
@@ -204,16 +204,16 @@ namespace HRApp.Common
     internal static void RemoveAttendanceEmployeeTime(ref GridView gvAttendanceTimes)
     {
 
-      ((IList<AttendanceEmployeeTimeVO>)gvAttendanceTimes.DataSource).RemoveAt(gvAttendanceTimes.FocusedRowHandle);
+      ((IList<AttendanceEmployeeTimeVO>)gvAttendanceTimes.DataSource).RemoveAt(gvAttendanceTimes.GetDataSourceRowIndex(gvAttendanceTimes.FocusedRowHandle));
       gvAttendanceTimes.RefreshData();
     }
     /// <summary>
-    /// Removes the focused employee, using its row handle as the list index. DataSource must be an
-    /// IList&lt;AttendanceEmployeeVO&gt;.
+    /// Removes the focused employee, its row handle mapped to its index in the bound list.
+    /// DataSource must be an IList&lt;AttendanceEmployeeVO&gt;.
     /// </summary>
     internal static void RemoveEmployee(ref GridView gridView)
     {
-      ((IList<AttendanceEmployeeVO>)gridView.DataSource).RemoveAt(gridView.FocusedRowHandle);
+      ((IList<AttendanceEmployeeVO>)gridView.DataSource).RemoveAt(gridView.GetDataSourceRowIndex(gridView.FocusedRowHandle));
       gridView.RefreshData();
     }
     /// <summary>
