@@ -134,7 +134,14 @@ namespace HRApp.Common
                     }
                 case "btnEdit":
                     {
-                        await beginEdit();
+                        try
+                        {
+                            await beginEdit();
+                        }
+                        catch (Exception ex)
+                        {
+                            AppHelper.ShowException(this, ex);
+                        }
                         break;
                     }
                 case "btnDelete":
