@@ -119,7 +119,14 @@ public partial class frmAttendanceEmployeeList : AppFormBase
                 ShowFormDialog<frmAttendanceEmployeeItem>(id, false);
                 // Edit re-reads only the focused row from the database instead of reloading
                 // everything, so the rest of the grid and its focus are kept.
-                await AppServer.XtraGrid.GridHelper.UpdateCurrentRowDataFromDatabase<Data.VO.HR.Attendance.AttendanceEmployeeYearVO>(gcAttendanceEmployeeList);
+                try
+                {
+                    await AppServer.XtraGrid.GridHelper.UpdateCurrentRowDataFromDatabase<Data.VO.HR.Attendance.AttendanceEmployeeYearVO>(gcAttendanceEmployeeList);
+                }
+                catch (Exception ex)
+                {
+                    AppHelper.ShowException(this, ex);
+                }
 
                 break;
 
