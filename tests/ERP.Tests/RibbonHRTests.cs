@@ -591,6 +591,55 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => TimeSheet("Reem", 9, 14));
 
     [Fact]
+    public void A_row_deleted_from_the_filtered_attendance_summary_is_the_one_shown() =>
+        Work("frmAttendanceEmployeeSummary", "frmAttendanceEmployeeSummary", report =>
+        {
+            IEnumerable<string> Names() => Rows<AttendanceEmployeeSummaryVO>(report, "gcTimeSheetEmployeeList").Select(o => o.Employee.Name).Where(o => o is "Samar" or "Zeina");
+            UiSession.Press(report, "tsTimeSheetEmployeeList", "btnRefresh");
+            UiSession.Until(() => Names().Count() == 2);
+            var view = (GridView)((GridControl)Find(report, "gcTimeSheetEmployeeList")).MainView;
+            view.ActiveFilterString = "[Employee.Name] = 'Zeina'";
+            view.FocusedRowHandle = 0;
+            UiSession.Press(report, "tsTimeSheetEmployeeList", "btnDelete");
+            Assert.Equal(["Samar"], Names());
+        }, () => { TimeSheet("Samar", 8, 10); TimeSheet("Zeina", 8, 11); });
+
+    [Fact]
+    public void A_skill_deleted_from_the_filtered_skills_of_an_employee_is_the_one_shown()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmpoyeeIndex", "frmEmpoyeeIndex", list =>
+        {
+            using var timer = Dialog("frmEmployeeItem", (o => Rows<EmployeeSkillVO>(o, "gcSkills").Count() == 2, o =>
+            {
+                var skills = (GridView)((GridControl)Find(o, "gcSkills")).MainView;
+                skills.ActiveFilterString = "[Skill.Name] = 'Welding'";
+                skills.FocusedRowHandle = 0;
+                Raise(Find(o, "btnDeleteSkills"), "OnClick");
+                UiSession.Press(o, "tsEmployeeItem", "btnSave");
+            }), (o => Saved(), o => UiSession.Press(o, "tsEmployeeItem", "btnExit")));
+            List<EmployeeVO> rows = null!;
+            UiSession.Until(() => (rows = Rows<EmployeeVO>(list, "gcEmpoyeeIndex").ToList()).Any(o => o.Id == employee.Id));
+            var view = (GridView)((GridControl)Find(list, "gcEmpoyeeIndex")).MainView;
+            view.FocusedRowHandle = view.GetRowHandle(rows.FindIndex(o => o.Id == employee.Id));
+            UiSession.Press(list, "tsEmpoyeeIndex", "btnEdit");
+        }, () =>
+        {
+            employee = NewEmployee("Dalia");
+            foreach (var name in new[] { "Typing", "Welding" })
+            {
+                var skill = new HRDictionaryFDM().getNewHRDictionary(HRDictionaryVO.EntityKinds.Skill).GetAwaiter().GetResult();
+                skill.EnglishName = name;
+                new HRDictionaryFDM().Persist(skill).GetAwaiter().GetResult();
+                employee.Skills.Add(new EmployeeSkillVO { Employee = employee, Skill = skill });
+            }
+            new EmployeeFDM().Persist(employee).GetAwaiter().GetResult();
+        });
+
+        Assert.Equal(["Typing"], new EmployeeFDM().GetEmployeeBy(employee.Id).GetAwaiter().GetResult().Skills.Select(o => o.Skill.Name));
+    }
+
+    [Fact]
     public void A_vacation_calculation_for_all_employees_is_saved_and_listed() =>
         Work("frmVacationEmployeeIndex", "frmVacationEmployeeIndex", list =>
         {
