@@ -377,9 +377,9 @@ namespace HRApp.Attendance
                         return;
                     }
 
-                    // Reads the row by FocusedRowHandle as a list index. This matches the list
-                    // position only while the view is not sorted, filtered or grouped.
-                    row = (gcTimeSheetEmployeeLog.DataSource as IList<TimeSheetEmployeeLogVO>)[gvTimeSheetEmployeeLog.FocusedRowHandle];
+                    // Reads the focused row through the view, so a sorted, filtered or grouped
+                    // view still gives the row shown.
+                    row = (TimeSheetEmployeeLogVO)gvTimeSheetEmployeeLog.GetFocusedRow();
                     // Any time the user edits by hand marks the row as a manual entry.
                     row.EntryType = TimeSheetEmployeeLogVO.EntryTypes.Manually;
                     gvTimeSheetEmployeeLog.RefreshData();
@@ -400,8 +400,8 @@ namespace HRApp.Attendance
         private void gvTimeSheetEmployeeLog_ShowingEditor(object sender, CancelEventArgs e)
         {
             TimeSheetEmployeeLogVO row;
-            // Reads the focused row by its handle as a list index, like the cell handlers above.
-            row = (gcTimeSheetEmployeeLog.DataSource as IList<TimeSheetEmployeeLogVO>)[gvTimeSheetEmployeeLog.FocusedRowHandle];
+            // Reads the focused row through the view, like the cell handlers above.
+            row = (TimeSheetEmployeeLogVO)gvTimeSheetEmployeeLog.GetFocusedRow();
             // Rows linked to a SalaryOnceOff are locked against editing.
             if (row.SalaryOnceOff != null)
             {
