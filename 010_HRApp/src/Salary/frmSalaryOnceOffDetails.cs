@@ -123,7 +123,8 @@ namespace HRApp.Salary
                     if (_salaryOnceOffItems.Count == 0) return;
                     try
                     {
-                        msg = await _fdm.Delete(await _fdm.GetById(((SalaryOnceOffVO)gvSalaryOnceOffIndex.GetRow(gvSalaryOnceOffIndex.FocusedRowHandle)).Id));
+                        // Rows are lines; the batch the line belongs to is deleted, as Edit opens it.
+                        msg = await _fdm.Delete(await _fdm.GetById(((SalaryOnceOffItemVO)gvSalaryOnceOffIndex.GetRow(gvSalaryOnceOffIndex.FocusedRowHandle)).SalaryOnceOff.Id));
                         AppHelper.ShowMessage(this, msg);
                         await dgSearch();
                     }
@@ -387,10 +388,9 @@ namespace HRApp.Salary
             // 3 Sep 23:59:59.
             _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
-            // Empty code boxes send 0. Text that is not a whole number makes Convert.ToInt32
-            // throw.
-            _search.FromCode = !string.IsNullOrEmpty(tbFromCode.Text) ? Convert.ToInt32(tbFromCode.Text) : 0;
-            _search.ToCode = !string.IsNullOrEmpty(tbToCode.Text) ? Convert.ToInt32(tbToCode.Text) : 0;
+            // Empty code boxes send 0. Text that is not a whole number also sends 0.
+            _search.FromCode = int.TryParse(tbFromCode.Text, out int fromCode) ? fromCode : 0;
+            _search.ToCode = int.TryParse(tbToCode.Text, out int toCode) ? toCode : 0;
 
             // The employee and branch are set by the select dialogs. They are cleared here only
             // when the box text is empty, otherwise the last selected object stays in the search.
