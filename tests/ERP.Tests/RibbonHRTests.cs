@@ -99,6 +99,28 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_last_run_reached_on_the_salary_screen_is_shown_as_saved_not_calculated_again()
+    {
+        bool shown = false;
+        // Next month's run, saved; the new run's screen holds this month.
+        var month = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1);
+        Work("frmSalaryCalculationIndex", "frmSalaryCalculationIndex", list =>
+        {
+            var strip = "tsSalaryCalculationItem";
+            using var timer = Dialog("frmSalaryCalculationItem", (o => ((ToolStrip)Find(o, strip)).Items["btnCalculate"] != null, o => UiSession.Press(o, strip, "btnLast")),
+                (o => ((DevDateEdit)Find(o, "dtSalaryMonth")).DateTime == month
+                    && Rows<SalaryCalcEmployeeVO>(o, "gcEmpoyeeIndex").Any(r => r.Employee.Name == "Yusuf" && r.NetSalaryTotal == 2000m),
+                    o => { shown = true; UiSession.Press(o, strip, "btnExit"); }));
+            UiSession.Press(list, "tsSalaryCalculationIndex", "btnAdd");
+        }, () =>
+        {
+            var fdm = new SalaryCalculationFDM();
+            fdm.Persist(fdm.CalculateSalary(new SalaryCalculationVO { SalaryMonth = month, Employee = EmployeeWithSalary("Yusuf", 2000, 0, 0) }, null).GetAwaiter().GetResult()).GetAwaiter().GetResult();
+        });
+        Assert.True(shown);
+    }
+
+    [Fact]
     public void A_salary_element_with_a_basic_salary_is_saved_on_its_screen()
     {
         EmployeeVO employee = null!;
@@ -374,6 +396,22 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             UiSession.Press(list, "tsVacationOrderList", "btnAdd");
             UiSession.Until(() => Rows<VacationOrderVO>(list, "gcVacationOrderList").Any(o => o.Employee?.Name == "Sara" && o.VacationDays == 3));
         }, () => { NewEmployee("Sara"); NewVacation("Sara sick", VacationVO.VacationKinds.Sick); });
+    }
+
+    [Fact]
+    public void The_last_order_reached_on_the_vacation_order_screen_is_shown_as_stored()
+    {
+        VacationOrderVO order = null!;
+        bool shown = false;
+        Work("frmVacationOrderList", "frmVacationOrderList", list =>
+        {
+            var strip = "tsVacationOrderItem";
+            using var timer = Dialog("frmVacationOrder", (o => Find(o, "tbCode").Text != "", o => UiSession.Press(o, strip, "btnLast")),
+                (o => Find(o, "tbCode").Text == order.Code && Find(o, "stbEmployee").Text == "Nour",
+                    o => { shown = true; UiSession.Press(o, strip, "btnExit"); }));
+            UiSession.Press(list, "tsVacationOrderList", "btnAdd");
+        }, () => order = VacationOrder("Nour"));
+        Assert.True(shown);
     }
 
     [Fact]
@@ -735,6 +773,31 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             onceOff.SalaryOnceOffItems.Add(new SalaryOnceOffItemVO { SalaryOnceOff = onceOff, Employee = NewEmployee("Samir"), Element = line.Element, Amount = 120 });
             fdm.Persist(onceOff).GetAwaiter().GetResult();
         });
+
+    [Fact]
+    public void A_line_deleted_on_the_salary_once_off_details_deletes_its_batch()
+    {
+        SalaryOnceOffVO onceOff = null!;
+        Work("frmSalaryOnceOffDetails", "frmSalaryOnceOffDetails", report =>
+        {
+            ((DevDateEdit)Find(report, "dtToDate")).DateTime = DateTime.Today.AddDays(1);
+            ((DevExpress.XtraEditors.LookUpEdit)Find(report, "cbOnceOffKind")).EditValue = SalaryOnceOffVO.Kinds.Allow;
+            UiSession.Press(report, "tsSalaryOnceOffIndex", "btnRefresh");
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(report, "gcSalaryOnceOffIndex").Any(o => o.Employee?.Name == "Salma"));
+            var lines = (GridView)((GridControl)Find(report, "gcSalaryOnceOffIndex")).MainView;
+            lines.FocusedRowHandle = Enumerable.Range(0, lines.RowCount).First(h => ((SalaryOnceOffItemVO)lines.GetRow(h)).Employee?.Name == "Salma");
+            UiSession.Press(report, "tsSalaryOnceOffIndex", "btnDelete");
+            UiSession.Until(() => !Rows<SalaryOnceOffItemVO>(report, "gcSalaryOnceOffIndex").Any(o => o.Employee?.Name == "Salma"));
+        }, () =>
+        {
+            var fdm = new SalaryOnceOffFDM();
+            onceOff = fdm.GetNewSalaryOnceOff(SalaryOnceOffVO.Kinds.Allow).GetAwaiter().GetResult();
+            var line = Line(HRDictionaryVO.EntityKinds.OnceOffAllowance, "Salma bonus", 80);
+            onceOff.SalaryOnceOffItems.Add(new SalaryOnceOffItemVO { SalaryOnceOff = onceOff, Employee = NewEmployee("Salma"), Element = line.Element, Amount = 80 });
+            fdm.Persist(onceOff).GetAwaiter().GetResult();
+        });
+        Assert.Null(new SalaryOnceOffFDM().GetById(onceOff.Id).GetAwaiter().GetResult());
+    }
 
     [Fact]
     public void The_attendance_shift_report_shows_an_employees_day_against_a_picked_shift() =>
