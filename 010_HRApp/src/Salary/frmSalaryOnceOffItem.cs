@@ -362,12 +362,11 @@ namespace HRApp.Salary
 
                     if (_salaryOnceOff == null) return;
                     // An unsaved batch has Number 0, so the code text is used as the starting
-                    // point instead. Convert.ToInt16 throws when that text is not a number in the
-                    // Int16 range.
+                    // point instead. Text that is not a whole number leaves the screen as it is.
                     int code = _salaryOnceOff.Number;
                     if (code == 0)
                     {
-                        code = Convert.ToInt16(tbCode.Text);
+                        if (!int.TryParse(tbCode.Text, out code)) return;
                     }
                     var previousSalaryOnceOff = await _fdm.GetPreviousSalaryOnceOff(code);
                     if (previousSalaryOnceOff == null || previousSalaryOnceOff.Id == Guid.Empty) return;
