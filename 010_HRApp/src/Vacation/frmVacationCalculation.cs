@@ -335,10 +335,9 @@ namespace HRApp.Vacation
                 case "btnPrevious":
                     if (_vacationEmployee == null) return;
                     int index = _vacationEmployee.Number;
-                    // A Number of 0 falls back to the code typed in tbCode; Convert.ToInt16 throws
-                    // if that text is not a whole number in the Int16 range, for example "40000"
-                    // or "A1".
-                    if (index == 0) index = Convert.ToInt16(tbCode.Text);
+                    // A Number of 0 falls back to the code typed in tbCode; text that is not a
+                    // whole number, for example "A1", leaves the screen as it is.
+                    if (index == 0 && !int.TryParse(tbCode.Text, out index)) return;
                     var prev = _fdm.GetPreviousVacationCalculation(index);
 
                     // Same end-of-list check as btnNext, using an empty Id.
