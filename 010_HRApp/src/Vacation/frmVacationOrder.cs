@@ -306,32 +306,36 @@ namespace HRApp.Vacation {
                         return;
                     var nextOrder = _fdm.GetNextVacationOrder(_vacationOrder.Number);
                     // When the navigation call returns an empty order (Id is Guid.Empty), the
-                    // handler returns without recalculating or refreshing the controls. A null
-                    // result skips this check and goes on to beginCalculataion.
+                    // handler returns without refreshing the controls. An order reached by
+                    // navigation is shown as stored: the screen's values are not written onto it.
                     if (nextOrder?.Id == Guid.Empty)
                         return;
                     _vacationOrder = nextOrder;
-                    await beginCalculataion();
+                    await setReadOnly();
+                    beginEdit();
                     break;
                 case "btnFirst":
                     _vacationOrder = _fdm.GetFirstVacationOrder();
-                    await beginCalculataion();
+                    await setReadOnly();
+                    beginEdit();
                     break;
                 case "btnPrevious":
                     if (_vacationOrder == null)
                         return;
                     int vacationOrder = _vacationOrder.Number;
-                    if (vacationOrder == 0)
-                        vacationOrder = Convert.ToInt16(tbCode.Text);
+                    if (vacationOrder == 0 && !int.TryParse(tbCode.Text, out vacationOrder))
+                        return;
                     var previousOrder = _fdm.GetPreviousVacationOrder(vacationOrder);
                     if (previousOrder?.Id == Guid.Empty)
                         return;
                     _vacationOrder = previousOrder;
-                    await beginCalculataion();
+                    await setReadOnly();
+                    beginEdit();
                     break;
                 case "btnLast":
                     _vacationOrder = _fdm.GetLastVacationOrder();
-                    await beginCalculataion();
+                    await setReadOnly();
+                    beginEdit();
                     break;
             }
         }
