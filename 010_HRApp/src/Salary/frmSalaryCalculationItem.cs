@@ -379,12 +379,14 @@ namespace HRApp.Salary
 					{
 						return;
 					}
-					_salaryCalculation = _fdm.GetNextSalaryCalculation(_salaryCalculation.Number);
-					// An empty Id means there is no neighbouring run, so the screen is left as is.
-					if (_salaryCalculation?.Id == Guid.Empty)
+					var nextCalculation = _fdm.GetNextSalaryCalculation(_salaryCalculation.Number);
+					// An empty Id means there is no neighbouring run, so the screen and the run held
+					// are left as they are.
+					if (nextCalculation?.Id == Guid.Empty)
 					{
 						return;
 					}
+					_salaryCalculation = nextCalculation;
 					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
@@ -408,11 +410,12 @@ namespace HRApp.Salary
 							return;
 						}
 					}
-					_salaryCalculation = _fdm.GetPreviousSalaryCalculation(prevNumber);
-					if (_salaryCalculation?.Id == Guid.Empty)
+					var previousCalculation = _fdm.GetPreviousSalaryCalculation(prevNumber);
+					if (previousCalculation?.Id == Guid.Empty)
 					{
 						return;
 					}
+					_salaryCalculation = previousCalculation;
 					AppHelper.Id = _salaryCalculation?.Id ?? Guid.Empty;
                     await beginCalculataion();
                     break;
