@@ -569,7 +569,7 @@ namespace RealEstateApp.Leases
                 {
                     // A null row index appends a new fee. Otherwise the fee replaces the one on
                     // the focused row, as when Enter is pressed on the fee name or code.
-                    int? indexRow = IsAdd ? null : gvAddationalFees.FocusedRowHandle;
+                    int? indexRow = IsAdd ? null : gvAddationalFees.GetDataSourceRowIndex(gvAddationalFees.FocusedRowHandle);
                     // The data source is replaced with the list that AddAddationalFees returns.
                     gcAddationalFees.DataSource = _fdm.AddAddationalFees(gvAddationalFees.DataSource as IList<LeaseAdditionalFeeVO>, fees, indexRow);
                     gvAddationalFees.RefreshData();
