@@ -14,27 +14,42 @@ namespace RealEstateApp.RealEstates
     {
         /// <summary>
         /// Copies the selected items and sale taxes into their pickers. Item pickers show "Code :
-        /// Name" and are left untouched when the item is null, so a cleared item keeps its old
-        /// text; the three tax pickers show only the name and are blanked on null.
+        /// Name"; the three tax pickers show only the name. A picker whose item is null is blanked.
         /// </summary>
         private void beginEditItems()
         {
             if (_realEstate.PropertyOwnerItem != null)
                 stbPropertyOwnerItem.Text = _realEstate.PropertyOwnerItem?.Code + " : " + _realEstate.PropertyOwnerItem?.Name;
+            else
+                stbPropertyOwnerItem.Text = "";
             if (_realEstate.ManagementRevenueItem != null)
                 stbManagementRevenueItem.Text = _realEstate.ManagementRevenueItem.Code + " : " + _realEstate.ManagementRevenueItem.Name;
+            else
+                stbManagementRevenueItem.Text = "";
             if (_realEstate.ManagementUnearnedItem != null)
                 stbManagementUnearnedItem.Text = _realEstate.ManagementUnearnedItem?.Code + " : " + _realEstate.ManagementUnearnedItem?.Name;
+            else
+                stbManagementUnearnedItem.Text = "";
             if (_realEstate.PropertyRevenueItem != null)
                 stbPropertyRevenueItem.Text = _realEstate.PropertyRevenueItem.Code + " : " + _realEstate.PropertyRevenueItem.Name;
+            else
+                stbPropertyRevenueItem.Text = "";
             if (_realEstate.UnearnedRevenueItem != null)
                 stbUnearnedRevenueItem.Text = _realEstate.UnearnedRevenueItem.Code + " : " + _realEstate.UnearnedRevenueItem.Name;
+            else
+                stbUnearnedRevenueItem.Text = "";
             if (_realEstate.PropertyExpensesItem != null)
                 stbPropertyExpensesItem.Text = _realEstate.PropertyExpensesItem.Code + " : " + _realEstate.PropertyExpensesItem.Name;
+            else
+                stbPropertyExpensesItem.Text = "";
             if (_realEstate.OtherRevenueItem != null)
                 stbOtherRevenueItem.Text = _realEstate.OtherRevenueItem.Code + " : " + _realEstate.OtherRevenueItem.Name;
+            else
+                stbOtherRevenueItem.Text = "";
             if (_realEstate.TenantInsuranceItem != null)
                 stbTenantInsuranceItem.Text = _realEstate.TenantInsuranceItem.Code + " : " + _realEstate.TenantInsuranceItem.Name;
+            else
+                stbTenantInsuranceItem.Text = "";
 
 
             stbPropertySaleTaxItem.Text = _realEstate.PropertySaleTaxItem?.Name;
