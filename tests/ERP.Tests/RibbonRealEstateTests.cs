@@ -477,6 +477,41 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((new DateTime(2027, 2, 1), new DateTime(2027, 7, 31)), (stored.StartDate.Date, stored.EndDate.Date));
     }
 
+    /// <summary>A saved lease with an other fee opened with Edit on the lease list, its other fee box cleared, Save: the lease is stored with no other fee.</summary>
+    [Fact]
+    public void A_saved_lease_whose_other_fee_box_is_cleared_is_saved_without_it()
+    {
+        var fdm = new LeaseFDM();
+        var lease = Query(fdm.GetNewLease());
+        (lease.RealEstateUnit, lease.OtherFee) = (LeaseParts("F").unit, 50m);
+        lease.Tenant = Customer("Tenant of group F", Customer("Tenants F", group: true), account: true);
+        Query(fdm.Persist(lease));
+        Work("frmLeaseList",
+            OnRow("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == lease.Id, f => Press(f, "tsLeaseList", "btnEdit")),
+            On("frmLeaseItem", f => { Fill(f, ("tbOtherFee", "")); Press(f, "tsLeaseItem", "btnSave"); },
+                f => f.Controls.Find("stbLeaseTenant1", true)[0].Text != ""),
+            Until(() => !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "frmLeaseItem")));
+        Assert.Equal(0m, Query(new LeaseDAO().GetAll<LeaseVO>()).Single(o => o.Id == lease.Id).OtherFee);
+    }
+
+    /// <summary>Two saved leases on the lease list, one deleted (focused, Delete): the other is still listed.</summary>
+    [Fact]
+    public void A_lease_deleted_on_the_lease_list_leaves_the_others_listed()
+    {
+        var fdm = new LeaseFDM();
+        var leases = new[] { "K", "M" }.Select(tag =>
+        {
+            var lease = Query(fdm.GetNewLease());
+            (lease.RealEstateUnit, lease.Tenant) = LeaseParts(tag);
+            Query(fdm.Persist(lease));
+            return lease;
+        }).ToList();
+        Work("frmLeaseList",
+            OnRow("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == leases[1].Id, f => Press(f, "tsLeaseList", "btnDelete")),
+            Until(() => Query(new LeaseDAO().GetAll<LeaseVO>()).All(o => o.Id != leases[1].Id)),
+            Shows("frmLeaseList", "gcLease", row => ((LeaseVO)row).Id == leases[0].Id));
+    }
+
     /// <summary>A new lease, its Lease tab shown and a start two months on typed: the start typed and the screen's default end (a year on) stand.</summary>
     [Fact]
     public void A_new_lease_keeps_the_start_typed_and_its_default_end()
