@@ -132,15 +132,29 @@ namespace Settings.Store
         private async void btnAveragePriceCalc_Click(object sender, EventArgs e)
         {
             // This recalculates every item, so it asks for confirmation first.
-            if (AppHelper.GetResultDialogResultFor("Are you sure you want to calculate average price for all items ?"))
-                MessageBox.Show(await _fdm.CalculateAveragePrice(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            try
+            {
+                if (AppHelper.GetResultDialogResultFor("Are you sure you want to calculate average price for all items ?"))
+                    MessageBox.Show(await _fdm.CalculateAveragePrice(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(ParentForm, ex);
+            }
         }
 
         private async void btnBalanceRecalculation_Click(object sender, EventArgs e)
         {
             // The call runs on the thread pool, and its result text is shown once it completes.
-            if (AppHelper.GetResultDialogResultFor("Are you sure you want to recalculate Balance for all items ?"))
-                MessageBox.Show(await Task.Run(() => _fdm.ItemCardBalanceRecalculation()).TaskMonitor(showForm: false), "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            try
+            {
+                if (AppHelper.GetResultDialogResultFor("Are you sure you want to recalculate Balance for all items ?"))
+                    MessageBox.Show(await Task.Run(() => _fdm.ItemCardBalanceRecalculation()).TaskMonitor(showForm: false), "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(ParentForm, ex);
+            }
         }
     }
 }
