@@ -302,6 +302,47 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_real_estate_page_tells_why_it_did_not_save_a_checkout_adjustment_that_is_no_number()
+    {
+        var settings = Open<frmSettings>();
+        var said = Answer();
+        var page = Page(settings, "RealEstatePolicy");
+        Ribbon.Wait(0.5, () => false);
+        Set(page, "cbCheckoutAdjustment", "ten");
+        ((Button)page.Controls.Find("btnSave", true)[0]).PerformClick();
+        UiSession.Until(() => said.Count > 0);
+        Assert.Contains("format", said.Single());
+    }
+
+    [Fact]
+    public void A_saved_reminder_of_a_cheque_kind_takes_invoices_as_its_entity()
+    {
+        Ribbon.SignIn();
+        var reminders = new FDM.Commons.Reminder.ReminderFDM();
+        var reminder = reminders.GetNewReminder();
+        reminder.LocalName = reminder.EnglishName = "Cheque due";
+        (reminder.EntityName, reminder.EntityKind) = (nameof(VoucherVO), nameof(VoucherVO.VoucherKinds.Receipt));
+        reminders.Persist(reminder).GetAwaiter().GetResult();
+        UiSession.UseFormsContext();
+        var item = new Settings.Reminder.ucReminderItem(reminder);
+        item.Show();
+        UiSession.Until(() => item.Text == "Reminder Item");
+        // The user types Invoices in the entity box and picks it on the select dialog the box opens.
+        var entity = item.Controls.Find("stbEntityName", true)[0];
+        entity.Text = "Invoices";
+        ColumnView Rows(Form select) => (ColumnView)((GridControl)select.Controls.Find("gcSelect", true)[0]).MainView;
+        using var picking = WhenShown<AppServer.BaseForm.frmServerSelect>(select =>
+        {
+            var view = Rows(select);
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((Data.VO.Commons.Reminder.ReminderEntityVO)view.GetRow(h)).EntityName == "InvoiceVO");
+            ((Button)select.Controls.Find("btnSelect", true)[0]).PerformClick();
+        }, select => Rows(select).RowCount > 0);
+        typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(entity, [EventArgs.Empty]);
+        var edited = Field<Data.VO.Commons.Reminder.ReminderVO>(item, "_reminder");
+        Assert.Equal(("InvoiceVO", null), (edited.EntityName, edited.EntityKind));
+    }
+
+    [Fact]
     public void The_settings_window_adds_an_attendance_machine_saved_on_its_dialog()
     {
         var settings = Open<frmSettings>();
@@ -714,13 +755,13 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
 
     private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(o => All(o).Prepend(o));
 
-    /// <summary>Works the dialog once, when it is shown (a modal dialog holds the click that opened it until it closes).</summary>
-    private static Timer WhenShown<TDialog>(Action<TDialog> work) where TDialog : Form
+    /// <summary>Works the dialog once, when it is shown and ready (a modal dialog holds the click that opened it until it closes).</summary>
+    private static Timer WhenShown<TDialog>(Action<TDialog> work, Func<TDialog, bool>? ready = null) where TDialog : Form
     {
         var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
-            if (Application.OpenForms.OfType<TDialog>().FirstOrDefault(o => o.Visible) is not { } dialog)
+            if (Application.OpenForms.OfType<TDialog>().FirstOrDefault(o => o.Visible && (ready?.Invoke(o) ?? true)) is not { } dialog)
                 return;
             timer.Stop();
             work(dialog);
