@@ -101,8 +101,8 @@ namespace FixedAssetApp.Depreciation
             cbDepreciationKinds.DataSourceEnumerationValue(WinControls.EnumHelper.ToBindingList<AssetStatuses>(
                 AssetStatuses.ODepreciated, AssetStatuses.ODisposed, AssetStatuses.Active));
 
-            // Only the three listed statuses can be chosen, and ODisposed is the default filter.
-            cbDepreciationKinds.EditValue = AssetStatuses.ODisposed;
+            // Only the three listed statuses can be chosen, and Active is the default filter.
+            cbDepreciationKinds.EditValue = AssetStatuses.Active;
         }
 
         private void tsTrialBalanceInit()
