@@ -105,6 +105,31 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(new VoucherFDM().GetVoucherById(voucher.Id).GetAwaiter().GetResult().IsDeleted);
     });
 
+    /// <summary>An asset (of a group, which the list shows under All) opened from the list, then Next on its screen: the screen shows the asset numbered after it.</summary>
+    [Fact]
+    public void Next_on_the_asset_screen_shows_the_asset_numbered_after_the_one_opened() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", seed: () =>
+    {
+        var fdm = new FixedAssetFDM();
+        var group = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
+        group.LocalName = group.EnglishName = "Earthmovers";
+        group.NodeType = FixedAssetVO.NodeTypes.Group;
+        fdm.Persist(group).GetAwaiter().GetResult();
+        Asset("Grader", group: group);
+        Asset("Roller", group: group);
+    }, use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcFixedAssetIndex", "Grader"));
+        Grid(list, "gcFixedAssetIndex").FocusedRowHandle = Row(list, "gcFixedAssetIndex", "Grader");
+        string? shown = null;
+        OnDialog("frmFixedAsset", o => o.Controls.Find("tbEnglishName", true)[0].Text == "Grader", asset =>
+        {
+            UiSession.Press(asset, "winToolStripItm1", "btnNext");
+            Ribbon.Wait(5, () => asset.Controls.Find("tbEnglishName", true)[0].Text != "Grader");
+            shown = asset.Controls.Find("tbEnglishName", true)[0].Text;
+        }, () => UiSession.Press(list, "tsFixedAssetIndex", "btnEdit"));
+        Assert.Equal("Roller", shown);
+    });
+
     [Fact]
     public void The_depreciation_calculation_posts_a_listed_assets_due_depreciation_with_its_voucher() => Work("frmAssetsDepreciationCalc", "frmAssetsDepreciationCalc", seed: () => Asset("Van"), use: calc =>
     {
@@ -363,12 +388,12 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>
     /// An asset of 36,500 depreciated 10% a year, bought 73 days ago, with its depreciation accounts; with <paramref name="task"/>,
     /// its schedule holds one recurring depreciation task on that day (as the asset screen's schedule dialog makes it);
-    /// <paramref name="posted"/>, its depreciation due today posted.
+    /// <paramref name="posted"/>, its depreciation due today posted; in <paramref name="group"/> if given.
     /// </summary>
-    static void Asset(string name, DateTime? task = null, bool posted = false)
+    static void Asset(string name, DateTime? task = null, bool posted = false, FixedAssetVO? group = null)
     {
         var fdm = new FixedAssetFDM();
-        var asset = fdm.GetNewFixedAsset(null).GetAwaiter().GetResult();
+        var asset = fdm.GetNewFixedAsset(group).GetAwaiter().GetResult();
         asset.LocalName = asset.EnglishName = name;
         asset.Amount = 36500;
         asset.DepreciationAnnualPercentage = 10;

@@ -261,6 +261,19 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             "Customer R", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceRequestVO>()).Any(o => o.Customer?.Id == customer.Id)));
     }
 
+    /// <summary>A request added on its list with its date and time of day picked: the request is stored at that time.</summary>
+    [Fact]
+    public void A_maintenance_request_is_saved_at_the_time_of_day_picked_on_its_screen()
+    {
+        var customer = Customer("Customer T");
+        RequestProperty();
+        var at = DateTime.Today.AddHours(10).AddMinutes(30);
+        Work("frmMaintenanceRequestList", CustomerSaved("frmMaintenanceRequestList", "tsMaintenanceRequestList", "frmMaintenanceRequest", "tsMaintenanceRequest",
+            "Customer T", f => (Find<DevExpress.XtraEditors.DateEdit>(f, "dtRequestDate").DateTime, Find<DevExpress.XtraEditors.DateEdit>(f, "dtRequestTime").DateTime) = (at.Date, at),
+            () => Query(new MaintenanceDAO().GetAll<MaintenanceRequestVO>()).Any(o => o.Customer?.Id == customer.Id)));
+        Assert.Equal(at, Query(new MaintenanceDAO().GetAll<MaintenanceRequestVO>()).Single(o => o.Customer?.Id == customer.Id).RequestDate);
+    }
+
     [Fact]
     public void A_maintenance_job_added_on_its_list_is_saved()
     {
