@@ -158,10 +158,11 @@ namespace MaintenanceApp.MaintenanceJob
         {
             try
             {
-                // An id always reloads the stored job. Without one, a new job is built from the
+                // An id loads the stored job only while no job is set, so a job assigned by First,
+                // Next, Previous or Last is shown as it is. Without one, a new job is built from the
                 // property only while none exists yet, so running BeginEdit again keeps the
                 // unsaved new job.
-                if (_maintenanceJobId != Guid.Empty)
+                if (_maintenanceJob == null && _maintenanceJobId != Guid.Empty)
                     _maintenanceJob = await _fdm.GetMaintenanceJobById(_maintenanceJobId);
                 else if (_maintenanceJob == null)
                     _maintenanceJob = await _fdm.GetNew(_maintenanceJobProperty);
