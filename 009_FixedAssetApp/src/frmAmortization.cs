@@ -247,8 +247,11 @@ namespace FixedAssetApp
         {
             // The record comes from AppHelper.Id if one is set. Otherwise AppHelper.Obj, when it
             // is an AmortizationVO, is used as the template for a new record. Otherwise the record
-            // is blank.
-            if (AppHelper.Id != Guid.Empty)
+            // is blank. A stored record that First, Next, Previous or Last assigned is shown as it is.
+            if (_amortization != null && _amortization.Id != Guid.Empty && _amortization.Id != AppHelper.Id)
+            {
+            }
+            else if (AppHelper.Id != Guid.Empty)
                 _amortization = await _fdm.GetById(AppHelper.Id);
             else if (AppHelper.Obj != null && AppHelper.Obj is AmortizationVO)
                 _amortization = await _fdm.GetNewAmortization((AmortizationVO)AppHelper.Obj);
@@ -647,11 +650,12 @@ namespace FixedAssetApp
 
                 if (MessageBox.Show(confirmdelete, "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
-                    // The focused row handle is used directly as an index into the Depreciations
-                    // list.
-                    _fdm.isLastDepreciation(_amortization.Depreciations[gvDepreciation.FocusedRowHandle]);
+                    // The focused grid row is the one deleted, so sorting or filtering the grid
+                    // does not change which allocation goes.
+                    var depreciation = (DepreciationVO)gvDepreciation.GetRow(gvDepreciation.FocusedRowHandle);
+                    _fdm.isLastDepreciation(depreciation);
                     // The delete takes the row off the list too.
-                    msg = await _fdm.DeleteDepreciation(_amortization.Depreciations[gvDepreciation.FocusedRowHandle]).TaskOverlay(this);
+                    msg = await _fdm.DeleteDepreciation(depreciation).TaskOverlay(this);
 
                     // When no allocations remain, the previous amount is shown as zero.
                     if (_amortization.Depreciations == null || _amortization.Depreciations.Count == 0)
@@ -765,8 +769,11 @@ namespace FixedAssetApp
 
         private void btnEditRecurringTask_Click(object sender, EventArgs e)
         {
-            // The focused row handle is used as the list index for the selected task.
-            AppHelper.Obj = _amortization.ScheduleRecurring.RecurringTasks[gvRecurringTasks.FocusedRowHandle];
+            // The focused grid row is the task edited. Without a schedule or a focused task there
+            // is nothing to edit.
+            if (_amortization.ScheduleRecurring == null || !(gvRecurringTasks.GetFocusedRow() is RecurringTaskVO task))
+                return;
+            AppHelper.Obj = task;
             AppHelper.ScheduleRecurring = _amortization.ScheduleRecurring;
             ShowFormDialog<frmRecurringTask>();
             _amortization.ScheduleRecurring = AppHelper.ScheduleRecurring;
