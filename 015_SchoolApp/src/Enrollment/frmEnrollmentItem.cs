@@ -344,6 +344,8 @@ namespace SchoolApp.Enrollment
         }
         private void storeLookUp_EditValueChanged(object sender, EventArgs e)
         {
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).EditValue == null)
+                return;
             StoreVO all = ((IList<StoreVO>)((RepositoryItemLookUpEditBase)storeLookUp).DataSource).Single(o => o.Id == new Guid(((DevExpress.XtraEditors.LookUpEdit)sender).EditValue.ToString()));
             ((IList<InvoiceItemVO>)gvEnrollmentFee.DataSource)[gvEnrollmentFee.FocusedRowHandle].Store = all;
         }
@@ -351,8 +353,13 @@ namespace SchoolApp.Enrollment
         private void TaxLookUp_EditValueChanged(object sender, EventArgs e)
         {
             // Takes the first tax matching the chosen Id, then recalculates the footer because the
-            // row tax has changed.
-            AppInvoiceHelper.insertTax(((IList<TaxVO>)((RepositoryItemLookUpEditBase)taxLookUp).DataSource).Where(o => o.Id == new Guid(((DevExpress.XtraEditors.LookUpEdit)sender).EditValue.ToString())).ToList()[0],
+            // row tax has changed. A cleared cell, or an Id matching no tax, changes nothing.
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).EditValue == null)
+                return;
+            List<TaxVO> taxs = ((IList<TaxVO>)((RepositoryItemLookUpEditBase)taxLookUp).DataSource).Where(o => o.Id == new Guid(((DevExpress.XtraEditors.LookUpEdit)sender).EditValue.ToString())).ToList();
+            if (taxs.Count == 0)
+                return;
+            AppInvoiceHelper.insertTax(taxs[0],
                 gvEnrollmentFee.FocusedRowHandle, _isTaxable, ref gvEnrollmentFee);
             FooterCalculation();
         }
