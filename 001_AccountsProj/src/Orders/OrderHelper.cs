@@ -223,8 +223,9 @@ namespace AccountsProj.Orders
         /// </summary>
         public static void StoreLookUp_EditValueChanged(ref GridView gvOrder, DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit storeLookUp)
         {
-            // ToString on a null editor value throws, so this handler expects a store to be
-            // chosen.
+            // A cleared cell (no editor value) changes nothing.
+            if (gvOrder.ActiveEditor?.EditValue == null)
+                return;
             Guid storeId = new Guid(gvOrder.ActiveEditor.EditValue.ToString());
             StoreVO store = ((IList<StoreVO>)storeLookUp.DataSource).Single(o => o.Id.Equals(storeId));
 
@@ -1688,10 +1689,12 @@ namespace AccountsProj.Orders
 
         /// <summary>
         /// Applies the chosen tax to the focused line. Single throws if the Id is not in the
-        /// lookup's list.
+        /// lookup's list. A cleared cell (no editor value) changes nothing.
         /// </summary>
         public static void TaxLookUp_EditValueChanged(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit taxLookUp, ref GridView gvOrder, bool _isTaxable)
         {
+            if (gvOrder.ActiveEditor?.EditValue == null)
+                return;
             Guid taxId = new Guid(gvOrder.ActiveEditor.EditValue.ToString());
             TaxVO tax = ((IList<TaxVO>)taxLookUp.DataSource).Single(o => o.Id == taxId);
 
