@@ -173,21 +173,27 @@ namespace HRApp.Vacation
                 }
                 else
                     _vacationEmployee = await _fdm.GetNewVacationCalculation();
-                this.tbCode.Text = _vacationEmployee.Code;
-                dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
-                dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
-                stbDepartment.Text = _vacationEmployee?.Department?.Name;
-                stbEmployee.Text = _vacationEmployee?.Employee?.Name;
-                cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
-                stbVacation.Text = _vacationEmployee.Vacation?.Name;
-
-                // Binds the grid only after the header fields are filled from the same object.
-                gvVacationEmployeeDetail_Refresh();
+                showVacationCalculation();
             }
             catch (Exception ex)
             {
                 AppHelper.ShowException(this, ex);
             }
+        }
+
+        /// <summary>Fills the header fields from the held calculation, then binds its rows to the grid.</summary>
+        private void showVacationCalculation()
+        {
+            this.tbCode.Text = _vacationEmployee.Code;
+            dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
+            dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
+            stbDepartment.Text = _vacationEmployee?.Department?.Name;
+            stbEmployee.Text = _vacationEmployee?.Employee?.Name;
+            cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
+            stbVacation.Text = _vacationEmployee.Vacation?.Name;
+
+            // Binds the grid only after the header fields are filled from the same object.
+            gvVacationEmployeeDetail_Refresh();
         }
 
         private void gvVacationEmployeeDetail_Refresh()
@@ -213,14 +219,7 @@ namespace HRApp.Vacation
                 // record just shows its stored details.
                 if (_vacationEmployee.Id != Guid.Empty)
                 {
-                    this.tbCode.Text = _vacationEmployee.Code;
-                    dtCalcDate.DateTime = _vacationEmployee.CalculationDate;
-                    dtCalculateTo.DateTime = _vacationEmployee.CalculateTo;
-                    stbDepartment.Text = _vacationEmployee?.Department?.Name;
-                    stbEmployee.Text = _vacationEmployee?.Employee?.Name;
-                    cbAllEmployee.Checked = _vacationEmployee.CalcAllEmployees;
-                    stbVacation.Text = _vacationEmployee.Vacation?.Name;
-                    gvVacationEmployeeDetail_Refresh();
+                    showVacationCalculation();
                     AppHelper.ShowMessage(this, "Salary Calculation is Done");
                     setReadOnly();
                     return;
