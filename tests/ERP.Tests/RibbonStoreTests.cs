@@ -1245,7 +1245,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     private static void Set(Control parent, string name, string text) => parent.Controls.Find(name, true)[0].Text = text;
 
-    // Item screen: add-ons and a made item's raw lines (issue 45).
+    // Item screen: add-ons and a made item's raw lines.
 
     /// <summary>The Adds On tab's add button opens the item picker listing the items: Cheese picked there joins Burger's add-ons.</summary>
     [Fact]
@@ -1303,7 +1303,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Single(new ItemFDM().GetItemRawsBySearch(new InvoiceFDM.Search { Item = made }).GetAwaiter().GetResult());
     }
 
-    // Sale and purchase screens: the Type and Customer boxes (issue 45).
+    // Sale and purchase screens: the Type and Customer boxes.
 
     /// <summary>
     /// A new sale (purchase) opens with the type Cash, the customer box open and the types ticked on its property listed;
@@ -1397,7 +1397,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(grid.Grid, [EventArgs.Empty]);
         }, () => typeof(WinControls.WinButtonEdit).GetMethod("OnSelectClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(customer, [EventArgs.Empty]));
 
-    // Invoice property screen: the Type Option list (issue 49).
+    // Invoice property screen: the Type Option list.
 
     /// <summary>A new invoice property's Type Option list lists each type once (Cash showed twice); Cash and Credit ticked there are saved as its types.</summary>
     [Fact]
@@ -1421,7 +1421,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([InvoiceVO.InvoiceTypes.Cash, InvoiceVO.InvoiceTypes.Credit], stored.InvoicePropertyTypes.Select(o => o.Type).OrderBy(o => o));
     }
 
-    // Item List: the raw items import (issue 49).
+    // Item List: the raw items import.
 
     /// <summary>Pen set opened on its item screen, then Blue pen 3 and Red pen 2 imported for it with the Item List's raw items import: opened again in the same run, its Manufacturing tab shows both lines (and the entry row).</summary>
     [Fact]
@@ -1468,7 +1468,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         });
     }
 
-    // Floor plan: a table added on the plan (issue 53).
+    // Floor plan: a table added on the plan.
 
     /// <summary>Table 12 picked on the plan, a table added beside it and the plan saved: the new table is stored where it is shown, 140 pixels right of Table 12 (it was stored on top of Table 12).</summary>
     [Fact]
@@ -1530,7 +1530,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(colour.Id, session.Get<OrderVO>(order.Id).OrderItems.Single(o => o.Item != null).ItemColor?.Id);
     }
 
-    // Store reports and the invoice screen (issue 53).
+    // Store reports and the invoice screen.
 
     /// <summary>The item analysis run to today's date (the box at midnight, as a picked day is) shows a sale made earlier today.</summary>
     [Fact]
@@ -1559,7 +1559,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(["Call back"], session.Get<InvoiceVO>(sale.Id).Followups.Select(o => o.Note));
     }
 
-    // Invoice grid logic (issue 53).
+    // Invoice grid logic.
 
     /// <summary>A sale of Pen 1 at 100 and Book 3 at 100 given 40 off in its footer's invoice discount: the 40 is shared by the lines as their gross, 10 and 30.</summary>
     [Fact]
@@ -1617,7 +1617,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([3m], ((IList<InvoiceItemVO>)view.DataSource).Where(o => o.Item?.Id == item.Id).Select(o => o.Quantity));
     }
 
-    // Item screen and stock transfer list (issue 53).
+    // Item screen and stock transfer list.
 
     /// <summary>A saved item opened on its item screen, its group picker cancelled, then saved: the item keeps its group.</summary>
     [Fact]
