@@ -23,8 +23,7 @@ internal sealed class Criteria
     public static object? Evaluate(string expression, Func<string, object?> field)
     {
         var parser = new Criteria(expression, field);
-        var value = parser.Or();
-        return value;
+        return parser.Or();
     }
 
     private object? Or()
