@@ -1470,7 +1470,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
 
     // Floor plan: a table added on the plan.
 
-    /// <summary>Table 12 picked on the plan, a table added beside it and the plan saved: the new table is stored where it is shown, 140 pixels right of Table 12 (it was stored on top of Table 12).</summary>
+    /// <summary>Table 12 picked on the plan, a table added beside it and the plan saved: the new table is stored where it is shown, 140 pixels right of Table 12.</summary>
     [Fact]
     public void A_table_added_beside_a_table_on_the_floor_plan_is_saved_where_it_is_shown()
     {
