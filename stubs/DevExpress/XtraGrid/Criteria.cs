@@ -116,7 +116,7 @@ internal sealed class Criteria
             if (Symbol("+"))
             {
                 var right = Multiplicative();
-                left = left is string || right is string ? $"{left}{right}" : (object)(Num(left) + Num(right));
+                left = left is string || right is string ? $"{left}{right}" : Num(left) + Num(right);
             }
             else if (Symbol("-"))
                 left = Num(left) - Num(Multiplicative());
