@@ -1055,7 +1055,7 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Works("frmEntryVoucher", "frmEntryVoucher", screen =>
         {
             UiSession.Press(screen, "tsEntryVoucher", "btnLast");
-            UiSession.Until(() => ((Control)screen.Controls.Find("tbCode", true)[0]).Text == voucher.Code.ToString());
+            UiSession.Until(() => screen.Controls.Find("tbCode", true)[0].Text == voucher.Code.ToString());
             OnDialog("frmVoucherRecurringTask", dialog =>
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)((GridControl)dialog.Controls.Find("gcRecurringTasks", true)[0]).MainView;
