@@ -17,23 +17,23 @@ namespace Data;
 public class SerialBatcher(ConnectionManager connectionManager, IInterceptor interceptor)
     : NonBatchingBatcher(connectionManager, interceptor), IBatcher
 {
-    private readonly object _one = new();
+    private readonly object _commandLock = new();
 
     DbCommand IBatcher.PrepareCommand(CommandType type, SqlString sql, SqlType[] parameterTypes)
     {
-        lock (_one)
+        lock (_commandLock)
             return base.PrepareCommand(type, sql, parameterTypes);
     }
 
     DbCommand IBatcher.PrepareQueryCommand(CommandType type, SqlString sql, SqlType[] parameterTypes)
     {
-        lock (_one)
+        lock (_commandLock)
             return base.PrepareQueryCommand(type, sql, parameterTypes);
     }
 
     public override DbDataReader ExecuteReader(DbCommand cmd)
     {
-        lock (_one)
+        lock (_commandLock)
         {
             var reader = base.ExecuteReader(cmd);
             (reader as NHibernate.Driver.NHybridDataReader)?.ReadIntoMemory();
@@ -43,19 +43,19 @@ public class SerialBatcher(ConnectionManager connectionManager, IInterceptor int
 
     int IBatcher.ExecuteNonQuery(DbCommand cmd)
     {
-        lock (_one)
+        lock (_commandLock)
             return base.ExecuteNonQuery(cmd);
     }
 
     void IBatcher.CloseCommand(DbCommand cmd, DbDataReader reader)
     {
-        lock (_one)
+        lock (_commandLock)
             base.CloseCommand(cmd, reader);
     }
 
     void IBatcher.CloseReader(DbDataReader reader)
     {
-        lock (_one)
+        lock (_commandLock)
             base.CloseReader(reader);
     }
 
@@ -79,7 +79,7 @@ public class SerialBatcher(ConnectionManager connectionManager, IInterceptor int
 
     public override void AddToBatch(IExpectation expectation)
     {
-        lock (_one)
+        lock (_commandLock)
             base.AddToBatch(expectation);
     }
 
