@@ -12,7 +12,7 @@ namespace Data;
 /// </summary>
 internal class EntityConventions : IHibernateMappingConvention, IClassConvention, IIdConvention, IPropertyConvention, IHasManyConvention, IHasManyToManyConvention, IReferenceConvention
 {
-    private const int StringLength = 10000;
+    internal const int StringLength = 10000;
 
     private static readonly HashSet<string> _sharedNames = new(
         typeof(EntityBase).Assembly.GetTypes()

@@ -351,7 +351,7 @@ public class RepositoryBase
             Code = names.Contains("Code") ? Convert.ToString(state[Array.IndexOf(names, "Code")]) : null,
             Comments = $"{Describe(entity)} has been {(kind == ReminderVO.TriggerKinds.Delete ? "deleted" : "saved")}",
             // No longer than its column.
-            Changes = changes.Length > 10000 ? changes.Substring(0, 10000) : changes,
+            Changes = changes.Length > EntityConventions.StringLength ? changes.Substring(0, EntityConventions.StringLength) : changes,
             UserEdited = user == null ? null : await session.GetAsync<UserVO>(user.Id),
             EventDate = DateTime.Now, MachineName = Environment.MachineName,
         });
