@@ -252,7 +252,7 @@ public class AttendanceEmployeeFDM : FDMBase
         return Math.Round((decimal)span.TotalHours, 2);
     }
 
-    private static bool IsDeduction(SalaryOnceOffVO.Kinds kind) => kind is SalaryOnceOffVO.Kinds.Deduction or SalaryOnceOffVO.Kinds.Deduct;
+    private static bool IsDeduction(SalaryOnceOffVO.Kinds kind) => kind is SalaryOnceOffVO.Kinds.Deduction;
 
     /// <summary>
     /// The time sheets of the days from From to To with their logs as shift rows, and the hours

@@ -288,7 +288,7 @@ public class SalaryCalculationFDM : FDMBase
 
     private static bool IsDeduction(SalaryOnceOffItemVO item) =>
         item.Element?.EntityKind == HRDictionaryVO.EntityKinds.OnceOffDeduction
-        || item.SalaryOnceOff?.Kind is SalaryOnceOffVO.Kinds.Deduction or SalaryOnceOffVO.Kinds.Deduct;
+        || item.SalaryOnceOff?.Kind is SalaryOnceOffVO.Kinds.Deduction;
 
     private static decimal Round(decimal value) => Math.Round(value, AppBaseEntity.Fraction);
 

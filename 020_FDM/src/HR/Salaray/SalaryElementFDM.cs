@@ -142,7 +142,7 @@ public class SalaryElementFDM : FDMBase
                     SalaryElement = element,
                     Element = dictionary,
                     Amount = Convert.ToDecimal(EmployeeFDM.Cell(row, "Amount") ?? "0"),
-                    ElementKind = dictionary.EntityKind is HRDictionaryVO.EntityKinds.Deduction or HRDictionaryVO.EntityKinds.DeductionElement
+                    ElementKind = dictionary.EntityKind is HRDictionaryVO.EntityKinds.Deduction
                         ? SalaryElementItemVO.ElementKinds.Deduction : SalaryElementItemVO.ElementKinds.Allowance,
                 });
                 rows[employee.Id].Add(row);
