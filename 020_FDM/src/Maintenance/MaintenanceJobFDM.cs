@@ -210,7 +210,7 @@ public class MaintenanceJobFDM : FDMBase
             item.IsInvoiced = true;
         await Persist(job);
         billNumber = string.Join(", ", codes);
-        return (job, AppBaseEntityText(billNumber));
+        return (job, InvoicesCreatedMessage(billNumber));
     }
 
     private async Task<string> Invoice(MaintenanceJobVO job, InvoicePropertiesVO invoiceProperty, CustomerSupplierVO customer,
@@ -258,7 +258,7 @@ public class MaintenanceJobFDM : FDMBase
         return (insuranceShare ? item.InsuranceAmount : item.CustomerAmount) / total;
     }
 
-    private static string AppBaseEntityText(string codes) =>
+    private static string InvoicesCreatedMessage(string codes) =>
         Data.AppBaseEntity.RightToLeft ? $"تم إنشاء الفواتير: {codes}" : $"Invoices created: {codes}";
 
     private const string Where = "e.MaintenanceJobProperty.Id = :p";
