@@ -160,10 +160,6 @@ public class FDMBase
     }
 
     /// <summary>
-    /// The trace of a record: the record, and below it the stored records it refers to and the
-    /// records of its lists; double-clicking a box opens its record.
-    /// </summary>
-    /// <summary>
     /// The rows of the kind's entity whose code or names contain the text (every row when it is
     /// empty), for the screens' pickers.
     /// </summary>
@@ -177,6 +173,10 @@ public class FDMBase
             || (code != null && Convert.ToString(code.GetValue(o)).Contains(text))).ToList();
     }
 
+    /// <summary>
+    /// The trace of a record: the record, and below it the stored records it refers to and the
+    /// records of its lists; double-clicking a box opens its record.
+    /// </summary>
     public Task<MindMapNodeVO> GetTrace<T>(T entity) where T : AppBaseEntity
     {
         var root = TraceNode(entity);
