@@ -101,8 +101,7 @@ public class MaintenanceJobFDM : FDMBase
     public Task<IList<MaintenanceStageVO>> GetMaintenanceStages() => new MaintenanceStageDAO().GetStagesBy("");
 
     /// <summary>
-    /// The modules whose code or name holds the text. The module type is not stored on
-    /// MaintenanceModuleVO yet, so it does not narrow the list.
+    /// The modules whose code or name holds the text. The module type does not narrow the list.
     /// </summary>
     public Task<IList<MaintenanceModuleVO>> GetMaintenanceModule(string text, MaintenanceModuleVO.ModuleTypes? type = null) => _dao.GetModules(text);
 

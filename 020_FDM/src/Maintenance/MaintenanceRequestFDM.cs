@@ -113,8 +113,7 @@ public class MaintenanceRequestFDM : FDMBase
     public Task<ItemVO> GetItemByCode(string code, ItemVO.Filters filter) => GetItemByCodeSelect(code, filter);
 
     /// <summary>
-    /// The modules whose code or name holds the text. The module type is not stored on
-    /// MaintenanceModuleVO yet, so it does not narrow the list.
+    /// The modules whose code or name holds the text. The module type does not narrow the list.
     /// </summary>
     public Task<IList<MaintenanceModuleVO>> GetMaintenanceModule(string text, MaintenanceModuleVO.ModuleTypes? type = null) => _dao.GetModules(text);
 
