@@ -533,12 +533,12 @@ namespace AccountsProj.Common
             new frmServerSelect(SearchKinds.InvoiceProperty).ShowDialog();
             // Keeps the stored invoice property when the dialog returns nothing, like the other
             // select handlers.
-            InvoicePropertiesVO _invoiceProperty = AppHelper.Obj as InvoicePropertiesVO;
-            if (_invoiceProperty == null)
+            InvoicePropertiesVO invoiceProperty = AppHelper.Obj as InvoicePropertiesVO;
+            if (invoiceProperty == null)
             {
                 return;
             }
-            _search.InvoiceProperty = _invoiceProperty;
+            _search.InvoiceProperty = invoiceProperty;
             stbInvoiceProperty.Text = _search.InvoiceProperty.Name;
         }
 
