@@ -24,7 +24,7 @@ public class frmDashBoard : AppFormBase
 
     // The user's own group; MenuHelper puts it on the settings page. The disconnect button is
     // named as its FormID, so frmRunForm runs OnDisconnected for it.
-    private readonly RibbonPageGroup ribbonPageGroup1 = new() { Name = "ribbonPageGroup1" };
+    private readonly RibbonPageGroup userGroup = new() { Name = "ribbonPageGroup1" };
     private readonly BarButtonItem barbtnDisconnect = new() { Name = "OnDisconnected" };
     // The user's last activities (the pop-up of the start, kept open), the about page and the databases of config.xml.
     private readonly BarButtonItem barbtnLastActivities = new() { Name = "barbtnLastActivities" };
@@ -44,7 +44,7 @@ public class frmDashBoard : AppFormBase
         foreach (var item in new[] { barbtnDisconnect, barbtnLastActivities, barbtnAbout, barbtnDataBases })
         {
             ribbonControl.Items.Add(item);
-            ribbonPageGroup1.ItemLinks.Add(item);
+            userGroup.ItemLinks.Add(item);
         }
         ribbonStatusBar.Items.Add(sessionLabel);
         Controls.Add(ribbonControl);
@@ -103,17 +103,17 @@ public class frmDashBoard : AppFormBase
         try
         {
             sessionLabel.Text = $"{Connection.CurrentConnection?.DataBaseName} - {AppHelper.CurrentUser?.Name}";
-            ribbonPageGroup1.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
+            userGroup.Text = AppHelper.RightToLeft ? "المستخدم" : "User";
             barbtnDisconnect.Caption = AppHelper.RightToLeft ? "قطع الاتصال" : "Disconnect";
             barbtnLastActivities.Caption = AppHelper.RightToLeft ? "آخر النشاطات" : "Last activities";
             barbtnAbout.Caption = AppHelper.RightToLeft ? "حول البرنامج" : "About";
             barbtnDataBases.Caption = AppHelper.RightToLeft ? "قواعد البيانات" : "Databases";
             // The last menu's items go with its pages (a new sign-in or language loads it again); the user group's own stay.
-            foreach (var item in ribbonControl.Items.Except(ribbonPageGroup1.ItemLinks.Select(o => o.Item)).ToList())
+            foreach (var item in ribbonControl.Items.Except(userGroup.ItemLinks.Select(o => o.Item)).ToList())
                 ribbonControl.Items.Remove(item);
-            await MenuHelper.LoadMenuItems(ribbonControl, ribbonPageGroup1);
+            await MenuHelper.LoadMenuItems(ribbonControl, userGroup);
             // The buttons of the menu open their screens; the property menus handle their own clicks.
-            foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != ribbonPageGroup1).SelectMany(o => o.ItemLinks))
+            foreach (var link in ribbonControl.Pages.SelectMany(o => o.Groups).Where(o => o != userGroup).SelectMany(o => o.ItemLinks))
             {
                 if (link.Item is BarButtonItem)
                     link.Item.ItemClick += menuItem_ItemClick;
