@@ -310,7 +310,7 @@ namespace AccountsProj.Accounts
                     return;
                 }
                 //insert Item  
-                AppHelper.Obj = _account.Parent as object; // to show parent in new form for new item
+                AppHelper.Obj = _account.Parent; // to show parent in new form for new item
                 await BeginEdit();
             }
             catch (Exception ex)

@@ -568,12 +568,12 @@ namespace AccountsProj.Accounts
             {
                 if (_projects == null)
                     return;
-                var costCenterMaster = _projects.Select(o => o as ProjectVO).Where(o => o.NodeType == ProjectVO.NodeTypes.Master).Select(o => o.Id).ToList();
+                var costCenterMaster = _projects.Where(o => o.NodeType == ProjectVO.NodeTypes.Master).Select(o => o.Id).ToList();
                 // This follows the same rule as the cost center branch. The ids returned for
                 // Master projects replace the list first, then Posted projects are appended.
                 _search.ProjectIds = await _fdm.GetProjectsByParent(costCenterMaster);
                 _search.ProjectIds.AddRange
-                    (_projects.Select(o => o as ProjectVO).Where(o => o.NodeType == ProjectVO.NodeTypes.Posted).Select(o => o.Id).ToList());
+                    (_projects.Where(o => o.NodeType == ProjectVO.NodeTypes.Posted).Select(o => o.Id).ToList());
                 gcCostCenter.DataSource = _projects;
             }
 

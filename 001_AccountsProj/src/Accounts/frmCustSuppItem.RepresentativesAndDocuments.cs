@@ -258,7 +258,7 @@ namespace AccountsProj.Accounts
 
                     // Units are loaded for the item on the focused row, so each row offers only
                     // its own item's units.
-                    editorView.Properties.DataSource = await (_fdm as FDM.FDMBase).GetItemUnits(item);
+                    editorView.Properties.DataSource = await _fdm.GetItemUnits(item);
                 }
             }
         }

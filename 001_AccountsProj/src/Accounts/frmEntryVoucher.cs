@@ -630,7 +630,7 @@ namespace AccountsProj.Accounts
                     break;
                 case "btnTransactionsLock":
                     {
-                        bool y = await _fdm.Lock((VoucherVO)_voucher);
+                        bool y = await _fdm.Lock(_voucher);
                         // A successful lock makes the voucher read-only.
                         setReadOnlyVoucher(!y);
                     }

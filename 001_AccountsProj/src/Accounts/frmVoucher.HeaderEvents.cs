@@ -437,7 +437,7 @@ namespace AccountsProj.Accounts
                     // result, so the result must be a decimal string.
                     var dDiscount = ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].Discount;
                     var money = ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].InputCredit + ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].InputDebit;
-                    ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].Discount = ((FDM.FDMBase)_fdm).FormulaCalculation(dDiscount, money).ConvertDoubleToString();
+                    ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].Discount = _fdm.FormulaCalculation(dDiscount, money).ConvertDoubleToString();
                     ((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].DiscountedMoney = Convert.ToDecimal(((IList<VoucherItemVO>)gvVoucher.DataSource)[e.RowHandle].Discount);
                     break;
                 case "InputCredit":

@@ -1168,11 +1168,11 @@ namespace AccountsProj.Accounts.Reports
 			// The grid width is the form width minus the nav bar minus 2% of the form width.
 			// Example: a 1306 form and a 270 nav bar give 26 for 2%, so the grid is 1010 wide.
 			// Convert.ToInt16 rounds to the nearest value instead of truncating.
-			gcTrialBalance.Width = base.Width - navBarControl.Width - Convert.ToInt16((double)base.Width * 0.02);
+			gcTrialBalance.Width = base.Width - navBarControl.Width - Convert.ToInt16(base.Width * 0.02);
 			gcTrialBalance.Left = navBarControl.Right;
 			// The height is the form height minus two and a half toolbar heights. With a 38
 			// toolbar that is 95.
-			gcTrialBalance.Height = base.Height - Convert.ToInt16((double)tsTrialBalance.Height * 2.5);
+			gcTrialBalance.Height = base.Height - Convert.ToInt16(tsTrialBalance.Height * 2.5);
 		}
 
 		private void GvTrialBalance_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)

@@ -273,7 +273,7 @@ public class frmBankItem : AppFormBase
         this.tsBankItem.TabIndex = 30;
         this.tsBankItem.tb_KeyDown = null;
         this.tsBankItem.Text = "winToolStripItm1";
-        ((System.Windows.Forms.ToolStrip)this.tsBankItem).ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(tsBankItem_ItemClicked);
+        this.tsBankItem.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(tsBankItem_ItemClicked);
         this.tbBankIBAN.DecmailRound = 2;
         this.tbBankIBAN.DelayedTextChangedTimeout = 0;
         this.tbBankIBAN.IsDecmailRound = false;
