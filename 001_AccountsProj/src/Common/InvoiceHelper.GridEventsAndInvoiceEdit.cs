@@ -109,12 +109,12 @@ namespace AccountsProj.Common
                         var item = invoiceItems[e.RowHandle].Item;
 
                         invoiceItems[e.RowHandle].ItemDetail = item.ItemDetail;
-                        invoiceItems[e.RowHandle].ItemDetailKind = (int)invoiceItems[e.RowHandle].Item.ItemKind;
+                        invoiceItems[e.RowHandle].ItemDetailKind = invoiceItems[e.RowHandle].Item.ItemKind;
                     }
                     if (e.Column.FieldName == "ItemDetailKind")
                     {
                         var item = invoiceItems[e.RowHandle].Item;
-                        invoiceItems[e.RowHandle].ItemDetailKind = (int)item.ItemKind;
+                        invoiceItems[e.RowHandle].ItemDetailKind = item.ItemKind;
                     }
                     if (e.Column.FieldName == nameof(InvoiceItemVO.ItemDetail))
                     {
@@ -122,7 +122,7 @@ namespace AccountsProj.Common
                         // A detail whose kind differs from the kind recorded on the row is marked
                         // not valid and stops here, so its notes, item and serial number are not
                         // copied onto the row.
-                        if ((int)item.ItemKind != (int)invoiceItems[e.RowHandle].ItemDetailKind)
+                        if (item.ItemKind != invoiceItems[e.RowHandle].ItemDetailKind)
                         {
                             invoiceItems[e.RowHandle].RowStatus = InvoiceItemVO.RowStatuses.NotValid;
                             // A larger value from the edit than the detail's kind means the detail

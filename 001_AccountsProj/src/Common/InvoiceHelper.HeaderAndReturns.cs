@@ -127,7 +127,7 @@ public partial class InvoiceHelper
 
                     sourceList[rowHandle].Item = value;
 
-                    sourceList[rowHandle].ItemPrice = (decimal)fdm.GetCostPriceBy(value.Id);
+                    sourceList[rowHandle].ItemPrice = fdm.GetCostPriceBy(value.Id);
                     sourceList[rowHandle].Unit = value.Unit;
 
                     // A near-zero quantity keeps the new row non-empty while the user still has to
@@ -141,7 +141,7 @@ public partial class InvoiceHelper
                     sourceList.Insert(Program.InvoiceRowHandle + 1, new InvoiceItemVO
                     {
                         Item = value,
-                        ItemPrice = (decimal)fdm.GetCostPriceBy(value.Id),
+                        ItemPrice = fdm.GetCostPriceBy(value.Id),
                         Unit = value.Unit,
                         Quantity = (decimal)0.0001
                     });
@@ -292,7 +292,7 @@ public partial class InvoiceHelper
             {
                 // A new invoice rounds the discount to 8 places. A saved one rounds it to
                 // RoundNumberPrice.
-                totalDiscount = Math.Round((decimal)_invoice.Discount, 8);
+                totalDiscount = Math.Round(_invoice.Discount, 8);
 
                 tbInvoiceDiscount.Enabled = AppHelper.DiscountFlag ? true : false;
 
@@ -384,7 +384,7 @@ public partial class InvoiceHelper
 
             if (invoiceTotalGross > 0)
             {
-                totalDiscount = Math.Round((decimal)_invoice.Discount, AppHelper.RoundNumberPrice);
+                totalDiscount = Math.Round(_invoice.Discount, AppHelper.RoundNumberPrice);
 
                 tbInvoiceDiscount.Enabled = AppHelper.DiscountFlag ? true : false;
 

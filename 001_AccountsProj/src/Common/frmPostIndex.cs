@@ -229,7 +229,7 @@ namespace AccountsProj.Common
                 if (cbIsPost.Checked)
                 {
                     btnPost.Caption = "Unpost";
-                    btnPost.Glyph = ((System.Drawing.Image)(AppServer.Properties.Resources.Document_Up));
+                    btnPost.Glyph = AppServer.Properties.Resources.Document_Up;
                 }
                 else
                 {

@@ -176,7 +176,7 @@ namespace AccountsProj.Common
 
                         // The grid's date-sorted list replaces the voucher's task list. If
                         // DataSource is not a List<RecurringTaskVO>, this assigns null.
-                        _voucher.ScheduleRecurring.RecurringTasks = (System.Collections.Generic.IList<Data.VO.Commons.RecurringTaskVO>)(gcRecurringTasks.DataSource as System.Collections.Generic.List<Data.VO.Commons.RecurringTaskVO>);
+                        _voucher.ScheduleRecurring.RecurringTasks = gcRecurringTasks.DataSource as System.Collections.Generic.List<Data.VO.Commons.RecurringTaskVO>;
 
                         string result = await _fdm.Persist(_voucher);
 
@@ -241,7 +241,7 @@ namespace AccountsProj.Common
                         // The server delete runs only for a saved voucher. The row is removed from
                         // the grid in both cases.
                         if (_voucher.Id != Guid.Empty)
-                        {  _voucher.ScheduleRecurring.RecurringTasks = (System.Collections.Generic.IList<Data.VO.Commons.RecurringTaskVO>)(gcRecurringTasks.DataSource as System.Collections.Generic.List<Data.VO.Commons.RecurringTaskVO>);
+                        {  _voucher.ScheduleRecurring.RecurringTasks = gcRecurringTasks.DataSource as System.Collections.Generic.List<Data.VO.Commons.RecurringTaskVO>;
                                  Data.VO.Commons.RecurringTaskVO task = selectedTask;
                                string result= await _fdm.Delete(task);
                             // Unlike Save, the result is shown even when it is empty.
