@@ -400,7 +400,7 @@ namespace AccountsProj.Orders
                         }
                         else
                         {
-                            voucherProperty = await new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry, (BranchVO)null);
+                            voucherProperty = await new VoucherPropertiesDAO().GetVoucherPropertyDefault(VoucherVO.VoucherKinds.Entry, null);
                         }
                         new AccountsProj.Accounts.frmEntryVoucher().VoucherShowDialog(Guid.Empty, voucherProperty, true, false, false);
                     }
@@ -575,7 +575,7 @@ namespace AccountsProj.Orders
             {
                 // The interval in milliseconds is passed to the lookup, presumably to fetch only
                 // plans changed within that window; every returned plan then refreshes its button.
-                foreach (FloorPlanVO floorPlan in await _fdm.GetFloorPlans((double)timer.Interval))
+                foreach (FloorPlanVO floorPlan in await _fdm.GetFloorPlans(timer.Interval))
                 {
                     await check_TableStatus(floorPlan, true);
                 }

@@ -303,7 +303,7 @@ namespace AccountsProj.Orders.Reports
                 case "btnPrint":
                     // The print button only passes the current result list through the shared
                     // static currentObj. It is null until the first refresh succeeds.
-                    AppFormBase.currentObj = (object)_requestTrackings;
+                    AppFormBase.currentObj = _requestTrackings;
                     break;
                 case "btnPrintDefault":
                     AppHelper.ShowPivotGridPrintDefault(pivotGridControl1);
