@@ -68,7 +68,7 @@ namespace AccountsProj.Store
             {
                 // A revision in AppHelper.Revision replaces whatever invoice or id the form
                 // already holds.
-                _invoice = await _fdm.GetInvoiceRevision((RevisionVO)AppHelper.Revision);
+                _invoice = await _fdm.GetInvoiceRevision(AppHelper.Revision);
             }
             else if (_invoice == null && _invoiceId != Guid.Empty)
             {

@@ -154,7 +154,7 @@ namespace AccountsProj.Store
 
             // The invoice is made read-only based on whether the save button is visible, so a user
             // who cannot save cannot edit either.
-            AppInvoiceHelper.SetInvoiceReadOnly(ref gridViewInvoice, ref tsInvoice, ref panelControl1, ref tbInvoiceDiscount, ((ToolStrip)tsInvoice).Items["btnSave"].Visible);
+            AppInvoiceHelper.SetInvoiceReadOnly(ref gridViewInvoice, ref tsInvoice, ref panelControl1, ref tbInvoiceDiscount, tsInvoice.Items["btnSave"].Visible);
 
             // A saved invoice that no one holds is put on hold for this user. If that fails, the
             // error is shown and the form stays open.
@@ -192,12 +192,12 @@ namespace AccountsProj.Store
 
             // The lock button is present only on some toolbars, so its text is set only after
             // checking it exists by name.
-            if (((ToolStrip)tsInvoice).Items.Cast<ToolStripItem>().ToList<ToolStripItem>().Any((ToolStripItem t) => t.Name == "btnTransactionsLock"))
+            if (tsInvoice.Items.Cast<ToolStripItem>().ToList<ToolStripItem>().Any((ToolStripItem t) => t.Name == "btnTransactionsLock"))
             {
                 if (_invoice.IsLocked)
-                    ((ToolStrip)tsInvoice).Items["btnTransactionsLock"].Text = HelperName.UnLock;
+                    tsInvoice.Items["btnTransactionsLock"].Text = HelperName.UnLock;
                 else
-                    ((ToolStrip)tsInvoice).Items["btnTransactionsLock"].Text = HelperName.Lock;
+                    tsInvoice.Items["btnTransactionsLock"].Text = HelperName.Lock;
             }
         }
 

@@ -66,8 +66,8 @@ namespace AccountsProj.Store
                 _property.IsPlayingSound = cbIsPlayingSound.Checked;
                 // Convert.ToInt16 limits the text to -32768..32767. Larger values throw
                 // OverflowException, even though the property stores an int.
-                _property.QuantityFraction = (int)Convert.ToInt16(tbQuantityFraction.Text);
-                _property.ItemPriceFraction = (int)Convert.ToInt16(tbItemPriceFraction.Text);
+                _property.QuantityFraction = Convert.ToInt16(tbQuantityFraction.Text);
+                _property.ItemPriceFraction = Convert.ToInt16(tbItemPriceFraction.Text);
                 _property.MaxTicketNumber = Convert.ToInt16(tbMaxTicketNumber.Text);
                 _property.AutoSettlement = cbAutoSettlement.Checked;
                 _property.NewAfterPrint = cbNewAfterPrint.Checked;

@@ -380,7 +380,7 @@ namespace AccountsProj.Store
         {
             try
             {
-                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.ItemPrices, (InvoiceVO)null, (OrderVO)null, (FixedAssetVO)null, (VoucherVO)null, (DocumentVO)null);
+                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.ItemPrices, null, null, null, null, null);
             }
             catch (Exception ex)
             {
@@ -391,7 +391,7 @@ namespace AccountsProj.Store
         {
             try
             {
-                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.ItemUnitPrice, (InvoiceVO)null, (OrderVO)null, (FixedAssetVO)null, (VoucherVO)null, (DocumentVO)null);
+                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.ItemUnitPrice, null, null, null, null, null);
             }
             catch (Exception ex)
             {
@@ -406,7 +406,7 @@ namespace AccountsProj.Store
         {
             try
             {
-                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.Units, (InvoiceVO)null, (OrderVO)null, (FixedAssetVO)null, (VoucherVO)null, (DocumentVO)null);
+                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.Units, null, null, null, null, null);
             }
             catch (Exception ex)
             {
@@ -417,7 +417,7 @@ namespace AccountsProj.Store
         {
             try
             {
-                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.RawItem, (InvoiceVO)null, (OrderVO)null, (FixedAssetVO)null, (VoucherVO)null, (DocumentVO)null);
+                (new frmImportFromExcel()).ShowImportForm(frmImportFromExcel.ImportKinds.RawItem, null, null, null, null, null);
             }
             catch (Exception ex)
             {

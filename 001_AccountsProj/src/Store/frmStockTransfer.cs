@@ -993,7 +993,7 @@ public partial class frmStockTransfer : AppFormBase
                     frmServerSelect frm = new frmServerSelect(SearchKinds.ItemWithUnit);
                     frmServerSelect.MultiSelect = true;
                     frm.ShowDialog();
-                    itemList = ((IList<Object>)AppHelper.ObjectList).Cast<ItemVO>().ToList();
+                    itemList = AppHelper.ObjectList.Cast<ItemVO>().ToList();
                 }
                 else
                 {

@@ -444,7 +444,7 @@ namespace AccountsProj.Store
 			navBarControl.Left = 0;
 			// The grid fills the width beside the nav bar minus a 2% margin. With Width 936 and
 			// nav 258: 936 - 258 - 19 = 659, since 18.72 rounds to 19.
-			gcStockTransferIndex.Width = base.Width - navBarControl.Width - Convert.ToInt16((double)base.Width * 0.02);
+			gcStockTransferIndex.Width = base.Width - navBarControl.Width - Convert.ToInt16(base.Width * 0.02);
 			gcStockTransferIndex.Left = navBarControl.Right;
 			gcStockTransferIndex.Height = base.Height - tsStockTransferIndex.Height;
 		}

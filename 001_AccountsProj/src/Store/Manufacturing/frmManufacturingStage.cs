@@ -147,7 +147,7 @@ namespace AccountsProj.Store.Manufacturing
                 // an object already held is kept, and a new one is fetched only when none exists.
                 if (_manufacturingStageId != Guid.Empty)
                 {
-                    _manufacturingStage = await _fdm.GetManufacturingStageBy((Guid)_manufacturingStageId);
+                    _manufacturingStage = await _fdm.GetManufacturingStageBy(_manufacturingStageId);
                 }
                 else if (_manufacturingStage == null)
                 {

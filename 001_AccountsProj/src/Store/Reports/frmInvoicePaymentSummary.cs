@@ -128,9 +128,9 @@ namespace AccountsProj.Store.Reports
             {
                 await _fdm.invoicesAdjustment(_list);
                 refreshGrid();
-                AppHelper.ShowMessage((Form)this, msg);
+                AppHelper.ShowMessage(this, msg);
             }
-            catch (Exception ex) { AppHelper.ShowException((Form)this, ex); }
+            catch (Exception ex) { AppHelper.ShowException(this, ex); }
         }
         private void invoiceEdit()
         {
@@ -201,7 +201,7 @@ namespace AccountsProj.Store.Reports
                 _list = await _fdm.GetInvoicePaymentSummary(_search);
                 gcInvoicePaymentSummary.DataSource = _list;
             }
-            catch (Exception ex) { AppHelper.ShowException((Form)this, ex); }
+            catch (Exception ex) { AppHelper.ShowException(this, ex); }
         }
         private void stbCustomer_SelectClick(object sender, EventArgs e)
         {
@@ -259,7 +259,7 @@ namespace AccountsProj.Store.Reports
                 refreshGrid();
 
             }
-            catch (Exception ex) { AppHelper.ShowException((Form)this, ex); }
+            catch (Exception ex) { AppHelper.ShowException(this, ex); }
         }
 
         private void gcInvoicePaymentSummary_MouseClick(object sender, MouseEventArgs e)

@@ -188,7 +188,7 @@ namespace AccountsProj.Store.Reports
             foreach (InvoiceVO.Kinds item in Enum.GetValues(typeof(InvoiceVO.Kinds)))
             {
                 int Value = (int)item;
-                string Text = (string)item.ToString();
+                string Text = item.ToString();
                 BuyOrSalEnumValueList.Add(new EnumerationValue(Text, Value));
             }
 

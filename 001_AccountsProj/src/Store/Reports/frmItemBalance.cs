@@ -48,7 +48,7 @@ namespace AccountsProj.Store.Reports
                 // them into the selected grid and ItemIds before the first search makes them
                 // filter it.
                 if (AppHelper.ObjectList != null)
-                    if ((AppHelper.ObjectList as IList<object>).Cast<ItemVO>().ToList() != null)
+                    if (AppHelper.ObjectList.Cast<ItemVO>().ToList() != null)
                     {
                         refreshSelectedItemGrid();
                     }
@@ -396,7 +396,7 @@ namespace AccountsProj.Store.Reports
             AppServer.BaseForm.frmServerSelect.MultiSelect = true;
             frm.ShowDialog();
             // An empty pick leaves the earlier item selection and its ItemIds unchanged.
-            if ((AppHelper.ObjectList as IList<object>).Count == 0)
+            if (AppHelper.ObjectList.Count == 0)
                 return;
             refreshSelectedItemGrid();
         }
@@ -405,8 +405,8 @@ namespace AccountsProj.Store.Reports
         {
             // The selected objects are expected to be ItemVO; anything else becomes null and fails
             // on reading Id.
-            _search.ItemIds = ((AppHelper.ObjectList as IList<object>).Select(o => o as ItemVO).ToList()).Select(o => o.Id).ToList();
-            gcSelectedItems.DataSource = AppHelper.ObjectList as IList<object>;
+            _search.ItemIds = (AppHelper.ObjectList.Select(o => o as ItemVO).ToList()).Select(o => o.Id).ToList();
+            gcSelectedItems.DataSource = AppHelper.ObjectList;
             gvSelectedItems.RefreshData();
         }
 
