@@ -402,13 +402,13 @@ namespace AppServer.AppCode
             gridViewInvoice.OptionsBehavior.Editable = isEnabled;
             panelControl1.Enabled = isEnabled;
             tbInvoiceDiscount.Enabled = isEnabled;
-            ((ToolStrip)tsInvoice).Items["btnSave"].Enabled = isEnabled;
-            ((ToolStrip)tsInvoice).Items["btnDelete"].Enabled = isEnabled;
-            if (((ToolStrip)tsInvoice).Items.ContainsKey("btnPrint"))
+            tsInvoice.Items["btnSave"].Enabled = isEnabled;
+            tsInvoice.Items["btnDelete"].Enabled = isEnabled;
+            if (tsInvoice.Items.ContainsKey("btnPrint"))
             {
-                ((ToolStrip)tsInvoice).Items["btnPrint"].Enabled = isEnabled;
+                tsInvoice.Items["btnPrint"].Enabled = isEnabled;
             }
-            ((ToolStrip)tsInvoice).Items["btnPost"].Enabled = isEnabled;
+            tsInvoice.Items["btnPost"].Enabled = isEnabled;
             gridViewInvoice.OptionsBehavior.Editable = isEnabled;
         }
 

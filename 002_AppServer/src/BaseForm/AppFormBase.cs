@@ -319,7 +319,7 @@ namespace AppServer.BaseForm
 
 			if((newForm.Controls.Find("stbBranch", true).Count() > 0))
 			{
-				newForm.Controls.Find("stbBranch", true)[0].Text = ((AppBaseEntity)AppBaseEntity.Instance.UserCurrentStatic.Branch).Name;
+				newForm.Controls.Find("stbBranch", true)[0].Text = AppBaseEntity.Instance.UserCurrentStatic.Branch.Name;
 				newForm.Controls.Find("stbBranch", true)[0].Enabled = AppBaseEntity.Instance.UserCurrentStatic.Branch.IsBranchEnabled;
 			} 
 		}

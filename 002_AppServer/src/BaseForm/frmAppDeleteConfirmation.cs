@@ -43,7 +43,7 @@ namespace AppServer.BaseForm
     private void btnNo_Click(object sender, EventArgs e)
     {
       // No also clears the shared AppFormBase.currentObj, which Yes leaves as is.
-      AppFormBase.currentObj = (object) null;
+      AppFormBase.currentObj = null;
       this.Close();
     }
 
@@ -64,7 +64,7 @@ namespace AppServer.BaseForm
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       ComponentResourceManager resources = new ComponentResourceManager(typeof (frmAppDeleteConfirmation));
       this.tbDeletedReason = new WinControls.WinMemoEdit();
       this.btnNo = new DevExpress.XtraEditors.SimpleButton();

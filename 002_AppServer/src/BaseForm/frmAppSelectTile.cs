@@ -45,7 +45,7 @@ namespace AppServer.BaseForm
       {
         case frmAppSelectTile.EntityKind.Bank:
           // Only banks matching this extra filter text are listed.
-          this.list = (IList<Data.VO.Accounts.BankVO>) (await this._fdm.GetBanks("")).Where(bank => bank.Account != null && bank.IsVisaAccount).ToList();
+          this.list = (await this._fdm.GetBanks("")).Where(bank => bank.Account != null && bank.IsVisaAccount).ToList();
           this.gridControl1.DataSource = (object) this.list;
           break;
         case frmAppSelectTile.EntityKind.ItemUnit:

@@ -56,7 +56,7 @@ namespace AppServer.Commons
                 _report.CopiesNumber = 1;
                 // The calling form's Name becomes FormID, so a new report belongs to the form that
                 // opened this dialog.
-                _report.FormID = ((Control)_formSender).Name;
+                _report.FormID = _formSender.Name;
             }
             else
                 _report = await _fdm.GetReportBy(AppHelper.Id);

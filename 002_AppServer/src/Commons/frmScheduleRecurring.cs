@@ -99,7 +99,7 @@ namespace AppServer.Commons {
             this.tbMonthlyOnDay.Text = this._scheduleRecurring.MonthlyOnDay.ToString();
             this.cbMonthlyStartType.DataSourceEnum(typeof(ScheduleRecurringVO.MonthlyStartTypes));
             this.cbMonthlyStartType.EditValue = this._scheduleRecurring.MonthlyStartType;
-            this.dtYearlyOnMonth.DateTime = (DateTime)this._scheduleRecurring.YearlyOnDate;
+            this.dtYearlyOnMonth.DateTime = this._scheduleRecurring.YearlyOnDate;
             this.gcRecurringTasks.DataSource = this._scheduleRecurring.RecurringTasks;
             this.tbAmount.Text = AppHelper.ConvertToString(Amount);
             this.tbFromNo.Text = this._scheduleRecurring.ChequeNumber;

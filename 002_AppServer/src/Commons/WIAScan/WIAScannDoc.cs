@@ -72,18 +72,18 @@ namespace AppServer.Commons.WIAScan
     {
         // Both property IDs get the same DPI value, so the scan keeps equal resolution in both
         // directions.
-        SetWIAProperty(scannnerItem.Properties, "6147", (object)scanResolutionDPI);
-        SetWIAProperty(scannnerItem.Properties, "6148", (object)scanResolutionDPI);
+        SetWIAProperty(scannnerItem.Properties, "6147", scanResolutionDPI);
+        SetWIAProperty(scannnerItem.Properties, "6148", scanResolutionDPI);
 
-        SetWIAProperty(scannnerItem.Properties, "6149", (object)scanStartLeftPixel);
-        SetWIAProperty(scannnerItem.Properties, "6150", (object)scanStartTopPixel);
-        SetWIAProperty(scannnerItem.Properties, "6151", (object)scanWidthPixels);
-        SetWIAProperty(scannnerItem.Properties, "6152", (object)scanHeightPixels);
+        SetWIAProperty(scannnerItem.Properties, "6149", scanStartLeftPixel);
+        SetWIAProperty(scannnerItem.Properties, "6150", scanStartTopPixel);
+        SetWIAProperty(scannnerItem.Properties, "6151", scanWidthPixels);
+        SetWIAProperty(scannnerItem.Properties, "6152", scanHeightPixels);
 
-        SetWIAProperty(scannnerItem.Properties, "6154", (object)brightnessPercents);
-        SetWIAProperty(scannnerItem.Properties, "6155", (object)contrastPercents);
+        SetWIAProperty(scannnerItem.Properties, "6154", brightnessPercents);
+        SetWIAProperty(scannnerItem.Properties, "6155", contrastPercents);
 
-        SetWIAProperty(scannnerItem.Properties, "6146", (object)colorMode);
+        SetWIAProperty(scannnerItem.Properties, "6146", colorMode);
     }
     #endregion
 
