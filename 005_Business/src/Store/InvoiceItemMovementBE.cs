@@ -92,7 +92,7 @@ namespace Business.Store
                     // returns none.
                     tmp = itemUnits.Where(o => o.Item.Id == invoiceItemMovementVO.Item.Id).OrderByDescending(o => o.ConversionRate).ToList();
                     if (tmp.Count == 0)
-                        tmp = await itemUnitDAO.GetBy((Guid)invoiceItemMovementVO.Item.Id);
+                        tmp = await itemUnitDAO.GetBy(invoiceItemMovementVO.Item.Id);
                     remainingQuantity = 0;
                     // The object built above is thrown away and replaced with a new one, so the
                     // unit set from columns 3 and 4 never reaches the output.
