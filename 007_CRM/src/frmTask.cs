@@ -62,7 +62,7 @@ namespace CRM
       }
       catch (System.Exception ex)
       {
-        AppCode.AppHelper.ShowException((Form) this, ex);
+        AppCode.AppHelper.ShowException(this, ex);
       }
     }
 
@@ -76,7 +76,7 @@ namespace CRM
             byte num = 0;
             DevExpress.XtraGrid.Columns.GridColumn gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col1 = gridColumn1;
-            int num1 = (int)num;
+            int num1 = num;
             byte num2 = (byte)(num1 + 1);
             col1.VisibleIndex = num1;
             gridColumn1.Name = "Code";
@@ -85,8 +85,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn1);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col2 = gridColumn2;
-            byte num3 = (byte)num2;
-            num = (byte)((uint)num3 + 1U);
+            byte num3 = num2;
+            num = (byte)(num3 + 1U);
             col2.VisibleIndex = (int)num3;
             gridColumn2.Name = "Name";
             gridColumn2.FieldName = "Name";
@@ -94,8 +94,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn2);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col3 = gridColumn3;
-            num2 = (byte)num;
-            num = (byte)((uint)num2 + 1U);
+            num2 = num;
+            num = (byte)(num2 + 1U);
             col3.VisibleIndex = (int)num2;
             gridColumn3.Name = "Subject";
             gridColumn3.FieldName = "Subject";
@@ -103,8 +103,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn3);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col4 = gridColumn4;
-            num3 =(byte) num;
-            num = (byte)((uint)num3 + 1U);
+            num3 = num;
+            num = (byte)(num3 + 1U);
             col4.VisibleIndex = (int)num3;
             gridColumn4.Name = "EventType";
             gridColumn4.FieldName = "EventType";
@@ -112,8 +112,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn4);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col5 = gridColumn5;
-            num2 = (byte)num;
-            num = (byte)((uint)num2 + 1U);
+            num2 = num;
+            num = (byte)(num2 + 1U);
             col5.VisibleIndex = (int)num2;
             gridColumn5.Name = "Status";
             gridColumn5.FieldName = "Status";
@@ -121,8 +121,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn5);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col6 = gridColumn6;
-            num3 =(byte) num;
-            num = (byte)((uint)num3 + 1U);
+            num3 = num;
+            num = (byte)(num3 + 1U);
             col6.VisibleIndex = (int)num3;
             gridColumn6.Name = "DueDate";
             gridColumn6.FieldName = "DueDate";
@@ -130,8 +130,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn6);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col7 = gridColumn7;
-            num2 = (byte)num;
-            num = (byte)((uint)num2 + 1U);
+            num2 = num;
+            num = (byte)(num2 + 1U);
             col7.VisibleIndex = (int)num2;
             gridColumn7.Name = "Representative.Name";
             gridColumn7.FieldName = "Representative.Name";
@@ -139,8 +139,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn7);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col8 = gridColumn8;
-            num3 = (byte)num;
-            num = (byte)((uint)num3 + 1U);
+            num3 = num;
+            num = (byte)(num3 + 1U);
             col8.VisibleIndex = (int)num3;
             gridColumn8.Name = "NextTaskEvent.Name";
             gridColumn8.FieldName = "NextTaskEvent.Name";
@@ -148,8 +148,8 @@ namespace CRM
             this.gvTaskEventList.Columns.Add(gridColumn8);
             DevExpress.XtraGrid.Columns.GridColumn gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
             DevExpress.XtraGrid.Columns.GridColumn col9 = gridColumn9;
-            num2 = (byte)num;
-            num = (byte)((uint)num2 + 1U);
+            num2 = num;
+            num = (byte)(num2 + 1U);
             col9.VisibleIndex = (int)num2;
             gridColumn9.Name = "NextTaskEvent.EventType";
             gridColumn9.FieldName = "NextTaskEvent.EventType";
@@ -217,7 +217,7 @@ namespace CRM
     {
       if (id.HasValue)
         this._task.Id = id.Value;
-      this.OpenForm((AppFormBase) this, true, false, false, false, (string) null, true, false);
+      this.OpenForm(this, true, false, false, false, null, true, false);
     }
 
     private async void btnAddEvent_Click(object sender, System.EventArgs e)
@@ -234,7 +234,7 @@ namespace CRM
       }
       catch (System.Exception ex)
       {
-        AppCode.AppHelper.ShowException((Form) this, ex);
+        AppCode.AppHelper.ShowException(this, ex);
       }
     }
 
@@ -247,7 +247,7 @@ namespace CRM
     {
       if (this._task.TaskEventList.Count == 0)
         return;
-      Data.VO.CRM.TaskEventVO taskEventVo = this._task.TaskEventList.Where<Data.VO.CRM.TaskEventVO>((System.Func<Data.VO.CRM.TaskEventVO, bool>) (x => x.NextTaskEvent == null)).OrderByDescending<Data.VO.CRM.TaskEventVO, int>((System.Func<Data.VO.CRM.TaskEventVO, int>) (x => x.ItemSequence)).FirstOrDefault<Data.VO.CRM.TaskEventVO>();
+      Data.VO.CRM.TaskEventVO taskEventVo = this._task.TaskEventList.Where<Data.VO.CRM.TaskEventVO>(x => x.NextTaskEvent == null).OrderByDescending<Data.VO.CRM.TaskEventVO, int>(x => x.ItemSequence).FirstOrDefault<Data.VO.CRM.TaskEventVO>();
       if (taskEventVo != null)
       {
         // Row handles are searched rather than list indexes because grid sorting or filtering can
@@ -282,7 +282,7 @@ namespace CRM
       }
       catch (System.Exception ex)
       {
-        AppCode.AppHelper.ShowException((Form) this, ex);
+        AppCode.AppHelper.ShowException(this, ex);
       }
     }
 
@@ -313,7 +313,7 @@ namespace CRM
       }
       catch (System.Exception ex)
       {
-        AppCode.AppHelper.ShowException((Form) this, ex);
+        AppCode.AppHelper.ShowException(this, ex);
       }
     }
 
@@ -330,7 +330,7 @@ namespace CRM
             // do nothing.
             if (this._task.Id != System.Guid.Empty)
             {
-              AppCode.AppHelper.ShowMessage((Form) this, await this._fdm.Delete(this._task));
+              AppCode.AppHelper.ShowMessage(this, await this._fdm.Delete(this._task));
               break;
             }
             break;
@@ -382,7 +382,7 @@ namespace CRM
             break;
           case "btnSave":
             this.endEdit();
-            AppCode.AppHelper.ShowMessage((Form) this, await this._fdm.Persist(this._task));
+            AppCode.AppHelper.ShowMessage(this, await this._fdm.Persist(this._task));
             // The form closes after a save whatever message Persist returns; an exception from
             // Persist skips the close and is reported instead.
             this.Close();
@@ -390,7 +390,7 @@ namespace CRM
           case "btnPrint":
             // Print only publishes the task through the shared currentObj field for other code to
             // read.
-            AppFormBase.currentObj = (object) this._task;
+            AppFormBase.currentObj = this._task;
             break;
           case "btnTrace":
                     new AppServer.Diagram.frmDiagram().ShowDiagram(this._task);
@@ -401,7 +401,7 @@ namespace CRM
             {
                 if (this._task == currentTask)
                     currentTask.Id = currentId;
-                AppCode.AppHelper.ShowException((Form)this, ex);
+                AppCode.AppHelper.ShowException(this, ex);
             }
     }
 
@@ -420,12 +420,12 @@ namespace CRM
       this._task.Note = this.tbNote.Text;
       // Picker fields are written to the task only when a selection is made; an emptied field is
       // the one case that must clear the reference here, or the previous selection would be saved.
-      if ((bool) this.stbCustomer.IsEmpty)
-        this._task.Customer = (CustomerSupplierVO) null;
-      if ((bool) this.stbRepresentative.IsEmpty)
-        this._task.Representative = (Data.VO.Accounts.Representative.RepresentativeVO) null;
-      if ((bool) this.stbTaskType.IsEmpty)
-        this._task.TaskType = (HRDictionaryVO) null;
+      if (this.stbCustomer.IsEmpty)
+        this._task.Customer = null;
+      if (this.stbRepresentative.IsEmpty)
+        this._task.Representative = null;
+      if (this.stbTaskType.IsEmpty)
+        this._task.TaskType = null;
       // Pressing the grid's EndEdit navigator button commits any pending cell edit into the bound
       // event list before the task is persisted.
       this.gcTaskEventList.EmbeddedNavigator.Buttons.DoClick((NavigatorButtonBase) this.gcTaskEventList.EmbeddedNavigator.Buttons.EndEdit);
@@ -463,7 +463,7 @@ namespace CRM
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
       SerializableAppearanceObject appearance1 = new SerializableAppearanceObject();
       SerializableAppearanceObject appearanceHovered1 = new SerializableAppearanceObject();
@@ -518,7 +518,7 @@ namespace CRM
       this.tsTask.Name = "tsCampaign";
       this.tsTask.Size = new Size(808, 47);
       this.tsTask.TabIndex = 0;
-      this.tsTask.tb_KeyDown = (KeyEventHandler) null;
+      this.tsTask.tb_KeyDown = null;
       this.tsTask.Text = "winToolStripItm1";
       this.tsTask.ItemClicked += new ToolStripItemClickedEventHandler(this.tsTask_ItemClicked);
       this.tbEnglishName.DecmailRound = 2;
@@ -697,7 +697,7 @@ namespace CRM
       this.btnEditEvent.Name = "btnEditEvent";
       this.btnEditEvent.Size = new Size(26, 28);
       this.btnEditEvent.TabIndex = 3;
-      this.btnEditEvent.TextArabic = (string) null;
+      this.btnEditEvent.TextArabic = null;
       this.btnEditEvent.ToolTip = "Edit";
       this.btnEditEvent.Click += new System.EventHandler(this.btnEditEvent_Click);
       this.btnRemoveEvent.Enabled = false;
@@ -707,7 +707,7 @@ namespace CRM
       this.btnRemoveEvent.Name = "btnRemoveEvent";
       this.btnRemoveEvent.Size = new Size(29, 28);
       this.btnRemoveEvent.TabIndex = 2;
-      this.btnRemoveEvent.TextArabic = (string) null;
+      this.btnRemoveEvent.TextArabic = null;
       this.btnRemoveEvent.ToolTip = "Remove";
       this.btnRemoveEvent.Click += new System.EventHandler(this.btnRemoveEvent_Click);
       this.btnAddEvent.ImageOptions.Image = (Image) resources.GetObject("btnAddEvent.ImageOptions.Image");
@@ -716,7 +716,7 @@ namespace CRM
       this.btnAddEvent.Name = "btnAddEvent";
       this.btnAddEvent.Size = new Size(26, 28);
       this.btnAddEvent.TabIndex = 1;
-      this.btnAddEvent.TextArabic = (string) null;
+      this.btnAddEvent.TextArabic = null;
       this.btnAddEvent.ToolTip = "Add";
       this.btnAddEvent.Click += new System.EventHandler(this.btnAddEvent_Click);
       this.gcTaskEventList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -750,7 +750,7 @@ namespace CRM
       this.Controls.Add((Control) this.tbNumber);
       this.Controls.Add((Control) this.tbLocalName);
       this.Controls.Add((Control) this.tbCode);
-      this.Controls.Add((Control) this.tsTask);
+      this.Controls.Add(this.tsTask);
       this.Margin = new Padding(5);
       this.Name = nameof (frmTask);
       this.Text = "Task";
