@@ -363,7 +363,7 @@ namespace FixedAssetApp
                 _fixedAsset.LocalName = tbLocalName.Text;
                 // Parsing goes through Int16, so Number must lie between -32768 and 32767. A
                 // larger value throws OverflowException.
-                _fixedAsset.Number = (int)Convert.ToInt16(tbNumber.Text);
+                _fixedAsset.Number = Convert.ToInt16(tbNumber.Text);
                 _fixedAsset.Amount = Convert.ToDecimal(tbAmount.Text);
                 _fixedAsset.PreviousdepreciatedAmount = Convert.ToDecimal(tbAccumulatedDepreciation.Text);
                 _fixedAsset.PurchaseDate = dtPurchaseDate.DateTime;
@@ -491,7 +491,7 @@ namespace FixedAssetApp
                     try
                     {
                         frmImportFromExcel frm = new frmImportFromExcel();
-                        frm.ShowImportForm(frmImportFromExcel.ImportKinds.FixedAsset, (InvoiceVO)null, (OrderVO)null, _fixedAsset, (VoucherVO)null, (DocumentVO)null);
+                        frm.ShowImportForm(frmImportFromExcel.ImportKinds.FixedAsset, null, null, _fixedAsset, null, null);
                     }
                     catch (Exception ex)
                     {
