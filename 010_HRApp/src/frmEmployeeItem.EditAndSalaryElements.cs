@@ -409,7 +409,7 @@ namespace HRApp
                 {
                     Guid id = (Guid)temp;
                     if (id != Guid.Empty)
-                    _employee.Classification.Id = (Guid)id;
+                    _employee.Classification.Id = id;
                 }
                 _employee.IBAN = tbIBAN.Text;
                 _employee.BankAccountNumber = tbBankAccountNumber.Text;

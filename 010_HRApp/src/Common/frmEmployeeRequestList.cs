@@ -297,7 +297,7 @@ namespace HRApp.Common
                         {
                             // In property mode rows are DataRows, so the Id is read from the "Id"
                             // column rather than cast to a VO.
-                            Guid _guid = (Guid)gvEmployeeRequest.GetDataRow(gvEmployeeRequest.FocusedRowHandle).Field<Guid>("Id");
+                            Guid _guid = gvEmployeeRequest.GetDataRow(gvEmployeeRequest.FocusedRowHandle).Field<Guid>("Id");
                             employeeRequestVO = await _fdm.GetEmployeeRequestPropertyBy(_guid);
                             strResult = await _fdm.Delete(employeeRequestVO);
                             AppServer.AppCode.AppHelper.ShowMessage(this, strResult);
@@ -323,7 +323,7 @@ namespace HRApp.Common
                         }
                         else
                         {
-                            Guid _guid = (Guid)gvEmployeeRequest.GetDataRow(gvEmployeeRequest.FocusedRowHandle).Field<Guid>("Id");
+                            Guid _guid = gvEmployeeRequest.GetDataRow(gvEmployeeRequest.FocusedRowHandle).Field<Guid>("Id");
                             frmEmployeeRequest frmEmployeeRequest = new frmEmployeeRequest();
                             frmEmployeeRequest.ShowForm(employeeRequestProperty,_guid);
                         }

@@ -381,7 +381,7 @@ namespace HRApp.Salary {
                 _search.DepartmentIds.Clear();
                 // The returned list replaces the cleared one, so only the departments checked now
                 // are sent.
-                _search.DepartmentIds = (IList<Guid>)ExtensionMethods.GetHRDictionaryIds(ref cbDepartment);
+                _search.DepartmentIds = ExtensionMethods.GetHRDictionaryIds(ref cbDepartment);
 
                 _salaryCalcEmployeeList = await _fdm.GetSalaryCalcEmployeeBy(_search);
 

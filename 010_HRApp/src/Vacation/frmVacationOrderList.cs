@@ -263,7 +263,7 @@ namespace HRApp.Vacation
          if (res != null)
          {
             _search.EmployeeIds.Clear();
-            _search.EmployeeIds.Add((Guid)res.Id);
+            _search.EmployeeIds.Add(res.Id);
          }
       }
       private void stbVacation_SelectClick(object sender, EventArgs e)

@@ -261,7 +261,7 @@ namespace HRApp.Attendance.Reports
 
         public void Show()
         {
-            this.OpenReportForm((Form)this);
+            this.OpenReportForm(this);
         }
 
         private void tsAttendanceShiftEmployee_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
