@@ -27,7 +27,7 @@ namespace RealEstateApp.Leases
                 return DialogResult.Yes;
             }
             else
-                return XtraMessageBox.Show(new LeaseFDM().IsToBeDeleted((LeaseVO)lease)
+                return XtraMessageBox.Show(new LeaseFDM().IsToBeDeleted(lease)
                        , "confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
         }
 

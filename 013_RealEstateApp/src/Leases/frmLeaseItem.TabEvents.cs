@@ -459,7 +459,7 @@ namespace RealEstateApp.Leases
                     return;
                 }
 
-                string msg = await OrderHelper.OrderDelete(gvOrderIndex, (FDMBase)_fdm);
+                string msg = await OrderHelper.OrderDelete(gvOrderIndex, _fdm);
 
                 AppHelper.ShowMessage(this, msg);
 
@@ -523,7 +523,7 @@ namespace RealEstateApp.Leases
 
                 InvoiceVO invoice = (InvoiceVO)gvInvoices.GetRow(gvInvoices.FocusedRowHandle);
                 // A second confirmation comes from the entity itself, after the generic one above.
-                await ((AppBaseEntity)invoice).ShowDeleteConfirm();
+                await invoice.ShowDeleteConfirm();
 
                 string msg = await _fdm.RemoveInvoiceToRecycle(invoice);
 
