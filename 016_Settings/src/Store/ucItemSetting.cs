@@ -53,7 +53,7 @@ namespace Settings.Store
                 cbShowSalePrice.Checked = _itemSetting.ShowSalePrice;
                 stbInvoicePurchase.Text = _itemSetting.InvoicePurchase?.Name;
                 stbInvoiceSale.Text = _itemSetting.InvoiceSale?.Name;
-                tbnItemShowLimit.Value = (decimal)(_itemSetting.ItemShowLimit);
+                tbnItemShowLimit.Value = _itemSetting.ItemShowLimit;
                 cbEnforceSalePriceMoreCost.Checked = _itemSetting.EnforceSalePriceMoreCost;
                 cbNoDuplicateItemName.Checked = _itemSetting.NoDuplicateItemName;
                 cbNoSaleZeroBalance.Checked = _itemSetting.NoSaleZeroBalance;
