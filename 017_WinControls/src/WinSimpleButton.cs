@@ -24,7 +24,7 @@ namespace WinControls
         {
             base.WndProc(ref m);
             // Create Label on WM_PAINT
-            if ((Int32)m.Msg == 15) createLabel();
+            if (m.Msg == 15) createLabel();
         }
         private string _textArabic;
 

@@ -307,7 +307,7 @@ namespace WinControls
         {
             ToolStripMenuItem tsmItem = new ToolStripMenuItem();
             tsmItem.Name = "btnPrint";
-            this.OnItemClicked(new ToolStripItemClickedEventArgs((ToolStripItem)tsmItem));
+            this.OnItemClicked(new ToolStripItemClickedEventArgs(tsmItem));
             tsmItem.PerformClick();
         }
 
