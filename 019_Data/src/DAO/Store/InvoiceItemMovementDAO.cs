@@ -227,7 +227,7 @@ public class InvoiceItemMovementDAO : RepositoryBase
             + $"from {nameof(InvoiceItemMovementVO)} m join m.Item i join m.Store s left join i.Units iu with iu.ConversionRate = 1 left join iu.Unit u left join i.ItemGroup g left join m.ItemColor c"
             + $"{where} group by i.Id, i.Code, i.LocalName, u.Id, u.LocalName, g.LocalName, c.Id, c.LocalName, c.EnglishName order by i.Code"),
             parameters).ListAsync<object[]>();
-        var balanceRows = balances.Select(row => row.Concat([(object)(Convert.ToDecimal(row[6]) != 0)]).ToArray()).ToList();
+        var balanceRows = balances.Select(row => row.Concat([Convert.ToDecimal(row[6]) != 0]).ToArray()).ToList();
 
         var ids = balances.Select(row => (Guid)row[0]).Distinct().ToList();
         IList units = new List<object[]>();
