@@ -83,7 +83,7 @@ namespace AppServer.Commons
                 createGridReceivers();
                 initControls();
                 tabsLoading();
-                ScriptPermissionManager.GlobalInstance = new ScriptPermissionManager(ExecutionMode.Unrestricted);
+                ScriptPermissionManager.GlobalInstance = new ScriptPermissionManager(ExecutionMode.Deny);
             }
             catch (Exception ex)
             {
