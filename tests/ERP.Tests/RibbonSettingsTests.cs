@@ -468,13 +468,17 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var list = Open<frmUsersIndex>();
         UiSession.Until(() => Lists<UserVO>(list, "gcUsers", o => o.UserName == "a"));
+        bool masked = false;
         Ribbon.Add<frmUserCopy>(list, "tsUsersIndex", "tsUserItem", item => Text(item, "tbNumber") != "", item =>
         {
             Set(item, "tbEnglishName", "Second administrator");
             Set(item, "tbLocalName", "المدير الثاني");
             Set(item, "tbUserName", "second");
             Set(item, "tbPassword", "admin2");
+            masked = ((TextEdit)item.Controls.Find("tbPassword", true)[0]).Properties.UseSystemPasswordChar;
         }, "btnUserCopy");
+        // The password typed for the copy is masked.
+        Assert.True(masked);
         var copy = UserSessionManager.LogIn("second", "admin2").GetAwaiter().GetResult();
         Assert.Equal(UserVO.UserTypes.Administrator, copy?.UserType);
     }

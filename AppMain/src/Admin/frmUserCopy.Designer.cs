@@ -107,6 +107,7 @@ namespace AppMain.Admin
             this.tbPassword.LabelArabic = "الرقم السري";
             this.tbPassword.Location = new System.Drawing.Point(347, 102);
             this.tbPassword.Name = "tbPassword";
+            this.tbPassword.Properties.UseSystemPasswordChar = true;
             this.tbPassword.Size = new System.Drawing.Size(165, 20);
             this.tbPassword.TabIndex = 13;
             // 
