@@ -51,6 +51,32 @@ public class WinUpdateAppTests
         started!.Kill();
     }
 
+    /// <summary>The main program's update step fetches the updater from the update server its settings name.</summary>
+    [Fact]
+    public void The_main_program_downloads_the_updater_from_the_update_server_of_its_settings()
+    {
+        var settings = ConfigurationManager.AppSettings;
+        string upload = Path.GetTempFileName();
+        File.WriteAllText(upload, "updater 2");
+        using (var ftp = new FtpClient(settings["UpdateHost"], settings["UpdateUser"], settings["UpdatePassword"]))
+        {
+            ftp.Connect();
+            ftp.UploadFile(upload, "/ERPCoreUpdate/WinUpdateApp.exe", FtpRemoteExists.Overwrite, true);
+        }
+        // The updater is written to the folder the program runs in.
+        string folder = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        try
+        {
+            AppServer.AppCode.AppHelper.DownloadWinUpdater();
+            Assert.Equal("updater 2", File.ReadAllText("WinUpdateApp.exe"));
+        }
+        finally
+        {
+            Environment.CurrentDirectory = folder;
+        }
+    }
+
     /// <summary>Puts the update, a zip of the entries (the files holding "update 2"), on the FTP server.</summary>
     private static void Upload(IEnumerable<string> entries)
     {

@@ -31,6 +31,7 @@ using DevExpress.XtraTreeList;
 using WinControls;
 using WinControls.DevExpressControls;
 using System.IO;
+using System.Configuration;
 
 using Path = System.IO.Path;
 using Image = System.Drawing.Image;
@@ -2073,9 +2074,9 @@ namespace AppServer.AppCode
         {
             try
             {
-                string UserName = "<ftp-user>";
-                string Password = "<ftp-password>";
-                string Host = "ftp://203.0.113.10//ERPCoreUpdate";
+                string UserName = ConfigurationManager.AppSettings["UpdateUser"] ?? "<ftp-user>";
+                string Password = ConfigurationManager.AppSettings["UpdatePassword"] ?? "<ftp-password>";
+                string Host = (ConfigurationManager.AppSettings["UpdateHost"] ?? "ftp://203.0.113.10") + "//ERPCoreUpdate";
                 DownloadFileFromFtp(UserName, Password, Host, "WinUpdateApp.exe");
                 DownloadFileFromFtp(UserName, Password, Host, "FluentFTP.dll");
             }
