@@ -501,6 +501,43 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => NewEmployee("Zaid"));
 
     [Fact]
+    public void Multiple_attendance_saved_after_a_cancelled_employee_pick_keeps_the_employee_picked_before()
+    {
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            var strip = "tsMultipleAttendancy";
+            using var picks = Picks("Wael");
+            using var timer = Dialog("frmMultipleAttendancy",
+                (o => ((DevDateEdit)Find(o, "dtToDate")).DateTime == DateTime.Today, o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
+                (o => Rows<TimeSheetCaptureVO>(o, "gcTimeSheetEmployee").Any(), o =>
+                {
+                    PickCancelled(Find(o, "stbEmployee"));
+                    ((Button)Find(o, "btnCheckAll")).PerformClick();
+                    UiSession.Press(o, strip, "btnSave");
+                }), (o => ((GridControl)Find(o, "gcTimeSheetEmployee")).DataSource == null, o => UiSession.Press(o, strip, "btnExit")));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "AddMultipleAttendancy");
+        }, () =>
+        {
+            var employee = NewEmployee("Wael");
+            var years = new AttendanceYearFDM();
+            var year = years.GetNewAttendanceYear().GetAwaiter().GetResult();
+            year.EnglishName = "Wael calendar";
+            var today = year.AttendanceDays.Single(o => o.AttendanceDate == DateTime.Today);
+            today.AttendanceTimes.Add(new AttendanceTimeVO { AttendanceDay = today, LogIn = DateTime.Today.AddHours(8), LogOut = DateTime.Today.AddHours(12) });
+            years.Persist(year).GetAwaiter().GetResult();
+            var schedules = new AttendanceEmployeeFDM();
+            var schedule = schedules.GetNewAttendanceEmployeeYear().GetAwaiter().GetResult();
+            schedule.AttendanceYear = year;
+            schedules.CreateAttendanceEmployeeDay(schedule).GetAwaiter().GetResult();
+            schedule.AttendanceEmployees.Add(new AttendanceEmployeeVO { Employee = employee });
+            schedules.Persist(schedule, false).GetAwaiter().GetResult();
+        });
+
+        var sheets = new TimeSheetEmployeeFDM().GetTimeSheetEmployeeList(new() { From = DateTime.Today, To = DateTime.Today }).GetAwaiter().GetResult();
+        Assert.Contains(sheets, o => o.Employee?.Name == "Wael");
+    }
+
+    [Fact]
     public void Time_sheets_imported_from_a_workbook_file_are_saved()
     {
         // In a folder of its own: the dialog's file view of a crowded folder makes thumbnails, whose thread can block its closing.
@@ -998,6 +1035,15 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
 
     /// <summary>A select row's name, or its code where it has no name.</summary>
     static string? Named(object row) => row is AppBaseEntity { Name: { Length: > 0 } name } ? name : row?.GetType().GetProperty("Code")?.GetValue(row) as string;
+
+    /// <summary>Opens the box's select dialog (frmServerSelect) and closes it with nothing picked.</summary>
+    static void PickCancelled(Control box)
+    {
+        using var close = new Timer { Interval = 100 };
+        close.Tick += (_, _) => Application.OpenForms.OfType<AppServer.BaseForm.frmServerSelect>().FirstOrDefault(o => o.Visible)?.Close();
+        close.Start();
+        Raise(box, "OnSelectClick");
+    }
 
     /// <summary>Raises a control's own event, as its mouse or key handling would, through its protected On... method.</summary>
     static void Raise(Control control, string method) =>

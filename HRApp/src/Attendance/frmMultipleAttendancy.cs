@@ -145,10 +145,11 @@ namespace HRApp.Attendance
 
         private void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            // A cancelled selection gives null, which overwrites the previously chosen employee,
-            // so a later save would attach a null employee.
-            _employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
-            if (_employee != null) beginEdit();
+            // A cancelled selection keeps the employee already chosen, with his rows and name.
+            var employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee) as EmployeeVO;
+            if (employee == null) { stbEmployee.Text = _employee?.Name; return; }
+            _employee = employee;
+            beginEdit();
         }
 
         /// <summary>
