@@ -538,6 +538,41 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void A_saved_time_sheet_given_another_employee_keeps_him_and_its_typed_note_after_a_cancelled_pick()
+    {
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            var strip = "tsTimeSheetEmployeeItem";
+            using var picks = Picks("Ghada");
+            using var timer = Dialog("frmTimeSheetEmployeeItem", (o => Find(o, "stbEmployee").Text == "Fadi", o =>
+            {
+                Find(o, "tbNote").Text = "Moved desk";
+                // The dialog searches for the box's text, so the box is cleared first.
+                Find(o, "stbEmployee").Text = "";
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+            }), (o => Find(o, "stbEmployee").Text == "Ghada", o =>
+            {
+                PickCancelled(Find(o, "stbEmployee"));
+                UiSession.Press(o, strip, "btnSave");
+            }));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnRefresh");
+            List<TimeSheetEmployeeVO> rows = null!;
+            UiSession.Until(() => (rows = Rows<TimeSheetEmployeeVO>(list, "gcTimeSheetEmployeeList").ToList()).Any(o => o.Employee?.Name == "Fadi"));
+            var view = (GridView)((GridControl)Find(list, "gcTimeSheetEmployeeList")).MainView;
+            view.FocusedRowHandle = view.GetRowHandle(rows.FindIndex(o => o.Employee?.Name == "Fadi"));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnEdit");
+        }, () =>
+        {
+            TimeSheet("Fadi", 8, 12);
+            NewEmployee("Ghada");
+        });
+
+        var sheets = new TimeSheetEmployeeFDM().GetTimeSheetEmployeeList(new() { From = DateTime.Today, To = DateTime.Today }).GetAwaiter().GetResult();
+        var sheet = Assert.Single(sheets, o => o.Employee?.Name == "Ghada");
+        Assert.Equal("Moved desk", sheet.Note);
+    }
+
+    [Fact]
     public void Time_sheets_imported_from_a_workbook_file_are_saved()
     {
         // In a folder of its own: the dialog's file view of a crowded folder makes thumbnails, whose thread can block its closing.

@@ -299,18 +299,17 @@ namespace HRApp.Attendance
             gvTimeSheetEmployeeLog.RefreshData();
         }
 
-        private async void stbEmployee_SelectClick(object sender, EventArgs e)
+        private void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            // The selected employee is assigned before the check, so cancelling the picker leaves
-            // Employee as null.
-            _timeSheetEmployee.Employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee, default(Guid)) as EmployeeVO;
+            // Cancelling the picker keeps the employee already chosen.
+            var employee = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.Employee, default(Guid)) as EmployeeVO;
 
-            if (_timeSheetEmployee.Employee != null)
+            if (employee != null)
             {
-                // Reloads the form from currentObj. When currentObj holds an Id or an entity, this
-                // replaces _timeSheetEmployee and drops the employee just picked.
-                await beginEdit();
+                // Only the employee changes; the form is not reloaded, so unsaved edits stay.
+                _timeSheetEmployee.Employee = employee;
             }
+            stbEmployee.Text = _timeSheetEmployee.Employee?.Name;
         }
 
         private void gvTimeSheetEmployeeLog_KeyDown(object? sender, KeyEventArgs e)
