@@ -805,6 +805,40 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((3m, colour.Id), (line.Quantity, line.ItemColor?.Id));
     }
 
+    /// <summary>A sale saved as a template, its file picked in Open Template's file dialog on a new sale, brings its line onto the screen.</summary>
+    [Fact]
+    public void A_sale_saved_as_a_template_and_opened_on_a_new_sale_shows_its_line()
+    {
+        Main();
+        var item = NewItem("Template item");
+        var sale = Saved(InvoiceVO.Kinds.Sales, item, null);
+        var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        (AppServer.AppCode.AppHelper.CurrentUser.TemplateFilePath, AppServer.AppCode.AppHelper.CurrentUser.TemplateDirectPath) = (folder, true);
+        AppServer.AppCode.AppInvoiceHelper.SerializeToJson(sale, new InvoiceFDM()).GetAwaiter().GetResult();
+        var file = Directory.GetFiles(folder, "*.json", SearchOption.AllDirectories).Single();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, sale.InvoiceProperty);
+        UiSession.Until(() => invoice.gridViewInvoice.DataSource is IList { Count: > 0 } && invoice.gridViewInvoice.Columns["Code"] != null);
+        // The file dialog (Mono's own form): the file's name typed in its name box, then Open.
+        using var timer = new Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "DialogForm") is not { } form)
+                return;
+            timer.Stop();
+            var dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(form);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(dialog)!).Text = file;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(dialog)!).PerformClick();
+        };
+        timer.Start();
+        // Open Template is on the toolbar's template menu, whose click the toolbar hands on as its own.
+        var strip = (ToolStrip)invoice.Controls.Find("tsInvoice", true)[0];
+        typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)!
+            .Invoke(strip, [new ToolStripItemClickedEventArgs(strip.Items.OfType<ToolStripDropDownItem>().SelectMany(o => o.DropDownItems.Cast<ToolStripItem>()).First(o => o.Name == "btnOpenTemplate"))]);
+        UiSession.Until(() => (invoice.gridViewInvoice.GetRow(0) as InvoiceItemVO)?.Item?.Code == item.Code);
+        Directory.Delete(folder, true);
+    }
+
     [Fact]
     public void The_general_inventory_shows_the_item_of_a_posted_invoice()
     {

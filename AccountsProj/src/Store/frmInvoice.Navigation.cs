@@ -317,7 +317,7 @@ public partial class frmInvoice : AppFormBase
 				{
 					try
 					{
-						await AppInvoiceHelper.OpenTemplate(_invoice, _fdm);
+						_invoice = await AppInvoiceHelper.OpenTemplate(_invoice, _fdm);
 						
 						// The flag is true only for the duration of BeginEdit, so only that load
 						// is treated as coming from a template.

@@ -162,7 +162,7 @@ namespace AppServer.AppCode
             return invoiceMessageOrPath;
         }
 
-        public static async Task OpenTemplate(InvoiceVO invoice, InvoiceFDM fdm)
+        public static async Task<InvoiceVO> OpenTemplate(InvoiceVO invoice, InvoiceFDM fdm)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.RestoreDirectory = true;
@@ -202,6 +202,7 @@ namespace AppServer.AppCode
             }
             else
                 openFileDialog1.Dispose();
+            return invoice;
         }
 
         /// <summary>
