@@ -62,6 +62,8 @@ public class BranchScreenTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Press(index, "tsBranch", "btnAdd");
 
         UiSession.Until(() => Lists("South branch"));
+        // The status strip's item shows the count of the refreshed list.
+        Assert.Equal("Item Total = " + view.RowCount, ((StatusStrip)index.Controls.Find("ssCurrencyIndex", true)[0]).Items.Cast<ToolStripItem>().SingleOrDefault()?.Text);
     }
 
     /// <summary>A stored branch with no contact opens on its item screen with its tax number, and Save keeps that number.</summary>

@@ -151,7 +151,8 @@ public partial class frmBranchIndex : AppFormBase
       // current search.
       _list = await _fdm.GetByAll(tsBranch.Items["tbSearch"].Text);
       gcBranch.DataSource = _list;
-      ssCurrencyIndex.Text = "Item Total = " + _list.Count.ToString();
+      ssCurrencyIndex.Items.Clear();
+      ssCurrencyIndex.Items.Add("Item Total = " + _list.Count.ToString());
     }
     catch (Exception ex)
     {
