@@ -2,6 +2,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using AppMain;
+using AppServer.BaseForm;
 using AppServer.Commons;
 using AppServer.DashBoard;
 using AppServer.License;
@@ -36,6 +37,29 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
 
         ribbon.Items.OfType<BarButtonItem>().First(o => o.Name == "frmBranchIndex").PerformClick();
         UiSession.Until(() => main.MdiChildren.OfType<frmBranchIndex>().Any());
+    }
+
+    /// <summary>The first start's connection dialog: Access picked shows its database box, and Save builds the Jet string on the name typed there.</summary>
+    [Fact]
+    public void The_connection_dialog_saves_an_access_connection_on_the_database_typed()
+    {
+        UiSession.UseFormsContext();
+        // No test open: Mono has no OleDb.
+        frmConnection._create = true;
+        try
+        {
+            using var dialog = new frmConnection();
+            dialog.Show();
+            ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = 7;
+            Assert.True(dialog.Controls.Find("panelMySql", true)[0].Visible);
+            dialog.Controls.Find("MyDB", true)[0].Text = "app.mdb";
+            UiSession.Press(dialog, "tsCreateDataBase", "btnSave");
+            Assert.Contains(Path.Combine(Application.StartupPath, "app.mdb"), dialog.Connection.ConnectionString);
+        }
+        finally
+        {
+            frmConnection._create = false;
+        }
     }
 
     [Fact]

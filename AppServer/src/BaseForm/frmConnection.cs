@@ -54,6 +54,7 @@ namespace AppServer.BaseForm
             _connection.DBType = (int)cbDBType.EditValue;
             _connection.DataBaseFile = null;
             _connection.IsAudited = cbIsAudited.Checked;
+            _connection.DataBaseName = MyDB.Text;
             _connection.Dialect = "NHibernate.JetDriver.JetDialect,NHibernate.JetDriver";
             _connection.Driver = "NHibernate.JetDriver.JetDriver,NHibernate.JetDriver";
             // Example: DataBaseName "Data\app.mdb" with StartupPath "C:\App" gives Data
@@ -61,7 +62,7 @@ namespace AppServer.BaseForm
             _connection.ConnectionString = string.Format
                                             (
                                                 "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"{0}\";Persist Security Info=True;",
-                                                Path.Combine(Application.StartupPath + "\\", Path.GetDirectoryName(_connection.DataBaseName)) + "\\" + Path.GetFileName(_connection.DataBaseName)
+                                                Path.Combine(Application.StartupPath, _connection.DataBaseName)
                                             );
             
 
@@ -497,8 +498,8 @@ namespace AppServer.BaseForm
             panelMySql.Visible = false;
             panelOracle.Visible = false;
 
-            // Codes match the Save switch: 0 is Oracle, 1 is SQL Server, 2 to 6 share panelMySql,
-            // and 7 (Access) shows no panel. Each panel is moved to (8, 110) when shown, so the
+            // Codes match the Save switch: 0 is Oracle, 1 is SQL Server, 2 to 7 share panelMySql
+            // (Access reads only its database box). Each panel is moved to (8, 110) when shown, so the
             // chosen one always appears in the same spot.
             if ((int)cbDBType.EditValue == 0)
             {
@@ -539,7 +540,7 @@ namespace AppServer.BaseForm
                 panelMySql.Location = new Point(8, 110);
                 panelMySql.Visible = true;
             }
-            else if ((int)cbDBType.EditValue == 6)
+            else if ((int)cbDBType.EditValue == 6 || (int)cbDBType.EditValue == 7)
             {
                 panelMySql.Location = new Point(8, 110);
                 panelMySql.Visible = true;
