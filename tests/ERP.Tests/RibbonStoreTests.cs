@@ -815,6 +815,8 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         (AppServer.AppCode.AppHelper.CurrentUser.TemplateFilePath, AppServer.AppCode.AppHelper.CurrentUser.TemplateDirectPath) = (folder, true);
         AppServer.AppCode.AppInvoiceHelper.SerializeToJson(sale, new InvoiceFDM()).GetAwaiter().GetResult();
+        // The stored sale is left as it was: a later save goes through.
+        Saved(InvoiceVO.Kinds.Sales, item, null);
         var file = Directory.GetFiles(folder, "*.json", SearchOption.AllDirectories).Single();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(InvoiceVO.Kinds.Sales, sale.InvoiceProperty);

@@ -71,10 +71,13 @@ namespace AppServer.AppCode
         public static async Task<(string InvoiceJason, InvoiceVO Invoice)> SerializeToJson(InvoiceVO invoice, InvoiceFDM fdm)
         {
             // An invoice that has an Id is reloaded from the store, so the template is built from
-            // the persisted invoice rather than the caller's copy.
+            // the persisted invoice rather than the caller's copy. It leaves the shared session with
+            // its lines read, so the changes below never reach the stored invoice.
             if (invoice.Id != Guid.Empty)
             {
                 invoice = await fdm.GetInvoiceById(invoice.Id, null, null);
+                invoice.InvoiceItems.UnproxyList();
+                Data.DAO.RepositoryBase.Evict(invoice);
             }
 
             // Rows without an Item are dropped, so every item in a saved template has an Item. If
