@@ -424,6 +424,29 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(voucher.IsPost && voucher.VoucherItems.Single(o => o.Account.Id == share.Id).InputDebit == 52);
     }
 
+    /// <summary>Account allocation: an allocator of 90 over two accounts with no share yet, kind Value chosen: each account gets 45.</summary>
+    [Fact]
+    public void AccountAllocationByValue()
+    {
+        AccountVO debit = null!;
+        List<decimal> shares = null!;
+        Works("frmAccountAllocationIndex", "frmAccountAllocationIndex", screen => OnDialog("frmAccountAllocationItem", dialog =>
+        {
+            var lines = (GridControl)dialog.Controls.Find("gcAccountAllocation", true)[0];
+            Pick(dialog, "stbAccountAllocation", debit.Id, debit.Code.ToString());
+            UiSession.Until(() => lines.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO> rows && rows.Any(o => o.IsAccountAllocator));
+            ((DevExpress.XtraEditors.BaseEdit)dialog.Controls.Find("cbKind", true)[0]).EditValue = (int)Data.VO.Accounts.Allocation.AccountAllocationVO.Kinds.Value;
+            shares = ((IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO>)lines.DataSource).Where(o => o.Account != null && !o.IsAccountAllocator).Select(o => o.Debit).ToList();
+        }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd")), () =>
+        {
+            debit = PostedVoucher(90).Debit;
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("Branch A"), Percentage = 0 });
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("Branch B"), Percentage = 0 });
+            new AccountFDM().Persist(debit).GetAwaiter().GetResult();
+        });
+        Assert.Equal([45m, 45m], shares);
+    }
+
     /// <summary>A cost centre under the group (or a new group of cost centres), and a posted voucher of the amount whose debit line is on it.</summary>
     static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount, CostCenterVO? group = null)
     {

@@ -381,9 +381,9 @@ namespace AccountsProj.Accounts.Allocation
             }
             else if ((AccountAllocationVO.Kinds)cbKind.EditValue == AccountAllocationVO.Kinds.Value)
             {
-                // The equal split divides by the number of non-allocator rows that already hold an
-                // amount. Rows still at zero are not counted in the divisor.
-                var x = _accountAllocation.AccountAllocationItems.Where(o => !o.IsAccountAllocator && (o.Credit + o.Debit) > 0).ToList().Count();
+                // The equal split divides by the number of non-allocator rows that have an account,
+                // the rows that receive a share, whether or not they already hold an amount.
+                var x = _accountAllocation.AccountAllocationItems.Where(o => !o.IsAccountAllocator && o.Account != null).ToList().Count();
 
                 foreach (var item in _accountAllocation.AccountAllocationItems)
                 {
