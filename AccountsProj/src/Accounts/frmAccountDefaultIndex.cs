@@ -169,12 +169,12 @@ namespace AccountsProj.Accounts
         #region BackGroundWorker
 
         /// <summary>
-        /// This runs the same save as btnSave but from the worker; its completion handler reports
-        /// the result in the window title.
+        /// This runs the same save as btnSave, started on the UI thread, and holds the worker until
+        /// it ends; its completion handler reports the result in the window title.
         /// </summary>
-        private async void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            await EndEdit().TaskOverlay(this, deferralMilliseconds: 150);
+            ((Task)Invoke(new Func<Task>(() => EndEdit().TaskOverlay(this, deferralMilliseconds: 150)))).GetAwaiter().GetResult();
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
