@@ -261,6 +261,11 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (group, centre, _) = CostCenterVoucher(75));
     }
 
+    /// <summary>Cost centre account report opened while the selection list still holds the account another screen's picker left: it opens.</summary>
+    [Fact]
+    public void CostCenterAccountReportAfterAnAccountPick() => Works("frmCostCenterAccountReport", "frmCostCenterAccountReport",
+        _ => AppServer.AppCode.AppHelper.ObjectList.Clear(), () => AppServer.AppCode.AppHelper.ObjectList = new List<object> { PostedVoucher(76).Debit });
+
     /// <summary>
     /// Cost centre account report: a group picked whose cost centre has two posted lines on one account (600 and 300), Refresh:
     /// the account's cell shows their amounts added up.

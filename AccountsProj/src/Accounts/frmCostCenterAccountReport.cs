@@ -400,11 +400,11 @@ namespace AccountsProj.Accounts
 
         private async Task getCostCenters()
         {
-            if (AppHelper.ObjectList == null && !(AppHelper.ObjectList is IList<CostCenterVO>))
+            if (AppHelper.ObjectList == null || !AppHelper.ObjectList.All(o => o is CostCenterVO))
                 return;
             // Parent nodes are sent to GetCostCenterByParent to be expanded, while Child nodes are
-            // added by their own Id. Every entry is cast with "as CostCenterVO", so a
-            // non-cost-center object left in ObjectList becomes null and throws on o.Type.
+            // added by their own Id. A list holding anything but cost centers, such as the accounts
+            // the account picker left, is passed over above.
             IList<Guid> CostCenterIds = AppHelper.ObjectList.Select(o => o as CostCenterVO)
                 .Where(o => o.Type == CostCenterVO.NodeTypes.Parent)
                 .Select(o => o.Id).ToList();
