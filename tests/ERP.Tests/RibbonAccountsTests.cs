@@ -210,6 +210,19 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Head office");
     }
 
+    /// <summary>Cost centre list: New, Next in the item screen (no cost centre after the new one), the name, Save: the new cost centre is stored.</summary>
+    [Fact]
+    public void CostCenterNextPastTheLast()
+    {
+        Works("frmCostCenterIndex", "frmCostCenterIndex", screen => OnDialog("frmCostCenterItem", dialog =>
+        {
+            UiSession.Press(dialog, "tsCostCenterItem", "btnNext");
+            dialog.Controls.Find("tbLocalName", true)[0].Text = dialog.Controls.Find("tbEnglishName", true)[0].Text = "Warehouse";
+            UiSession.Press(dialog, "tsCostCenterItem", "btnSave");
+        }, () => UiSession.Press(screen, "tsCostCenterIndex", "btnAdd")));
+        Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Warehouse");
+    }
+
     /// <summary>
     /// Cost centre report: a group of cost centres (entered as a group on the cost centre screen) picked, Refresh: the posted
     /// line on a cost centre under it shows.

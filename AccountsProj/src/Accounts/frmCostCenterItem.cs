@@ -93,27 +93,27 @@ namespace AccountsProj.Accounts
                     currentObj = _costCenter;
                     break;
                 case "btnFirst":
-                    _costCenter = await _fdm.GetFirstCostCenter(CostCenterVO.ObjectKinds.Normal);
+                    _costCenter = await _fdm.GetFirstCostCenter(CostCenterVO.ObjectKinds.Normal) ?? _costCenter;
                     beginEdit();
                     break;
                 case "btnNext":
                     if (this._costCenter == null)
                         return;
                     // Navigation steps by Number; from item 7, Next asks for number 8 and Previous
-                    // for number 6.
-                    this._costCenter = await _fdm.GetCostCenterByNumber(this._costCenter.Number + 1, CostCenterVO.ObjectKinds.Normal);
+                    // for number 6. With no such item the current one stays.
+                    this._costCenter = await _fdm.GetCostCenterByNumber(this._costCenter.Number + 1, CostCenterVO.ObjectKinds.Normal) ?? this._costCenter;
                 
                     beginEdit();
                     break;
                 case "btnPrevious":
                     if (this._costCenter == null)
                         return;
-                    this._costCenter = await _fdm.GetCostCenterByNumber(this._costCenter.Number - 1, CostCenterVO.ObjectKinds.Normal);
+                    this._costCenter = await _fdm.GetCostCenterByNumber(this._costCenter.Number - 1, CostCenterVO.ObjectKinds.Normal) ?? this._costCenter;
                     
                     beginEdit();
                     break;
                 case "btnLast":
-                    _costCenter = await _fdm.GetLastCostCenter(CostCenterVO.ObjectKinds.Normal);
+                    _costCenter = await _fdm.GetLastCostCenter(CostCenterVO.ObjectKinds.Normal) ?? _costCenter;
             
                     beginEdit();
                     break;
