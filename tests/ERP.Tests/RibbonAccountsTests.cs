@@ -675,6 +675,34 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => (debit, _) = PostedVoucher(60));
     }
 
+    /// <summary>Ledger: an account with two posted debit lines (60 and 40), Refresh, Print: the printed total debit is 100.</summary>
+    [Fact]
+    public void LedgerPrintTotals()
+    {
+        AccountVO debit = null!;
+        IList<TeacherVO> printed = null!;
+        Works("frmTeacher", "frmTeacher", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcTeacher", true)[0];
+            Select(screen, "stbAccount", debit.Code.ToString());
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcSelectedAccounts", true)[0]).DataSource != null);
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<TeacherVO> rows && rows.Any(o => o.LocalDebit == 40));
+            // Print Design, in the Print menu: the toolbar's click as the base form raises it.
+            var strip = (WinControls.WinToolStripReportIndex)screen.Controls.Find("tsTeacher", true)[0];
+            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+                .Invoke(strip, [new ToolStripItemClickedEventArgs(strip.btnPrint)]);
+            var print = ((AppFormBase)screen).PrintAction();
+            UiSession.Until(() => print.IsCompleted);
+            printed = (IList<TeacherVO>)AppFormBase.currentObj;
+        }, () => (debit, _) = PostedVoucher(100, o =>
+        {
+            o.VoucherItems[0].InputDebit = 60;
+            o.VoucherItems.Add(new VoucherItemVO { Account = o.VoucherItems[0].Account, InputDebit = 40 });
+        }));
+        Assert.All(printed, o => Assert.Equal(100, o.TeacherTotal.TotalDebit));
+    }
+
     /// <summary>Accounts dashboard: the main account above a posted voucher's debit account shows its balance.</summary>
     [Fact]
     public void AccountsDashboard()

@@ -103,12 +103,12 @@ namespace AccountsProj.Accounts
                 await refreshGrid();
             if (_list.Count > 0)
             {
-                // Every row's total is taken from the last row of the list, so the printed totals
-                // rely on the final row carrying the running LocalCredit, LocalDebit and Balance.
-                // With rows A (credit 10) and B (credit 25), every row gets TotalCredit 25. The
-                // Count check keeps the index from reaching -1 on an empty list.
-                _list.ForEach(o => o.TeacherTotal.TotalCredit = _list[_list.Count - 1].LocalCredit);
-                _list.ForEach(o => o.TeacherTotal.TotalDebit = _list[_list.Count - 1].LocalDebit);
+                // Every row carries the sums of all rows' LocalCredit and LocalDebit, and the last
+                // row's running Balance. With rows A (credit 10) and B (credit 25), every row gets
+                // TotalCredit 35. The Count check keeps the index from reaching -1 on an empty list.
+                decimal totalCredit = _list.Sum(o => o.LocalCredit), totalDebit = _list.Sum(o => o.LocalDebit);
+                _list.ForEach(o => o.TeacherTotal.TotalCredit = totalCredit);
+                _list.ForEach(o => o.TeacherTotal.TotalDebit = totalDebit);
                 _list.ForEach(o => o.TeacherTotal.TotalBalance = _list[_list.Count - 1].Balance);
             }
             // Aging rows are removed only from the copy that gets printed. The grid keeps its own
