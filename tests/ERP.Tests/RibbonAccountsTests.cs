@@ -134,6 +134,28 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(voucher.IsDeleted);
     }
 
+    /// <summary>Voucher list: a client picked in the Beneficiary box, Refresh: the client's voucher is listed, another is not.</summary>
+    [Fact]
+    public void VoucherListByBeneficiary()
+    {
+        CustomerSupplierVO client = null!;
+        VoucherVO paid = null!, other = null!;
+        Works("frmVoucherIndex", "frmVoucherindex", screen =>
+        {
+            var grid = (GridControl)screen.Controls.Find("gcVoucherIndex", true)[0];
+            Pick(screen, "stbBeneficiary", client.Id);
+            UiSession.Press(screen, "tsVoucherIndex", "btnRefresh");
+            UiSession.Until(() => grid.DataSource is IList<VoucherVO> rows && rows.Any(o => o.Id == paid.Id) && rows.All(o => o.Id != other.Id));
+        }, () =>
+        {
+            var clients = new CustomerSupplierFDM();
+            client = clients.GetNewCustSupp(null, CustomerSupplierVO.Kinds.Customer).GetAwaiter().GetResult();
+            client.LocalName = client.EnglishName = "Client 27";
+            clients.Persist(client, false).GetAwaiter().GetResult();
+            (paid, other) = (SavedVoucher(27, o => (o.Beneficiary, o.BeneficiaryName) = (client, client.Name)), SavedVoucher(28));
+        });
+    }
+
     /// <summary>Voucher property list: New, the property's name in the item screen, Save: the property is stored.</summary>
     [Fact]
     public void VoucherProperty()

@@ -290,7 +290,7 @@ namespace AccountsProj.Accounts
         {
             // The beneficiary name follows the chosen customer or supplier; if the picker returns
             // null, the earlier name stays until the box is emptied and a search runs.
-            _search.CustomerSupplier = (sender as WinButtonEdit).ShowEntitySelect<CustomerSupplierVO>(SearchKinds.Employee);
+            _search.CustomerSupplier = (sender as WinButtonEdit).ShowEntitySelect<CustomerSupplierVO>(SearchKinds.Customer);
             if (_search.CustomerSupplier != null)
                 _search.BeneficiaryName = _search.CustomerSupplier.Name;
         }
