@@ -861,6 +861,21 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         NoError();
     }
 
+    /// <summary>The invoice list filtered on Cashed Up lists a cashed-up sale and not one still to cash up.</summary>
+    [Fact]
+    public void The_invoice_list_filtered_on_cashed_up_lists_a_cashed_up_sale_only()
+    {
+        var cashed = PostedSale("Cashed folder");
+        var open = PostedSale("Uncashed folder");
+        new Data.DAO.Accounts.Cashup.CashUpDAO().SetCashedUp([cashed.Id], true).GetAwaiter().GetResult();
+        var report = Open<frmInvoiceIndex>();
+        ((WinControls.WinLookUpEdit)Member(report, "cbCashedUp")).EditValue = SearchParameterVO.CashedUp.CachedUp;
+        UiSession.Press(report, "tsInvoiceIndex", "btnRefresh");
+        UiSession.Until(() => Lists<InvoiceVO>(report, "gridControlInvoices", o => o.Id == cashed.Id));
+        Assert.False(Lists<InvoiceVO>(report, "gridControlInvoices", o => o.Id == open.Id));
+        NoError();
+    }
+
     /// <summary>The item movement and stock reports show the item of a posted purchase (the movement summary's default kind).</summary>
     [Theory]
     [InlineData(typeof(AccountsProj.Store.Reports.frmItemMovementSummary), "tsGeneralInventory", "gcItemMovementSummary")]

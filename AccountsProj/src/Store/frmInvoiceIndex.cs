@@ -471,10 +471,10 @@ namespace AccountsProj.Store
                 switch ((Data.VO.Commons.SearchParameterVO.CashedUp?)this.cbCashedUp.EditValue)
                 {
                     case Data.VO.Commons.SearchParameterVO.CashedUp.CachedUp:
-                        _search.IsCashedUp = false;
+                        _search.IsCashedUp = true;
                         break;
                     case Data.VO.Commons.SearchParameterVO.CashedUp.NotCashedUp:
-                        _search.IsCashedUp = true;
+                        _search.IsCashedUp = false;
                         break;
                     default:
                         _search.IsCashedUp = null;
