@@ -69,6 +69,19 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Shows("frmDashboardInventory", "frmDashboardInventory", () => Saved(InvoiceVO.Kinds.DeliveryNote, NewItem("Noted item"), null), null, report =>
             Member(report, "chartDeliveryNoteByConvertStatus") is DevExpress.XtraCharts.ChartControl { DataSource: IList<InvoiceVO> slices } && slices.Sum(o => o.TotalRecords) > 0);
 
+    /// <summary>The inventory dashboard saves its layout as it closes, so that a layout the user arranged is there when it opens again.</summary>
+    [Fact]
+    public void The_inventory_dashboard_saves_its_layout_on_closing()
+    {
+        var file = Path.GetDirectoryName(Application.ExecutablePath) + "\\XMLFormLayout\\frmDashboardInventory.xml";
+        Ribbon.Opens("frmDashboardInventory", "frmDashboardInventory", () => File.Delete(file), dashboard =>
+        {
+            typeof(Form).GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(dashboard, [new FormClosingEventArgs(CloseReason.UserClosing, false)]);
+            Assert.True(File.Exists(file));
+            File.Delete(file);
+        });
+    }
+
     [Fact]
     public void The_general_item_units_report_shows_the_item_of_a_purchase()
     {

@@ -159,7 +159,7 @@ namespace AccountsProj.Store.Dashboard
 
         private void frmDashboardInventory_FormClosing(object sender, FormClosingEventArgs e)
         {
-            AppHelper.RestoreLayoutFromXml(layoutControl1, Name);
+            AppHelper.SaveLayoutToXml(layoutControl1, Name);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
