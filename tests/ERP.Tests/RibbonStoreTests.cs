@@ -1433,6 +1433,19 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((sign * 6, sign * 75), (balances.GetAccountBalance((sign > 0 ? property.AccountDebit : property.AccountCredit).Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult(), balances.GetAccountBalance(party.Account.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult()));
     }
 
+    /// <summary>A sale's customer of 30 credit days picked twice: the due date is 30 days after the invoice date, not 60.</summary>
+    [Fact]
+    public void A_customer_picked_twice_on_a_sale_gives_a_due_date_of_its_credit_days_after_the_invoice_date()
+    {
+        var (invoice, _, customer, party, _, _) = PartyScreen(InvoiceVO.Kinds.Sales, CustomerSupplierVO.Kinds.Customer, "Delta Credit");
+        party.CreditDays = 30;
+        new CustomerSupplierFDM().Persist(party, false).GetAwaiter().GetResult();
+        Pick(customer, party);
+        Pick(customer, party);
+        var date = (string name) => ((DevExpress.XtraEditors.DateEdit)Member(invoice, name)).DateTime.Date;
+        Assert.Equal(date("dtInvoiceDate").AddDays(30), date("dtDueDate"));
+    }
+
     /// <summary>A customer (supplier) of the name with an account of its own, and the sale (purchase) screen, opened on the main program, of a new property whose types are Cash and Credit.</summary>
     private (frmInvoice Invoice, WinControls.WinLookUpEdit Type, WinControls.WinButtonEdit Customer, CustomerSupplierVO Party, InvoicePropertiesVO Property, ItemVO Item) PartyScreen(InvoiceVO.Kinds kind, CustomerSupplierVO.Kinds partyKind, string name)
     {

@@ -54,9 +54,9 @@ namespace AccountsProj.Store
             if (_invoice.CustomerSupplier != null && (InvoiceVO.InvoiceTypes)cbType.EditValue != InvoiceVO.InvoiceTypes.Purchases)
             {
                 stbCustomer.Text = _invoice.CustomerSupplier?.Name;
-                // The due date is shifted from its current value, so each repeated call adds the
-                // credit days again, e.g. 30 credit days applied twice moves it 60 days.
-                dtDueDate.DateTime = dtDueDate.DateTime.AddDays(_invoice.CustomerSupplier.CreditDays);
+                // The due date is the invoice date plus the credit days, so a repeated call gives
+                // the same date.
+                dtDueDate.DateTime = dtInvoiceDate.DateTime.AddDays(_invoice.CustomerSupplier.CreditDays);
             }
 
             else if ((InvoiceVO.InvoiceTypes)cbType.EditValue == InvoiceVO.InvoiceTypes.Purchases)

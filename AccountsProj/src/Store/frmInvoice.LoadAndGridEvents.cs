@@ -524,16 +524,15 @@ namespace AccountsProj.Store
             stbRepresentative.Text = _invoice.Representative != null ? _invoice.Representative.Code + " : " + _invoice.Representative.Name : "";
             stbCostCenter.Text = _invoice.CostCenter?.Code + " : " + _invoice.CostCenter?.Name;
             FooterCalculation();
-            // A due date is set to today only for a new invoice, and then the customer's credit
-            // days are added. A saved invoice has its existing due date shifted again by the
-            // credit days.
+            // A due date is set to today only for a new invoice. With a customer it is the
+            // invoice date plus the customer's credit days.
             if (_invoice.Id == Guid.Empty)
             {
                 dtDueDate.DateTime = DateTime.Now;
             }
             if (_invoice.CustomerSupplier != null)
             {
-                dtDueDate.DateTime = dtDueDate.DateTime.AddDays(_invoice.CustomerSupplier.CreditDays);
+                dtDueDate.DateTime = dtInvoiceDate.DateTime.AddDays(_invoice.CustomerSupplier.CreditDays);
             }
 
             if (_invoice.Kind == InvoiceVO.Kinds.Out || _invoice.Kind == InvoiceVO.Kinds.InReturn)
