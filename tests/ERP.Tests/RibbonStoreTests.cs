@@ -770,6 +770,19 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         return party;
     }
 
+    /// <summary>Select on the single-select invoice picker with no invoice listed (so none focused) closes it with no line picked.</summary>
+    [Fact]
+    public void Select_on_the_single_invoice_picker_with_no_invoice_focused_closes_it_with_no_line()
+    {
+        Main();
+        var picker = new frmInvoiceSelect();
+        picker.ShowInvoiceSelect(InvoiceVO.Kinds.Sale, false, false, invoicePropertyId: Guid.NewGuid());
+        UiSession.Until(() => (bool)Member(picker, "_isInitialized"));
+        ((Button)Member(picker, "btnSelect")).PerformClick();
+        UiSession.Until(() => !picker.Visible);
+        Assert.Empty(picker.invoiceItems);
+    }
+
     /// <summary>A saved sale opened again on its screen shows its own date, and a save keeps it.</summary>
     [Fact]
     public void A_saved_sale_opened_again_shows_its_date_and_a_save_keeps_it()

@@ -334,8 +334,8 @@ namespace AccountsProj.Store
                 // Only rows flagged IsSelected that still have quantity left to return are kept.
                 // With Quantity 5 and QuantityReturned 5 the row is dropped even if flagged; with
                 // Quantity 5 and QuantityReturned 3 it is kept. The list is then replaced by a
-                // fresh fetch of those ids.
-                invoiceItems = ((IList<InvoiceItemVO>)gcInvoiceItem.DataSource).Where(o => o.IsSelected == true && o.Quantity > o.QuantityReturned).ToList();
+                // fresh fetch of those ids. With no invoice focused there are no rows to keep.
+                invoiceItems = (((IList<InvoiceItemVO>)gcInvoiceItem.DataSource) ?? new List<InvoiceItemVO>()).Where(o => o.IsSelected == true && o.Quantity > o.QuantityReturned).ToList();
                 var items = await _fdm.getInvoiceItemsBy(invoiceItems.Select(o => o.Id).ToList());
                 invoiceItems = items;
             }
