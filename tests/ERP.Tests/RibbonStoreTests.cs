@@ -653,6 +653,51 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(12m, AppServer.Store.frmCashPayment.NetTotal);
     }
 
+    /// <summary>Enter on a code typed in the search box of a point of sale whose invoice could not be loaded (no lines shown) throws nothing.</summary>
+    [Fact]
+    public void Enter_on_a_code_in_the_search_box_of_a_point_of_sale_showing_no_invoice_throws_nothing()
+    {
+        var property = Property(InvoiceVO.Kinds.POS, TestAccounts.New("Unloaded box").GetAwaiter().GetResult(), TestAccounts.New("Unloaded sales").GetAwaiter().GetResult());
+        Main();
+        var pos = new AccountsProj.PointOfSale.frmPointOfSale();
+        pos.ShowForm(property, Guid.NewGuid());
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        var search = (Control)Member(pos, "searchControl");
+        search.Text = "12345";
+        var handler = new Catching();
+        SynchronizationContext.SetSynchronizationContext(handler);
+        try
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(search, [new KeyEventArgs(Keys.Enter)]);
+        }
+        finally
+        {
+            UiSession.UseFormsContext();
+        }
+        Ribbon.Wait(0.5, () => handler.Thrown != null);
+        Assert.Null(handler.Thrown);
+    }
+
+    /// <summary>The screens' context, keeping what an async void handler throws, as the main program's handler gets it (the test host's context drops it).</summary>
+    private sealed class Catching : SynchronizationContext
+    {
+        private readonly SynchronizationContext forms = Current!;
+        public Exception? Thrown;
+
+        public override void Post(SendOrPostCallback callback, object? state) => forms.Post(_ =>
+        {
+            try
+            {
+                callback(state);
+            }
+            catch (Exception e)
+            {
+                Thrown ??= e;
+            }
+        }, null);
+    }
+
     private static object Member(Form form, string name) =>
         form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(form)!;
 

@@ -28,7 +28,7 @@ namespace AccountsProj.PointOfSale
         private async void frm_OnMainControlKeyUp(object sender, KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Enter && gvInvoice.DataSource != null && gvInvoice.FocusedColumn != null &&
-                (gvInvoice.FocusedColumn.Name == "Name" || gvInvoice.FocusedColumn.Name == "Code")) || (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(searchControl.Text)))
+                (gvInvoice.FocusedColumn.Name == "Name" || gvInvoice.FocusedColumn.Name == "Code")) || (e.KeyCode == Keys.Enter && gvInvoice.DataSource != null && !string.IsNullOrEmpty(searchControl.Text)))
             {
                 // A value being typed in the grid cell takes priority over the search box text as
                 // the item code.
@@ -55,7 +55,7 @@ namespace AccountsProj.PointOfSale
             else if (e.KeyCode == Keys.Enter && gvInvoice.FocusedColumn != null)
             {
                 // An Enter on a size cell is consumed here. Because the first branch is checked
-                // first, Enter with search text never reaches this point.
+                // first, Enter with search text reaches this point only while no lines are shown.
                 if (gvInvoice.FocusedColumn.Name == "ItemSize")
                 {
                     insertSize();
