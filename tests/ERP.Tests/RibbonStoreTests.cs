@@ -724,6 +724,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(partyBalance, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
+    /// <summary>Enter on a quantity typed in a sale line's cell editor throws nothing, and the sale is saved with it: 4 at 20 posts 80 to the customer.</summary>
+    [Fact]
+    public void Enter_on_a_quantity_typed_in_a_sale_lines_cell_throws_nothing_and_the_sale_keeps_it()
+    {
+        var item = NewItem("Entered item");
+        var party = TestAccounts.New("Entered party").GetAwaiter().GetResult();
+        var property = Property(InvoiceVO.Kinds.Sales, party, TestAccounts.New("Entered sales").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        var handler = new Catching();
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", item, 1, 20, view =>
+        {
+            view.FocusedColumn = view.Columns["Quantity"];
+            view.ShowEditor();
+            view.EditingValue = 4m;
+            SynchronizationContext.SetSynchronizationContext(handler);
+            try
+            {
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+            }
+            finally
+            {
+                UiSession.UseFormsContext();
+            }
+            Ribbon.Wait(0.5, () => handler.Thrown != null);
+            Assert.Null(handler.Thrown);
+            // Enter moved the focus to the next cell, which closes the editor (the stand-in grid leaves it open).
+            view.CloseEditor();
+        });
+        Assert.Equal(80m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
+    }
+
     /// <summary>A sale entered on the screen of a property with a currency (the currency box lists it) is saved in it, so the invoice order report, which starts on the local currency, shows it.</summary>
     [Fact]
     public void A_sale_entered_on_the_screen_of_a_property_with_a_currency_is_saved_in_it_and_shows_in_the_invoice_order_report()

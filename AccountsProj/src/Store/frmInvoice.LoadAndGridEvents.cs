@@ -321,10 +321,10 @@ namespace AccountsProj.Store
                     {
                         foreach (GridColumn gridColumn in gridViewInvoice.Columns)
                         {
-                            if (gridColumn.UnboundExpression == null)
+                            if (string.IsNullOrEmpty(gridColumn.UnboundExpression))
                                 continue;
                             gridViewInvoice.FocusedColumn.UnboundExpression = gridColumn.UnboundExpression;
-                            gridViewInvoice.SetRowCellValue(e.KeyValue, gridViewInvoice.FocusedColumn, (int)gridViewInvoice.GetRowCellValue(gridViewInvoice.FocusedRowHandle, gridColumn.FieldName));
+                            gridViewInvoice.SetRowCellValue(gridViewInvoice.FocusedRowHandle, gridViewInvoice.FocusedColumn, (int)gridViewInvoice.GetRowCellValue(gridViewInvoice.FocusedRowHandle, gridColumn.FieldName));
                         }
                         var invoiceItem = ((IList<InvoiceItemVO>)gridViewInvoice.DataSource)[gridViewInvoice.FocusedRowHandle];
                         if (invoiceItem != null)
