@@ -493,6 +493,8 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         var item = Open<frmItem>();
         var view = (GridView)Member(item, "gvItemRaw");
         UiSession.Until(() => view.DataSource != null);
+        // The screen's unit editor is the one the grid's unit column edits with.
+        Assert.Same(Member(item, "unitLookUp"), view.Columns["Unit.Name"]!.ColumnEdit);
         foreach (var (raw, quantity) in new[] { (blue, 3m), (red, 2m) })
         {
             int row = view.RowCount - 1;

@@ -556,7 +556,7 @@ namespace AccountsProj.Common
             gridColumn.Name = "Unit";
             gridColumn.FieldName = "Unit.Name";
             gridColumn.Caption = HelperName.UnitName;
-            DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit unitLookupEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit unitLookupEdit = unitLookUp;
             unitLookupEdit.DisplayMember = "Name";
             unitLookupEdit.ValueMember = "Unit";
             unitLookupEdit.SortColumnIndex = 3;
