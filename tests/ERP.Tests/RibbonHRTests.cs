@@ -442,6 +442,7 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
             }));
             UiSession.Press(list, "tsEmployeeRequestPropertyList", "btnAdd");
             UiSession.Until(() => Shows(list, "gcEmployeeRequestPropertyList", "Loan request"));
+            Assert.Equal(HelperName.Number, ((GridView)((GridControl)Find(list, "gcEmployeeRequestPropertyList")).MainView).Columns["Number"].Caption);
         });
 
     [Fact]

@@ -57,7 +57,7 @@ namespace HRApp.Common
             gc.VisibleIndex = col++;
             gc.Name = "Number";
             gc.FieldName = "Number";
-            gc.Caption = HelperName.Name;
+            gc.Caption = HelperName.Number;
             gvEmployeeRequestPropertyList.Columns.Add(gc);
 
             gc = new GridColumn();
