@@ -432,6 +432,27 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => { NewEmployee("Omar"); NewVacation("Omar sick", VacationVO.VacationKinds.Sick); });
 
     [Fact]
+    public void The_vacation_request_list_searched_to_today_leaves_out_a_request_of_a_later_day() =>
+        Work("frmVacationRequestList", "frmVacationRequestList", list =>
+        {
+            UiSession.Until(() => Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Laila"));
+            ((DevDateEdit)Find(list, "dtToDate")).DateTime = DateTime.Today;
+            UiSession.Press(list, "tsVacationRequestList", "btnRefresh");
+            UiSession.Until(() => Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Salma")
+                && !Rows<VacationRequestVO>(list, "gcVacationRequestList").Any(o => o.Employee?.Name == "Laila"));
+        }, () =>
+        {
+            var requests = new VacationRequestFDM();
+            foreach (var (name, day) in new[] { ("Salma", 0), ("Laila", 10) })
+            {
+                var request = requests.GetNew().GetAwaiter().GetResult();
+                (request.Employee, request.Vacation) = (NewEmployee(name), NewVacation(name + " sick", VacationVO.VacationKinds.Sick));
+                request.RequestDate = DateTime.Today.AddDays(day);
+                requests.Persist(request).GetAwaiter().GetResult();
+            }
+        });
+
+    [Fact]
     public void An_employee_request_type_added_on_the_list_is_saved_and_listed() =>
         Work("frmEmployeeRequestPropertyList", "frmEmployeeRequestPropertyList", list =>
         {

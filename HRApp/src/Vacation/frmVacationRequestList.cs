@@ -171,9 +171,9 @@ namespace HRApp.Vacation
                 // Drops the time of day so the range starts at midnight, e.g. 15 Mar 14:30 becomes
                 // 15 Mar 00:00.
                 _search.From = new DateTime(dtFrom.DateTime.Year, dtFrom.DateTime.Month, dtFrom.DateTime.Day);
-                // The upper bound sent is one month past the chosen end date, e.g. an end date of
-                // 1 Jan sends 1 Feb.
-                _search.To = dtToDate.DateTime.AddMonths(1);
+                // The upper bound sent is the last moment of the chosen end date, so requests of
+                // that whole day are listed.
+                _search.To = dtToDate.DateTime.Date.AddDays(1).AddTicks(-1);
 
                 _search.FromCode = !String.IsNullOrEmpty(tbFromNumber.Text) ? Convert.ToInt32(tbFromNumber.Text) : 0;
                 _search.ToCode = !String.IsNullOrEmpty(tbToNumber.Text) ? Convert.ToInt32(tbToNumber.Text) : 0;
