@@ -147,47 +147,75 @@ namespace HRApp.Vacation
                     }
                     break;
                 case "btnFirst":
-                    var first = await _fdm.GetFirstVacationRedemption();
-                    if (first != null)
+                    try
                     {
-                        _vacationRedemption = first;
-                        await beginEdit(true);
+                        var first = await _fdm.GetFirstVacationRedemption();
+                        if (first != null)
+                        {
+                            _vacationRedemption = first;
+                            await beginEdit(true);
 
+                        }
+                        else
+                            AppHelper.ShowException(this, new Exception("The Table is Empty"));
                     }
-                    else
-                        AppHelper.ShowException(this, new Exception("The Table is Empty"));
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnNext":
-                    // Next and previous are looked up relative to the record now shown; a null
-                    // answer means the end of the list and the current record is kept.
-                    var next = await _fdm.GetNextVacationRedemption(_vacationRedemption);
-                    if (next != null)
+                    try
                     {
-                        _vacationRedemption = next;
-                        await beginEdit(true);
+                        // Next and previous are looked up relative to the record now shown; a null
+                        // answer means the end of the list and the current record is kept.
+                        var next = await _fdm.GetNextVacationRedemption(_vacationRedemption);
+                        if (next != null)
+                        {
+                            _vacationRedemption = next;
+                            await beginEdit(true);
+                        }
+                        else
+                            AppHelper.ShowException(this, new Exception("there is no next record.this the last records"));
                     }
-                    else
-                        AppHelper.ShowException(this, new Exception("there is no next record.this the last records"));
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnPrevious":
-                    var previous = await _fdm.GetPreviousVacationRedemption(_vacationRedemption);
-                    if (previous != null)
+                    try
                     {
-                        _vacationRedemption = previous;
-                        await beginEdit(true);
+                        var previous = await _fdm.GetPreviousVacationRedemption(_vacationRedemption);
+                        if (previous != null)
+                        {
+                            _vacationRedemption = previous;
+                            await beginEdit(true);
+                        }
+                        else
+                            AppHelper.ShowException(this, new Exception("there is no previous record.this the first Records"));
                     }
-                    else
-                        AppHelper.ShowException(this, new Exception("there is no previous record.this the first Records"));
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
                 case "btnLast":
-                    var last = await _fdm.GetLastVacationRedemption();
-                    if (last != null)
+                    try
                     {
-                        _vacationRedemption = last;
-                        await beginEdit(true);
+                        var last = await _fdm.GetLastVacationRedemption();
+                        if (last != null)
+                        {
+                            _vacationRedemption = last;
+                            await beginEdit(true);
+                        }
+                        else
+                            AppHelper.ShowException(this, new Exception("The Table is Empty"));
                     }
-                    else
-                        AppHelper.ShowException(this, new Exception("The Table is Empty"));
+                    catch (Exception ex)
+                    {
+                        AppHelper.ShowException(this, ex);
+                    }
                     break;
 
             }
@@ -264,11 +292,18 @@ namespace HRApp.Vacation
 
         private async Task getBalanceOfVacation()
         {
-            if (_vacationRedemption.Employee != null && _vacationRedemption.Vacation != null)
+            try
             {
-                // Balance and Remaining both start from the fetched balance; Remaining is
-                // read-only here, so this is the only place the form sets it after load.
-                tbBalance.Text = tbRemaining.Text = (await _fdm.getBalanceOfVacation(_vacationRedemption.Employee.Id, _vacationRedemption.Vacation.Id)).ConvertToString();
+                if (_vacationRedemption.Employee != null && _vacationRedemption.Vacation != null)
+                {
+                    // Balance and Remaining both start from the fetched balance; Remaining is
+                    // read-only here, so this is the only place the form sets it after load.
+                    tbBalance.Text = tbRemaining.Text = (await _fdm.getBalanceOfVacation(_vacationRedemption.Employee.Id, _vacationRedemption.Vacation.Id)).ConvertToString();
+                }
+            }
+            catch (Exception ex)
+            {
+                AppHelper.ShowException(this, ex);
             }
         }
 
