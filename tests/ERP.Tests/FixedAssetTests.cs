@@ -64,4 +64,28 @@ public class FixedAssetTests : IClassFixture<DatabaseFixture>
         Assert.Same(task, Assert.Single(schedule.RecurringTasks));
         Assert.Equal(new DateTime(2026, 3, 15), task.TaskDate);
     }
+
+    /// <summary>
+    /// The asset screen's schedule dialog: Every changed from 1 to 3, then the dialog closed without Add; the asset's
+    /// schedule keeps Every 1 and is handed back as it was.
+    /// </summary>
+    [Fact]
+    public void Closing_the_schedule_dialog_without_Add_keeps_the_schedule_as_it_was()
+    {
+        UiSession.UseFormsContext();
+        var schedule = new ScheduleRecurringVO { Kind = ScheduleRecurringVO.Kinds.Monthly, Every = 1, StartDate = new DateTime(2026, 1, 31), OccurrenceNumber = 2 };
+        AppServer.BaseForm.AppFormBase.currentObj = null;
+        AppServer.AppCode.AppHelper.ScheduleRecurring = schedule;
+
+        using var dialog = new AppServer.Commons.frmScheduleRecurring();
+        dialog.Show();
+        var every = (WinControls.WinTextBox)dialog.Controls.Find("tbEvery", true)[0];
+        every.Focus();
+        every.Text = "3";
+        UiSession.Until(() => schedule.Every == 3);
+        dialog.Close();
+
+        Assert.Equal(1, schedule.Every);
+        Assert.Same(schedule, AppServer.AppCode.AppHelper.ScheduleRecurring);
+    }
 }

@@ -25,6 +25,9 @@ namespace AppServer.Commons {
         private ScheduleRecurringFDM _fdm = new ScheduleRecurringFDM();
         private int panelGridHeight;
         private Guid _scheduleRecurringId;
+        // The caller's schedule and a copy of its values, put back when the dialog closes without Add.
+        private ScheduleRecurringVO _callerScheduleRecurring;
+        private ScheduleRecurringVO _savedScheduleRecurring = new ScheduleRecurringVO();
 
         public ScheduleRecurringVO ScheduleRecurring;
         public decimal Amount;
@@ -157,12 +160,14 @@ namespace AppServer.Commons {
             }
         }
         private void setObjectType() {
+            _callerScheduleRecurring = AppHelper.ScheduleRecurring;
             if (AppHelper.ScheduleRecurring == null) {
                 AppHelper.ScheduleRecurring = new ScheduleRecurringVO();
             }
-            // From here on, every edit writes straight into the shared instance, even if the
-            // dialog is closed without Add.
+            // From here on, every edit writes straight into the shared instance. Closing the
+            // dialog without Add puts its saved values back (OnFormClosed).
             this._scheduleRecurring = AppHelper.ScheduleRecurring;
+            copyScheduleRecurring(_scheduleRecurring, _savedScheduleRecurring);
 
             if (currentObj is FixedAssetVO) {
                 _scheduleRecurring.FixedAsset = (FixedAssetVO)currentObj;
@@ -327,6 +332,21 @@ namespace AppServer.Commons {
             AppHelper.ScheduleRecurring = null;
 
             this.Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e) {
+            // Closed without Add or Delete: the caller gets back its schedule as it was.
+            if (this.ScheduleRecurring == null && AppHelper.ScheduleRecurring == _scheduleRecurring) {
+                copyScheduleRecurring(_savedScheduleRecurring, _scheduleRecurring);
+                AppHelper.ScheduleRecurring = _callerScheduleRecurring;
+            }
+            base.OnFormClosed(e);
+        }
+
+        private static void copyScheduleRecurring(ScheduleRecurringVO from, ScheduleRecurringVO to) {
+            foreach (var property in typeof(ScheduleRecurringVO).GetProperties().Where(o => o.DeclaringType == typeof(ScheduleRecurringVO))) {
+                property.SetValue(to, property.GetValue(from));
+            }
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
