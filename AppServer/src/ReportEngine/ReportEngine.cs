@@ -143,9 +143,9 @@ namespace AppServer.ReportEngine
                 {
                     if (searchInstance == null)
                     {
-                        // Without a Search object the routine gets one string built from default
-                        // values. For parameters (int, bool, string) that string is "0, False, ".
-                        task = method.Invoke(instance, [ConvertParametersToString(paramList)]) as Task;
+                        // Without a Search object the routine gets the default value of each of
+                        // its parameters.
+                        task = method.Invoke(instance, paramList.ToArray()) as Task;
                     }
                     else
                     {
@@ -358,10 +358,8 @@ namespace AppServer.ReportEngine
 
         private void invokeNoneAsyncMethod(string formName, MethodInfo method, object instance, List<object> paramList, ReportVO currentReport)
         {
-            string args = ConvertParametersToString(paramList);
-
-            // The synchronous path passes the same single comma-joined string as the async path.
-            object result = method.Invoke(instance, [args]);
+            // The synchronous path passes the same default values as the async path.
+            object result = method.Invoke(instance, paramList.ToArray());
 
             AppFormBase.currentObj = result;
             reportPrint(currentReport);
