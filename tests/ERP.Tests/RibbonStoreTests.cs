@@ -260,7 +260,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     /// <summary>The invoice and point-of-sale screens open on the stored property of their kind.</summary>
     [Theory]
     [InlineData("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true)]
-    public void OpensOnProperty(string formId, string screen, InvoiceVO.Kinds kind, bool touch) => Ribbon.Opens(formId, screen, () =>
+    public void OpensOnProperty(string formId, string screen, InvoiceVO.Kinds kind, bool touch, Action<Form>? use = null) => Ribbon.Opens(formId, screen, () =>
     {
         if (!new InvoicePropertiesDAO().GetBy("").GetAwaiter().GetResult().Any(o => o.InvoiceKind == kind && o.IsTouchScreen == touch))
             new InvoiceFDM().Persist(new InvoicePropertiesVO
@@ -268,6 +268,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
                 LocalName = kind.ToString(), EnglishName = kind.ToString(), InvoiceKind = kind,
                 IsPointOfSale = kind == InvoiceVO.Kinds.POS, IsTouchScreen = touch
             }).GetAwaiter().GetResult();
+    }, use);
+
+    /// <summary>
+    /// The point of sale's discount list with no discount stored: a click on the empty list picks nothing and closes it.
+    /// </summary>
+    [Fact]
+    public void A_click_on_the_empty_discount_list_picks_nothing() => OpensOnProperty("frmPointOfSaleTouch", "frmPointOfSaleTouch", InvoiceVO.Kinds.POS, true, _ =>
+    {
+        Ribbon.Dialogs.Add("frmAppSelectTile");
+        using var list = new AppServer.BaseForm.frmAppSelectTile();
+        using var click = new Timer { Interval = 100 };
+        click.Tick += (_, _) =>
+        {
+            click.Stop();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(list.Controls.Find("gridControl1", true)[0], [EventArgs.Empty]);
+        };
+        click.Start();
+        list.Show(AppServer.BaseForm.frmAppSelectTile.EntityKind.Discount);
+        Assert.Null(list.discount);
     });
 
     [Fact]

@@ -81,34 +81,34 @@ namespace AppServer.BaseForm
     }
 
     /// <summary>
-    /// Any click on the grid picks the focused tile and closes the form. The tile's row handle is
-    /// used directly as the index into the bound list.
+    /// Any click on the grid picks the focused tile and closes the form. With no tile focused (the
+    /// list still loading or empty) nothing is picked.
     /// </summary>
     private void gridControl1_Click(object sender, EventArgs e)
     {
       switch (this._entityKind)
       {
         case frmAppSelectTile.EntityKind.Bank:
-          this.bank = this.list[this.tileView1.FocusedRowHandle];
+          this.bank = this.tileView1.GetFocusedRow() as Data.VO.Accounts.BankVO;
           break;
         case frmAppSelectTile.EntityKind.ItemUnit:
-          this.itemtUnit = this._listUnits[this.tileView1.FocusedRowHandle];
+          this.itemtUnit = this.tileView1.GetFocusedRow() as Data.VO.Store.ItemAttributeVO;
           break;
         // ItemSize and ItemUnit both return their choice through itemtUnit.
         case frmAppSelectTile.EntityKind.ItemSize:
-          this.itemtUnit = this._listUnits[this.tileView1.FocusedRowHandle];
+          this.itemtUnit = this.tileView1.GetFocusedRow() as Data.VO.Store.ItemAttributeVO;
           break;
         case frmAppSelectTile.EntityKind.DiscountList:
-          this.discount = this.discountList[this.tileView1.FocusedRowHandle];
+          this.discount = this.tileView1.GetFocusedRow() as Data.VO.Commons.DiscountVO;
           break;
         case frmAppSelectTile.EntityKind.PurchaseItems:
-          this.invoiceItem = this.InvoiceItemList[this.tileView1.FocusedRowHandle];
+          this.invoiceItem = this.tileView1.GetFocusedRow() as Data.VO.Store.InvoiceItemVO;
           break;
         case frmAppSelectTile.EntityKind.InvoiceItemList:
-          this.invoiceItem = this.InvoiceItemList[this.tileView1.FocusedRowHandle];
+          this.invoiceItem = this.tileView1.GetFocusedRow() as Data.VO.Store.InvoiceItemVO;
           break;
         case frmAppSelectTile.EntityKind.OrderItemList:
-          this.orderItem = this.OrderItemList[this.tileView1.FocusedRowHandle];
+          this.orderItem = this.tileView1.GetFocusedRow() as Data.VO.Store.OrderItemVO;
           break;
       }
       this.Close();
