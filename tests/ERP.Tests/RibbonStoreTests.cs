@@ -645,6 +645,44 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists<DiscountVO>(list, "gcDiscountList", o => o.EnglishName == "Staff discount" && o.Percentage == 10));
     }
 
+    /// <summary>
+    /// The discount screen with its English name set up as required: a percentage typed, Save clicked with the name empty
+    /// (refused), then Escape: the screen asks before it closes and stays open on No.
+    /// </summary>
+    [Fact]
+    public void A_discount_refused_for_an_empty_required_name_asks_before_Escape_closes_it()
+    {
+        new FDM.TranslationFDM().Persist([new Data.VO.TranslationVO { FormID = "frmDiscount", ControlID = "tbEnglishName", IsValidate = true }]).GetAwaiter().GetResult();
+        var list = Open<AccountsProj.Common.frmDiscountList>();
+        UiSession.Press(list, "tsDiscountList", "btnAdd");
+        UiSession.Until(() => Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().FirstOrDefault() is { } item && Text(item, "tbCode") != "");
+        var discount = Application.OpenForms.OfType<AccountsProj.Common.frmDiscount>().Single();
+        var key = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)!;
+        key.Invoke(discount, [new Message(), Keys.D1]);
+        Set(discount, "tbPercentage", "1");
+        // The mouse on Save: the toolbar's MouseClick comes while the button is down.
+        var strip = (ToolStrip)discount.Controls.Find("tsDiscount", true)[0];
+        var bounds = strip.Items["btnSave"].Bounds;
+        var at = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 2, bounds.Y + 2, 0);
+        foreach (var step in new[] { "OnMouseMove", "OnMouseDown", "OnMouseClick" })
+            typeof(ToolStrip).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(strip, [at]);
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        bool asked = false;
+        using var no = new Timer { Interval = 100 };
+        no.Tick += (_, _) =>
+        {
+            if (Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == "MessageBoxForm") is { } box)
+            {
+                asked = true;
+                box.Close();
+            }
+        };
+        no.Start();
+        key.Invoke(discount, [new Message(), Keys.Escape]);
+        Assert.True(asked);
+        Assert.False(discount.IsDisposed);
+    }
+
     [Fact]
     public void A_point_of_sale_sale_of_a_typed_quantity_paid_in_cash_asks_for_its_total_and_takes_the_items_out_of_stock()
     {

@@ -865,7 +865,6 @@ namespace AppServer.BaseForm
 					UserMenuVO userMenu = null;
 					if (_toolStrip.Items["btnSave"] != null && _toolStrip.Items["btnSave"].Pressed)
 					{
-						IsFormModiFied = false;
 						// Reattaches the handler that UnregisterEvent removed after an earlier
 						// error.
 						if (_eventHandlerUnregistered)
@@ -878,6 +877,8 @@ namespace AppServer.BaseForm
 							_eventHandlerUnregistered = false;
 						}
 						ControlsValidation();
+						// Only a save that passed validation leaves the form unmodified.
+						IsFormModiFied = false;
 					}
 
 					if (_toolStrip.Items["btnSave"] != null && !_toolStrip.Items["btnSave"].Pressed)
