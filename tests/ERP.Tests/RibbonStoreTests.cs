@@ -816,6 +816,33 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(80m, new ReconciliationDAO().GetAccountBalance(party.Id, DateTime.Today.AddDays(1)).GetAwaiter().GetResult());
     }
 
+    /// <summary>Sale lines searched on the find panel for the second line's item, counted in whole units, so that its line is not at its place in the list behind the grid: that line shows its quantity 3.</summary>
+    [Fact]
+    public void A_whole_unit_quantity_on_sale_lines_searched_on_the_find_panel_shows_on_its_own_line()
+    {
+        var (loose, boxed) = (NewItem("Loose item"), NewItem("Boxed item"));
+        boxed.QuantityIsInteger = CommonVO.ToggleOption.True;
+        new ItemFDM().Persist(boxed).GetAwaiter().GetResult();
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("Boxed party").GetAwaiter().GetResult(), TestAccounts.New("Boxed sales").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        Enter(invoice, invoice.gridViewInvoice, "tsInvoice", loose, 2, 20, view =>
+        {
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Code"];
+            view.ShowEditor();
+            view.EditingValue = boxed.Code;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view.ActiveEditor, [new KeyEventArgs(Keys.Enter)]);
+            UiSession.Until(() => (view.GetRow(1) as InvoiceItemVO)?.Item?.Id == boxed.Id);
+            view.SetRowCellValue(1, "Quantity", 3m);
+            view.FindFilterText = "Boxed";
+            Assert.Equal(1, view.GetDataSourceRowIndex(0));
+            Assert.Equal("3", view.GetRowCellDisplayText(0, "Quantity"));
+            view.FindFilterText = "";
+        });
+    }
+
     /// <summary>A sale entered on the screen of a property with a currency (the currency box lists it) is saved in it, so the invoice order report, which starts on the local currency, shows it.</summary>
     [Fact]
     public void A_sale_entered_on_the_screen_of_a_property_with_a_currency_is_saved_in_it_and_shows_in_the_invoice_order_report()

@@ -298,7 +298,7 @@ namespace AccountsProj.Store
             // 3.
             if (e.Column.FieldName == "Quantity")
             {
-                var rowItem = gridViewInvoice.GetRow(e.ListSourceRowIndex) as InvoiceItemVO;
+                var rowItem = invoiceItem;
                 if (rowItem.Item != null && rowItem.Item.QuantityIsInteger == CommonVO.ToggleOption.True)
                     e.DisplayText = ((int)rowItem.Quantity).ToString();
             }
