@@ -947,6 +947,42 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Empty(picker.invoiceItems);
     }
 
+    /// <summary>The lines of a sale on the invoice picker sorted by a column header, so that they are not at their places in the list behind the grid: the line not returned can be ticked, as it is not the line returned in full.</summary>
+    [Fact]
+    public void A_line_not_returned_on_the_invoice_pickers_sorted_lines_can_be_ticked()
+    {
+        var (returned, kept) = (NewItem("Returned item"), NewItem("Kept item"));
+        var sale = Saved(InvoiceVO.Kinds.Sales, returned, o =>
+        {
+            o.InvoiceItems[0].QuantityReturned = 2;
+            o.InvoiceItems.Add(new InvoiceItemVO { Item = kept, Store = Stock().Store, Unit = kept.Units[0].Unit, Quantity = 1, ItemPrice = 5 });
+        });
+        Main();
+        var picker = new frmInvoiceSelect();
+        picker.ShowInvoiceSelect(InvoiceVO.Kinds.Sales, false, false, [sale], isInvoiceItemMultiSelect: true);
+        UiSession.Until(() => (bool)Member(picker, "_isInitialized"));
+        var invoices = (ColumnView)((GridControl)Member(picker, "gcInvoiceSelect")).MainView;
+        invoices.FocusedRowHandle = GridControl.InvalidRowHandle;
+        invoices.FocusedRowHandle = 0;
+        var grid = (GridControl)Member(picker, "gcInvoiceItem");
+        var lines = (GridView)grid.MainView;
+        UiSession.Until(() => lines.RowCount == 2);
+        var header = grid.Grid.Columns.Cast<DataGridViewColumn>().First(o => (o.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "Quantity");
+        int handle = -1;
+        // A header click sorts ascending, a second one descending: one of the two moves the lines.
+        for (int click = 0; click < 2 && handle < 0; click++)
+        {
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)!
+                .Invoke(grid.Grid, [new DataGridViewCellMouseEventArgs(header.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))]);
+            handle = Enumerable.Range(0, lines.RowCount).Where(h => (lines.GetRow(h) as InvoiceItemVO)?.Item?.Id == kept.Id && lines.GetDataSourceRowIndex(h) != h).DefaultIfEmpty(-1).First();
+        }
+        Assert.True(handle >= 0);
+        lines.FocusedRowHandle = handle;
+        lines.FocusedColumn = lines.Columns["IsSelected"];
+        lines.ShowEditor();
+        Assert.NotNull(lines.ActiveEditor);
+    }
+
     /// <summary>A saved sale opened again on its screen shows its own date, and a save keeps it.</summary>
     [Fact]
     public void A_saved_sale_opened_again_shows_its_date_and_a_save_keeps_it()

@@ -397,8 +397,8 @@ namespace AccountsProj.Store
         {
             if (e.RowHandle < 0 || ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource) == null) return;
 
-            decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
-            decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
+            decimal iQ = ((InvoiceItemVO)gvInvoiceItem.GetRow(e.RowHandle)).Quantity;
+            decimal iQ_R = ((InvoiceItemVO)gvInvoiceItem.GetRow(e.RowHandle)).QuantityReturned;
             // A row with nothing left to return (Quantity <= QuantityReturned, e.g. 4 of 4) is
             // struck out. Its IsSelected flag is also cleared on every repaint, so it cannot stay
             // flagged for the filter in btnSelect_Click.
@@ -410,7 +410,7 @@ namespace AccountsProj.Store
                 e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Strikeout);
 
                 e.HighPriority = true;
-                ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].IsSelected = false;
+                ((InvoiceItemVO)gvInvoiceItem.GetRow(e.RowHandle)).IsSelected = false;
             }
         }
 
@@ -421,11 +421,11 @@ namespace AccountsProj.Store
             if (gvInvoiceItem.FocusedColumn.Name == "IsSelected")
             {
 
-                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].Quantity;
-                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].QuantityReturned;
+                decimal iQ = ((InvoiceItemVO)gvInvoiceItem.GetRow(gvInvoiceItem.FocusedRowHandle)).Quantity;
+                decimal iQ_R = ((InvoiceItemVO)gvInvoiceItem.GetRow(gvInvoiceItem.FocusedRowHandle)).QuantityReturned;
                 if (iQ <= iQ_R)
                 {
-                    ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[gvInvoiceItem.FocusedRowHandle].IsSelected = false;
+                    ((InvoiceItemVO)gvInvoiceItem.GetRow(gvInvoiceItem.FocusedRowHandle)).IsSelected = false;
                     e.Cancel = true;
                 }
 
@@ -488,8 +488,8 @@ namespace AccountsProj.Store
             int[] indexes = gvInvoiceItem.GetSelectedRows();
             foreach (int index in indexes)
             {
-                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].Quantity;
-                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[index].QuantityReturned;
+                decimal iQ = ((InvoiceItemVO)gvInvoiceItem.GetRow(index)).Quantity;
+                decimal iQ_R = ((InvoiceItemVO)gvInvoiceItem.GetRow(index)).QuantityReturned;
 
                 // Rows with nothing left to return are taken back out of the checkbox-selector
                 // selection whenever the selection changes.
@@ -505,8 +505,8 @@ namespace AccountsProj.Store
             if (e.Column.FieldName.Equals("DX$CheckboxSelectorColumn"))
             {
                 var row = (InvoiceItemVO)gvInvoiceItem.GetRow(e.RowHandle);
-                decimal iQ = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].Quantity;
-                decimal iQ_R = ((IList<InvoiceItemVO>)gvInvoiceItem.DataSource)[e.RowHandle].QuantityReturned;
+                decimal iQ = row.Quantity;
+                decimal iQ_R = row.QuantityReturned;
 
                 if (iQ <= iQ_R)
                     gvInvoiceItem.SelectRow(e.RowHandle);
