@@ -1541,6 +1541,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([cheese.Id], ((ItemVO)Member(item, "_item")).ItemAddOnList.Select(o => o.Item.Id));
     }
 
+    /// <summary>The Special Offer tab's add button, with Cheese given back by the item picker twice (through AppHelper.ObjectList, as the picker gives its picks): Cheese joins Burger's special items once.</summary>
+    [Fact]
+    public void A_special_item_picked_twice_joins_the_items_special_offer_once()
+    {
+        var cheese = NewItem("Cheese");
+        AppServer.BaseForm.AppFormBase.currentObj = NewItem("Burger").Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcAddOnList") is GridControl { DataSource: not null });
+        for (int pick = 0; pick < 2; pick++)
+            OnDialog<AppServer.BaseForm.frmServerSelect>(select => Member(select, "gcSelect") is GridControl { MainView: ColumnView { Columns.Count: > 0 } }, select =>
+            {
+                // The picker's load starts its result list afresh once its grid is made.
+                Ribbon.Wait(1, () => false);
+                AppServer.AppCode.AppHelper.ObjectList = new List<object> { cheese };
+                select.Close();
+            }, () => Click(item.Controls.Find("btnAddSpecialItem", true)[0]));
+        Assert.Equal([cheese.Id], ((ItemVO)Member(item, "_item")).ItemSpecialOffers.Select(o => o.ItemSpecial.Id));
+    }
+
     /// <summary>Add-ons put in on Burger's Adds On tab as its add button puts them (Item the add-on, ItemParent Burger) and saved read back in a new session as Cheese and Sauce.</summary>
     [Fact]
     public void Add_ons_saved_on_an_items_adds_on_tab_keep_their_items_in_a_new_session()

@@ -73,10 +73,8 @@ namespace AccountsProj.Store
 
             foreach (var itemcurrent in AppHelper.ObjectList.Cast<ItemVO>().ToList())
             {
-                // An item is skipped when it is already the parent of an offer. It is also skipped
-                // when this item is already listed as a special item. Once that holds, every later
-                // pick is skipped too.
-                if (!_item.ItemSpecialOffers.Any(o => o.ItemParent.Id == itemcurrent.Id || o.ItemSpecial.Id == _item.Id))
+                // An item is skipped when it is already listed as a special item of this item.
+                if (!_item.ItemSpecialOffers.Any(o => o.ItemSpecial.Id == itemcurrent.Id))
                 {
                     ItemSpecialOfferVO offer = new ItemSpecialOfferVO();
                     offer.ItemSpecial = itemcurrent;
