@@ -238,6 +238,20 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
             Lists<InvoiceItemMovementVO>(report, "gcItemMovement", o => o.Item?.Code == sale.InvoiceItems[0].Item.Code));
     }
 
+    /// <summary>The item movement report opened by another screen for a range months back (as the item movement summary opens it) shows and searches that range, so a sale of today is not listed.</summary>
+    [Fact]
+    public void The_item_movement_report_opened_for_a_past_range_searches_that_range()
+    {
+        var sale = PostedSale("Past moved item");
+        var (from, to) = (DateTime.Today.AddMonths(-3), DateTime.Today.AddMonths(-2));
+        Main();
+        var report = new frmItemMovement();
+        report.ShowForm(sale.InvoiceItems[0].Item, from, to, null!, new List<Guid>());
+        UiSession.Until(() => Member(report, "gcItemMovement") is GridControl { DataSource: not null });
+        Assert.Equal((from, to), (((DevExpress.XtraEditors.DateEdit)Member(report, "dtFrom")).DateTime, ((DevExpress.XtraEditors.DateEdit)Member(report, "dtToDate")).DateTime));
+        Assert.False(Lists<InvoiceItemMovementVO>(report, "gcItemMovement", o => o.Item?.Code == sale.InvoiceItems[0].Item.Code));
+    }
+
     /// <summary>A transfer of 4 of a new item from the main store to a new store, saved through the FDM layer as its screen saves it.</summary>
     private static StockTransferVO Transferred(string itemName)
     {

@@ -47,10 +47,14 @@ namespace AccountsProj.Store
         /// One filter object kept for the form's life. dgSearch overwrites most fields from the
         /// controls on each run. Fields filled only by the selector dialogs (customer, branch, cost
         /// centre, colour, size, property) keep their last pick until their text box is emptied.
+        /// The dates default to the start of the day one month back (on 15 March, 15 February
+        /// 00:00) and the end of today (23:59:59.9999999, so movements made later today are still
+        /// inside the range); ShowForm replaces them before beginEdit shows them.
         /// </summary>
         InvoiceFDM.Search _search = new InvoiceFDM.Search
         {
-            From = DateTime.Now.AddMonths(-1)
+            From = DateTime.Now.Date.AddMonths(-1),
+            To = DateTime.Now.Date.AddDays(1).AddTicks(-1)
         };
 
         int _navBarControl1Height;
@@ -157,12 +161,9 @@ namespace AccountsProj.Store
             cbInvoiceKind.DataSourceEnum(typeof(InvoiceVO.Kinds));
             cbInvoiceType.DataSourceEnum(typeof(InvoiceVO.InvoiceTypes));
             cbMovementFilter.DataSourceEnum(typeof(InvoiceVO.MovementFilters));
-            // Start of the day one month back. For example, on 15 March the range starts at 15
-            // February 00:00.
-            dtFrom.DateTime = DateTime.Now.Date.AddMonths(-1);
-            // Today's date plus one day, minus one tick, gives 23:59:59.9999999 today. Movements
-            // made later today are still inside the range.
-            dtToDate.DateTime = DateTime.Now.Date.AddDays(1).AddTicks(-1);
+            // The default range, or the range a caller passed through ShowForm.
+            dtFrom.DateTime = _search.From;
+            dtToDate.DateTime = _search.To;
             // This shows a branch passed in through ShowForm. dgSearch clears _search.Branch when
             // this box is empty, so without this line a passed branch would be dropped on the
             // first search.
@@ -1160,7 +1161,7 @@ namespace AccountsProj.Store
 
         /// <summary>
         /// Entry point for opening the report pre-filtered from another screen. The values go into
-        /// _search before OpenForm so that Load reads them. beginEdit shows the branch and
+        /// _search before OpenForm so that Load reads them. beginEdit shows the dates, branch and
         /// representatives, and dgSearch then reads the dates from the date controls.
         /// </summary>
         public void ShowForm(ItemVO item, DateTime from, DateTime to, BranchVO branch,IList<Guid> representativeIdList)
