@@ -153,6 +153,19 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
             && o.Status == Data.VO.ItemPriceChangeDetailVO.Statuses.OnTheSchedule);
     }
 
+    /// <summary>A new change of an item's price saved at once with the effect date it was given is kept, not refused as a past date.</summary>
+    [Fact]
+    public void A_new_item_price_change_saved_with_the_effect_date_it_was_given_is_kept()
+    {
+        var tea = PricedItem("Green tea", 10m);
+        var items = new ItemFDM();
+        var change = items.GetNewItemPriceChangeVO().GetAwaiter().GetResult();
+        change.LocalName = change.EnglishName = "Summer prices";
+        change.ItemPriceChangeDetails.Add(new Data.VO.ItemPriceChangeDetailVO { Item = tea, OldSalePrice = 10m, NewSalePrice = 11m, ItemPriceChange = change });
+        items.Persist(change).GetAwaiter().GetResult();
+        Assert.NotNull(items.GetItemPriceChangeVOByID(change.Id).GetAwaiter().GetResult());
+    }
+
     [Fact]
     public void The_currency_list_adds_a_currency_saved_on_its_item_screen()
     {

@@ -1159,10 +1159,9 @@ namespace Business.Store
                 EffectDate = DateTime.Now,
                 ItemPriceChangeDetails = new List<ItemPriceChangeDetailVO>(),
             };
-            // Drops only the seconds component, so a new change defaults to the current minute;
-            // milliseconds are left as they are, and the result can still fall a few ticks before
-            // DateTime.Now when validation runs.
-            itemPriceChange.EffectDate = itemPriceChange.EffectDate.AddSeconds(-itemPriceChange.EffectDate.Second);
+            // Moves on to the next whole minute (milliseconds are left as they are), so a new
+            // change defaults to a moment not yet past when it is saved.
+            itemPriceChange.EffectDate = itemPriceChange.EffectDate.AddSeconds(60 - itemPriceChange.EffectDate.Second);
             itemPriceChange.ItemsCount = itemPriceChange.ItemPriceChangeDetails.Count;
             itemPriceChange.Code = await dao.GetLastItemPriceChangeCode();
             if (string.IsNullOrEmpty(itemPriceChange.Code))
