@@ -512,6 +512,34 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void The_default_accounts_screen_gives_the_picked_account_to_the_focused_row_of_a_sorted_grid()
+    {
+        var cash = TestAccounts.New("Main cash").GetAwaiter().GetResult();
+        var screen = Open<frmAccountDefaultIndex>();
+        var grid = (GridControl)screen.Controls.Find("gcAccountDefault", true)[0];
+        var view = (ColumnView)grid.MainView;
+        UiSession.Until(() => view.RowCount > 1);
+        // The user sorts by the role (header clicked, twice if the first row stays), so the first row shown is not the first listed.
+        var role = grid.Grid.Columns.Cast<DataGridViewColumn>().First(o => (o.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "TypeDescription");
+        for (var i = 0; i < 2 && view.GetDataSourceRowIndex(0) == 0; i++)
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)!
+                .Invoke(grid.Grid, [new DataGridViewCellMouseEventArgs(role.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))]);
+        Assert.NotEqual(0, view.GetDataSourceRowIndex(0));
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Account.Code"];
+        var row = (AccountDefaultVO)view.GetRow(0);
+        // Enter on the code cell opens the account search; it lists no accounts for this search here, so the pick is handed
+        // back as the dialog hands it.
+        using var picking = WhenShown<frmServerSelect>(select =>
+        {
+            AppHelper.Obj = cash;
+            select.Close();
+        });
+        typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, [new KeyEventArgs(Keys.Enter)]);
+        Assert.Equal(cash.Id, row.Account?.Id);
+    }
+
+    [Fact]
     public void The_recycle_bin_lists_a_deleted_voucher_and_restores_it()
     {
         Ribbon.SignIn();

@@ -254,7 +254,7 @@ namespace AccountsProj.Accounts
                             // than an AccountVO leaves the row unchanged.
                             if (AppHelper.Obj is Accounts.AccountVO)
                             {
-                                ((IList<Accounts.AccountDefaultVO>)gvAccountDefault.DataSource)[gvAccountDefault.FocusedRowHandle].Account = AppHelper.Obj as Accounts.AccountVO;
+                                ((IList<Accounts.AccountDefaultVO>)gvAccountDefault.DataSource)[gvAccountDefault.GetDataSourceRowIndex(gvAccountDefault.FocusedRowHandle)].Account = AppHelper.Obj as Accounts.AccountVO;
                                 // Re-reads the bound list so the field and the grid keep pointing
                                 // at the same instance for the next save.
                                 _list = (IList<Accounts.AccountDefaultVO>)gcAccountDefault.DataSource;
@@ -288,7 +288,7 @@ namespace AccountsProj.Accounts
 
                             if (AppHelper.Obj is Accounts.AccountVO)
                             {
-                                ((IList<Accounts.AccountDefaultVO>)gvAccountDefault.DataSource)[gvAccountDefault.FocusedRowHandle].Account = AppHelper.Obj as Accounts.AccountVO;
+                                ((IList<Accounts.AccountDefaultVO>)gvAccountDefault.DataSource)[gvAccountDefault.GetDataSourceRowIndex(gvAccountDefault.FocusedRowHandle)].Account = AppHelper.Obj as Accounts.AccountVO;
                                 _list = (IList<Accounts.AccountDefaultVO>)gcAccountDefault.DataSource;
                                 gvAccountDefault.RefreshData();
                             }
