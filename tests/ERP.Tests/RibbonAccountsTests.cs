@@ -245,6 +245,30 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new CostCenterDAO().GetBy("", CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult(), o => o.LocalName == "Warehouse");
     }
 
+    /// <summary>Cost centre item screen (new): a name and the code of a stored cost centre, Save: refused (error shown), the name typed stays.</summary>
+    [Fact]
+    public void CostCenterRefusedSaveKeepsTheEntry()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        var centres = new CostCenterFDM();
+        var office = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
+        (office.LocalName, office.EnglishName, office.Code) = ("Head office", "Head office", "HO");
+        centres.Persist(office).GetAwaiter().GetResult();
+        UiSession.UseFormsContext();
+        AppServer.BaseForm.AppFormBase.currentObj = null;
+        using var item = new AccountsProj.Accounts.frmCostCenterItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbNumber", true)[0].Text != "");
+        item.Controls.Find("tbLocalName", true)[0].Text = item.Controls.Find("tbEnglishName", true)[0].Text = "Warehouse";
+        item.Controls.Find("tbCode", true)[0].Text = "HO";
+        UiSession.Press(item, "tsCostCenterItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Ribbon.Wait(0.5, () => false);
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        Assert.Equal("Warehouse", item.Controls.Find("tbLocalName", true)[0].Text);
+    }
+
     /// <summary>
     /// Cost centre report: a group of cost centres (entered as a group on the cost centre screen) picked, Refresh: the posted
     /// line on a cost centre under it shows.

@@ -234,11 +234,11 @@ namespace AccountsProj.Accounts
             catch (Exception ex)
             {
                 AppHelper.ShowException(this, ex);
+                return;
             }
 
             // In new-entry mode each save is followed by a fresh record from GetNew, so the next
-            // save creates another item. This block sits outside the try, so it also runs after a
-            // Persist error has been shown.
+            // save creates another item. A failed save returns above and keeps what was typed.
             if (_isNew)
             {
                 await newCostCenter();
