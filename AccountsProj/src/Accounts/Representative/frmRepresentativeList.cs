@@ -256,7 +256,7 @@ namespace AccountsProj.Accounts.Representative
                     await RepresentativeAdd();
                     break;
                 case "btnEdit":
-                    RepresentativeEdit();
+                    await RepresentativeEdit();
                     await refreshGrid();
                     break;
                 case "btnDelete":
@@ -310,7 +310,7 @@ namespace AccountsProj.Accounts.Representative
             await refreshGrid();
             treeListViewState.LoadState();
         }
-        private async void RepresentativeEdit()
+        private async Task RepresentativeEdit()
         {
             try
             {
