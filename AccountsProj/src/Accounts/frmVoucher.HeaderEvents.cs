@@ -224,7 +224,7 @@ namespace AccountsProj.Accounts
                 cbType.EditValue = _voucher.VoucherType;
 
             if (_voucherProperty == null)
-                _voucherProperty = await _fdm.GetVoucherPropertyBy(_voucherProperty);
+                _voucherProperty = await _fdm.GetVoucherPropertyBy(_voucher.VoucherProperty);
 
             // Default accounts are replaced only on an unsaved voucher. Cash uses the bank
             // account, Deffered uses the PDC account when one is set, and None uses the opposite
