@@ -237,9 +237,10 @@ namespace AccountsProj.Common
                     // or new-item row, so nothing is written.
                     if (gridView.FocusedRowHandle >= 0)
                     {
-                        // The price cell receives the enum member's name as text, not a number,
-                        // for the focused row.
-                        gridView.SetFocusedRowCellValue(viewStage.Columns["ItemPrice"], ((ItemRawVO.PricePolicies)PricePolicy).ToString());
+                        // The only policy, Automatic, prices the focused row from its formula on
+                        // the made item.
+                        var row = (ItemRawVO)gridView.GetRow(gridView.FocusedRowHandle);
+                        gridView.SetFocusedRowCellValue(viewStage.Columns["ItemPrice"], CalculateItemPriceFormula(row.ItemParent, row.ItemPriceFormula));
                     }
 
                 }
