@@ -296,6 +296,20 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(MaintenanceContractVO.Statuses.Cancelled, Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Id == contract.Id).Status);
     }
 
+    /// <summary>A stored cancellation whose code is not a number, shown with Last on the cancelling screen: its number and note are shown.</summary>
+    [Fact]
+    public void A_contract_cancel_with_a_text_code_is_shown_on_its_screen()
+    {
+        var cancels = new ContractCancelFDM();
+        var cancel = Query(cancels.GetNew(null));
+        (cancel.Code, cancel.Note, cancel.MaintenanceContract) = ("CC-" + cancel.Number, "Moved away", Contract("Contract Z"));
+        Query(cancels.Persist(cancel));
+        Work("frmContractCancel",
+            On("frmContractCancel", f => Press(f, "tsContractCancel", "btnLast"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            On("frmContractCancel", _ => { }, f => f.Controls.Find("tbNote", true)[0].Text == "Moved away"
+                && f.Controls.Find("tbNumber", true)[0].Text == cancel.Number.ToString()));
+    }
+
     [Fact]
     public void The_contract_cancel_report_lists_a_cancelled_contract()
     {

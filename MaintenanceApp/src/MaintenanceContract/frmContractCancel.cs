@@ -143,10 +143,6 @@ namespace MaintenanceApp.MaintenanceContract
                     _contractCancel = await _fdm.GetNew(_contractCancel);
                 }
                 tbCode.Text = _contractCancel.Code;
-                // The number is always re-derived from the code on load, so a code such as "42"
-                // shows 42; a non-numeric or empty code throws and is reported by the catch below,
-                // leaving later fields unfilled.
-                _contractCancel.Number = Convert.ToInt32(_contractCancel.Code);
                 tbNumber.Text = _contractCancel.Number.ToString();
                 tbSpecialNumber.Text = _contractCancel.SpecialNumber;
                 dtCanceledDate.DateTime = _contractCancel.CanceledDate;
