@@ -421,7 +421,7 @@ namespace MaintenanceApp.MaintenanceJob
 
         private void stbCustomer_SelectClick(object sender, EventArgs e)
         {
-            _maintenanceJob.Customer = sender.As<WinButtonEdit>().ShowEntitySelect(Data.VO.Commons.SearchKinds.InsuranceCompany) as Data.VO.Accounts.CustomerSupplierVO;
+            _maintenanceJob.Customer = sender.As<WinButtonEdit>().ShowEntitySelect(Data.VO.Commons.SearchKinds.CustomerSupplierCustomerSelect) as Data.VO.Accounts.CustomerSupplierVO;
             if (_maintenanceJob.Customer != null)
                 populateCustomerInfo();
         }
