@@ -605,7 +605,7 @@ namespace CRM
             // 
             // dtCheckOutTime
             // 
-            this.dtCheckOutTime.DateTypes = WinControls.DevExpressControls.DateTypes.Date;
+            this.dtCheckOutTime.DateTypes = WinControls.DevExpressControls.DateTypes.DateTime;
             this.dtCheckOutTime.EditValue = new System.DateTime(2025, 9, 25, 9, 24, 55, 287);
             this.dtCheckOutTime.Label = "Check OutTime";
             this.dtCheckOutTime.LabelArabic = "وقت المغادرة";
@@ -620,14 +620,14 @@ namespace CRM
             this.dtCheckOutTime.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtCheckOutTime.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
-            this.dtCheckOutTime.Properties.MaskSettings.Set("mask", "d");
+            this.dtCheckOutTime.Properties.MaskSettings.Set("mask", "G");
             this.dtCheckOutTime.Properties.UseMaskAsDisplayFormat = true;
             this.dtCheckOutTime.Size = new System.Drawing.Size(156, 20);
             this.dtCheckOutTime.TabIndex = 13;
             // 
             // dtCheckInTime
             // 
-            this.dtCheckInTime.DateTypes = WinControls.DevExpressControls.DateTypes.Date;
+            this.dtCheckInTime.DateTypes = WinControls.DevExpressControls.DateTypes.DateTime;
             this.dtCheckInTime.EditValue = new System.DateTime(2025, 9, 25, 9, 24, 55, 298);
             this.dtCheckInTime.Label = "CheckIn Time";
             this.dtCheckInTime.LabelArabic = "وقت الوصول";
@@ -642,7 +642,7 @@ namespace CRM
             this.dtCheckInTime.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtCheckInTime.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
-            this.dtCheckInTime.Properties.MaskSettings.Set("mask", "d");
+            this.dtCheckInTime.Properties.MaskSettings.Set("mask", "G");
             this.dtCheckInTime.Properties.UseMaskAsDisplayFormat = true;
             this.dtCheckInTime.Size = new System.Drawing.Size(156, 20);
             this.dtCheckInTime.TabIndex = 11;

@@ -70,6 +70,22 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => Lists(list, "gcTaskEventList", "Measure the site again"));
     });
 
+    /// <summary>An event checked in at 10:30 opened with Edit: its check-in editor shows the time of day.</summary>
+    [Fact]
+    public void The_task_event_screen_shows_the_check_in_time_of_day() => Work("frmTaskEventList", "frmTaskEventList", seed: () => Event("Meet the owner", DateTime.Today.AddHours(10.5)), use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcTaskEventList", "Meet the owner"));
+        Grid(list, "gcTaskEventList").FocusedRowHandle = Row(list, "gcTaskEventList", "Meet the owner");
+        string? shown = null;
+        OnDialog("frmTaskEvent", o => o.Controls.Find("tbNumber", true)[0].Text != "", item =>
+        {
+            // The picker shows its value in its pattern.
+            var time = (DateEdit)item.Controls.Find("dtCheckInTime", true)[0];
+            shown = time.Value.ToString(time.CustomFormat);
+        }, () => UiSession.Press(list, "tsTaskEventList", "btnEdit"));
+        Assert.Contains("10:30", shown);
+    });
+
     [Fact]
     public void The_task_event_dashboard_shows_a_stored_event() => Work("frmTaskEventDashboard", "frmTaskEventDashboard", seed: () => Event("Measure the site"),
         use: board => UiSession.Until(() => Grid(board, "gcTaskEventList").GetRow(0) is TaskEventVO { Subject: "Measure the site" }));
@@ -454,12 +470,15 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 
     static bool Lists(Form form, string grid, string text) => Row(form, grid, text) >= 0;
 
-    static void Event(string subject)
+    static void Event(string subject, DateTime? checkIn = null)
     {
         var events = new TaskEventFDM();
         var visit = events.NewTaskEvent(Task("Site survey")).GetAwaiter().GetResult();
         visit.LocalName = visit.EnglishName = "First visit";
         visit.Subject = subject;
+        // A meeting, whose tab holds the check-in time.
+        if (checkIn != null)
+            (visit.EventType, visit.CheckInTime) = (TaskEventVO.EventTypes.Meeting, checkIn);
         events.Persist(visit).GetAwaiter().GetResult();
     }
 
