@@ -42,11 +42,11 @@ namespace WinUpdateApp
             string fileName = "ERP32.zip";
 
             if (System.Environment.Is64BitOperatingSystem)
-                fileName = "$/ERP64.zip";
+                fileName = "ERP64.zip";
 
 
 
-            string fullPath = "/ERPCoreUpdate/ERP64.zip";
+            string fullPath = "/ERPCoreUpdate/" + fileName;
 
             string? filePath = ConfigurationManager.AppSettings["UpdateFolder"] ?? @"C:\temp";
 
