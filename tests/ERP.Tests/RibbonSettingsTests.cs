@@ -297,6 +297,7 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
         SavesAndShowsAgain(settings, "Tax", "tbPercentageTax", "15", "tbEnglishName", "VAT", "tbLocalName", "ضريبة",
             "tbEnglishNamePurchase", "Input VAT", "tbLocalNamePurchase", "ضريبة المشتريات", "tbPercentagePurchase", "5");
         SavesAndShowsAgain(settings, "Customers", "tbnCustomerShowLimit", "40");
+        SavesAndShowsAgain(settings, "Vouchers", "dtFinancialYearStart", "01/01/2027 00:00", "dtFinancialYearEnd", "12/31/2027 00:00");
         SavesAndShowsAgain(settings, "StoringPolicy", "tbEarnPoint", "3");
         SavesAndShowsAgain(settings, "controlItemSetting", "tbnItemShowLimit", "60");
         SavesAndShowsAgain(settings, "ItemQR", "tbDigitsCount", "13");
@@ -830,6 +831,8 @@ public class RibbonSettingsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         if (parent.Controls.Find(name, true)[0] is NumericUpDown number)
             number.Value = decimal.Parse(text);
+        else if (parent.Controls.Find(name, true)[0] is DateEdit date)
+            date.EditValue = text;
         else
             parent.Controls.Find(name, true)[0].Text = text;
     }

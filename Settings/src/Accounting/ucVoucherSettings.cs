@@ -49,6 +49,8 @@ namespace Settings.Accounting
             // defaults if null
             if (_voucherSettings == null)            
                 _voucherSettings = new VoucherSettingsVO();
+            dtFinancialYearStart.EditValue = _voucherSettings.FinancialYearStart;
+            dtFinancialYearEnd.EditValue = _voucherSettings.FinancialYearEnd;
             
         }
 
@@ -59,6 +61,8 @@ namespace Settings.Accounting
 
         private async Task endEdit()
         {
+            _voucherSettings.FinancialYearStart = dtFinancialYearStart.EditValue as DateTime?;
+            _voucherSettings.FinancialYearEnd = dtFinancialYearEnd.EditValue as DateTime?;
             // Whatever Persist returns is shown unchanged as the message text.
             MessageBox.Show(await _fdm.Persist(_voucherSettings));
         }
