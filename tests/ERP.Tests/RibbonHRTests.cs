@@ -841,6 +841,24 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void A_vacation_picked_after_the_employee_on_the_redemption_screen_works_out_the_amount_of_its_once_off_rule() =>
+        Work("frmVacationRedemption", "frmVacationRedemption", form =>
+        {
+            using var picks = Picks("Anas", "Anas annual");
+            Raise(Find(form, "stbEmployee"), "OnSelectClick");
+            Raise(Find(form, "stbVacation"), "OnSelectClick");
+            UiSession.Until(() => decimal.TryParse(Find(form, "tbOnceOffAmount").Text, out var amount) && amount == 100m);
+        }, () =>
+        {
+            EmployeeWithSalary("Anas", 3000, 0, 0);
+            var rule = new OnceOffCalculationSettingVO { EnglishName = "Anas per day", Type = OnceOffCalculationSettingVO.Types.Formula, MathEquation = "[Basic] / 30" };
+            new OnceOffCalculationSettingFDM().Persist(rule).GetAwaiter().GetResult();
+            var vacation = NewVacation("Anas annual", VacationVO.VacationKinds.Annual);
+            vacation.OnceOffCalculation = rule;
+            new VacationFDM().Persist(vacation).GetAwaiter().GetResult();
+        });
+
+    [Fact]
     public void The_return_from_vacation_report_shows_a_stored_return() =>
         Work("frmReturnFromVacationReport", "frmReturnFromVacationReport",
             report => UiSession.Until(() => Rows<ReturnVacationVO>(report, "gcReturnVacationList").Any(o => o.Employee?.Name == "Rana")), () =>

@@ -286,6 +286,7 @@ namespace HRApp.Vacation
                 _vacationRedemption.OnceOffElement = _vacationRedemption.Vacation.OnceOffElement;
                 stbOnceOffElement.Text = _vacationRedemption.OnceOffElement?.Name;
                 await getBalanceOfVacation();
+                await AmountCalaculate();
             }
 
         }
