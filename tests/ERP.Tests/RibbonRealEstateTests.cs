@@ -296,6 +296,23 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(MaintenanceContractVO.Statuses.Cancelled, Query(new MaintenanceDAO().GetAll<MaintenanceContractVO>()).Single(o => o.Id == contract.Id).Status);
     }
 
+    /// <summary>A stored cancellation shown with Last, its contract's selection screen closed with nothing chosen, Save: it keeps its contract.</summary>
+    [Fact]
+    public void A_contract_cancel_saved_after_a_closed_contract_selection_keeps_its_contract()
+    {
+        var cancels = new ContractCancelFDM();
+        var cancel = Query(cancels.GetNew(null));
+        (cancel.Note, cancel.MaintenanceContract) = ("Selection closed", Contract("Contract V"));
+        Query(cancels.Persist(cancel));
+        Work("frmContractCancel",
+            On("frmContractCancel", f => Press(f, "tsContractCancel", "btnLast"), f => f.Controls.Find("tbCode", true)[0].Text != ""),
+            On("frmContractCancel", f => Raise(Find<Control>(f, "stbContract"), "OnSelectClick"), f => f.Controls.Find("tbNote", true)[0].Text == "Selection closed"),
+            On("frmServerSelect", f => f.Close(), Shows("frmServerSelect", "gcSelect", row => (row as AppBaseEntity)?.Name == "Contract V").Ready),
+            On("frmContractCancel", f => Press(f, "tsContractCancel", "btnSave")),
+            Until(() => !Application.OpenForms.Cast<Form>().Any(o => o.Name == "frmContractCancel")));
+        Assert.Equal("Contract V", Query(new MaintenanceDAO().GetAll<ContractCancelVO>()).Single(o => o.Id == cancel.Id).MaintenanceContract?.Name);
+    }
+
     /// <summary>A stored cancellation whose code is not a number, shown with Last on the cancelling screen: its number and note are shown.</summary>
     [Fact]
     public void A_contract_cancel_with_a_text_code_is_shown_on_its_screen()

@@ -188,8 +188,9 @@ namespace MaintenanceApp.MaintenanceContract
 
         private void stbContract_SelectClick(object sender, EventArgs e)
         {
-            // A cancelled selection or a non-contract result leaves the contract null.
-            _contractCancel.MaintenanceContract = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.MaintenanceContract) as MaintenanceContractVO;
+            // A cancelled selection or a non-contract result keeps the contract already chosen.
+            _contractCancel.MaintenanceContract = (sender as WinButtonEdit).ShowEntitySelect(SearchKinds.MaintenanceContract) as MaintenanceContractVO ?? _contractCancel.MaintenanceContract;
+            stbContract.Text = _contractCancel.MaintenanceContract?.Name;
         }
 
         private async Task loadLinks()
