@@ -95,6 +95,30 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.NotNull(new AccountDAO().GetAccountByName("Cash box").GetAwaiter().GetResult());
     }
 
+    /// <summary>Account item screen (a stored account): another account type and the budget box cleared, Save: refused (error shown), the stored account keeps its type.</summary>
+    [Fact]
+    public void AccountRefusedSaveKeepsTheAccount()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        var account = Account("Safe");
+        var type = account.AccountType;
+        UiSession.UseFormsContext();
+        AppServer.AppCode.AppHelper.Account = account;
+        using var item = new AccountsProj.Accounts.frmAccountItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "Safe");
+        ((DevExpress.XtraEditors.BaseEdit)item.Controls.Find("cbAccountType", true)[0]).EditValue = type == AccountVO.AccountTypes.Expenses ? AccountVO.AccountTypes.Income : AccountVO.AccountTypes.Expenses;
+        item.Controls.Find("tbBudget", true)[0].Text = "";
+        UiSession.Press(item, "tsAccountItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Ribbon.Wait(1, () => false);
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        AppServer.AppCode.AppHelper.Account = null;
+        SessionManager.Session.Refresh(account);
+        Assert.Equal(type, account.AccountType);
+    }
+
     /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
     [Fact]
     public void Bank()

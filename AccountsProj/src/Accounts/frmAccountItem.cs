@@ -245,14 +245,14 @@ namespace AccountsProj.Accounts
 
         /// <summary>
         /// Copies the control values back into _account. A conversion failure, such as non-numeric
-        /// budget or code text, is shown to the user and the rest of the copy is skipped, with no
-        /// signal to the caller.
+        /// budget or code text, is shown to the user and the rest of the copy is skipped; false
+        /// then tells the caller not to go on.
         /// </summary>
-        void EndEdit()
+        bool EndEdit()
         {
             if (!ValidationConstraints())
             {
-                return;
+                return false;
             }
 
             try
@@ -278,11 +278,12 @@ namespace AccountsProj.Accounts
                     _account.Parent = null;
                 }
                 _account.Branch = (BranchVO)cbBranch.GetSelectedEntity;
-
+                return true;
             }
             catch (Exception ex)
             {
                 AppHelper.ShowException(this, ex);
+                return false;
             }
         }
         /// <summary>
@@ -299,7 +300,8 @@ namespace AccountsProj.Accounts
             string statusMessage = "";
             try
             {
-                EndEdit();
+                if (!EndEdit())
+                    return;
 
                 statusMessage = await _fdm.Persist(_account);
 
@@ -410,7 +412,8 @@ namespace AccountsProj.Accounts
                         // The sheet is read before EndEdit so the import gets the current form
                         // values; the form closes after any import that does not throw.
                         DataTable dt = new AppServer.ExcelSheet.ExcelHelper().OpenExcelFile(true);
-                        EndEdit();
+                        if (!EndEdit())
+                            return;
                         var mesg = await _fdm.ImportFromExcel(_account, dt);
                         AppHelper.ShowMessage(this, mesg);
                         this.Close();
