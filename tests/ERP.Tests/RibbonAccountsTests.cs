@@ -293,6 +293,35 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal("Warehouse", item.Controls.Find("tbLocalName", true)[0].Text);
     }
 
+    /// <summary>Cost centre item screen: a cost centre with a start and an end date, Next to one stored without them, Save: the second does not take the first one's dates.</summary>
+    [Fact]
+    public void CostCenterNextToOneWithoutDates()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        var centres = new CostCenterFDM();
+        var dated = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
+        (dated.LocalName, dated.EnglishName, dated.StartDate, dated.EndDate) = ("Site A", "Site A", new DateTime(2020, 3, 1), new DateTime(2030, 5, 1));
+        centres.Persist(dated).GetAwaiter().GetResult();
+        var plain = centres.GetNew(null, CostCenterVO.ObjectKinds.Normal).GetAwaiter().GetResult();
+        plain.LocalName = plain.EnglishName = "Site B";
+        centres.Persist(plain).GetAwaiter().GetResult();
+        UiSession.UseFormsContext();
+        AppServer.BaseForm.AppFormBase.currentObj = dated;
+        using var item = new AccountsProj.Accounts.frmCostCenterItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "Site A");
+        UiSession.Press(item, "tsCostCenterItem", "btnNext");
+        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "Site B");
+        UiSession.Press(item, "tsCostCenterItem", "btnSave");
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        Ribbon.Wait(1, () => false);
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        SessionManager.Session.Refresh(plain);
+        Assert.NotEqual(new DateTime(2020, 3, 1), plain.StartDate.Date);
+        Assert.NotEqual(new DateTime(2030, 5, 1), plain.EndDate.Date);
+    }
+
     /// <summary>
     /// Cost centre report: a group of cost centres (entered as a group on the cost centre screen) picked, Refresh: the posted
     /// line on a cost centre under it shows.

@@ -148,10 +148,10 @@ namespace AccountsProj.Accounts
             tbNumber.Text = this._costCenter.Number.ToString();
             tbCode.Text = _costCenter.Code;
             tbApproximateCost.Text = _costCenter.ApproximateCost.ToString();
-            // Dates in year 1900 or earlier count as unset. The picker is then not assigned and
-            // keeps its previous value.
-            if (_costCenter.EndDate.Year > 1900) dtEndDate.DateTime = _costCenter.EndDate;
-            if (_costCenter.StartDate.Year > 1900) dtStartDate.DateTime = _costCenter.StartDate;
+            // Dates in year 1900 or earlier count as unset. The picker then shows today, the date
+            // it starts with, not the previous record's date.
+            dtEndDate.DateTime = _costCenter.EndDate.Year > 1900 ? _costCenter.EndDate : DateTime.Now;
+            dtStartDate.DateTime = _costCenter.StartDate.Year > 1900 ? _costCenter.StartDate : DateTime.Now;
             tbLocalName.Text = _costCenter.LocalName;
             tbEnglishName.Text = _costCenter.EnglishName;
             tbManager.Text = _costCenter.Manager;
