@@ -541,6 +541,23 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.True(voucher.IsPost && voucher.VoucherItems.Single(o => o.Account.Id == share.Id).InputDebit == 52);
     }
 
+    /// <summary>Account allocation: New (no voucher yet), the allocator picked, Print (default): the preview shows the allocation's date.</summary>
+    [Fact]
+    public void AccountAllocationDefaultPrint()
+    {
+        AccountVO debit = null!;
+        string preview = null!;
+        Works("frmAccountAllocationIndex", "frmAccountAllocationIndex", screen => OnDialog("frmAccountAllocationItem", dialog =>
+        {
+            var lines = (GridControl)dialog.Controls.Find("gcAccountAllocation", true)[0];
+            Pick(dialog, "stbAccountAllocation", debit.Id, debit.Code.ToString());
+            UiSession.Until(() => lines.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO> rows && rows.Any(o => o.IsAccountAllocator));
+            OnDialog("PrintPreviewForm", print => preview = string.Join(Environment.NewLine, print.Controls.OfType<TextBox>().Single().Lines),
+                () => UiSession.Press(dialog, "tsAccountAllocation", "btnPrintDefault"));
+        }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd")), () => debit = PostedVoucher(53).Debit);
+        Assert.Contains(DateTime.Today.ToShortDateString(), preview);
+    }
+
     /// <summary>Account allocation: an allocator of 90 over two accounts with no share yet, kind Value chosen: each account gets 45.</summary>
     [Fact]
     public void AccountAllocationByValue()

@@ -297,7 +297,7 @@ namespace AccountsProj.Accounts.Allocation
                         new Tuple<string, string>( this.Text,this.Text),
                         new Tuple<string, string>( AppHelper.RightToLeft?stbAccountAllocation.LabelArabic:stbAccountAllocation.Label, _accountAllocation.AccountAllocator.Name),
                         new Tuple<string, string>( AppHelper.RightToLeft?tbCode.LabelArabic: tbCode.Label,  _accountAllocation.Code.ToString()),
-                        new Tuple<string, string>( AppHelper.RightToLeft? dtVoucherDate.LabelArabic:dtVoucherDate.Label, _accountAllocation.Voucher.VoucherDate.ToShortDateString()),
+                        new Tuple<string, string>( AppHelper.RightToLeft? dtVoucherDate.LabelArabic:dtVoucherDate.Label, _accountAllocation.AllocationDate.ToShortDateString()),
                         new Tuple<string, string>( AppHelper.RightToLeft?cbKind.LabelArabic: cbKind.Label,  _accountAllocation.Kind.ToString()),
                         new Tuple<string, string>( AppHelper.RightToLeft?tbNote.LabelArabic: tbNote.Label,  _accountAllocation.Note),
                     };
