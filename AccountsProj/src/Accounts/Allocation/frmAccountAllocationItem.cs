@@ -549,9 +549,10 @@ namespace AccountsProj.Accounts.Allocation
             }
             else if (account is AccountVO)
             {
-                // Center and income accounts found by code or name are never placed on a row here.
+                // Center and income accounts found by code or name are not placed on a row here;
+                // the row takes the account picked in their dialog, if any.
                 if(account.AccountType == AccountVO.AccountTypes.center || account.AccountType == AccountVO.AccountTypes.Income)
-                { account = null; }
+                { account = AppHelper.Obj as AccountVO; }
             }
 
             if (account != null)
