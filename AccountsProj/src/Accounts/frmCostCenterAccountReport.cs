@@ -484,7 +484,7 @@ namespace AccountsProj.Accounts
         CostCenterVO.DateRanges dateRange;
         /// <summary>
         /// For the age groupings this fills tbIntervalNumeric with a default bucket size: 1, 30, 7
-        /// or 364. The user can override it before refreshing. The grouping itself is set again by
+        /// or 2. The user can override it before refreshing. The grouping itself is set again by
         /// setDateRage.
         /// </summary>
         private void cbDateRanges_SelectedValueChanged(object sender, EventArgs e)
@@ -510,7 +510,7 @@ namespace AccountsProj.Accounts
                     break;
                 case CostCenterVO.DateRanges.ChildDualYear:
                     fieldYear.GroupInterval = PivotGroupInterval.YearAge;
-                    tbIntervalNumeric.Text = "364";
+                    tbIntervalNumeric.Text = "2";
                     break;
 
             }
