@@ -1824,6 +1824,39 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((picked.PointX + 140, picked.PointY), (added.PointX, added.PointY));
     }
 
+    /// <summary>Table 9 picked on the plan and deleted, then the plan saved: the save succeeds and Table 9 stays deleted.</summary>
+    [Fact]
+    public void A_table_deleted_from_the_floor_plan_stays_deleted_when_the_plan_is_saved()
+    {
+        Ribbon.SignIn();
+        var floor = new TemplateVO { Kind = TemplateVO.Kinds.FloorPlan, LocalName = "Patio", EnglishName = "Patio" };
+        new FDM.Commons.TemplateFDM().Persist(floor).GetAwaiter().GetResult();
+        var costCenters = new CostCenterFDM();
+        var table = costCenters.GetNew(null, default).GetAwaiter().GetResult();
+        table.LocalName = table.EnglishName = "Table 9";
+        costCenters.Persist(table).GetAwaiter().GetResult();
+        var orders = new OrderFDM();
+        var property = orders.GetNew().GetAwaiter().GetResult();
+        property.LocalName = property.EnglishName = "Patio dine in";
+        property.OrderType = OrderVO.OrderTypes.DineIn;
+        property.OrderPropertyCostCenterList.Add(new OrderPropertyCostCenterVO { CostCenter = table, OrderProperty = property });
+        orders.Persist(property).GetAwaiter().GetResult();
+        var plan = Open<AccountsProj.Orders.frmFloorPlan>();
+        UiSession.Until(() => plan.Controls.Find("Table 9", true).Length > 0);
+        var button = plan.Controls.Find("Table 9", true)[0];
+        Click(button);
+        var picked = (FloorPlanVO)button.Tag;
+        UiSession.Until(() => picked.Id != Guid.Empty);
+        Click((Control)Member(plan, "btnDelete"));
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Application.OpenForms.OfType<AlertForm>().ToList().ForEach(o => o.Dispose());
+        Click((Control)Member(plan, "btnSave"));
+        UiSession.Until(() => Application.OpenForms.OfType<AlertForm>().Any());
+        NoError();
+        Assert.DoesNotContain(new FloorPlanFDM().GetFloorPlan_Tables().GetAwaiter().GetResult(), o => o.Id == picked.Id);
+    }
+
     /// <summary>The colour column of an order line offers the colours (it offered the sizes): a saved order opened again, its line given the colour Crimson and saved, keeps Crimson.</summary>
     [Fact]
     public void A_line_of_a_saved_order_opened_again_takes_a_colour_and_keeps_it()

@@ -176,6 +176,8 @@ namespace AccountsProj.Orders
                 string message = await _fdm.Delete(_simpleButton.Tag as FloorPlanVO);
                 AppHelper.ShowMessage(this, message);
                 tabControlTables.SelectedTabPage.Controls.Remove(_simpleButton);
+                _floorPlans.Remove(_simpleButton.Tag as FloorPlanVO);
+                _simpleButton = null;
             }
             catch (Exception ex)
             {
