@@ -172,8 +172,9 @@ namespace AccountsProj.Store
         private async void GvItemRow_ShownEditor(object sender, EventArgs e)
         {
 
-            // This handler runs each time an editor opens, so the same KeyDown handler is attached
-            // again to the editor then active.
+            // This handler runs each time an editor opens and the grid reuses its editors, so the
+            // KeyDown handler is detached before it is attached, leaving it on the editor once.
+            gvItemRaw.ActiveEditor.KeyDown -= GvItemRow_KeyDown;
             gvItemRaw.ActiveEditor.KeyDown += GvItemRow_KeyDown;
             if (gvItemRaw.FocusedRowHandle < 0)
                 return;
