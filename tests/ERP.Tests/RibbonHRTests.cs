@@ -376,6 +376,35 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void An_end_of_service_whose_employee_is_changed_shows_and_saves_the_deducted_vacations_of_the_new_employee()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmployeeServiceEndList", "frmEmployeeServiceEndList", list =>
+        {
+            using var picks = Picks("Salim", "Munir");
+            using var timer = Dialog("frmEmployeeServiceEnd", (o => Find(o, "tbNumber").Text != "", o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
+                (o => Rows<VacationOrderVO>(o, "gcVacationsDeducted").Any(), o => { Find(o, "stbEmployee").Text = ""; Raise(Find(o, "stbEmployee"), "OnSelectClick"); }),
+                (o => !Rows<VacationOrderVO>(o, "gcVacationsDeducted").Any(), o => UiSession.Press(o, "tsServiceEnd", "btnSave")));
+            UiSession.Press(list, "tsServiceEndList", "btnAdd");
+            UiSession.Until(() => Rows<EmployeeServiceEndVO>(list, "gcServiceEndList").Any(o => o.Employee?.Name == "Munir"));
+        }, () =>
+        {
+            employee = NewEmployee("Munir");
+            var vacation = new VacationFDM().getNewVacation().GetAwaiter().GetResult();
+            (vacation.EnglishName, vacation.VacationKind, vacation.EndOfServiceEffect) = ("Salim sick", VacationVO.VacationKinds.Sick, VacationVO.EndOfServiceEffects.Deducted);
+            new VacationFDM().Persist(vacation).GetAwaiter().GetResult();
+            var orders = new VacationOrderFDM();
+            var order = orders.GetNewVacationOrder().GetAwaiter().GetResult();
+            (order.Employee, order.Vacation) = (NewEmployee("Salim"), vacation);
+            (order.FromDate, order.ToDate) = (DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-1));
+            orders.Persist(order).GetAwaiter().GetResult();
+        });
+
+        var serviceEnd = Assert.Single(new SalaryCalculationDAO().GetAll<EmployeeServiceEndVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        Assert.Equal(0m, serviceEnd.DeductedVacationDays);
+    }
+
+    [Fact]
     public void A_vacation_order_for_an_employee_is_saved_with_its_days_and_listed()
     {
         Work("frmVacationOrderList", "frmVacationOrderList", list =>

@@ -168,8 +168,8 @@ namespace HRApp.Common
         {
             if (_employeeServiceEnd == null || _employeeServiceEnd.Employee == null) return;
 
-            // Deducted orders are fetched only once per record; once the list is set, a later tab
-            // change or employee change reuses it instead of reloading.
+            // Deducted orders are fetched only once per employee; once the list is set, a later tab
+            // change reuses it instead of reloading, and an employee change clears it.
             if (_employeeServiceEnd.DeductedVacationOrders == null)
             {
                 _employeeServiceEnd.DeductedVacationOrders = await _fdm.getDeductedVacationOrders(_employeeServiceEnd.Employee.Id);
@@ -281,6 +281,7 @@ namespace HRApp.Common
             // A cancelled selection yields null, which clears the current employee and skips the
             // recalculation below.
             _employeeServiceEnd.Employee = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.Employee) as Data.VO.HR.EmployeeVO ?? null;
+            _employeeServiceEnd.DeductedVacationOrders = null;
 
             if (_employeeServiceEnd.Employee != null)
             {
