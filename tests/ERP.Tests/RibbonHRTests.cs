@@ -275,6 +275,27 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void A_formula_element_picked_on_the_multiple_entry_screen_before_the_employee_takes_its_amount() =>
+        Work("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Hala fine");
+            UiSession.Press(list, "tsSalaryOnceOffIndex", "AddMultipleDeductionsAndAllowances");
+            Form screen = null!;
+            UiSession.Until(() => (screen = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Name == "frmMultipleDeductionsAndAllowances")) != null
+                && Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Any());
+            var lines = (GridView)((GridControl)Find(screen, "gcSalaryOnceOff")).MainView;
+            lines.FocusedRowHandle = 0;
+            lines.SetRowCellValue(0, "Element.Name", null);
+            UiSession.Until(() => Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Select(o => o.Amount).SequenceEqual([40m, 0m]));
+        }, () =>
+        {
+            var dictionary = new HRDictionaryFDM();
+            var entry = dictionary.getNewHRDictionary(HRDictionaryVO.EntityKinds.OnceOffDeduction).GetAwaiter().GetResult();
+            (entry.EnglishName, entry.Amount, entry.AmountKind) = ("Hala fine", 40, HRDictionaryVO.AmountKinds.Formula);
+            dictionary.Persist(entry).GetAwaiter().GetResult();
+        });
+
+    [Fact]
     public void The_once_off_allowances_list_lists_an_imported_batch_and_its_multiple_entry_offers_the_allowance_entries_and_rules() =>
         Work("frmSalaryOnceOffIndex_OnceOffAllowance", "frmSalaryOnceOffIndex", list =>
         {

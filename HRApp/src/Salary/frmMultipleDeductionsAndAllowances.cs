@@ -461,11 +461,11 @@ namespace HRApp.Salary
                 if (item.Element != null)
                 {
                     // Formula elements get their amount from the element's formula, evaluated
-                    // against the basic salary of the employee on the focused row.
+                    // against the basic salary of the employee on the focused row (0 before one is chosen).
                     if (item.Element.AmountKind == HRDictionaryVO.AmountKinds.Formula)
                     {
                         EmployeeVO employee_ = (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Employee;
-                        item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employee_.BasicSalary));
+                        item.Amount = Convert.ToDecimal(_fdm.FormulaCalculation(item.Element.Amount.ToString(), employee_?.BasicSalary ?? 0));
                     }
                     else { 
                     (gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle) as SalaryOnceOffItemVO).Amount =Convert.ToDecimal(item.Element.Amount);
