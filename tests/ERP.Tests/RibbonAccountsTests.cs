@@ -402,6 +402,32 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         });
     }
 
+    /// <summary>
+    /// Cost centre account report: a group picked whose cost centre has a posted line of today (700) and one of three years
+    /// back (300) on one account, the From date set before both, the two-year age grouping picked, Refresh: each shows in its own group.
+    /// </summary>
+    [Fact]
+    public void CostCenterAccountReportDualYear()
+    {
+        CostCenterVO group = null!;
+        Works("frmCostCenterAccountReport", "frmCostCenterAccountReport", screen =>
+        {
+            var pivot = (DevExpress.XtraPivotGrid.PivotGridControl)screen.Controls.Find("pivotGridControl1", true)[0];
+            Pick(screen, "stbCostCenter", group.Id);
+            UiSession.Until(() => ((GridControl)screen.Controls.Find("gcCostCenter", true)[0]).DataSource is IList<object> picked && picked.OfType<CostCenterVO>().Any(o => o.Id == group.Id));
+            ((WinControls.DevExpressControls.DevDateEdit)screen.Controls.Find("dtFromDate", true)[0]).DateTime = DateTime.Today.AddYears(-4);
+            ((DevExpress.XtraEditors.BaseEdit)screen.Controls.Find("cbDateRanges", true)[0]).EditValue = CostCenterVO.DateRanges.ChildDualYear;
+            UiSession.Press(screen, "tsTeacher", "btnRefresh");
+            UiSession.Until(() => pivot.DataSource is IList<TeacherVO> { Count: 2 });
+            var amount = string.Format(AppServer.AppCode.AppHelper.FractionDigitHideZeroShowNegative, 300m);
+            Assert.Contains(pivot.Grid.Rows[0].Cells.Cast<DataGridViewCell>(), o => o.Value as string == amount);
+        }, () =>
+        {
+            (group, var centre, var debit) = CostCenterVoucher(700);
+            PostedVoucher(300, o => (o.VoucherItems[0].Account, o.VoucherItems[0].CostCenter, o.VoucherDate) = (debit, centre, DateTime.Today.AddYears(-3)));
+        });
+    }
+
     /// <summary>Cost centre item summary: Refresh (every cost centre of the accounts reports): a sold line on such a cost centre shows.</summary>
     [Fact]
     public void CostCenterItemSummary()
@@ -1092,8 +1118,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         return lines;
     }
 
-    /// <summary>The stored vouchers of the kind.</summary>
-    static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
+    /// <summary>The stored vouchers of the kind (over the ten years back that the voucher dashboard shows).</summary>
+    static IList<VoucherVO> Vouchers(VoucherVO.VoucherKinds kind) => new VoucherDAO().GetVoucherListBy(DateTime.Today.AddYears(-10), DateTime.Today.AddYears(1),
         null, "", "", "", "", 0, 0, kind, null, null, null, "", null, new List<Guid>()).GetAwaiter().GetResult();
 
     /// <summary>The stored voucher of the kind with a line on the account (other tests' vouchers may be there too).</summary>
