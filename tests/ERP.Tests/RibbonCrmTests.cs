@@ -256,6 +256,38 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         UiSession.Until(() => pivot.Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "Crane")));
     });
 
+    /// <summary>
+    /// A depreciation dated ten days ago on a voucher of today: refreshed for today by depreciation date it is not shown;
+    /// All picked and refreshed again, it is (its voucher date is today).
+    /// </summary>
+    [Fact]
+    public void The_depreciation_report_refreshed_with_All_after_a_date_search_takes_either_date() => Work("frmDepreciationReport", "frmDepreciationReport", seed: () =>
+    {
+        Asset("Hoist", posted: true);
+        var fdm = new FixedAssetFDM();
+        var hoist = fdm.GetAll(FixedAssetVO.NodeTypes.Item).GetAwaiter().GetResult().Single(o => o.EnglishName == "Hoist");
+        hoist.Depreciations.Single().DepreciationDate = DateTime.Today.AddDays(-10);
+        fdm.Persist(hoist).GetAwaiter().GetResult();
+        RepositoryBase.SessionDisconnectAsync().GetAwaiter().GetResult();
+    }, use: report =>
+    {
+        var pivot = (PivotGridControl)report.Controls.Find("pivotGridControl1", true)[0];
+        UiSession.Until(() => pivot.DataSource != null);
+        Date(report, "dtFrom", DateTime.Today);
+        Date(report, "dtToDate", DateTime.Today);
+        var dateSearch = (LookUpEdit)report.Controls.Find("cbDateSearch", true)[0];
+        dateSearch.EditValue = Data.VO.FixedAsset.DateSearch.DepreciationDate;
+        var shown = pivot.DataSource;
+        UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
+        UiSession.Until(() => pivot.DataSource != shown);
+        Assert.DoesNotContain((IEnumerable<DepreciationVO>)pivot.DataSource!, o => o.FixedAsset?.EnglishName == "Hoist");
+        dateSearch.EditValue = Data.VO.FixedAsset.DateSearch.All;
+        shown = pivot.DataSource;
+        UiSession.Press(report, "tsfrmInvoiceOrderReport", "btnRefresh");
+        UiSession.Until(() => pivot.DataSource != shown);
+        Assert.Contains((IEnumerable<DepreciationVO>)pivot.DataSource!, o => o.FixedAsset?.EnglishName == "Hoist");
+    });
+
     [Fact]
     public void A_project_added_on_its_item_screen_is_listed() => Work("frmProjectList", "frmProjectList", list =>
     {

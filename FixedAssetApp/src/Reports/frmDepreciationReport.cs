@@ -129,10 +129,11 @@ namespace FixedAssetApp.Reports
             _search.UserIds.Add((Guid)cbUsers.Properties.Items[i].Tag);
           }
         }
-                // DateSearch is assigned only when the choice is not All. With All, the value from
-                // an earlier run is left unchanged.
+                // The All choice is passed through as All rather than left unchanged.
                 if (!(cbDateSearch.EditValue is DateSearch dateSearch) || (DateSearch)cbDateSearch.EditValue != DateSearch.All)
                     _search.DateSearch = (DateSearch)cbDateSearch.EditValue;
+                else
+                    _search.DateSearch = DateSearch.All;
                 _search.ObjectKind = (ObjectKinds)cbObjectKind.EditValue;
                 // Only Amortization and FixedAsset switch the asset columns. Any other kind leaves
                 // them as they were.
