@@ -62,6 +62,30 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
         }
     }
 
+    /// <summary>The translation screen (Ctrl+F11) of the connection dialog, with no captions stored: each box of its panels is listed once.</summary>
+    [Fact]
+    public void The_translation_screen_lists_each_control_of_a_screen_once()
+    {
+        UiSession.SignInAdministrator();
+        UiSession.UseFormsContext();
+        bool rightToLeft = AppBaseEntity.RightToLeft;
+        try
+        {
+            using var connection = new frmConnection();
+            using var translat = new frmTranslat(connection);
+            translat.Show();
+            var grid = (DevExpress.XtraGrid.GridControl)translat.Controls.Find("gcTranslat", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.TranslationVO> { Count: > 0 });
+            var rows = (IList<Data.VO.TranslationVO>)grid.DataSource;
+            Assert.Single(rows, o => o.ControlID == "MyServer");
+            Assert.Equal(rows.Count, rows.Select(o => o.ControlID).Distinct().Count());
+        }
+        finally
+        {
+            AppBaseEntity.RightToLeft = rightToLeft;
+        }
+    }
+
     [Fact]
     public void After_disconnect_the_sign_in_meets_the_licence_check_whose_refusal_closes_the_main_window()
     {

@@ -804,7 +804,7 @@ namespace AppServer.AppCode
             {
                 foreach (Control control in currentControl.Controls)
                 {
-                    translationControls.AddList(FindControls(control));
+                    FindControls(control);
                 }
             }
             return translationControls;
