@@ -684,14 +684,16 @@ namespace FixedAssetApp
                     return;
                 }
 
-                // Each user edit appends one more calculated row. The row has an empty Id until it
-                // is persisted, and endEdit looks for that empty Id.
+                // The first user edit appends the calculated row, and a later edit recalculates that
+                // same row. The row has an empty Id until it is persisted, and endEdit looks for that
+                // empty Id.
                 _depreciation.DepreciationDate = dtToDateDepreciation.DateTime;
                 _depreciation.Amortization = _amortization;
                 // The calculator's result replaces the shared _depreciation field, so the next
                 // edit starts from the object that was just added.
                 _depreciation = _fdm.DepreciaionCalculation(_depreciation);
-                _amortization.Depreciations.Add(_depreciation);
+                if (!_amortization.Depreciations.Contains(_depreciation))
+                    _amortization.Depreciations.Add(_depreciation);
                 gvDepreciationRefresh();
             }
             catch (Exception ex)

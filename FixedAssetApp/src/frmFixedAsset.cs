@@ -663,9 +663,10 @@ namespace FixedAssetApp
                 // The calculated entry has no Id yet. endEdit relies on that empty Id to ask for
                 // confirmation before it persists the entry.
                 _depreciation = _fdm.DepreciaionCalculation(_depreciation);
-                // Each user date change appends another unsaved row. Earlier unsaved rows stay in
-                // the list until the asset is saved or reloaded.
-                _fixedAsset.Depreciations.Add(_depreciation);
+                // The first user date change appends the unsaved row, and a later change
+                // recalculates that same row until the asset is saved or reloaded.
+                if (!_fixedAsset.Depreciations.Contains(_depreciation))
+                    _fixedAsset.Depreciations.Add(_depreciation);
                 gvDepreciationRefresh();
             }
             catch (Exception ex)

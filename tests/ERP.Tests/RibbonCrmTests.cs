@@ -227,6 +227,24 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal((60, 1972.60m), (insurance.CurrentDepreciationDays, insurance.CurrentDepreciationAmount));
     });
 
+    /// <summary>A new allocation's amortization date typed twice before saving: its amortizations tab lists one calculated row, on the second date.</summary>
+    [Fact]
+    public void An_allocation_date_changed_twice_before_saving_lists_one_calculated_row() => Work("frmAmortizationIndex", "frmAmortizationIndex", list =>
+        OnDialog("frmAmortization", o => o.Controls.Find("tbNumber", true)[0].Text != "", item =>
+        {
+            // An item (not a folder) has the amortizations tab.
+            ((LookUpEdit)item.Controls.Find("cbType", true)[0]).EditValue = AmortizationVO.NodeTypes.Item;
+            var tabs = (DevExpress.XtraTab.XtraTabControl)item.Controls.Find("TabFixedAsset", true)[0];
+            tabs.SelectedTabPage = tabs.TabPages[1];
+            var date = (DateEdit)item.Controls.Find("dtToDateDepreciation", true)[0];
+            date.Focus();
+            date.DateTime = DateTime.Today.AddDays(-5);
+            date.DateTime = DateTime.Today;
+            var rows = Grid(item, "gcDepreciation");
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal(DateTime.Today, ((DepreciationVO)rows.GetRow(0)).DepreciationDate);
+        }, () => UiSession.Press(list, "tsAmortizationIndex", "btnAdd")));
+
     [Fact]
     public void The_allocation_calculation_posts_a_listed_allocations_due_amount_with_its_voucher() => Work("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc", seed: () =>
     {
