@@ -125,6 +125,7 @@ namespace WinControls
         /// </summary>
         protected override async void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             if (IsFinancialYear && base.Created)
             {
                 Label = "Financial Year"; LabelArabic = "السنوات المالية";
@@ -137,8 +138,6 @@ namespace WinControls
                 Label = "Tax Period"; LabelArabic = "الفترة الضريبية";
                 DataSourceIList(await new FinancialYearDAO().GetAll(FinancialYearVO.Kinds.TaxPeriod));
             }
-
-            base.OnHandleCreated(e);
         }
 
         protected override void OnCreateControl()
