@@ -67,6 +67,38 @@ public class InvoiceTests : IClassFixture<DatabaseFixture>
         Assert.False((await fdm.GetInvoiceById(invoice.Id)).Voucher.IsPost);
     }
 
+    /// <summary>
+    /// A signed sales invoice printed while the user's files folder is missing: the export's failure is shown as an
+    /// alert, not raised unhandled on the screens' thread.
+    /// </summary>
+    [Fact]
+    public void A_signed_invoice_printed_into_a_missing_files_folder_shows_the_failure()
+    {
+        UiSession.SignInAdministrator();
+        UiSession.UseFormsContext();
+        var user = AppServer.AppCode.AppHelper.CurrentUser;
+        var path = user.FilesPath;
+        user.FilesPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString(), "missing");
+        var invoice = new InvoiceVO { Code = "S1", Signature = [1, 2, 3] };
+        Exception? unhandled = null;
+        System.Threading.ThreadExceptionEventHandler thrown = (_, e) => unhandled = e.Exception;
+        System.Windows.Forms.Application.ThreadException += thrown;
+        var alerts = System.Windows.Forms.Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().ToList();
+        try
+        {
+            AppServer.Commons.PrintHelper.SignAndAttachePDFToObject(new List<InvoiceItemVO> { new() { Invoice = invoice } }, new DevExpress.XtraReports.UI.XtraReport());
+            UiSession.Until(() => unhandled != null || System.Windows.Forms.Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any(o => !alerts.Contains(o)));
+            Assert.Null(unhandled);
+        }
+        finally
+        {
+            System.Windows.Forms.Application.ThreadException -= thrown;
+            foreach (var alert in System.Windows.Forms.Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Where(o => !alerts.Contains(o)).ToList())
+                alert.Dispose();
+            user.FilesPath = path;
+        }
+    }
+
     // An item as the item screen makes it in the group: an opening balance of 10 in the store the screen offers.
     private static async Task<ItemVO> NewItem(StoreVO group, string name)
     {

@@ -118,96 +118,104 @@ namespace AppServer.Commons
 
         public static async void SignAndAttachePDFToObject(object entity, XtraReport report, bool trigerSignature = false)
         {
-            // Anything that is not an AppBaseEntity becomes null here and matches no case, so
-            // invoice item lists fall through to the branch below. Each case saves only when the
-            // entity has a signature flag or a signature object.
-            switch (entity as AppBaseEntity)
+            try
             {
-                case SalaryOnceOffVO salaryOnceOff when salaryOnceOff.SignatureBase.HasSignature || salaryOnceOff.SignatureBase.Signature != null:
-                    // Dates are joined without zero padding: 5 March 2024 gives the suffix
-                    // _532024.
-                    string fileNameSalaryOnceOff = $"{salaryOnceOff.Code}{salaryOnceOff.Kind}_{salaryOnceOff.OnceOffDate.Day}{salaryOnceOff.OnceOffDate.Month}{salaryOnceOff.OnceOffDate.Year}";
-                    saveSignedPD(report, fileNameSalaryOnceOff);
-                    break;
-
-                case EmployeeVO employee when employee.SignatureBase.HasSignature || employee.SignatureBase.Signature != null:
-                    string fileNameEmployee = $"{employee.Code}{employee.Name}_{employee.DateOfBirth.Day}{employee.DateOfBirth.Month}{employee.DateOfBirth.Year}";
-                    saveSignedPD(report, fileNameEmployee);
-                    break;
-
-
-                case ReturnVacationVO returnVacation when returnVacation.SignatureBase.HasSignature || returnVacation.SignatureBase.Signature != null:
-                    string fileNameReturnVacation = $"{returnVacation.Code}{returnVacation.Employee.Name}_{returnVacation.ReturnDate.Day}{returnVacation.ReturnDate.Month}{returnVacation.ReturnDate.Year}";
-                    saveSignedPD(report, fileNameReturnVacation);
+                // Anything that is not an AppBaseEntity becomes null here and matches no case, so
+                // invoice item lists fall through to the branch below. Each case saves only when the
+                // entity has a signature flag or a signature object.
+                switch (entity as AppBaseEntity)
+                {
+                    case SalaryOnceOffVO salaryOnceOff when salaryOnceOff.SignatureBase.HasSignature || salaryOnceOff.SignatureBase.Signature != null:
+                        // Dates are joined without zero padding: 5 March 2024 gives the suffix
+                        // _532024.
+                        string fileNameSalaryOnceOff = $"{salaryOnceOff.Code}{salaryOnceOff.Kind}_{salaryOnceOff.OnceOffDate.Day}{salaryOnceOff.OnceOffDate.Month}{salaryOnceOff.OnceOffDate.Year}";
+                        saveSignedPD(report, fileNameSalaryOnceOff);
                         break;
 
-                case VacationOrderVO vacationOrder when vacationOrder.SignatureBase.HasSignature || vacationOrder.SignatureBase.Signature != null:
-                    string fileNameVacationOrder = $"{vacationOrder.Code}{vacationOrder.Employee.Name}_{vacationOrder.OrderDate.Day}{vacationOrder.OrderDate.Month}{vacationOrder.OrderDate.Year}";
-                    saveSignedPD(report, fileNameVacationOrder);
-                    break;
-
-                case VacationRequestVO vacationRequest when vacationRequest.SignatureBase.HasSignature || vacationRequest.SignatureBase.Signature != null:
-                    string fileNameVacationRequest = $"{vacationRequest.Code}{vacationRequest.Employee.Name}_{vacationRequest.FromDate.Day}{vacationRequest.FromDate.Month}{vacationRequest.FromDate.Year}";
-                    saveSignedPD(report, fileNameVacationRequest);
-                    break;
-
-                case EmployeeServiceEndVO employeeServiceEnd when employeeServiceEnd.SignatureBase.HasSignature || employeeServiceEnd.SignatureBase.Signature != null:
-                    string fileNameEmployeeServiceEnd = $"{employeeServiceEnd.Code}{employeeServiceEnd.Employee.Name}_{employeeServiceEnd.SubmissionDate.Day}{employeeServiceEnd.SubmissionDate.Month}{employeeServiceEnd.SubmissionDate.Year}";
-                    saveSignedPD(report, fileNameEmployeeServiceEnd);
-                    break;
-
-                case SalaryElementVO salaryElement when salaryElement.SignatureBase.HasSignature || salaryElement.SignatureBase.Signature != null:
-                    string fileNameSalaryElementSalaryElementVO = $"{salaryElement.Code}{salaryElement.Employee.Name}_{salaryElement.ElementDate.Day}{salaryElement.ElementDate.Month}{salaryElement.ElementDate.Year}";
-                    saveSignedPD(report, fileNameSalaryElementSalaryElementVO);
-                    break;
-            }
+                    case EmployeeVO employee when employee.SignatureBase.HasSignature || employee.SignatureBase.Signature != null:
+                        string fileNameEmployee = $"{employee.Code}{employee.Name}_{employee.DateOfBirth.Day}{employee.DateOfBirth.Month}{employee.DateOfBirth.Year}";
+                        saveSignedPD(report, fileNameEmployee);
+                        break;
 
 
-            //  Invoice
-            if (entity is IList<InvoiceItemVO> items)
-            {
-                // reg or signed invoice
-                InvoiceItemVO invoiceItem;
-                // With trigerSignature the item whose invoice already holds a signature object is
-                // preferred, otherwise the one flagged HasSignature. Either way the first item is
-                // the fallback, so invoiceItem stays null only for an empty list.
-                if (trigerSignature)
-                    invoiceItem = items.FirstOrDefault(o => o.Invoice.Signature != null);
-                else
-                    invoiceItem = items.FirstOrDefault(o => o.Invoice.HasSignature);
+                    case ReturnVacationVO returnVacation when returnVacation.SignatureBase.HasSignature || returnVacation.SignatureBase.Signature != null:
+                        string fileNameReturnVacation = $"{returnVacation.Code}{returnVacation.Employee.Name}_{returnVacation.ReturnDate.Day}{returnVacation.ReturnDate.Month}{returnVacation.ReturnDate.Year}";
+                        saveSignedPD(report, fileNameReturnVacation);
+                            break;
 
-                if (invoiceItem == null)
-                    invoiceItem = items.FirstOrDefault();
+                    case VacationOrderVO vacationOrder when vacationOrder.SignatureBase.HasSignature || vacationOrder.SignatureBase.Signature != null:
+                        string fileNameVacationOrder = $"{vacationOrder.Code}{vacationOrder.Employee.Name}_{vacationOrder.OrderDate.Day}{vacationOrder.OrderDate.Month}{vacationOrder.OrderDate.Year}";
+                        saveSignedPD(report, fileNameVacationOrder);
+                        break;
 
-                // add new signature to invoice
-                if (invoiceItem != null && invoiceItem.Invoice.Signature == null)
-                {
-                    // A new signature is requested only when the layout binds or references
-                    // Signature. Otherwise the method returns and no file is written.
-                    if (IsPropertyUsedInReport(report, "Signature"))
-                    {
-                        SignatureCom signatureCom = new SignatureCom(); 
-                        // The signature is set on both the first item's invoice and the chosen
-                        // item's invoice, because the chosen item need not be the first.
-                        items[0].Invoice.Signature = invoiceItem.Invoice.Signature = signatureCom.GetSignature();
-                    }
-                    else
-                    {
-                        return;
-                    }
+                    case VacationRequestVO vacationRequest when vacationRequest.SignatureBase.HasSignature || vacationRequest.SignatureBase.Signature != null:
+                        string fileNameVacationRequest = $"{vacationRequest.Code}{vacationRequest.Employee.Name}_{vacationRequest.FromDate.Day}{vacationRequest.FromDate.Month}{vacationRequest.FromDate.Year}";
+                        saveSignedPD(report, fileNameVacationRequest);
+                        break;
+
+                    case EmployeeServiceEndVO employeeServiceEnd when employeeServiceEnd.SignatureBase.HasSignature || employeeServiceEnd.SignatureBase.Signature != null:
+                        string fileNameEmployeeServiceEnd = $"{employeeServiceEnd.Code}{employeeServiceEnd.Employee.Name}_{employeeServiceEnd.SubmissionDate.Day}{employeeServiceEnd.SubmissionDate.Month}{employeeServiceEnd.SubmissionDate.Year}";
+                        saveSignedPD(report, fileNameEmployeeServiceEnd);
+                        break;
+
+                    case SalaryElementVO salaryElement when salaryElement.SignatureBase.HasSignature || salaryElement.SignatureBase.Signature != null:
+                        string fileNameSalaryElementSalaryElementVO = $"{salaryElement.Code}{salaryElement.Employee.Name}_{salaryElement.ElementDate.Day}{salaryElement.ElementDate.Month}{salaryElement.ElementDate.Year}";
+                        saveSignedPD(report, fileNameSalaryElementSalaryElementVO);
+                        break;
                 }
 
-                if (invoiceItem == null)
-                    return;
 
-                InvoiceBE invoiceBE = new InvoiceBE();
-                var fileName = await invoiceBE.getFileNameForAttachment(invoiceItem.Invoice);
+                //  Invoice
+                if (entity is IList<InvoiceItemVO> items)
+                {
+                    // reg or signed invoice
+                    InvoiceItemVO invoiceItem;
+                    // With trigerSignature the item whose invoice already holds a signature object is
+                    // preferred, otherwise the one flagged HasSignature. Either way the first item is
+                    // the fallback, so invoiceItem stays null only for an empty list.
+                    if (trigerSignature)
+                        invoiceItem = items.FirstOrDefault(o => o.Invoice.Signature != null);
+                    else
+                        invoiceItem = items.FirstOrDefault(o => o.Invoice.HasSignature);
 
-                // If the obtained signature is still null, nothing is saved and the user is told.
-                if (invoiceItem.Invoice.Signature != null)
-                    saveSignedPD(report, fileName);
-                else
-                    AppHelper.ShowMessage("No Signature was found");
+                    if (invoiceItem == null)
+                        invoiceItem = items.FirstOrDefault();
+
+                    // add new signature to invoice
+                    if (invoiceItem != null && invoiceItem.Invoice.Signature == null)
+                    {
+                        // A new signature is requested only when the layout binds or references
+                        // Signature. Otherwise the method returns and no file is written.
+                        if (IsPropertyUsedInReport(report, "Signature"))
+                        {
+                            SignatureCom signatureCom = new SignatureCom(); 
+                            // The signature is set on both the first item's invoice and the chosen
+                            // item's invoice, because the chosen item need not be the first.
+                            items[0].Invoice.Signature = invoiceItem.Invoice.Signature = signatureCom.GetSignature();
+                        }
+                        else
+                        {
+                            return;
+                        }
+                    }
+
+                    if (invoiceItem == null)
+                        return;
+
+                    InvoiceBE invoiceBE = new InvoiceBE();
+                    var fileName = await invoiceBE.getFileNameForAttachment(invoiceItem.Invoice);
+
+                    // If the obtained signature is still null, nothing is saved and the user is told.
+                    if (invoiceItem.Invoice.Signature != null)
+                        saveSignedPD(report, fileName);
+                    else
+                        AppHelper.ShowMessage("No Signature was found");
+                }
+            }
+            catch (Exception ex)
+            {
+                // The failure is shown; the caller has already gone on with the report.
+                await AppHelper.ShowException(ex);
             }
 
         }
