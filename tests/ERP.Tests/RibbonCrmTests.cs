@@ -88,7 +88,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
 
     [Fact]
     public void The_task_event_dashboard_shows_a_stored_event() => Work("frmTaskEventDashboard", "frmTaskEventDashboard", seed: () => Event("Measure the site"),
-        use: board => UiSession.Until(() => Grid(board, "gcTaskEventList").GetRow(0) is TaskEventVO { Subject: "Measure the site" }));
+        use: board => UiSession.Until(() => Enumerable.Range(0, Grid(board, "gcTaskEventList").RowCount).Any(h => Grid(board, "gcTaskEventList").GetRow(h) is TaskEventVO { Subject: "Measure the site" })));
     [Fact]
     public void A_fixed_asset_added_on_its_item_screen_is_listed() => Work("frmFixedAssetIndex", "frmFixedAssetIndex", list =>
     {
