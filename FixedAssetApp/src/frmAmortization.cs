@@ -312,7 +312,7 @@ namespace FixedAssetApp
             }
 
             // The photo is kept as bytes and read into an Image here. With no photo, the previous
-            // record's image is disposed.
+            // record's image is disposed and cleared.
             if (_amortization.Photo != null)
             {
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(_amortization.Photo);
@@ -321,6 +321,7 @@ namespace FixedAssetApp
             else
             {
                 pictureEdit.Image?.Dispose();
+                pictureEdit.Image = null;
             }
 
             saleVisibility();

@@ -245,6 +245,39 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
             Assert.Equal(DateTime.Today, ((DepreciationVO)rows.GetRow(0)).DepreciationDate);
         }, () => UiSession.Press(list, "tsAmortizationIndex", "btnAdd")));
 
+    /// <summary>An allocation with a photo opened from the list, then Next on its screen to one without: the screen shows no photo.</summary>
+    [Fact]
+    public void Next_on_the_allocation_screen_to_one_without_a_photo_shows_no_photo() => Work("frmAmortizationIndex", "frmAmortizationIndex", seed: () =>
+    {
+        var fdm = new AmortizationFDM();
+        using var photo = new MemoryStream();
+        using (var image = new System.Drawing.Bitmap(4, 4))
+            image.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+        foreach (var (name, bytes) in new[] { ("Prepaid h5 signboard", photo.ToArray()), ("Prepaid h5 licence", null) })
+        {
+            var amortization = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
+            amortization.LocalName = amortization.EnglishName = name;
+            amortization.Photo = bytes;
+            amortization.Amount = 3650;
+            amortization.StartingDate = amortization.FirstDepreciation = amortization.FirstPreviousDepreciationDate = DateTime.Today;
+            amortization.DepreciateToDate = DateTime.Today.AddDays(365);
+            (amortization.AccountDebit, amortization.AccountCredit) = Accounts();
+            fdm.Persist(amortization).GetAwaiter().GetResult();
+        }
+    }, use: list =>
+    {
+        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid h5 signboard"));
+        Grid(list, "gcAmortizationIndex").FocusedRowHandle = Row(list, "gcAmortizationIndex", "Prepaid h5 signboard");
+        System.Drawing.Image? shown = null;
+        OnDialog("frmAmortization", o => o.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid h5 signboard", item =>
+        {
+            UiSession.Press(item, "winToolStripItm1", "btnNext");
+            Ribbon.Wait(5, () => item.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid h5 licence");
+            shown = ((PictureEdit)item.Controls.Find("pictureEdit", true)[0]).Image;
+        }, () => UiSession.Press(list, "tsAmortizationIndex", "btnEdit"));
+        Assert.Null(shown);
+    });
+
     [Fact]
     public void The_allocation_calculation_posts_a_listed_allocations_due_amount_with_its_voucher() => Work("frmAmortizationDepreciationCalc", "frmAmortizationDepreciationCalc", seed: () =>
     {
