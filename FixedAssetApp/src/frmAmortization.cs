@@ -207,7 +207,7 @@ namespace FixedAssetApp
         private void gvDepreciation_CustomDrawRowFooterCell(object sender, DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventArgs e)
         {
             // The footer text comes from the record's NetAmount, not from the summed rows.
-            if (e.Column.Name == "NetAmount")
+            if (e.Column.Name == "AssetNetAmount")
             {
                 e.Info.DisplayText = string.Format(AppHelper.FractionGridSummary, _amortization.NetAmount);
             }
