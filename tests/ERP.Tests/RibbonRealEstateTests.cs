@@ -283,6 +283,28 @@ public class RibbonRealEstateTests : IClassFixture<DatabaseFixture>, IDisposable
             "Customer J", null, () => Query(new MaintenanceDAO().GetAll<MaintenanceJobVO>()).Any(o => o.Customer?.Id == customer.Id)));
     }
 
+    /// <summary>
+    /// A job stage's item paid 200 by the customer and 300 by insurance, its price then changed on the stage's grid: the
+    /// split texts are cleared, and its amounts with them.
+    /// </summary>
+    [Fact]
+    public void A_mixed_payment_stage_item_whose_price_changes_clears_its_split_amounts()
+    {
+        Ribbon.SignIn();
+        UiSession.UseFormsContext();
+        var row = new MaintenanceStageItemVO { Quantity = 1, ItemPrice = 500, PaymentKind = MaintenanceStageItemVO.PaymentKinds.Mixed,
+            CustomerAmount = 200, CustomerAmountInput = "200", InsuranceAmount = 300, InsuranceAmountInput = "300" };
+        using var host = new Form();
+        host.Controls.Add(new MaintenanceApp.MaintenanceJob.ucJobStage(new MaintenanceJobStageVO { MaintenanceStageItems = [row] }, new List<MaintenanceJobDetailsVO>()));
+        host.Show();
+        var grid = Find<GridControl>(host, "gcStageItem");
+        UiSession.Until(() => grid.DataSource != null);
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+        view.FocusedColumn = view.Columns["ItemPrice"];
+        view.SetRowCellValue(0, view.Columns["ItemPrice"], 800m);
+        Assert.Equal(("", 0m, "", 0m), (row.CustomerAmountInput, row.CustomerAmount, row.InsuranceAmountInput, row.InsuranceAmount));
+    }
+
     /// <summary>A contract cancelled on the cancelling screen: the contract picked on the selection screen, Save: the contract is cancelled.</summary>
     [Fact]
     public void A_maintenance_contract_cancelled_on_its_screen_is_cancelled()

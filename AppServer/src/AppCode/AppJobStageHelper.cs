@@ -336,7 +336,7 @@ namespace AppServer.AppCode
                 // In mixed payment, the focused input column decides which side is derived as the
                 // remainder. For example, a TotalNet of 500 with the customer entering 200 sets
                 // insurance to 300. If neither side has a positive amount in its focused column,
-                // both input texts are cleared.
+                // both input texts and their amounts are cleared.
                 if (((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmount > decimal.Zero && gvStageItem.FocusedColumn.Name.Equals("CustomerAmountInput"))
                 {
                     ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmountInput = AppHelper.ConvertToString(((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].TotalNet - ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmount);
@@ -351,7 +351,9 @@ namespace AppServer.AppCode
                 else
                 {
                     ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmountInput = "";
+                    ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].CustomerAmount = decimal.Zero;
                     ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmountInput = "";
+                    ((IList<MaintenanceStageItemVO>)gvStageItem.DataSource)[rowHandle].InsuranceAmount = decimal.Zero;
                 }
             }
             // Refreshes the grid so the recomputed amounts are shown, since they are set on the
