@@ -120,11 +120,10 @@ public partial class AppInvoiceHelper
         };
 
         var itemQRList = await fdm.GetItemQRListBy(code);
-        // A pipe code with no matching definitions returns the line with only the initial values.
+        // A pipe code with no matching definitions is read with the shared definitions.
         if (IsPipeSeparatedQr(code) && (itemQRList == null || itemQRList.Count == 0))
         {
             itemQRList = await fdm.GetItemQRBy(true);
-            return invoiceItem;
         }
 
         // Priority 1 : mode digits — code sans séparateur |, le code article est extrait
