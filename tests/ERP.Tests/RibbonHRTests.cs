@@ -645,6 +645,35 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void An_empty_clock_out_opened_on_the_filtered_time_sheet_is_filled_on_the_row_shown()
+    {
+        List<TimeSheetEmployeeLogVO> logs = null!;
+        Work("frmTimeSheetEmployeeList", "frmTimeSheetEmployeeList", list =>
+        {
+            using var timer = Dialog("frmTimeSheetEmployeeItem", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                var view = (GridView)((GridControl)Find(o, "gcTimeSheetEmployeeLog")).MainView;
+                ((Button)Find(o, "btnTimeSheetEmployeeLog")).PerformClick();
+                view.SetRowCellValue(0, "TimeLogOut", TimeSpan.FromHours(12));
+                ((Button)Find(o, "btnTimeSheetEmployeeLog")).PerformClick();
+                view.SetRowCellValue(1, "Note", "H3 late shift");
+                view.ActiveFilterString = "[Note] = 'H3 late shift'";
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["TimeLogOut"];
+                view.ShowEditor();
+                view.CloseEditor();
+                logs = Rows<TimeSheetEmployeeLogVO>(o, "gcTimeSheetEmployeeLog").ToList();
+                UiSession.Press(o, "tsTimeSheetEmployeeItem", "btnExit");
+            }));
+            UiSession.Press(list, "tsTimeSheetEmployeeList", "btnAdd");
+            UiSession.Until(() => logs != null);
+        });
+
+        Assert.Equal(TimeSpan.FromHours(12), logs[0].TimeLogOut);
+        Assert.NotNull(logs[1].TimeLogOut);
+    }
+
+    [Fact]
     public void Time_sheets_imported_from_a_workbook_file_are_saved()
     {
         // In a folder of its own: the dialog's file view of a crowded folder makes thumbnails, whose thread can block its closing.

@@ -166,9 +166,10 @@ namespace HRApp.Attendance
                     // Auto-fills clock-out with the current time only when the cell is empty and
                     // the row already has a clock-in. A row with no clock-in gets no automatic
                     // clock-out.
-                    if ((gcTimeSheetEmployeeLog.DataSource as IList<TimeSheetEmployeeLogVO>)[e.RowHandle].TimeLogIn.HasValue)
+                    // The row is read through the view, so a sorted or filtered view gives the row shown.
+                    if ((gvTimeSheetEmployeeLog.GetRow(e.RowHandle) as TimeSheetEmployeeLogVO).TimeLogIn.HasValue)
                     {
-                        (gcTimeSheetEmployeeLog.DataSource as IList<TimeSheetEmployeeLogVO>)[e.RowHandle].TimeLogOut = DateTime.Now.TimeOfDay;
+                        (gvTimeSheetEmployeeLog.GetRow(e.RowHandle) as TimeSheetEmployeeLogVO).TimeLogOut = DateTime.Now.TimeOfDay;
                         gvTimeSheetEmployeeLog.SetFocusedValue(DateTime.Now.TimeOfDay);
                         // Rebinding the grid redraws the row so the value written straight into
                         // the list shows at once.
