@@ -397,6 +397,27 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void An_end_of_service_saved_after_a_cancelled_employee_pick_keeps_the_employee_picked_before()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmployeeServiceEndList", "frmEmployeeServiceEndList", list =>
+        {
+            using var picks = Picks("Zubair");
+            using var timer = Dialog("frmEmployeeServiceEnd", (o => Find(o, "tbNumber").Text != "", o => Raise(Find(o, "stbEmployee"), "OnSelectClick")),
+                (o => Find(o, "stbEmployee").Text == "Zubair", o =>
+                {
+                    PickCancelled(Find(o, "stbEmployee"));
+                    ((DevDateEdit)Find(o, "dtServiceEndDate")).DateTime = DateTime.Today;
+                    UiSession.Press(o, "tsServiceEnd", "btnSave");
+                }));
+            UiSession.Press(list, "tsServiceEndList", "btnAdd");
+            UiSession.Until(() => Rows<EmployeeServiceEndVO>(list, "gcServiceEndList").Any(o => o.Employee?.Name == "Zubair"));
+        }, () => employee = NewEmployee("Zubair"));
+
+        Assert.Equal(DateTime.Today, new EmployeeFDM().GetEmployeeBy(employee.Id).GetAwaiter().GetResult().ServiceEndDate);
+    }
+
+    [Fact]
     public void An_end_of_service_whose_employee_is_changed_shows_and_saves_the_deducted_vacations_of_the_new_employee()
     {
         EmployeeVO employee = null!;

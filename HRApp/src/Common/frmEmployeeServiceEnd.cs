@@ -278,9 +278,9 @@ namespace HRApp.Common
 
         private async void stbEmployee_SelectClick(object sender, EventArgs e)
         {
-            // A cancelled selection yields null, which clears the current employee and skips the
-            // recalculation below.
-            _employeeServiceEnd.Employee = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.Employee) as Data.VO.HR.EmployeeVO ?? null;
+            // A cancelled selection keeps the employee already chosen, with his name.
+            _employeeServiceEnd.Employee = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.Employee) as Data.VO.HR.EmployeeVO ?? _employeeServiceEnd.Employee;
+            stbEmployee.Text = _employeeServiceEnd.Employee?.Name;
             _employeeServiceEnd.DeductedVacationOrders = null;
 
             if (_employeeServiceEnd.Employee != null)
@@ -320,7 +320,9 @@ namespace HRApp.Common
 
         private async void stbStatus_SelectClick(object sender, EventArgs e)
         {
-            _employeeServiceEnd.StatusOnceOffCalculation = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.OnceOff_CalSub) as Data.VO.HR.HRCommon.OnceOffCalculationSettingVO ?? null;
+            // A cancelled selection keeps the status already chosen, with its name.
+            _employeeServiceEnd.StatusOnceOffCalculation = (sender as WinControls.WinButtonEdit)?.ShowEntitySelect(Data.VO.Commons.SearchKinds.OnceOff_CalSub) as Data.VO.HR.HRCommon.OnceOffCalculationSettingVO ?? _employeeServiceEnd.StatusOnceOffCalculation;
+            stbStatus.Text = _employeeServiceEnd.StatusOnceOffCalculation?.Name;
             await AmountCalaculate();
         }
 
