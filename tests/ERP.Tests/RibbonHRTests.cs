@@ -418,6 +418,36 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void An_end_of_service_whose_status_is_cleared_after_its_amount_is_worked_out_is_saved_with_no_amount()
+    {
+        EmployeeVO employee = null!;
+        Work("frmEmployeeServiceEndList", "frmEmployeeServiceEndList", list =>
+        {
+            using var picks = Picks("Yazan", "Yazan gratuity");
+            using var timer = Dialog("frmEmployeeServiceEnd", (o => Find(o, "tbNumber").Text != "", o =>
+            {
+                Raise(Find(o, "stbEmployee"), "OnSelectClick");
+                Raise(Find(o, "stbStatus"), "OnSelectClick");
+            }), (o => decimal.TryParse(Find(o, "tbAmount").Text, out var amount) && amount == 750m, o =>
+            {
+                // The box's Delete button empties it.
+                Find(o, "stbStatus").Text = "";
+                UiSession.Press(o, "tsServiceEnd", "btnSave");
+            }));
+            UiSession.Press(list, "tsServiceEndList", "btnAdd");
+            UiSession.Until(() => Rows<EmployeeServiceEndVO>(list, "gcServiceEndList").Any(o => o.Employee?.Name == "Yazan"));
+        }, () =>
+        {
+            employee = NewEmployee("Yazan");
+            new OnceOffCalculationSettingFDM().Persist(new OnceOffCalculationSettingVO { EnglishName = "Yazan gratuity",
+                Type = OnceOffCalculationSettingVO.Types.Fixed, IsFixedAmount = true, Amount = 750 }).GetAwaiter().GetResult();
+        });
+
+        var serviceEnd = Assert.Single(new SalaryCalculationDAO().GetAll<EmployeeServiceEndVO>().GetAwaiter().GetResult(), o => o.Employee?.Id == employee.Id);
+        Assert.Equal(0m, serviceEnd.Amount);
+    }
+
+    [Fact]
     public void An_end_of_service_whose_employee_is_changed_shows_and_saves_the_deducted_vacations_of_the_new_employee()
     {
         EmployeeVO employee = null!;

@@ -274,6 +274,13 @@ namespace HRApp.Common
             {
                 _employeeServiceEnd.StatusOnceOffCalculation = null;
             }
+
+            // With no status or no employee there is no amount, so none calculated before stays.
+            if (_employeeServiceEnd.StatusOnceOffCalculation == null || _employeeServiceEnd.Employee == null)
+            {
+                _employeeServiceEnd.Amount = 0;
+                tbAmount.Text = AppServer.AppCode.AppHelper.ConvertToString(_employeeServiceEnd.Amount);
+            }
         }
 
         private async void stbEmployee_SelectClick(object sender, EventArgs e)
@@ -333,8 +340,7 @@ namespace HRApp.Common
                 // نستخدم هذا السطر لضمان إدخال القيم معدّلة عند حساب القيمة.
                 endEdit();
 
-                // With no status or no employee the amount box keeps its previous text, so a stale
-                // amount can remain displayed and be saved.
+                // With no status or no employee endEdit has cleared the amount.
                 if (_employeeServiceEnd.StatusOnceOffCalculation == null || _employeeServiceEnd.Employee == null) return;
 
                 decimal amount = await _fdm.AmountCalaculate(_employeeServiceEnd);
