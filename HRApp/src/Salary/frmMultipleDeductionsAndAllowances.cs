@@ -51,7 +51,7 @@ namespace HRApp.Salary
                 // Columns must exist before beginEdit binds the item list, and the links tab is
                 // set up after the record is known.
                 await createGrid();
-                beginEdit();
+                await beginEdit();
                 await linkTabInit();
                 Text = _salaryOnceOff.KindDescription;
             }
@@ -98,7 +98,7 @@ namespace HRApp.Salary
                         // After a save the form reloads from storage. If the record now has an Id,
                         // it is read back with its items and employee instead of starting a new
                         // one.
-                        beginEdit();
+                        await beginEdit();
                     }
                     catch (Exception ex)
                     {
@@ -221,7 +221,7 @@ namespace HRApp.Salary
             gvSalaryOnceOff.RowMovingByMouse(components);
         }
 
-        private async void beginEdit()
+        private async Task beginEdit()
         {
             if (_salaryOnceOff.Id != Guid.Empty)
             {
