@@ -347,6 +347,25 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
     }
 
     [Fact]
+    public void A_line_moved_up_on_the_multiple_entry_screen_keeps_the_focus() =>
+        Work("frmSalaryOnceOffIndex_OnceOffDeduction", "frmSalaryOnceOffIndex", list =>
+        {
+            using var picks = Picks("Qusay", "Qusay absence", "Qusay late");
+            var (screen, lines) = AddMultiple(list);
+            lines.SetRowCellValue(0, "Element.Name", null);
+            lines.FocusedRowHandle = 1;
+            lines.SetRowCellValue(1, "Element.Name", null);
+            typeof(BaseView).GetMethod("RaiseKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(lines, [new KeyEventArgs(Keys.Control | Keys.Up)]);
+            Assert.Equal(["Qusay late", "Qusay absence"], Rows<SalaryOnceOffItemVO>(screen, "gcSalaryOnceOff").Take(2).Select(o => o.Element.Name));
+            Assert.Equal("Qusay late", ((SalaryOnceOffItemVO)lines.GetFocusedRow()).Element.Name);
+        }, () =>
+        {
+            EmployeeWithSalary("Qusay", 3000, 0, 0);
+            Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Qusay absence", 50);
+            Line(HRDictionaryVO.EntityKinds.OnceOffDeduction, "Qusay late", 20);
+        });
+
+    [Fact]
     public void A_shift_added_on_the_list_is_saved_with_its_hours_and_listed() =>
         Work("frmShiftList", "frmShiftList", list =>
         {

@@ -364,6 +364,10 @@ namespace HRApp.Salary
             SalaryOnceOffItemVO upDataRow = gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle - 1) as SalaryOnceOffItemVO;
             (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)[gvSalaryOnceOff.FocusedRowHandle] = upDataRow;
             (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)[gvSalaryOnceOff.FocusedRowHandle - 1] = downDataRow;
+            // The grid shows the new order and the focus moves with the row.
+            gvSalaryOnceOff.RefreshData();
+            gvSalaryOnceOff.FocusedRowHandle--;
+            e.Handled = true;
         }
         private void MoveRecordDown(KeyEventArgs e)
         {
@@ -377,6 +381,9 @@ namespace HRApp.Salary
             SalaryOnceOffItemVO downDataRow = gvSalaryOnceOff.GetRow(gvSalaryOnceOff.FocusedRowHandle + 1) as SalaryOnceOffItemVO;
             (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)[gvSalaryOnceOff.FocusedRowHandle] = downDataRow;
             (gvSalaryOnceOff.DataSource as IList<SalaryOnceOffItemVO>)[gvSalaryOnceOff.FocusedRowHandle + 1] = upDataRow;
+            gvSalaryOnceOff.RefreshData();
+            gvSalaryOnceOff.FocusedRowHandle++;
+            e.Handled = true;
         }
 
         private void gvSalaryOnceOff_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
