@@ -62,6 +62,32 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
         }
     }
 
+    /// <summary>The connection dialog's test of SQLite opens the file typed in its database box, and reports it reached.</summary>
+    [Fact]
+    public void The_connection_dialog_tests_a_sqlite_connection_on_the_file_typed()
+    {
+        UiSession.UseFormsContext();
+        var file = Path.Combine(Path.GetTempPath(), "h1_connection_probe.db");
+        File.WriteAllBytes(file, []);
+        var said = new List<string>();
+        using var answering = new Timer { Interval = 100 };
+        answering.Tick += (_, _) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList())
+            {
+                said.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
+                box.Close();
+            }
+        };
+        answering.Start();
+        using var dialog = new frmConnection();
+        dialog.Show();
+        ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = 3;
+        dialog.Controls.Find("MyDB", true)[0].Text = file;
+        UiSession.Press(dialog, "tsCreateDataBase", "btnSave");
+        Assert.StartsWith("Data base Hase been saved.", Assert.Single(said));
+    }
+
     /// <summary>The translation screen (Ctrl+F11) of the connection dialog, with no captions stored: each box of its panels is listed once.</summary>
     [Fact]
     public void The_translation_screen_lists_each_control_of_a_screen_once()

@@ -12,6 +12,7 @@ using MySql.Data;
 using MySql.Data.MySqlClient;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
+using Microsoft.Data.Sqlite;
 
 
 namespace AppServer.BaseForm
@@ -200,20 +201,16 @@ namespace AppServer.BaseForm
             _connection.DataBaseKind = Connection.DataBaseKinds.MySql;
             _connection.Dialect = "NHibernate.Dialect.SQLiteDialect";
             _connection.Driver = "NHibernate.Driver.SQLiteDriver";
-            _connection.ConnectionStringWithoutDB += string.Format
+            // The database is a file, found as Access finds its own. The string without the database
+            // may create the file; the other opens only a file that is there.
+            _connection.ConnectionStringWithoutDB = string.Format
                             (
-                                "server = {0}; port = 3306; user id = {1}; pooling = true; password={2}",
-                                _connection.Server,
-                                _connection.User,
-                                _connection.Password
+                                "Data Source={0}",
+                                Path.Combine(Application.StartupPath, _connection.DataBaseName)
                             );
-            _connection.ConnectionString = _connection.ConnectionStringWithoutDB + string.Format
-                                            (
-                                                ";database={0}",
-                                                _connection.DataBaseName
-                                            );
+            _connection.ConnectionString = _connection.ConnectionStringWithoutDB + ";Mode=ReadWrite";
             // Try
-            MySqlConnection db = new MySqlConnection(_create ? _connection.ConnectionStringWithoutDB : _connection.ConnectionString);
+            SqliteConnection db = new SqliteConnection(_create ? _connection.ConnectionStringWithoutDB : _connection.ConnectionString);
             try
             {
                 db.Open();
