@@ -88,6 +88,31 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.StartsWith("Data base Hase been saved.", Assert.Single(said));
     }
 
+    /// <summary>The connection dialog's test of Firebird asks the server in Firebird's protocol: a MySQL server given there is not reported as reached.</summary>
+    [Fact]
+    public void The_connection_dialog_tests_a_firebird_connection_with_the_firebird_client()
+    {
+        UiSession.UseFormsContext();
+        var said = new List<string>();
+        using var answering = new Timer { Interval = 100 };
+        answering.Tick += (_, _) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList())
+            {
+                said.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
+                box.Close();
+            }
+        };
+        answering.Start();
+        using var dialog = new frmConnection();
+        dialog.Show();
+        ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = 5;
+        (dialog.Controls.Find("MyServer", true)[0].Text, dialog.Controls.Find("MyDB", true)[0].Text) = ("127.0.0.1", "erp");
+        (dialog.Controls.Find("MyUser", true)[0].Text, dialog.Controls.Find("MyPassword", true)[0].Text) = ("erp", "erp");
+        UiSession.Press(dialog, "tsCreateDataBase", "btnSave");
+        Assert.StartsWith("Please, check your connection parameters.", Assert.Single(said));
+    }
+
     /// <summary>The translation screen (Ctrl+F11) of the connection dialog, with no captions stored: each box of its panels is listed once.</summary>
     [Fact]
     public void The_translation_screen_lists_each_control_of_a_screen_once()

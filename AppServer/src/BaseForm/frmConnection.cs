@@ -13,6 +13,7 @@ using MySql.Data.MySqlClient;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
 using Microsoft.Data.Sqlite;
+using FirebirdSql.Data.FirebirdClient;
 
 
 namespace AppServer.BaseForm
@@ -158,7 +159,7 @@ namespace AppServer.BaseForm
             _connection.Driver = "FirebirdSql.Data.FirebirdClient";
             _connection.ConnectionStringWithoutDB += string.Format
                             (
-                                "server = {0}; port = 3306; user id = {1}; pooling = true; password={2}",
+                                "server = {0}; port = 3050; user id = {1}; pooling = true; password={2}",
                                 _connection.Server,
                                 _connection.User,
                                 _connection.Password
@@ -169,9 +170,11 @@ namespace AppServer.BaseForm
                                                 _connection.DataBaseName
                                             );
             // Try
-            MySqlConnection db = new MySqlConnection(_create ? _connection.ConnectionStringWithoutDB : _connection.ConnectionString);
+            // The string is set inside the try: FbConnection rejects one with no database as it is set.
+            FbConnection db = new FbConnection();
             try
             {
+                db.ConnectionString = _create ? _connection.ConnectionStringWithoutDB : _connection.ConnectionString;
                 db.Open();
                 db.Close();
                 MessageBox.Show("Data base Hase been saved.\r\n\r\n" + _connection.DataBaseName);
