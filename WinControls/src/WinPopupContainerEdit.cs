@@ -320,8 +320,8 @@ namespace WinControls
                 {
                     string modelName = type.Name; // Extract the name of the generic type
                     // Each returned row is expected as object[] in the order Id (Guid), English
-                    // name, local name, Code; another order fails the cast and the empty catch
-                    // hides it.
+                    // name, local name, Code; another order fails the cast and the catch shows
+                    // its message.
                     var itemValues = await new CommonDAO().getListBy(modelName);
 
                     IList<HelperVO> data = new List<HelperVO>();
@@ -356,8 +356,9 @@ namespace WinControls
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
