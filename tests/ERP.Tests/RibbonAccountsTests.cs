@@ -119,6 +119,27 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal(type, account.AccountType);
     }
 
+    /// <summary>Account item screen (new): the allocation box checked (one blank row), Ctrl+Delete twice: the row goes, the second press on the empty grid does nothing.</summary>
+    [Fact]
+    public void AccountAllocationRowsDeletedPastTheLast()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        UiSession.UseFormsContext();
+        (AppServer.AppCode.AppHelper.Account, AppServer.AppCode.AppHelper.Obj) = (null, null);
+        using var item = new AccountsProj.Accounts.frmAccountItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbCode", true)[0].Text != "");
+        ((CheckBox)item.Controls.Find("cbIsAccountAllocation", true)[0]).Checked = true;
+        var grid = (GridControl)item.Controls.Find("gcAccountAllocation", true)[0];
+        var rows = (IList<AccountSubVO>)grid.DataSource;
+        Assert.Single(rows);
+        for (var i = 0; i < 2; i++)
+            typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+                .Invoke(grid.MainView, [new KeyEventArgs(Keys.Control | Keys.Delete)]);
+        Assert.Empty(rows);
+    }
+
     /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
     [Fact]
     public void Bank()

@@ -498,8 +498,9 @@ namespace AccountsProj.Accounts
                 }
             }
 
-            // Ctrl+Delete removes by FocusedRowHandle, treated as an index into the bound list.
-            if (e.Control && e.KeyCode == Keys.Delete)
+            // Ctrl+Delete removes by FocusedRowHandle, treated as an index into the bound list; a
+            // negative handle (an empty grid or the new-item row) removes nothing.
+            if (e.Control && e.KeyCode == Keys.Delete && gvAccountAllocation.FocusedRowHandle >= 0)
             {
                 ((IList<AccountSubVO>)gvAccountAllocation.DataSource).RemoveAt(gvAccountAllocation.FocusedRowHandle);
                 gvAccountAllocation.RefreshData();
