@@ -140,6 +140,26 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Empty(rows);
     }
 
+    /// <summary>Account item screen: the last top account shown, Next (no account has the next code): the screen keeps showing it, not a new account.</summary>
+    [Fact]
+    public void AccountNextPastTheLast()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        var account = Account("H4 Last vault", AccountVO.NodeTypes.Main);
+        Assert.Null(new AccountDAO().GetAccountByCode((account.Code + 1).ToString()).GetAwaiter().GetResult());
+        UiSession.UseFormsContext();
+        AppServer.AppCode.AppHelper.Account = account;
+        using var item = new AccountsProj.Accounts.frmAccountItem();
+        item.Show();
+        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "H4 Last vault");
+        UiSession.Press(item, "tsAccountItem", "btnNext");
+        Ribbon.Wait(1.5, () => item.Controls.Find("tbLocalName", true)[0].Text != "H4 Last vault");
+        var shown = (item.Controls.Find("tbLocalName", true)[0].Text, item.Controls.Find("tbCode", true)[0].Text);
+        AppServer.AppCode.AppHelper.Account = null;
+        Assert.Equal(("H4 Last vault", account.Code.ToString()), shown);
+    }
+
     /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
     [Fact]
     public void Bank()

@@ -389,9 +389,8 @@ namespace AccountsProj.Accounts
                         return;
                     }
                     // Next and Previous step the numeric Code by one, so they assume codes without
-                    // gaps. If the neighbour code is missing, AppHelper.Account takes whatever the
-                    // lookup returns and BeginEdit loads from that.
-                    AppHelper.Account = await _fdm.GetAccountByCode((AppHelper.Account.Code+1).ToString());
+                    // gaps. If the neighbour code is missing, the current account stays shown.
+                    AppHelper.Account = await _fdm.GetAccountByCode((AppHelper.Account.Code+1).ToString()) ?? AppHelper.Account;
                     await BeginEdit();
                     break;
                 case "btnPrevious":
@@ -399,7 +398,7 @@ namespace AccountsProj.Accounts
                     {
                         return;
                     }
-                    AppHelper.Account = await _fdm.GetAccountByCode((AppHelper.Account.Code-1).ToString());
+                    AppHelper.Account = await _fdm.GetAccountByCode((AppHelper.Account.Code-1).ToString()) ?? AppHelper.Account;
                     await BeginEdit();
                     break;
                 case "btnLast":
