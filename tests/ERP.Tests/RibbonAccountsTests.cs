@@ -648,6 +648,34 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([45m, 45m], shares);
     }
 
+    /// <summary>
+    /// Account allocation: an allocator of 90 over two accounts, kind Value, then a credit typed on the first account's row:
+    /// the shares are made again on the debit side and no row keeps a credit.
+    /// </summary>
+    [Fact]
+    public void AccountAllocationByValueClearsTheOtherSide()
+    {
+        AccountVO debit = null!;
+        List<(decimal, decimal)> shares = null!;
+        Works("frmAccountAllocationIndex", "frmAccountAllocationIndex", screen => OnDialog("frmAccountAllocationItem", dialog =>
+        {
+            var lines = (GridControl)dialog.Controls.Find("gcAccountAllocation", true)[0];
+            Pick(dialog, "stbAccountAllocation", debit.Id, debit.Code.ToString());
+            UiSession.Until(() => lines.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO> rows && rows.Any(o => o.IsAccountAllocator));
+            ((DevExpress.XtraEditors.BaseEdit)dialog.Controls.Find("cbKind", true)[0]).EditValue = (int)Data.VO.Accounts.Allocation.AccountAllocationVO.Kinds.Value;
+            var rows = (IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO>)lines.DataSource;
+            ((DevExpress.XtraGrid.Views.Base.ColumnView)lines.MainView).SetRowCellValue(rows.IndexOf(rows.First(o => o.Account != null && !o.IsAccountAllocator)), "Credit", 30m);
+            shares = rows.Where(o => o.Account != null && !o.IsAccountAllocator).Select(o => (o.Debit, o.Credit)).ToList();
+        }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd")), () =>
+        {
+            debit = PostedVoucher(90).Debit;
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("H4 Branch C"), Percentage = 0 });
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("H4 Branch D"), Percentage = 0 });
+            new AccountFDM().Persist(debit).GetAwaiter().GetResult();
+        });
+        Assert.Equal([(45m, 0m), (45m, 0m)], shares);
+    }
+
     /// <summary>A cost centre under the group (or a new group of cost centres), and a posted voucher of the amount whose debit line is on it.</summary>
     static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount, CostCenterVO? group = null)
     {

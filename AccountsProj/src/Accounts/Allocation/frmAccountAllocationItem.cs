@@ -395,12 +395,12 @@ namespace AccountsProj.Accounts.Allocation
                             // rows and 2 digits, each row gets 333.33, so the total can differ
                             // from the amount by the rounding remainder.
                             item.Debit = Math.Round(amount / x, AppHelper.Fraction);
-
+                            item.Credit = 0;
                         }
                         else
                         {
                             item.Credit = Math.Round(amount / x, AppHelper.Fraction);
-
+                            item.Debit = 0;
                         }
                     }
                 }
