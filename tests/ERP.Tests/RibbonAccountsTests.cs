@@ -676,6 +676,24 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([(45m, 0m), (45m, 0m)], shares);
     }
 
+    /// <summary>Account allocation: New, the allocator picked, its selection opened again and closed with nothing chosen, Print (default): the preview names the allocator.</summary>
+    [Fact]
+    public void AccountAllocationKeepsItsAllocatorAfterAClosedSelection()
+    {
+        AccountVO debit = null!;
+        string preview = null!;
+        Works("frmAccountAllocationIndex", "frmAccountAllocationIndex", screen => OnDialog("frmAccountAllocationItem", dialog =>
+        {
+            var lines = (GridControl)dialog.Controls.Find("gcAccountAllocation", true)[0];
+            Pick(dialog, "stbAccountAllocation", debit.Id, debit.Code.ToString());
+            UiSession.Until(() => lines.DataSource is IList<Data.VO.Accounts.Allocation.AccountAllocationItemVO> rows && rows.Any(o => o.IsAccountAllocator));
+            OnDialog("frmServerSelect", select => select.Close(), () => Select(dialog, "stbAccountAllocation", ""));
+            OnDialog("PrintPreviewForm", print => preview = string.Join(Environment.NewLine, print.Controls.OfType<TextBox>().Single().Lines),
+                () => UiSession.Press(dialog, "tsAccountAllocation", "btnPrintDefault"));
+        }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd")), () => debit = PostedVoucher(54).Debit);
+        Assert.Contains(debit.Name, preview);
+    }
+
     /// <summary>A cost centre under the group (or a new group of cost centres), and a posted voucher of the amount whose debit line is on it.</summary>
     static (CostCenterVO Group, CostCenterVO Centre, AccountVO Debit) CostCenterVoucher(decimal amount, CostCenterVO? group = null)
     {

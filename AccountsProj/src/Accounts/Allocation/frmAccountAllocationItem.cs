@@ -187,10 +187,12 @@ namespace AccountsProj.Accounts.Allocation
 
         private async void stAccountAllocation_SelectClick(object sender, EventArgs e)
         {
-            // The picked account, or null on cancel, is stored before the rows are built. A null
-            // result leaves the rows unchanged.
-            _accountAllocation.AccountAllocator = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.AccountCode) as AccountVO;
-            await setAccountAllocation(_accountAllocation.AccountAllocator);
+            // The picked account is stored before the rows are built. A cancelled selection keeps
+            // the allocator already chosen, with its rows and name.
+            var allocator = (sender as WinControls.WinButtonEdit).ShowEntitySelect(SearchKinds.AccountCode) as AccountVO;
+            if (allocator == null) { stbAccountAllocation.Text = _accountAllocation.AccountAllocator?.Name; return; }
+            _accountAllocation.AccountAllocator = allocator;
+            await setAccountAllocation(allocator);
 
 
         }
