@@ -237,6 +237,40 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Contains(new FDM.Commons.TemplateFDM().GetBy("").GetAwaiter().GetResult(), o => o.LocalName == "Bank transfer");
     }
 
+    /// <summary>
+    /// Note selection opened for all voucher notes: a stored receipt note and entry note are listed, an SMS note is not;
+    /// opened for all notes: the SMS note is listed too.
+    /// </summary>
+    [Fact]
+    public void TemplateNotesSelection()
+    {
+        Ribbon.SignIn();
+        NewCompany();
+        var templates = new FDM.Commons.TemplateFDM();
+        Data.VO.Commons.TemplateVO Note(string name, Data.VO.Commons.TemplateVO.Kinds kind)
+        {
+            var template = templates.GetNew().GetAwaiter().GetResult();
+            (template.LocalName, template.EnglishName, template.Kind) = (name, name, kind);
+            templates.Persist(template).GetAwaiter().GetResult();
+            return template;
+        }
+        var (receipt, entry, sms) = (Note("H4 receipt note", Data.VO.Commons.TemplateVO.Kinds.ReceiptVoucher),
+            Note("H4 entry note", Data.VO.Commons.TemplateVO.Kinds.EntryVoucher), Note("H4 sms note", Data.VO.Commons.TemplateVO.Kinds.SMS));
+        IList<Data.VO.Commons.TemplateVO> Listed(AccountsProj.Common.frmAccountingShow.Kinds kind)
+        {
+            AppServer.AppCode.AppHelper.Code = "";
+            using var select = new AccountsProj.Common.frmAccountingShow(kind);
+            select.Show();
+            var grid = (GridControl)select.Controls.Find("gcSelect", true)[0];
+            UiSession.Until(() => grid.DataSource is IList<Data.VO.Commons.TemplateVO> rows && rows.Any(o => o.Id == receipt.Id));
+            return (IList<Data.VO.Commons.TemplateVO>)grid.DataSource;
+        }
+        UiSession.UseFormsContext();
+        var vouchers = Listed(AccountsProj.Common.frmAccountingShow.Kinds.AllVouchersNote);
+        Assert.True(vouchers.Any(o => o.Id == entry.Id) && vouchers.All(o => o.Id != sms.Id));
+        Assert.Contains(Listed(AccountsProj.Common.frmAccountingShow.Kinds.AllNote), o => o.Id == sms.Id);
+    }
+
     /// <summary>Cheques list: the cheque of a saved voucher is listed; Edit, the status dialog sets it for transfer, Save: stored.</summary>
     [Fact]
     public void Cheques()

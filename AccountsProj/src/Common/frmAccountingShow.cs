@@ -361,6 +361,20 @@ namespace AccountsProj.Common
                     var list12 = await _fdm.GetTemplateBy(getParentId(), tbSearch.Text, TemplateVO.Kinds.EntryVoucher);
                     gcSelect.DataSource = list12;
                     break;
+                case Kinds.AllVouchersNote:
+                    // The receipt, payment and entry voucher notes together.
+                    var list26 = new List<TemplateVO>();
+                    foreach (var templateKind in new[] { TemplateVO.Kinds.ReceiptVoucher, TemplateVO.Kinds.PaymentVoucher, TemplateVO.Kinds.EntryVoucher })
+                        list26.AddRange(await _fdm.GetTemplateBy(getParentId(), tbSearch.Text, templateKind));
+                    gcSelect.DataSource = list26;
+                    break;
+                case Kinds.AllNote:
+                    // The notes of every template kind.
+                    var list27 = new List<TemplateVO>();
+                    foreach (TemplateVO.Kinds templateKind in Enum.GetValues(typeof(TemplateVO.Kinds)))
+                        list27.AddRange(await _fdm.GetTemplateBy(getParentId(), tbSearch.Text, templateKind));
+                    gcSelect.DataSource = list27;
+                    break;
                 case Kinds.branch:
                     var branch = await _fdm.GetBranchBy(tbSearch.Text, BranchVO.Types.Main);
                     gcSelect.DataSource = branch;
