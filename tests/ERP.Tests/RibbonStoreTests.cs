@@ -1613,6 +1613,18 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Single(new ItemFDM().GetItemRawsBySearch(new InvoiceFDM.Search { Item = made }).GetAwaiter().GetResult());
     }
 
+    /// <summary>An item saved as its screen saves it, with no opening quantity in its store: no opening invoice line is posted for it.</summary>
+    [Fact]
+    public void An_item_saved_with_no_opening_quantity_gets_no_opening_line()
+    {
+        var items = new ItemFDM();
+        var item = items.GetNewItem(Stock().Group.Id).GetAwaiter().GetResult();
+        item.LocalName = item.EnglishName = "H2 no opening item";
+        items.Persist(item).GetAwaiter().GetResult();
+        using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
+        Assert.Empty(session.QueryOver<InvoiceItemVO>().Where(o => o.Item.Id == item.Id).List());
+    }
+
     // Sale and purchase screens: the Type and Customer boxes.
 
     /// <summary>

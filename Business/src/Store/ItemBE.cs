@@ -430,12 +430,13 @@ namespace Business.Store
             InvoiceBE beInvoice = new InvoiceBE();
             foreach (ItemBalanceVO itemBalance in item.ItemBalances)
             {
-                // Parsed as FirstBalance > 0 || (!(Min > 0) && !(Max > 0)) because && binds
-                // tighter than ||. A balance with no opening quantity and no min or max still gets
-                // an opening invoice line with quantity 0, while one with only a min or max set is
-                // skipped.
+                // Parsed as FirstBalance > 0 || (Invoice != null && !(Min > 0) && !(Max > 0))
+                // because && binds tighter than ||. A posted balance cleared to no opening
+                // quantity and no min or max has its line set to 0; an unposted one with no
+                // opening quantity gets no line, nor does one with only a min or max set.
                 if (itemBalance.FirstBalance > 0
-                    || !(itemBalance.QuantityMinimum > 0)
+                    || itemBalance.Invoice != null
+                    && !(itemBalance.QuantityMinimum > 0)
                     && !(itemBalance.QuantityMaximum > 0)
                     )
                 {
@@ -481,7 +482,7 @@ namespace Business.Store
                 }
 
             }
-            // Runs after the posting loop, so balances that received a zero-quantity invoice line
+            // Runs after the posting loop, so balances cleared to a zero-quantity invoice line
             // above are dropped from the merge here unless they carry a non-zero FirstBalance or a
             // min or max quantity.
             item.ItemBalances = item.ItemBalances.Where(o => o.FirstBalance != 0
