@@ -1555,6 +1555,25 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([cheese.Id], ((ItemVO)Member(item, "_item")).ItemAddOnList.Select(o => o.Item.Id));
     }
 
+    /// <summary>Enter on the name cell of Burger's add-on Cheese, the item picker it opens cancelled: the add-on keeps Cheese.</summary>
+    [Fact]
+    public void An_add_on_keeps_its_item_when_the_item_picker_opened_by_enter_is_cancelled()
+    {
+        var cheese = NewItem("H2 kept cheese");
+        AppServer.BaseForm.AppFormBase.currentObj = NewItem("H2 kept burger").Id;
+        var item = Open<frmItem>();
+        UiSession.Until(() => Member(item, "gcAddOnList") is GridControl { DataSource: not null });
+        var edited = (ItemVO)Member(item, "_item");
+        edited.ItemAddOnList.Add(new AddOnsVO { Item = cheese, ItemParent = edited });
+        var view = (GridView)Member(item, "gvAddOnList");
+        view.RefreshData();
+        view.FocusedRowHandle = 0;
+        view.FocusedColumn = view.Columns["Item.Name"];
+        OnDialog<AppServer.BaseForm.frmServerSelect>(o => true, o => o.Close(),
+            () => typeof(frmItem).GetMethod("gvAddOnList_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(item, [view, new KeyEventArgs(Keys.Enter)]));
+        Assert.Equal([cheese.Id], edited.ItemAddOnList.Select(o => o.Item?.Id));
+    }
+
     /// <summary>The Special Offer tab's add button, with Cheese given back by the item picker twice (through AppHelper.ObjectList, as the picker gives its picks): Cheese joins Burger's special items once.</summary>
     [Fact]
     public void A_special_item_picked_twice_joins_the_items_special_offer_once()

@@ -473,8 +473,8 @@ namespace AccountsProj.Store
                     case "Item.Code":
                     case "Item.Name":
                         // Enter on the code or name cell opens item selection. A cancelled
-                        // selection sets the row's item to null.
-                        row.Item = ShowEntitySelect<ItemVO>(SearchKinds.ItemWithoutServayOff);
+                        // selection leaves the row's item as it was.
+                        row.Item = ShowEntitySelect<ItemVO>(SearchKinds.ItemWithoutServayOff) ?? row.Item;
                         break;
                 }
             }
