@@ -1982,6 +1982,20 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
         Assert.Equal([("Shared pen", 10m), ("Shared book", 30m)], lines.Select(o => (o.Item.EnglishName, o.DiscountedMoney)));
     }
 
+    /// <summary>A sale line given a customer and no account: its account cell shows nothing, with no error.</summary>
+    [Fact]
+    public void A_sale_line_with_a_customer_and_no_account_shows_an_empty_account_cell()
+    {
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("H2 line party").GetAwaiter().GetResult(), TestAccounts.New("H2 line sales").GetAwaiter().GetResult());
+        Main();
+        var invoice = new frmInvoice();
+        invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
+        var view = invoice.gridViewInvoice;
+        UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["ItemAccount"] != null);
+        ((InvoiceItemVO)view.GetRow(0)).CustomerSupplier = new CustomerSupplierVO { Name = "H2 line customer" };
+        Assert.Equal("", view.GetRowCellDisplayText(0, view.Columns["ItemAccount"]));
+    }
+
     /// <summary>On a point of sale that collects quantities, an item picked three times on the favourites list (kept open) comes in as one line of quantity 3.</summary>
     [Fact]
     public void A_point_of_sale_collecting_quantities_takes_an_item_picked_three_times_as_one_line_of_3()

@@ -290,7 +290,7 @@ namespace AccountsProj.Store
             {
                 e.DisplayText = "";
             }
-            else if (columnName == "ItemAccount" && invoiceItem.CustomerSupplier != null && e.Value.ToString() != invoiceItem.CustomerSupplier.Name)
+            else if (columnName == "ItemAccount" && invoiceItem.CustomerSupplier != null && e.Value != null && e.Value.ToString() != invoiceItem.CustomerSupplier.Name)
             {
                 e.DisplayText = $"{e.Value}/ {invoiceItem.CustomerSupplier.Name}";
             }
