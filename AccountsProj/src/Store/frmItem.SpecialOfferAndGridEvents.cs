@@ -265,10 +265,10 @@ namespace AccountsProj.Store
                     break;
 
 
-                // Ctrl+Delete removes the focused raw-material row straight from the bound list,
-                // by row handle.
+                // Ctrl+Delete removes the focused raw-material row straight from the bound list;
+                // with no row focused nothing is removed.
                 case Keys.Control | Keys.Delete:
-                    ((IList<ItemRawVO>)gvItemRaw.DataSource).RemoveAt(gvItemRaw.FocusedRowHandle);
+                    ((IList<ItemRawVO>)gvItemRaw.DataSource).Remove(gvItemRaw.GetFocusedRow() as ItemRawVO);
 
                     gvItemRaw.RefreshData();
                     break;
