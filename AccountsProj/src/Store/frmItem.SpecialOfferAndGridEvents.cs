@@ -208,7 +208,7 @@ namespace AccountsProj.Store
                 case "ItemPrice":
                     // Under the Automatic policy the price comes from a formula, so manual editing
                     // of the price cell is blocked.
-                    if (((IList<ItemRawVO>)gvItemRaw.DataSource)[gvItemRaw.FocusedRowHandle].PricePolicy == ItemRawVO.PricePolicies.Automatic)
+                    if ((gvItemRaw.GetFocusedRow() as ItemRawVO)?.PricePolicy == ItemRawVO.PricePolicies.Automatic)
                         e.Cancel = true;
                     break;
                 case "PricePolicy":
