@@ -65,8 +65,7 @@ namespace AccountsProj.Store
         private void btnAddSpecialItem_Click(object sender, EventArgs e)
         {
             // The selection dialog reports its picks through AppHelper.ObjectList, not through a
-            // return value. MultiSelect is a static flag, so turning it on also affects any later
-            // frmServerSelect.
+            // return value. MultiSelect is a static flag, which the dialog resets as it closes.
             frmServerSelect select = new frmServerSelect(Data.VO.Commons.SearchKinds.Item);
             frmServerSelect.MultiSelect = true;
             select.ShowDialog();
