@@ -67,7 +67,7 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
     public void The_connection_dialog_tests_a_sqlite_connection_on_the_file_typed()
     {
         UiSession.UseFormsContext();
-        var file = Path.Combine(Path.GetTempPath(), "h1_connection_probe.db");
+        var file = Path.Combine(Path.GetTempPath(), "connection_probe.db");
         File.WriteAllBytes(file, []);
         var said = new List<string>();
         using var answering = new Timer { Interval = 100 };

@@ -146,18 +146,18 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         Ribbon.SignIn();
         NewCompany();
-        var account = Account("H4 Last vault", AccountVO.NodeTypes.Main);
+        var account = Account("Last vault", AccountVO.NodeTypes.Main);
         Assert.Null(new AccountDAO().GetAccountByCode((account.Code + 1).ToString()).GetAwaiter().GetResult());
         UiSession.UseFormsContext();
         AppServer.AppCode.AppHelper.Account = account;
         using var item = new AccountsProj.Accounts.frmAccountItem();
         item.Show();
-        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "H4 Last vault");
+        UiSession.Until(() => item.Controls.Find("tbLocalName", true)[0].Text == "Last vault");
         UiSession.Press(item, "tsAccountItem", "btnNext");
-        Ribbon.Wait(1.5, () => item.Controls.Find("tbLocalName", true)[0].Text != "H4 Last vault");
+        Ribbon.Wait(1.5, () => item.Controls.Find("tbLocalName", true)[0].Text != "Last vault");
         var shown = (item.Controls.Find("tbLocalName", true)[0].Text, item.Controls.Find("tbCode", true)[0].Text);
         AppServer.AppCode.AppHelper.Account = null;
-        Assert.Equal(("H4 Last vault", account.Code.ToString()), shown);
+        Assert.Equal(("Last vault", account.Code.ToString()), shown);
     }
 
     /// <summary>Banks list: New, the bank's name in the item screen, Save: the bank is stored.</summary>
@@ -254,8 +254,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
             templates.Persist(template).GetAwaiter().GetResult();
             return template;
         }
-        var (receipt, entry, sms) = (Note("H4 receipt note", Data.VO.Commons.TemplateVO.Kinds.ReceiptVoucher),
-            Note("H4 entry note", Data.VO.Commons.TemplateVO.Kinds.EntryVoucher), Note("H4 sms note", Data.VO.Commons.TemplateVO.Kinds.SMS));
+        var (receipt, entry, sms) = (Note("Receipt note", Data.VO.Commons.TemplateVO.Kinds.ReceiptVoucher),
+            Note("Entry note", Data.VO.Commons.TemplateVO.Kinds.EntryVoucher), Note("SMS note", Data.VO.Commons.TemplateVO.Kinds.SMS));
         IList<Data.VO.Commons.TemplateVO> Listed(AccountsProj.Common.frmAccountingShow.Kinds kind)
         {
             AppServer.AppCode.AppHelper.Code = "";
@@ -703,8 +703,8 @@ public class RibbonAccountsTests : IClassFixture<DatabaseFixture>, IDisposable
         }, () => UiSession.Press(screen, "tsAccountAllocation", "btnAdd")), () =>
         {
             debit = PostedVoucher(90).Debit;
-            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("H4 Branch C"), Percentage = 0 });
-            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("H4 Branch D"), Percentage = 0 });
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("Branch C"), Percentage = 0 });
+            debit.AccountSubAllocations.Add(new AccountSubVO { Account = Account("Branch D"), Percentage = 0 });
             new AccountFDM().Persist(debit).GetAwaiter().GetResult();
         });
         Assert.Equal([(45m, 0m), (45m, 0m)], shares);

@@ -253,7 +253,7 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         using var photo = new MemoryStream();
         using (var image = new System.Drawing.Bitmap(4, 4))
             image.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
-        foreach (var (name, bytes) in new[] { ("Prepaid h5 signboard", photo.ToArray()), ("Prepaid h5 licence", null) })
+        foreach (var (name, bytes) in new[] { ("Prepaid signboard", photo.ToArray()), ("Prepaid licence", null) })
         {
             var amortization = fdm.GetNewAmortization(null).GetAwaiter().GetResult();
             amortization.LocalName = amortization.EnglishName = name;
@@ -266,13 +266,13 @@ public class RibbonCrmTests : IClassFixture<DatabaseFixture>, IDisposable
         }
     }, use: list =>
     {
-        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid h5 signboard"));
-        Grid(list, "gcAmortizationIndex").FocusedRowHandle = Row(list, "gcAmortizationIndex", "Prepaid h5 signboard");
+        UiSession.Until(() => Lists(list, "gcAmortizationIndex", "Prepaid signboard"));
+        Grid(list, "gcAmortizationIndex").FocusedRowHandle = Row(list, "gcAmortizationIndex", "Prepaid signboard");
         System.Drawing.Image? shown = null;
-        OnDialog("frmAmortization", o => o.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid h5 signboard", item =>
+        OnDialog("frmAmortization", o => o.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid signboard", item =>
         {
             UiSession.Press(item, "winToolStripItm1", "btnNext");
-            Ribbon.Wait(5, () => item.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid h5 licence");
+            Ribbon.Wait(5, () => item.Controls.Find("tbEnglishName", true)[0].Text == "Prepaid licence");
             shown = ((PictureEdit)item.Controls.Find("pictureEdit", true)[0]).Image;
         }, () => UiSession.Press(list, "tsAmortizationIndex", "btnEdit"));
         Assert.Null(shown);

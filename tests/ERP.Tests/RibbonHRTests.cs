@@ -726,8 +726,8 @@ public class RibbonHRTests : IClassFixture<DatabaseFixture>, IDisposable
                 ((Button)Find(o, "btnTimeSheetEmployeeLog")).PerformClick();
                 view.SetRowCellValue(0, "TimeLogOut", TimeSpan.FromHours(12));
                 ((Button)Find(o, "btnTimeSheetEmployeeLog")).PerformClick();
-                view.SetRowCellValue(1, "Note", "H3 late shift");
-                view.ActiveFilterString = "[Note] = 'H3 late shift'";
+                view.SetRowCellValue(1, "Note", "Late shift");
+                view.ActiveFilterString = "[Note] = 'Late shift'";
                 view.FocusedRowHandle = 0;
                 view.FocusedColumn = view.Columns["TimeLogOut"];
                 view.ShowEditor();

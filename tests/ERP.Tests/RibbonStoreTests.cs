@@ -1559,8 +1559,8 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void An_add_on_keeps_its_item_when_the_item_picker_opened_by_enter_is_cancelled()
     {
-        var cheese = NewItem("H2 kept cheese");
-        AppServer.BaseForm.AppFormBase.currentObj = NewItem("H2 kept burger").Id;
+        var cheese = NewItem("Kept cheese");
+        AppServer.BaseForm.AppFormBase.currentObj = NewItem("Kept burger").Id;
         var item = Open<frmItem>();
         UiSession.Until(() => Member(item, "gcAddOnList") is GridControl { DataSource: not null });
         var edited = (ItemVO)Member(item, "_item");
@@ -1638,7 +1638,7 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     {
         var items = new ItemFDM();
         var item = items.GetNewItem(Stock().Group.Id).GetAwaiter().GetResult();
-        item.LocalName = item.EnglishName = "H2 no opening item";
+        item.LocalName = item.EnglishName = "No opening item";
         items.Persist(item).GetAwaiter().GetResult();
         using var session = Data.DAO.RepositoryBase.Session.SessionFactory.OpenSession();
         Assert.Empty(session.QueryOver<InvoiceItemVO>().Where(o => o.Item.Id == item.Id).List());
@@ -1986,13 +1986,13 @@ public class RibbonStoreTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void A_sale_line_with_a_customer_and_no_account_shows_an_empty_account_cell()
     {
-        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("H2 line party").GetAwaiter().GetResult(), TestAccounts.New("H2 line sales").GetAwaiter().GetResult());
+        var property = Property(InvoiceVO.Kinds.Sales, TestAccounts.New("Line party").GetAwaiter().GetResult(), TestAccounts.New("Line sales").GetAwaiter().GetResult());
         Main();
         var invoice = new frmInvoice();
         invoice.InvoiceShow(InvoiceVO.Kinds.Sales, property);
         var view = invoice.gridViewInvoice;
         UiSession.Until(() => view.DataSource is IList { Count: > 0 } && view.Columns["ItemAccount"] != null);
-        ((InvoiceItemVO)view.GetRow(0)).CustomerSupplier = new CustomerSupplierVO { Name = "H2 line customer" };
+        ((InvoiceItemVO)view.GetRow(0)).CustomerSupplier = new CustomerSupplierVO { Name = "Line customer" };
         Assert.Equal("", view.GetRowCellDisplayText(0, view.Columns["ItemAccount"]));
     }
 
