@@ -66,31 +66,19 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
     [Fact]
     public void The_connection_dialog_tests_a_sqlite_connection_on_the_file_typed()
     {
-        UiSession.UseFormsContext();
         var file = Path.Combine(Path.GetTempPath(), "connection_probe.db");
         File.WriteAllBytes(file, []);
-        var said = new List<string>();
-        using var answering = new Timer { Interval = 100 };
-        answering.Tick += (_, _) =>
-        {
-            foreach (var box in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList())
-            {
-                said.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
-                box.Close();
-            }
-        };
-        answering.Start();
-        using var dialog = new frmConnection();
-        dialog.Show();
-        ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = 3;
-        dialog.Controls.Find("MyDB", true)[0].Text = file;
-        UiSession.Press(dialog, "tsCreateDataBase", "btnSave");
-        Assert.StartsWith("Data base Hase been saved.", Assert.Single(said));
+        Assert.StartsWith("Data base Hase been saved.", ConnectionTested(3, ("MyDB", file)));
     }
 
     /// <summary>The connection dialog's test of Firebird asks the server in Firebird's protocol: a MySQL server given there is not reported as reached.</summary>
     [Fact]
-    public void The_connection_dialog_tests_a_firebird_connection_with_the_firebird_client()
+    public void The_connection_dialog_tests_a_firebird_connection_with_the_firebird_client() =>
+        Assert.StartsWith("Please, check your connection parameters.",
+            ConnectionTested(5, ("MyServer", "127.0.0.1"), ("MyDB", "erp"), ("MyUser", "erp"), ("MyPassword", "erp")));
+
+    /// <summary>The one message the connection dialog shows when Save tests the kind given with the boxes so filled.</summary>
+    private static string ConnectionTested(int kind, params (string Box, string Text)[] boxes)
     {
         UiSession.UseFormsContext();
         var said = new List<string>();
@@ -106,11 +94,11 @@ public class MainProgramTests : IClassFixture<DatabaseFixture>, IDisposable
         answering.Start();
         using var dialog = new frmConnection();
         dialog.Show();
-        ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = 5;
-        (dialog.Controls.Find("MyServer", true)[0].Text, dialog.Controls.Find("MyDB", true)[0].Text) = ("127.0.0.1", "erp");
-        (dialog.Controls.Find("MyUser", true)[0].Text, dialog.Controls.Find("MyPassword", true)[0].Text) = ("erp", "erp");
+        ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("cbDBType", true)[0]).EditValue = kind;
+        foreach (var (box, text) in boxes)
+            dialog.Controls.Find(box, true)[0].Text = text;
         UiSession.Press(dialog, "tsCreateDataBase", "btnSave");
-        Assert.StartsWith("Please, check your connection parameters.", Assert.Single(said));
+        return Assert.Single(said);
     }
 
     /// <summary>The translation screen (Ctrl+F11) of the connection dialog, with no captions stored: each box of its panels is listed once.</summary>
